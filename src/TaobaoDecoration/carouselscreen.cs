@@ -1,0 +1,929 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using TaobaoDecoration.Properties;
+namespace TaobaoDecoration
+{
+    public partial class carouselscreen : MyForm
+    {
+        //导入配置时允许的图片数量范围
+        private const int MinImportPicNum = 2;
+        private const int MaxImportPicNum = 6;
+
+        string uselimited = "false";
+        /// <summary>
+        /// Appended to the end of the generated code. The constructor clears it when the
+        /// registration status is not "false".
+        /// </summary>
+        string head = "<div data-attr-replace=\"[淘宝装修助手：http://shop.example]\"></div>\r\n";
+        /// <summary>
+        /// Relative to the working directory at launch, not to the executable's folder.
+        /// </summary>
+        string INIFilePath = System.IO.Directory.GetCurrentDirectory() + "\\weltavik.ini";//配置文件地址
+        //动画 
+        string[] eases = { "fade", "scrollx", "scrolly", "none" };//缩略图动画效果
+        /// <summary>
+        /// Indexed by comboBoxNewWin.SelectedIndex; order must match its items, new window first.
+        /// </summary>
+        string[] targets = { "_blank", "_self" };//链接打开方式
+        //动画特技
+        string[] eases3 = { "easeOutStrong", "easeInStrong", "easeBothStrong", "elasticIn", "elasticOut", "backIn", "backOut", "bounceIn", "bounceOut", "bounceBoth", "easeIn", "easeOut", "easeBoth", "easeNone" };//动画效果
+        string data = "";                   //轮播图片
+        string data2 = "";                  //缩略图内容
+        string footDiv = "";                //最终代码
+        string footDivContentString = "";
+        string thumbnailWidth = "";
+        string bigpicEase = "";
+        string thumbnailEase = "";
+        string thumbnailTrigger = "";
+        //窗体整体表情，在按下获取代码按钮后会被置为1，则在代码中可以判断进行相应的操作   
+        int FSGetCodeFlag = 0;
+        
+        //当前图片条数  所有的图片和链接在窗体关闭时都会自动记录,在窗口建立时也会自动读取上一次记录的条数
+        int picNum = 3;
+
+        public carouselscreen(string para)
+        {
+            InitializeComponent();
+
+            // Must be set before FS_DefaultValue, because selecting an easing fires
+            // comboBoxEasing_SelectedIndexChanged, which reads uselimited.
+            uselimited = para;
+
+            //判断是否有写入文件的权限
+            LicenseChecker mp = new LicenseChecker();
+            // ImportDatas needs the controls, so it must come after InitializeComponent.
+            // FS_DefaultValue runs afterwards and overrides only the combo boxes and the layout
+            // radio button.
+            if (mp.RegistrationStatus() != "false")
+            {
+                ImportDatas(INIFilePath);
+                toolStripSaveFlag.Visible = false;
+                head = "";
+            }
+                
+           
+
+            FS_DefaultValue();
+
+        }
+
+        /// <summary>
+        /// 默认值
+        /// </summary>
+        void FS_DefaultValue()
+        {
+            // Default 1 is "scrollx", target 0 is "_blank", and easing 4 is "elasticOut", which
+            // stays inside the range an unregistered user may pick.
+            comboBoxCartoon.SelectedIndex = 1;
+            comboBoxNewWin.SelectedIndex = 0;
+
+            radioButtonLeftR.Checked = true;
+
+            comboBoxEasing.SelectedIndex = 4;
+        }
+
+        //导入已有的配置文件
+        private void toolStripInport_Click(object sender, EventArgs e)
+        {
+
+            using (OpenFileDialog openFileDialog1 = new OpenFileDialog())
+            {
+                openFileDialog1.Title = "选择INI配置文件(淘宝装修助手http://shop.example)";
+                openFileDialog1.InitialDirectory = "";
+                openFileDialog1.Filter = "INI Document(*.INI)|*.INI|Text Document(*.txt)|*.txt|All Files|*.*";
+                openFileDialog1.FilterIndex = 1;
+
+                if (openFileDialog1.ShowDialog() == DialogResult.OK)
+                {
+                    ImportDatas(openFileDialog1.FileName);
+                    MessageBox.Show("导入完成！");
+                }
+            }
+        }
+
+        //导出
+        private void toolStripOut_Click(object sender, EventArgs e)
+        {
+            LicenseChecker licenseChecker = new LicenseChecker();
+            if (!licenseChecker.IsRegistered())
+            {
+                // Blocks only when IsRegistered is false and RegistrationStatus also returns
+                // "false".
+                if (new LicenseChecker().RegistrationStatus() == "false")
+                {
+                    DialogResult dr = MessageBox.Show("未注册不能使用该功能，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo);
+                    if (dr == System.Windows.Forms.DialogResult.Yes)
+                    {
+                        //自动弹出注册函数的界面  
+                        RegisterForm r = new RegisterForm();
+                        r.ShowDialog();
+                    }
+                    return ;
+                }
+            }
+
+
+            SaveFileDialog saveFileDialog = new SaveFileDialog();
+
+            //初始化操作
+            saveFileDialog.Filter = "INI Document(*.INI)|*.INI|Text Document(*.txt)|*.txt|All Files|*.*";
+
+            saveFileDialog.FilterIndex = 0;
+
+            saveFileDialog.RestoreDirectory = true;
+
+            saveFileDialog.CreatePrompt = true;
+
+            saveFileDialog.Title = "导出配置文件到";
+
+
+
+            if (saveFileDialog.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
+
+            string filePath = saveFileDialog.FileName;
+
+            WriteDatas(filePath);
+        }
+
+        //解析已有配置文件
+        void ImportDatas(string filePath)
+        {
+            IniFile iniFile = new IniFile(filePath);
+
+            int n = iniFile.ReadInt("Skeletonize", "图片数量", 0);       //图片数量
+            // Counts outside 2..6 leave the rows as they are, including a missing key, which reads
+            // as 0. The size fields below are still read.
+            if (n >= MinImportPicNum && n <= MaxImportPicNum)
+            {
+                // Rows are added or removed first so that textBoxPic1..n exist before the loop
+                // fills them.
+                if (n - picNum >= 1)
+                {
+                    Sub_plus(1, n - picNum);      //增加
+                }
+                else if (picNum - n >= 1)
+                {
+                    Sub_plus(0, picNum - n);
+                }
+
+                string text = "";
+                for (int i = 1; i <= picNum; i++)
+                {
+                    //上边
+                    Control[] picBoxs = this.panelPic.Controls.Find("textBoxPic" + i, false);
+                    Control[] linkBoxs = this.panelPic.Controls.Find("textBoxLink" + i, false);
+                    Control[] mouseBoxs = this.panelPic.Controls.Find("textBoxMouse" + i, false);
+                    Control[] littlePicBoxs = this.panelPic.Controls.Find("textBoxLittle" + i, false);
+
+                    if (picBoxs.Length > 0)
+                    {
+                        text = iniFile.ReadValue("Skeletonize", "pic" + i, "");
+                        // An empty value in the file leaves the box's current text unchanged.
+                        if (text != "")
+                        { picBoxs[0].Text = text; }
+                    }
+
+                    if (linkBoxs.Length > 0)
+                    {
+                        text = iniFile.ReadValue("Skeletonize", "link" + i, "");
+                        if (text != "")
+                        {
+                            linkBoxs[0].Text = text;
+                        }
+                    }
+
+                    if (mouseBoxs.Length > 0)
+                    {
+                        text = iniFile.ReadValue("Skeletonize", "mouse" + i, "");
+                        if (text != "")
+                        {
+                            mouseBoxs[0].Text = text;
+                        }
+                    }
+
+                    if (littlePicBoxs.Length > 0)
+                    {
+                        text = iniFile.ReadValue("Skeletonize", "little" + i, "");
+                        if (text != "")
+                        {
+                            littlePicBoxs[0].Text = text;
+                        }
+                    }
+                }
+            }
+
+            int n2 = 0;
+
+            // 0 means absent here, so a stored 0 for any size or offset is not restored.
+            if ((n2 = iniFile.ReadInt("Skeletonize", "Width", 0)) != 0)          //轮播宽度
+            {
+                textBoxWidth.Text = n2.ToString();
+            }
+
+            if ((n2 = iniFile.ReadInt("Skeletonize", "Height", 0)) != 0)         //轮播高度
+            {
+                textBoxHeight.Text = n2.ToString();
+            }
+
+            if ((n2 = iniFile.ReadInt("Skeletonize", "SmallWidth", 0)) != 0)      //缩略图宽度
+            {
+                textBoxLitWidth.Text = n2.ToString();
+            }
+
+            if ((n2 = iniFile.ReadInt("Skeletonize", "SmallHeight", 0)) != 0)      //缩略图高度
+            {
+                textBoxLitHeight.Text = n2.ToString();
+            }
+
+            if ((n2 = iniFile.ReadInt("Skeletonize", "SmallTop", 0)) != 0)      //缩略图上边
+            {
+                textBoxLitTop.Text = n2.ToString();
+            }
+
+            if ((n2 = iniFile.ReadInt("Skeletonize", "SmallLeft", 0)) != 0)      //缩略图左边
+            {
+                textBoxLitLeft.Text = n2.ToString();
+            }
+
+            if ((n2 = iniFile.ReadInt("Skeletonize", "SmallOff", 0)) != 0)      //图片间距
+            {
+                textBoxLitPicOff.Text = n2.ToString();
+            }
+
+        }
+
+        //将当前界面的数据写到配置文件
+        void WriteDatas(string filePath)
+        {
+            IniFile iniFile = new IniFile(filePath);
+            iniFile.WriteInt("Skeletonize", "图片数量", picNum);
+            // Every size box must hold an integer, otherwise int.Parse throws. This also runs from
+            // FormClosing.
+            iniFile.WriteInt("Skeletonize", "Width", int.Parse(textBoxWidth.Text));
+            iniFile.WriteInt("Skeletonize", "Height", int.Parse(textBoxHeight.Text));
+            iniFile.WriteInt("Skeletonize", "SmallWidth", int.Parse(textBoxLitWidth.Text));
+            iniFile.WriteInt("Skeletonize", "SmallHeight", int.Parse(textBoxLitHeight.Text));
+            iniFile.WriteInt("Skeletonize", "SmallTop", int.Parse(textBoxLitTop.Text));
+            iniFile.WriteInt("Skeletonize", "SmallLeft", int.Parse(textBoxLitLeft.Text));
+            iniFile.WriteInt("Skeletonize", "SmallOff", int.Parse(textBoxLitPicOff.Text));
+
+            for (int i = 1; i <= picNum; i++)
+            {
+                Control[] picBoxs = this.panelPic.Controls.Find("textBoxPic" + i, false);
+
+                Control[] littlePicBoxs = this.panelPic.Controls.Find("textBoxLittle" + i, false);
+
+                Control[] linkBoxs = this.panelPic.Controls.Find("textBoxLink" + i, false);
+
+                Control[] mouseBoxs = this.panelPic.Controls.Find("textBoxMouse" + i, false);
+
+                // Empty boxes are skipped, so no key is written for them.
+                if (picBoxs.Length > 0 && picBoxs[0].Text != "")
+                {
+                    iniFile.WriteValue("Skeletonize", "pic" + i, picBoxs[0].Text);
+                }
+
+                if (littlePicBoxs.Length > 0 && littlePicBoxs[0].Text != "")
+                {
+                    iniFile.WriteValue("Skeletonize", "little" + i, littlePicBoxs[0].Text);
+                }
+
+                if (linkBoxs.Length > 0 && linkBoxs[0].Text != "")
+                {
+                    iniFile.WriteValue("Skeletonize", "link" + i, linkBoxs[0].Text);
+                }
+
+                if (mouseBoxs.Length > 0 && mouseBoxs[0].Text != "")
+                {
+                    iniFile.WriteValue("Skeletonize", "mouse" + i, mouseBoxs[0].Text);
+                }
+            }
+        }
+
+        //提取需要的数据
+        void SortMainPic()
+        {
+            data = "";
+            for (int i = 1; i <= picNum; i++)
+            {
+                Control[] picBoxs = this.panelPic.Controls.Find("textBoxPic" + i, false);
+
+                Control[] linkBoxs = this.panelPic.Controls.Find("textBoxLink" + i, false);
+
+                Control[] mouseBoxs = this.panelPic.Controls.Find("textBoxMouse" + i, false);
+
+                // A row is emitted only when its picture is filled in. It also indexes the mouse
+                // box unchecked, which relies on Sub_plus creating all four boxes of a row
+                // together.
+                if (picBoxs.Length > 0 && linkBoxs.Length > 0 && picBoxs[0].Text != "")
+                {
+                    data = data + "  " +
+                           "<div style=\"width:" + textBoxWidth.Text + "px;\">" +
+                          "  <ul> <div ><a  target=\" " + targets[comboBoxNewWin.SelectedIndex] +
+                            "\" href=\"" + linkBoxs[0].Text + " \" style=\"padding:0px;margin:0px;\">" +
+                              "   <img title = \"" + mouseBoxs[0].Text + "\" data-ks-lazyload=\"" + picBoxs[0].Text + "\" width=\"" + textBoxWidth.Text +
+                            "px\" height=\"" + textBoxHeight.Text + "px\" border=  \"0px\" /></a> </div></ul>\t  </div> ";
+                }
+            }
+        }
+
+        //提取缩略图内容
+        void SortLittlePic()
+        {
+            data2 = "";
+
+            for (int i = 1; i <= picNum; i++)
+            {
+                Control[] picBoxs = this.panelPic.Controls.Find("textBoxLittle" + i, false);
+
+                string x = "";
+
+                // Left-right layout spaces thumbnails with right padding. Up-down layout uses
+                // bottom padding.
+                if (radioButtonLeftR.Checked)
+                {
+                    x = "padding-right:" + textBoxLitPicOff.Text + "px;";
+                }
+                else
+                {
+                    x = "padding-bottom:" + textBoxLitPicOff.Text + "px;";
+                }
+                if (picBoxs.Length > 0 && picBoxs[0].Text != "")
+                {
+                    // The li size goes through int.Parse and throws on non-integer text, while the
+                    // img size uses the raw text.
+                    data2 = data2 + " <li style=\"float:left;width:" + int.Parse(textBoxLitWidth.Text).ToString() +
+                        "px;height:" + int.Parse(textBoxLitHeight.Text).ToString() + "px; " + x + "\"><a target=\" " + targets[comboBoxNewWin.SelectedIndex] + " \">" +
+                          " <img style=\"float:none;margin:0px;width:" + textBoxLitWidth.Text + "px;height:" + textBoxLitHeight.Text + "px; \" data-ks-lazyload=\" " + picBoxs[0].Text + "\"></a></li> ";
+                }
+            }
+            
+        }
+
+        //生成最终代码
+        void GetFinalCode()
+        {
+            SortMainPic(); //生成轮播内容
+            SortLittlePic();//生成缩略图内容
+
+            string auto = "true";
+            if (!checkBoxAutoPlay.Checked)
+            {
+                auto = "false";
+            }
+
+            // Example: width 750 gives (950 - 750) / 2 = 100. A width of 950 gives 0.
+            thumbnailWidth = ((950 - int.Parse(textBoxWidth.Text)) / 2).ToString();
+
+            // Class names carry a timestamp to the second, so snippets generated at different
+            // times do not share selectors when placed on one page.
+            thumbnailEase = "weltavik" + System.DateTime.Now.ToString("yyyyMMddHHmmss") + "trigger";
+
+            bigpicEase = "carousel" + System.DateTime.Now.ToString("yyyyMMddHHmmss") + "content";
+            thumbnailTrigger = "carousel" + System.DateTime.Now.ToString("yyyyMMddHHmmss") + "trigger";
+            string maxWidth = "";
+
+            // A horizontal strip spans the carousel width. A vertical strip is one thumbnail wide.
+            if (radioButtonLeftR.Checked)
+            {
+                maxWidth = textBoxWidth.Text;
+            }
+            else
+            {
+                maxWidth = textBoxLitWidth.Text;
+            }
+
+            string flag = "";
+
+            // Adds an extra class to the thumbnail list that depends on the chosen shop type.
+            if (radioBtnTmall.Checked)
+            {
+                flag = "sn-simple-logo";
+            }
+            else
+            {
+                flag = "footer-more-trigger";
+            }
+            // The combo box indexes pick from eases and eases3 directly, so both arrays must stay
+            // in the same order as the combo items. The outer height is carousel height plus
+            // thumbnail height plus 5. Example: 450 + 50 + 5 = 505, and the inner frame is 455.
+            footDiv = " <div data-widget-config=\"{       'contentCls': '" + bigpicEase + " " +
+                                              "',     'triggerCls': '" + thumbnailTrigger + "'," +
+                                            "    'navCls': '" + thumbnailTrigger + "'," +
+    "    'triggerType': 'mouse'," +
+    "    'effect': '" + eases[comboBoxCartoon.SelectedIndex] + "'," +
+     "     'steps': 1," +
+        "        'autoplay': " + auto + "," +
+           "   'easing': '" + eases3[comboBoxEasing.SelectedIndex] + "'," +
+     "     'circular': true ,'duration':" + textBoxEasingTime.Text + " }\"" +
+" data-widget-type=\"Tabs\" class=\"J_TWidget\" style=\"z-index:10;top:0px;padding:0px;margin:0px;width:" + textBoxWidth.Text + "px;height:" +
+(int.Parse(textBoxHeight.Text) + int.Parse(textBoxLitHeight.Text) + 5).ToString() + "; \"> \r\n " +
+           "<div style=\"height:" + (int.Parse(textBoxHeight.Text) + 5).ToString() +
+           "px;width:" + textBoxWidth.Text + "px;overflow:hidden;padding:0px;margin:0px;\">" +
+           "    <div class=\"" + bigpicEase + "\" > " + data + "</div></div>" +
+           "<ul class=\" " + thumbnailTrigger + " " + flag + " \"  style=\"z-index:99;width:" + maxWidth + "px; height:" + textBoxLitHeight.Text + "px;padding:0px;border:none;left:" +
+           textBoxLitLeft.Text + "px;top:" + textBoxLitTop.Text + "px; \"> " + data2 + "</ul>" + head + "</div>";
+
+        }
+
+        //获取代码
+        private void buttonFSGetCode_Click(object sender, EventArgs e)
+        {
+            // The flag passed to the constructor is checked before the license, so a "false" value
+            // blocks even a registered copy.
+            if (uselimited == "false")
+            {
+                DialogResult dr = MessageBox.Show("试用时间已到，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo);
+                if (dr == System.Windows.Forms.DialogResult.Yes)
+                {
+                    //自动弹出注册函数的界面  
+                    RegisterForm r = new RegisterForm();
+                    r.ShowDialog();
+                }
+                return;
+            }
+            LicenseChecker licenseChecker = new LicenseChecker();
+            if (!licenseChecker.IsRegistered())
+            {
+                if (new LicenseChecker().RegistrationStatus() == "false")
+                {
+                    DialogResult dr = MessageBox.Show("试用时间已到，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo);
+                    if (dr == System.Windows.Forms.DialogResult.Yes)
+                    {
+                        //自动弹出注册函数的界面  
+                        RegisterForm r = new RegisterForm();
+                        r.ShowDialog();
+                    }
+                    return;
+                }
+            }
+            GetFinalCode();
+                           PageHelper myct = new PageHelper();
+
+                           // Only the copied code goes through this conversion. The preview
+                           // receives footDiv as GetFinalCode built it.
+                           footDiv = myct.ConvertLazyImages(footDiv);
+
+                           try
+                           {
+                               // SetText throws when another process holds the clipboard. The
+                               // message then shows the exception text as its caption.
+                               Clipboard.SetText(footDiv);
+                               MessageBox.Show("亲，已自动复制到剪贴板~", "成功");
+                           }
+                           catch (Exception ex)
+                           {
+                               MessageBox.Show("亲，剪贴板被其它程序占用，请先清空剪贴板的内容.", ex.Message.ToString());
+                           }
+           
+
+
+            // Set once the registration checks pass, even when copying to the clipboard failed.
+            FSGetCodeFlag = 1;
+        }
+
+        //增加、减少的方法
+        void Sub_plus(int jiajian, int num)
+        {
+            if (num < 1)
+            {
+                return;
+            }
+            //增加的情况
+            if (jiajian == 1)
+            {
+                for (int i = 0; i < num; i++)
+                {
+                    picNum++;
+
+                    // The count box must be updated before the names below are built, because they
+                    // read the new number from it rather than from picNum.
+                    textBoxPicNum.Text = picNum.ToString();
+
+                    TextBox textBoxPic = new TextBox();
+                    textBoxPic.Name = "textBoxPic" + textBoxPicNum.Text;
+
+                    // New rows copy row 1's size and are placed at a 28px pitch below it. Example:
+                    // row 4 gets 67 - 5 + 28 * 3 = 146 for a box whose row-1 Y is 67. Row 1 must
+                    // always exist, which the minimum of 2 rows guarantees.
+                    textBoxPic.Location = new System.Drawing.Point(textBoxPic1.Location.X, textBoxPic1.Location.Y - 5 + 28 * (picNum - 1));
+                    textBoxPic.Size = textBoxPic1.Size;
+
+                    Label labelIndex = new Label();
+                    labelIndex.Name = "labelPicIndex" + textBoxPicNum.Text;
+                    labelIndex.Text = picNum.ToString().PadLeft(2, '0');
+                    labelIndex.Size = labelPicIndex1.Size;
+                    labelIndex.Location = new System.Drawing.Point(labelPicIndex1.Location.X, labelPicIndex1.Location.Y - 10 + 28 * (picNum - 1));
+
+                    TextBox textBoxLink = new TextBox();
+                    textBoxLink.Size = textBoxLink1.Size;
+
+                    textBoxLink.Name = "textBoxLink" + textBoxPicNum.Text;
+                    textBoxLink.Location = new System.Drawing.Point(textBoxLink1.Location.X, textBoxLink1.Location.Y - 5 + 28 * (picNum - 1));
+
+                    TextBox textBoxMouse = new TextBox();
+                    textBoxMouse.Size = textBoxMouse1.Size;
+                    textBoxMouse.Name = "textBoxMouse" + textBoxPicNum.Text;
+                    textBoxMouse.Location = new System.Drawing.Point(textBoxMouse1.Location.X, textBoxMouse1.Location.Y - 5 + 28 * (picNum - 1));
+
+                    TextBox textBoxLittle = new TextBox();
+                    textBoxLittle.Size = textBoxLittle1.Size;
+                    textBoxLittle.Name = "textBoxLittle" + textBoxPicNum.Text;
+                    textBoxLittle.Location = new System.Drawing.Point(textBoxLittle1.Location.X, textBoxLittle1.Location.Y - 5 + 28 * (picNum - 1));
+
+                    panelPic.Controls.Add(labelIndex);
+                    panelPic.Controls.Add(textBoxPic);
+
+                    panelPic.Controls.Add(textBoxLink);
+                    panelPic.Controls.Add(textBoxMouse);
+
+                    panelPic.Controls.Add(textBoxLittle);
+                }
+            }
+            else
+            {
+                //减少的情况
+                for (int i = 0; i < num; i++)
+                {
+                    // Only the highest-numbered row is removed, so rows stay numbered 1..picNum
+                    // with no gaps. Every Find loop in this form depends on that.
+                    foreach (Control cL in panelPic.Controls)
+                    {
+                        if (cL.Name == "labelPicIndex" + picNum.ToString())
+                        {
+                            panelPic.Controls.Remove(cL);
+                            cL.Dispose();
+                        }
+                    }
+
+                    foreach (Control cP in panelPic.Controls)
+                    {
+                        if (cP.Name == "textBoxPic" + picNum.ToString())
+                        {
+                            panelPic.Controls.Remove(cP);
+
+                        }
+                    }
+                    foreach (Control cP in panelPic.Controls)
+                    {
+                        if (cP.Name == "textBoxLink" + picNum.ToString())
+                        {
+                            panelPic.Controls.Remove(cP);
+
+                        }
+                    }
+                    foreach (Control cP in panelPic.Controls)
+                    {
+                        if (cP.Name == "textBoxMouse" + picNum.ToString())
+                        {
+                            panelPic.Controls.Remove(cP);
+
+                        }
+                    }
+                    foreach (Control cP in panelPic.Controls)
+                    {
+                        if (cP.Name == "textBoxLittle" + picNum.ToString())
+                        {
+                            panelPic.Controls.Remove(cP);
+
+                        }
+                    }
+
+
+                    // picNum is lowered only after all five controls of the row are gone, because
+                    // the name matches above use its current value.
+                    picNum--;
+                }
+
+                textBoxPicNum.Text = picNum.ToString();
+
+            }
+            // Keeps the thumbnail width in step with the row count, leaving 2px per thumbnail.
+            // Example: width 950 and 3 rows give (950 - 6) / 3 = 314 (integer division). Any width
+            // the user typed is overwritten on every add or remove, and int.Parse throws if the
+            // carousel width box is not an integer.
+            textBoxLitWidth.Text = ((int.Parse(textBoxWidth.Text) - picNum * 2) / picNum).ToString();
+        }
+        //增加一个
+        private void buttonAdd_Click(object sender, EventArgs e)
+        {
+            // Upper limit of 10 rows, the same limit the count box enforces.
+            if (picNum >= 10)
+            {
+                return;
+            }
+            Sub_plus(1, 1);
+        }
+
+        //减少一个
+        private void buttonSub_Click(object sender, EventArgs e)
+        {
+            // Lower limit of 2 rows. It also keeps row 1, which new rows use as their template.
+            if (picNum <= 2)
+            {
+                MessageBox.Show("轮播数目不能小于2!");
+                return;
+            }
+            Sub_plus(0, 1);
+        }
+
+        //清空
+        private void buttonClear_Click(object sender, EventArgs e)
+        {
+            for (int i = 1; i <= picNum; i++)
+            {
+                Control[] picBoxs = this.panelPic.Controls.Find("textBoxPic" + i, false);
+                Control[] linkBoxs = this.panelPic.Controls.Find("textBoxLink" + i, false);
+                Control[] mouseBoxs = this.panelPic.Controls.Find("textBoxMouse" + i, false);
+                Control[] littlePicBoxs = this.panelPic.Controls.Find("textBoxLittle" + i, false);
+
+                if (linkBoxs.Length > 0)
+                {
+                    linkBoxs[0].Text = "";
+                }
+                if (picBoxs.Length > 0)
+                {
+                    picBoxs[0].Text = "";
+                }
+                if (mouseBoxs.Length > 0)
+                {
+                    mouseBoxs[0].Text = "";
+                }
+                if (littlePicBoxs.Length > 0)
+                {
+
+                    littlePicBoxs[0].Text = "";
+                }
+            }
+        }
+
+        private void labelCopyToRight_Click(object sender, EventArgs e)
+        {
+            for (int i = 1; i <= picNum; i++)
+            {
+                Control[] picBoxs = this.panelPic.Controls.Find("textBoxPic" + i, false);
+
+                Control[] littlePicBoxs = this.panelPic.Controls.Find("textBoxLittle" + i, false);
+
+                if (picBoxs.Length > 0)
+                {
+                    // Indexes the thumbnail box after checking only the picture box. Both are
+                    // created together.
+                    littlePicBoxs[0].Text = picBoxs[0].Text;
+                }
+            }
+        }
+
+        //清空图片列
+        private void buttonClearPicAdd_Click(object sender, EventArgs e)
+        {
+            for (int i = 1; i <= picNum; i++)
+            {
+                Control[] picBoxs = this.panelPic.Controls.Find("textBoxPic" + i, false);
+
+                if (picBoxs.Length > 0)
+                {
+                    picBoxs[0].Text = "";
+                }
+            }
+        }
+        //清空链接列
+        private void buttonClearLink_Click(object sender, EventArgs e)
+        {
+            for (int i = 1; i <= picNum; i++)
+            {
+                Control[] linkBoxs = this.panelPic.Controls.Find("textBoxLink" + i, false);
+
+                if (linkBoxs.Length > 0)
+                {
+                    linkBoxs[0].Text = "";
+                }
+            }
+        }
+      
+
+
+        //属性改变的相关操作 如图片加减
+
+        private void carouselscreen_MouseLeave(object sender, EventArgs e)
+        {
+            try
+            {
+                // Also bound to Load and to the form's MouseLeave, so a typed count is applied
+                // when the mouse leaves. On startup this re-checks the count shown in the box.
+                int temp = int.Parse(textBoxPicNum.Text);
+                if (temp >= 2 && temp <= 10)
+                {
+                    if (temp - picNum >= 1)
+                    {
+                        Sub_plus(1, temp - picNum);      //增加
+                    }
+                    else if (picNum - temp >= 1)
+                    {
+                        Sub_plus(0, picNum - temp);
+                    }
+                }
+                else
+                {
+                    MessageBox.Show("数值超过范围！");
+                    textBoxPicNum.Text = picNum.ToString();
+                }
+            }
+            catch
+            {
+                MessageBox.Show("输入格式错误");
+                textBoxPicNum.Text = picNum.ToString();
+            }
+        }
+
+        //进入官方
+        private void linkLabelShow_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            System.Diagnostics.Process.Start("iexplore.exe", "http://shop.example");
+        }
+
+        //closeing
+
+        private void carouselscreen_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            // Writing on close is how rows and sizes are carried to the next start through
+            // INIFilePath.
+            WriteDatas(INIFilePath);
+            this.DialogResult = System.Windows.Forms.DialogResult.OK;
+
+        }
+
+        #region 根据控件的值来动态生成tooltip ，鼠标移动到控件上显示控件的text值
+        /// <summary>
+        /// Only the designer rows 1 to 3 have these handlers. Rows added in Sub_plus get no
+        /// tooltip.
+        /// </summary>
+        private void textBoxPic3_MouseEnter(object sender, EventArgs e)
+        {
+            ToolTip toolTip = new ToolTip();
+            toolTip.ShowAlways = true;
+            toolTip.SetToolTip(this.textBoxPic3, textBoxPic3.Text);
+        }
+
+        private void textBoxPic1_MouseEnter(object sender, EventArgs e)
+        {
+            ToolTip toolTip = new ToolTip();
+            toolTip.ShowAlways = true;
+            toolTip.SetToolTip(this.textBoxPic1, textBoxPic1.Text);
+        }
+
+        private void textBoxLittle1_MouseEnter(object sender, EventArgs e)
+        {
+            ToolTip toolTip = new ToolTip();
+            toolTip.ShowAlways = true;
+            toolTip.SetToolTip(this.textBoxLittle1, textBoxLittle1.Text);
+        }
+
+        private void textBoxPic2_MouseEnter(object sender, EventArgs e)
+        {
+            ToolTip toolTip = new ToolTip();
+            toolTip.ShowAlways = true;
+            toolTip.SetToolTip(this.textBoxPic2, textBoxPic2.Text);
+        }
+
+        private void textBoxLittle2_MouseEnter(object sender, EventArgs e)
+        {
+            ToolTip toolTip = new ToolTip();
+            toolTip.ShowAlways = true;
+            toolTip.SetToolTip(this.textBoxLittle2, textBoxLittle2.Text);
+        }
+
+        private void textBoxLittle3_MouseEnter(object sender, EventArgs e)
+        {
+            ToolTip toolTip = new ToolTip();
+            toolTip.ShowAlways = true;
+            toolTip.SetToolTip(this.textBoxLittle3, textBoxLittle3.Text);
+        }
+
+        #endregion
+
+        private void textBoxWidth_TextChanged(object sender, EventArgs e)
+        {
+            int width;
+            if (!int.TryParse(textBoxWidth.Text, out width))
+            {
+                return;
+            }
+            // Same formula as in Sub_plus, so a width edit and a row change give the same
+            // thumbnail width. Example: 950 with 5 rows gives (950 - 10) / 5 = 188. Text that is
+            // not an integer is ignored, so a half-typed value does not change the box.
+            textBoxLitWidth.Text = ((width - picNum * 2) / picNum).ToString();
+        }
+
+        private void btnView_Click(object sender, EventArgs e)
+        {
+            GetFinalCode();
+            Preview preview = new Preview(footDiv);
+            preview.ShowDialog();
+        }
+
+        private void comboBoxEasing_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // Without registration only easings 0..6 are allowed. A higher choice falls back to 0.
+            if (uselimited == "false" && comboBoxEasing.SelectedIndex > 6)
+            {
+                comboBoxEasing.SelectedIndex = 0;
+                MessageBox.Show("该动画特技只有在注册之后才可以启用.");
+            }
+        }
+
+        private void linkLabelToLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            FillPlus(panelPic, "textBoxLink");
+        }
+
+        private void linkLabelToPic_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            FillPlus(panelPic, "textBoxPic");
+        }
+
+
+        private void labelClearRichBox_Click(object sender, EventArgs e)
+        {
+            richTextBoxData.Text = "";
+        }
+
+        private void FillPlus(Panel panel, string indexname)
+        {
+            string stemp = richTextBoxData.Text;
+            int intIndex;
+            // Everything before the first "http:" is dropped, so stemp always starts with a URL
+            // and lastIndex below is 0.
+            if ((intIndex = stemp.IndexOf("http:")) != -1)
+            {
+
+                stemp = stemp.Substring(intIndex);
+                int j = 1;
+                for (; j <= picNum; j++)
+                {
+                    int lastIndex;
+                    int nextIndex;
+                    string saveResult = "";
+
+                    if ((lastIndex = stemp.IndexOf("http:")) >= 0)
+                    {
+                        if ((nextIndex = stemp.Substring(lastIndex + 5).IndexOf("http:")) >= 0 || stemp.Length <= 5)
+                        {
+                            saveResult = stemp.Substring(0, nextIndex + 5);
+                            
+                            if (saveResult.Length >5)
+                            {
+
+                                Control[] textBox = panel.Controls.Find(indexname + j, false);
+                                if (textBox.Length > 0)
+                                {
+                                    textBox[0].Text = saveResult;
+                                }
+
+                                // Continues from the start of the next URL. If there are more URLs
+                                // than rows, only the first picNum are used and the message
+                                // reports picNum.
+                                stemp = stemp.Substring(nextIndex + 5);
+                            }
+                          
+                        }
+                        else
+                        {
+                            //最后一个图片
+                            Control[] textBox = panel.Controls.Find(indexname + j, false);
+                            // With no further "http:", the rest of the text becomes this row's
+                            // entry, and j is the number of rows filled.
+                            if (textBox.Length > 0)
+                            {
+                                textBox[0].Text = stemp;
+                            }
+                            MessageBox.Show("亲，解析到" + j + "条数据！");
+                            return;
+                        }
+                    }
+                    else
+                    {
+                        return;
+                    }
+                }//endfor
+                
+                
+                    MessageBox.Show("亲，解析到" + picNum + "条数据！");
+                
+               
+               
+                
+
+            }
+            else
+            {
+                MessageBox.Show("无链接内容，请检查！");
+            }
+        }
+
+    }
+}

@@ -1,0 +1,612 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Web;
+using System.Windows.Forms;
+using System.IO;
+
+namespace TaobaoDecoration
+{
+    public partial class horiShutter : MyForm
+    {
+        string sUpdateSet = "false";
+        string sINI = "";
+        string brandUrl = "";
+
+        string strBackColor = "#000000";
+        string strFontColor = "#FFFFFF";
+        string sStyle = "";
+        string[] aStyle;
+        string tagFocus;
+        string tagShade;
+        string tagHide;
+
+        private const int minNum = 2;
+        private const int maxNum = 6;
+        private int iTimes = 3;
+        private string strContent;
+
+        public horiShutter(string updateSet)
+        {
+            aStyle = new string[] { "fade", "scrollx", "scrolly", "none" };
+            tagFocus = "";
+            tagShade = "";
+            tagHide = "";
+
+            InitializeComponent();
+            
+            sUpdateSet = updateSet;
+            // The settings file is resolved against the working directory at construction. It is
+            // loaded here and written again on close.
+            sINI = System.IO.Directory.GetCurrentDirectory() + "\\weltavik.ini";
+
+            //判断是否试用
+            LicenseChecker ioInterface = new LicenseChecker();
+            // When ReadUpdateSet reports "false", the constructor returns before loading
+            // weltavik.ini. The unregistered-copy warning in the menu also stays visible.
+            if (ioInterface.ReadUpdateSet() == "false")
+            {
+                return;
+            }
+
+            LoadDecoration(sINI);
+            toolStripSaveFlag.Visible = false;
+        }
+        //导入配置
+        private void toolStripInport_Click(object sender, EventArgs e)
+        {
+            using (OpenFileDialog openFileDialog = new OpenFileDialog())
+            {
+                openFileDialog.Title = "选择INI配置文件(淘宝装修助手http://shop.example)";
+                openFileDialog.InitialDirectory = @"";
+                openFileDialog.Filter = "INI Document(*.INI)|*.INI|Text Document(*.txt)|*.txt|All Files|*.*";
+                openFileDialog.FilterIndex = 1;
+                if (openFileDialog.ShowDialog() == DialogResult.OK)
+                {
+                    LoadDecoration(openFileDialog.FileName);
+                    System.Windows.Forms.MessageBox.Show("导入完成！");
+                }
+            }
+        }
+
+        //导出配置
+        private void toolStripOut_Click(object sender, EventArgs e)
+        {
+            // Export is refused only when both checks fail: the author check is false and the
+            // update set reads "false".
+            if ((!new LicenseChecker().authorOrNor()) && (new LicenseChecker().ReadUpdateSet() == "false"))
+            {
+                DialogResult dr = System.Windows.Forms.MessageBox.Show("未注册不能使用该功能，注册后可永久使用!", "提示:", System.Windows.Forms.MessageBoxButtons.YesNo);
+                if (dr == DialogResult.Yes)
+                {
+                    RegisterForm frm = new RegisterForm();
+                    frm.ShowDialog();
+                }
+                return;
+            }
+
+            SaveFileDialog saveFile = new SaveFileDialog();
+            saveFile.Filter = "INI Document(*.INI)|*.INI|Text Document(*.txt)|*.txt|All Files|*.*";
+            saveFile.FilterIndex = 0;
+            saveFile.RestoreDirectory = true;
+            saveFile.CreatePrompt = true;
+            saveFile.Title = "导出配置文件到";
+
+            if (saveFile.ShowDialog() != DialogResult.OK) return;
+            string sSave = saveFile.FileName;
+            SaveDecoration(sSave);
+        }
+        //加载或输入配置文件内容
+        private void LoadDecoration(string sPath)
+        {
+            IniFile iOut = new IniFile(sPath);
+            //判断是否有修改,如有更新,加载数据
+            int nums = iOut.ReadInt("梦幻百叶窗", "图片数量", 0);
+            // A saved count outside 2..6 skips the picture rows entirely, but width and height
+            // below are still loaded.
+            if (nums >= minNum && nums <= maxNum)
+            {
+                //移除
+                if (nums - iTimes >= 1)
+                {
+                    AddPicTable(1, nums - iTimes);
+                }
+                else if (iTimes - nums >= 1)
+                {
+                    AddPicTable(0, iTimes - nums);
+                }
+                
+                string sI;
+                for (int i = 1; i <= iTimes; i++)
+                {
+                    Control[] textPic = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+                    Control[] textLink = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+                    Control[] textTheme = panelPic.Controls.Find("textBoxTheme" + i.ToString(), false);
+                    if (textPic.Length > 0)
+                    {
+                        // An empty or missing key leaves the box's current text in place instead
+                        // of blanking it.
+                        if ((sI = iOut.ReadValue("梦幻百叶窗", "pic" + i.ToString(), "")) != "")
+                        {
+                            textPic[0].Text = sI;
+                        }
+                    }
+                    if (textLink.Length > 0)
+                    {
+                        if ((sI = iOut.ReadValue("梦幻百叶窗", "link" + i.ToString(), "")) != "")
+                        {
+                            textLink[0].Text = sI;
+                        }
+                    }
+                    if (textTheme.Length > 0)
+                    {
+                        if ((sI = iOut.ReadValue("梦幻百叶窗", "Theme" + i.ToString(), "")) != "")
+                        {
+                            textTheme[0].Text = sI;
+                        }
+                    }
+                }
+            }
+
+            int intTmp = 0;
+            // A value of 0 is treated as "not stored", so the current width and height are kept.
+            if ((intTmp = iOut.ReadInt("梦幻百叶窗", "Width", 0)) != 0)
+            {
+                textBoxWidth.Text = intTmp.ToString();
+            }
+            if ((intTmp = iOut.ReadInt("梦幻百叶窗", "Height", 0)) != 0)
+            {
+                textBoxHeight.Text = intTmp.ToString();
+            }
+        }
+
+        //保存到配置文件
+        private void SaveDecoration(string sPath)
+        {
+            IniFile iOut = new IniFile(sPath);
+
+            iOut.WriteInt("梦幻百叶窗", "图片数量", iTimes);
+            
+            // int.Parse throws if the width or height box is not a whole number, so the save stops
+            // before any picture keys are written.
+            iOut.WriteInt("梦幻百叶窗", "Width", int.Parse(textBoxWidth.Text));
+            iOut.WriteInt("梦幻百叶窗", "Height", int.Parse(textBoxHeight.Text));
+
+            for (int i = 1; i <= iTimes; i++)
+            {
+                Control[] textPic = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+                Control[] textLink = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+                Control[] textTheme = panelPic.Controls.Find("textBoxTheme" + i.ToString(), false);
+                // Empty fields are not written, so whatever value the file already holds for that
+                // key stays there.
+                if (textPic.Length > 0 && textPic[0].Text != "")
+                {
+                    iOut.WriteValue("梦幻百叶窗", "pic" + i.ToString(), textPic[0].Text);
+                }
+                if (textLink.Length > 0 && textLink[0].Text != "")
+                {
+                    iOut.WriteValue("梦幻百叶窗", "link" + i.ToString(), textLink[0].Text);
+                }
+                if (textTheme.Length > 0 && textTheme[0].Text != "")
+                {
+                    iOut.WriteValue("梦幻百叶窗", "Theme" + i.ToString(), textTheme[0].Text);
+                }
+            }
+        }
+
+        //拼合内容
+        private void CreateTH()
+        {
+            // Clears strContent and the focus tag so repeated generation starts fresh instead of
+            // appending to the last result.
+            strContent = "";
+            tagFocus = "";
+            string sDisplay = "";
+            for (int i = 1; i <= iTimes; i++)
+            {
+                Control[] textPic = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+                Control[] textLink = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+                Control[] textTheme = panelPic.Controls.Find("textBoxTheme" + i.ToString(), false);
+                if (i == 1)
+                {
+                    tagFocus = "ks-active";
+                    sDisplay = "display:block"; 
+                }
+                else 
+                {
+                    sDisplay="display:none"; 
+                    tagFocus = "";
+                }
+                if (textPic.Length > 0 && textLink.Length > 0 && textPic[0].Text != "")
+                {
+
+                    // Each picture gives two divs: a narrow 30px title strip (trigger class) and a
+                    // panel (panel class) holding the lazy-loaded image. Only picture 1 gets
+                    // "ks-active" and display:block, so it is the open panel when the page first
+                    // renders. A row is skipped when its picture text is empty, so the output may
+                    // hold fewer panels than iTimes.
+                    strContent = strContent + "<div class=\"" + tagHide + " " + tagFocus + "\" style=\"border-right:#DDDDDD 1px solid;float:left;padding-bottom:0px;overflow:hidden;width:30px;cursor:pointer;  padding-top:0px;height:" + textBoxHeight.Text + "px;background-color:" + strBackColor + ";\" align=\"center\">  <table cellspacing=\"0\" cellpadding=\"0\" width=\"15\" border=\"0\">  <tbody>  <tr>  <td height=\"" + textBoxHeight.Text + "\"><a style=\"font-weight:normal;color:" + strFontColor + ";line-height:14px;\" >" + textTheme[0].Text + "</a></td></tr></tbody></table></div>  <div class=\"" + tagShade + " te\" style=\"" + sDisplay + ";float:left;overflow:hidden;width:" + textBoxBestPicWidth.Text + "px;height:" + textBoxHeight.Text + "px;\"><a href=\"" + textLink[0].Text + "\" target=\"_blank\"   data-attr-replace=\"[http://shop.example ]\">  <img style=\"width:" + textBoxBestPicWidth.Text + "px;height:" + textBoxHeight.Text + "px;\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" border=\"0\" data-attr-replace=\"[http:shop.example ]\"   data-ks-lazyload=\"" + textPic[0].Text + "\"></a></div> \r\n";
+                }
+            }
+        }
+        //计算最优宽度
+        private void ColorBestPicWidth()
+        {
+            // Best picture width is the total width minus one 30px title strip and 2px per
+            // picture. Example with the defaults: 950 - 2*3 - 3*30 = 854. This overwrites whatever
+            // is in the box, including the designer's 855.
+            textBoxBestPicWidth.Text = (int.Parse(textBoxWidth.Text) - 2 * iTimes - ((iTimes) * 30)).ToString();
+        }
+        //合成结果字符串
+        private void CompurtePicStr()
+        {
+            brandUrl = "";
+            // The best width must be recomputed before CreateTH, because each panel and image
+            // takes its width from textBoxBestPicWidth.
+            ColorBestPicWidth();
+            // The class names carry a timestamp to the second, so banners made at different times
+            // get different class names when placed on one page.
+            tagHide = "weltavik-taobao-com" + System.DateTime.Now.ToString("yyMMddHHmmss") + "tri";
+            tagShade = "weltavik-taobao-com" + System.DateTime.Now.ToString("yyMMddHHmmss") + "panelCls";
+            string sAutoPlay = "true";
+
+            if (checkBoxAutoPlay.Checked == false)
+            {
+                sAutoPlay = "false";
+            }
+            CreateTH();
+            // The widget config names the same trigger and panel classes that CreateTH stamped on
+            // each div. So tagHide and tagShade must be set before CreateTH runs, or the accordion
+            // finds no triggers or panels.
+            strContent = "<div class=\"J_TWidget\" data-widget-config=\"{'triggerType': 'mouse','autoplay':" + sAutoPlay + ", 'triggerCls':'" + tagHide + "', 'panelCls':'" + tagShade + "', 'multiple':false,'hasTriggers':true}\" data-widget-type=\"Accordion\">\r\n"
+                    + "<div class=\"J_TWidget section2\" style=\"float:left;margin-left:0px;width:" + textBoxWidth.Text + "px;height:" + textBoxHeight.Text + "px;\">\r\n" + strContent + "</div><div data-attr-replace=\"[淘宝装修助手：http://shop.example]\"></div>\r\n</div>";
+        }
+        //获取代码，计算结果
+        private void buttonFSGetCode_Click(object sender, EventArgs e)
+        {
+            // The flag passed in by the caller is checked first. The live license check below can
+            // still block a copy that passed this one.
+            if (sUpdateSet == "false")//更改为过期
+            {
+                DialogResult dr = System.Windows.Forms.MessageBox.Show("试用时间已到，注册后可永久使用!", "提示:", System.Windows.Forms.MessageBoxButtons.YesNo);
+                if (dr == DialogResult.Yes)
+                {
+                    RegisterForm frm = new RegisterForm();
+                    frm.ShowDialog();
+                }
+                return;
+            }
+            //判断是否试用
+            LicenseChecker ioInterface = new LicenseChecker();
+            if ((!new LicenseChecker().authorOrNor()) && (ioInterface.ReadUpdateSet() == "false"))
+            {
+                DialogResult dr = System.Windows.Forms.MessageBox.Show("试用时间已到，注册后可永久使用!", "提示:", System.Windows.Forms.MessageBoxButtons.YesNo);
+                if (dr == DialogResult.Yes)
+                {
+                    RegisterForm frm = new RegisterForm();
+                    frm.ShowDialog();
+                }
+                return;
+            }
+
+            CompurtePicStr();
+
+            //生成代码
+            PageHelper ioDo = new PageHelper();
+            // The lazy-load markup is converted before the optional base-shop wrapping, so the
+            // wrapper receives the converted HTML.
+            strContent = ioDo.ConvertLazyImages(strContent);
+
+            // Only the base-shop option wraps the code. "Other shop" copies the accordion HTML as
+            // built.
+            if (this.radioBtnBaseShop.Checked == true)
+            {
+                PageHelper ioSrcIn = new PageHelper();
+
+                strContent = ioSrcIn.BuildTabWidget(strContent, textBoxHeight.Text);
+            }
+            // Clipboard.SetText throws when another process holds the clipboard. That case is
+            // reported instead of crashing the form.
+            try
+            {
+                System.Windows.Forms.Clipboard.SetText(strContent);
+                System.Windows.Forms.MessageBox.Show("亲，已自动复制到剪贴板~", "成功");
+            }
+            catch
+            {
+                System.Windows.Forms.MessageBox.Show("亲，剪贴板被其它程序占用，请先清空剪贴板的内容.", "错误");
+            }
+        }
+
+        //加载或移除图片table
+        private void AddPicTable(int iType, int iAdd)
+        {
+            // A count below 1 does nothing, so callers can pass a difference without checking its
+            // sign.
+            if (iAdd < 1) return;
+            switch (iType)
+            {
+                case 1://添加
+                    {
+                        for (int number = 0; number < iAdd; number++)
+                        {
+                            // iTimes is incremented before the controls are built, so the new
+                            // row's number and name suffix equal the new count. Rows sit 28px
+                            // apart, measured from row 1's boxes.
+                            textBoxPicNum.Text = (++iTimes).ToString();
+                         
+                            //加表格
+                            TextBox textBoxPic = new TextBox();
+                            textBoxPic.Name = "textBoxPic" + textBoxPicNum.Text;
+                            textBoxPic.Location = new System.Drawing.Point(textBoxPic1.Location.X, (textBoxPic1.Location.Y - 5) + (iTimes - 1) * 28);
+                            textBoxPic.Size = textBoxPic1.Size;
+
+                            Label labelPicIndex = new Label();
+                            labelPicIndex.Name = "labelPicIndex" + textBoxPicNum.Text;
+                            labelPicIndex.Location = new System.Drawing.Point(labelPicIndex1.Location.X, (labelPicIndex1.Location.Y - 10) + (iTimes - 1) * 28);
+                            // The label shows two digits, e.g. 4 becomes "04".
+                            labelPicIndex.Text = iTimes.ToString().PadLeft(2, '0');
+                            labelPicIndex.Size = labelPicIndex1.Size;
+                            
+
+                            TextBox textBoxLink = new TextBox();
+                            textBoxLink.Size = textBoxLink1.Size;
+                            textBoxLink.Name = "textBoxLink" + textBoxPicNum.Text;
+                            textBoxLink.Location = new System.Drawing.Point(textBoxLink1.Location.X, (textBoxLink1.Location.Y - 5) + (iTimes - 1) * 28); ;
+
+                            TextBox textBoxTheme = new TextBox();
+                            textBoxTheme.Size = textBoxTheme1.Size;
+                            textBoxTheme.Name = "textBoxTheme" + textBoxPicNum.Text;
+                            textBoxTheme.Location = new System.Drawing.Point(textBoxTheme1.Location.X, (textBoxTheme1.Location.Y - 5) + (iTimes - 1) * 28);
+
+                            Label labelCopyUp = new Label();
+                            // Every added copy label shares one handler, which tells rows apart by
+                            // control name.
+                            labelCopyUp.Click += new System.EventHandler(labelCopyUp_click);
+                            labelCopyUp.Size = labelCopyUp2.Size;
+                            labelCopyUp.Name = "labelCopyUp" + textBoxPicNum.Text;
+                            // Copy labels are positioned from row 2's label, since row 1 has none.
+                            // That is why the offset uses iTimes - 2.
+                            labelCopyUp.Location = new System.Drawing.Point(labelCopyUp2.Location.X, labelCopyUp2.Location.Y + (iTimes - 2) * 28);
+                            labelCopyUp.Text = "↓";
+
+                            this.panelPic.Controls.Add(labelPicIndex);
+                            this.panelPic.Controls.Add(textBoxPic);
+                            this.panelPic.Controls.Add(textBoxLink);
+                            this.panelPic.Controls.Add(textBoxTheme);
+                            this.panelPic.Controls.Add(labelCopyUp);
+                        }
+                    }
+                    break;
+                case 0://移除
+                    {
+                        // Rows are always removed from the highest number down. All five controls
+                        // of row iTimes are dropped before the count is decremented.
+                        for (int number = 0; number < iAdd; number++)
+                        {                            
+                            //移除表格序号
+                            foreach (Control ctrLabel in this.panelPic.Controls)
+                            {
+                                if (ctrLabel.Name == "labelPicIndex" + iTimes.ToString())
+                                {
+                                    this.panelPic.Controls.Remove(ctrLabel);
+                                    ctrLabel.Dispose();
+                                }
+                            }
+
+                            //移除表格图片
+                            foreach (Control ctrPic in this.panelPic.Controls)
+                            {
+                                if (ctrPic.Name == "textBoxPic" + iTimes.ToString())
+                                {
+                                    this.panelPic.Controls.Remove(ctrPic);
+                                }
+                            }
+                            //移除表格网址
+                            foreach (Control ctrWeb in this.panelPic.Controls)
+                            {
+                                if (ctrWeb.Name == "textBoxLink" + iTimes.ToString())
+                                {
+                                    this.panelPic.Controls.Remove(ctrWeb);
+                                }
+                            }
+                            //移除表格标题
+                            foreach (Control ctrTheme in this.panelPic.Controls)
+                            {
+                                if (ctrTheme.Name == "textBoxTheme" + iTimes.ToString())
+                                {
+                                    this.panelPic.Controls.Remove(ctrTheme);
+                                }
+                            }
+                            //移除表格复制标签
+                            foreach (Control ctrLabel in this.panelPic.Controls)
+                            {
+                                if (ctrLabel.Name == "labelCopyUp" + iTimes.ToString())
+                                {
+                                    this.panelPic.Controls.Remove(ctrLabel);
+                                    ctrLabel.Dispose();
+                                }
+                            }
+
+                            --iTimes;
+                        }
+                        // The count box is updated once after all removals, unlike adding, which
+                        // updates it per row.
+                        textBoxPicNum.Text = iTimes.ToString();
+                    }
+                    break;
+            }
+            // Any change in row count shifts the best picture width.
+            checkState(iTimes);
+        }
+        //重新计算最佳宽度
+        private void checkState(int a_oldCount)
+        {
+            ColorBestPicWidth();
+        }
+        //增加一个轮播图
+        private void buttonAdd_Click(object sender, EventArgs e)
+        {
+            // Adding stops once more than 10 rows exist. Loading from a file accepts at most
+            // maxNum (6).
+            if (iTimes > 10)
+            {
+                System.Windows.Forms.MessageBox.Show("不建议设置这么多图片 ");
+                return;
+            }
+            AddPicTable(1, 1);
+        }
+        //减少一个轮播图
+        private void buttonSub_Click(object sender, EventArgs e)
+        {
+            // Removing never goes below two rows, matching minNum.
+            if (iTimes <= 2)
+            {
+                System.Windows.Forms.MessageBox.Show("轮播数目不能小于2!");
+                return;
+            }
+            AddPicTable(0, 1);
+        }
+
+        //删除所有文本内容
+        private void buttonClear_Click(object sender, EventArgs e)
+        {
+            for (int i = 1; i <= iTimes; i++)
+            {
+                Control[] textPic = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+                Control[] textLink = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+                Control[] textTheme = panelPic.Controls.Find("textBoxTheme" + i.ToString(), false);
+                if (textLink.Length > 0)
+                {
+                    textLink[0].Text = "";
+                }
+                if (textPic.Length > 0)
+                {
+                    textPic[0].Text = "";
+                }
+                if (textTheme.Length > 0)
+                {
+                    textTheme[0].Text = "";
+                }
+            }
+        }
+        //刷新图片总数栏
+        private void horiShutter_MouseLeave(object sender, EventArgs e)
+        {
+            try
+            {
+                int tmpNum = int.Parse(this.textBoxPicNum.Text);
+                // Typed counts are accepted from 2 to 10. The same handler also runs on form Load
+                // and when the mouse leaves the form or the count box. So the rows are resynced to
+                // the box whenever that happens.
+                if (tmpNum >= minNum && tmpNum <= 10)
+                {
+                    //移除
+                    if (tmpNum - iTimes >= 1)
+                    {
+                        AddPicTable(1, tmpNum - iTimes);
+                    }
+                    else if (iTimes - tmpNum >= 1)
+                    {
+                        AddPicTable(0, iTimes - tmpNum);
+                    }
+                    return;
+                }
+                System.Windows.Forms.MessageBox.Show("数值超过范围！");
+                this.textBoxPicNum.Text = iTimes.ToString();
+            }
+            catch
+            {
+                System.Windows.Forms.MessageBox.Show("输入格式错误");
+                this.textBoxPicNum.Text = iTimes.ToString();
+            }
+        }
+        private void linkLabelShow_LinkClicked(Object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            System.Diagnostics.Process.Start(@"iexplore.exe", @"http://shop.example");
+        }
+
+        //退出保存
+        private void horiShutter_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            // Closing always writes the current settings back to weltavik.ini.
+            SaveDecoration(sINI);
+            this.DialogResult = DialogResult.OK;
+        }
+
+        private void textBoxWidth_MouseLeave(object sender, EventArgs e)
+        {
+            checkState(iTimes);
+        }
+
+        private void buttonColorFont_Click(object sender, EventArgs e)
+        {
+            ColorDialog cd = new ColorDialog();
+            if (cd.ShowDialog() == DialogResult.OK)
+            {
+
+                System.Drawing.Color strTmpColor = cd.Color;
+
+                // Colours are stored as HTML colour strings, the form the style attributes in
+                // CreateTH use.
+                this.strFontColor = System.Drawing.ColorTranslator.ToHtml(strTmpColor);
+            }
+        }
+
+        private void buttonbColor_Click(object sender, EventArgs e)
+        {
+            ColorDialog cd = new ColorDialog();
+            if (cd.ShowDialog() == DialogResult.OK)
+            {
+
+                System.Drawing.Color strTmpColor = cd.Color;
+
+                this.strBackColor = System.Drawing.ColorTranslator.ToHtml(strTmpColor);
+            }
+        }
+
+        private void labelCopyUp_click(object sender, EventArgs e)
+        {
+            Label labelTmp = (Label)sender;
+            // Row 1 has no generated copy label, so the search starts at 2. The clicked row
+            // receives the link of the row above it.
+            for (int i = 2; i <= iTimes; i++)
+            {
+                Control[] labelControl = panelPic.Controls.Find("labelCopyUp" + i.ToString(), false);
+                if (labelTmp.Name == "labelCopyUp" + i.ToString())
+                {
+                    Control[] textArray = panelPic.Controls.Find("textBoxLink" + (i - 1).ToString(), false);
+                    Control[] textForInput = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+                    textForInput[0].Text = textArray[0].Text;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Row 2's copy label is built in the designer and has its own handler. It copies row 1's
+        /// link into row 2.
+        /// </summary>
+        private void labelCopyUp2_Click(object sender, EventArgs e)
+        {
+            this.textBoxLink2.Text = this.textBoxLink1.Text;
+        }
+
+        private void btnView_Click(object sender, EventArgs e)
+        {
+            this.CompurtePicStr();
+            // Widths over 950 open the preview in its "tmall" mode. Other widths use the default
+            // preview.
+            if (int.Parse(this.textBoxWidth.Text) > 950)
+            {
+                Preview frm = new Preview(this.strContent,"tmall");
+                frm.ShowDialog();
+            }
+            else
+            {
+                Preview frm = new Preview(this.strContent);
+                frm.ShowDialog();
+            }
+           
+        }
+    }
+}
