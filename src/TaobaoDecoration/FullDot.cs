@@ -135,7 +135,7 @@ namespace TaobaoDecoration
 			// The saved settings are loaded and the text in ImgAlert is cleared only when the
 			// validity check doesn't return "false". Otherwise the "cannot save" notice in the
 			// menu stays visible.
-			if ((new LicenseChecker().GetIsVaild()) =="false")
+			if ((new LicenseChecker().RegistrationStatus()) =="false")
 			{
 				toolStripSaveFlag.Visible = true;
 			}
@@ -149,7 +149,7 @@ namespace TaobaoDecoration
 			}
             // The "PromoteCode" channel hides the Tmall option. That option also decides the
             // wrapper class and the preview mode.
-            if (LicenseChecker.ChannelKind == "PromoteCode")
+            if (LicenseChecker.ProductEdition == "PromoteCode")
             {
                 radioBtnTmall.Visible = false;
             }
@@ -189,9 +189,9 @@ namespace TaobaoDecoration
 		{
 			// Export is blocked only when both registration checks fail. Choosing Yes opens the
 			// register dialog, but this export still returns.
-			if(!(new LicenseChecker().GetReg()))
+			if(!(new LicenseChecker().IsRegistered()))
 			{
-				if ((new LicenseChecker().GetIsVaild()) =="false")
+				if ((new LicenseChecker().RegistrationStatus()) =="false")
 				{
 					DialogResult result;
 					result = MessageBox.Show("未注册不能使用该功能，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo);
@@ -570,9 +570,9 @@ namespace TaobaoDecoration
 				}
 				return;
 			}
-			if ((new LicenseChecker().GetReg()) == false)
+			if ((new LicenseChecker().IsRegistered()) == false)
 			{
-				if ((new LicenseChecker().GetIsVaild()) =="false")
+				if ((new LicenseChecker().RegistrationStatus()) =="false")
 				{
 					DialogResult result;
 					result = MessageBox.Show("试用时间已到，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo);

@@ -158,7 +158,7 @@ namespace TaobaoDecoration
             this.InitComboBoxes();
             // The saved config is loaded at startup only when registered. Unregistered users
             // instead see the menu notice that settings will not be kept.
-            if (new LicenseChecker().GetRegisterStatus() == "false")
+            if (new LicenseChecker().RegistrationStatus() == "false")
             {
                 this.toolStripSaveFlag.Visible = true;
             }
@@ -167,7 +167,7 @@ namespace TaobaoDecoration
                 this.LoadConfig(this.configFile);
                 this.toolStripSaveFlag.Visible = false;
             }
-            if (LicenseChecker.ChannelKind == "PromoteCode")
+            if (LicenseChecker.ProductEdition == "PromoteCode")
             {
                 this.radioBtnTmall.Visible = false;
             }
@@ -201,7 +201,7 @@ namespace TaobaoDecoration
         }
         private void toolStripOut_Click(object sender, EventArgs e)
         {
-            if (!new LicenseChecker().IsInTrial() && new LicenseChecker().GetRegisterStatus() == "false")
+            if (!new LicenseChecker().IsRegistered() && new LicenseChecker().RegistrationStatus() == "false")
             {
                 var dialogResult = MessageBox.Show("未注册不能使用该功能，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo);
                 if (dialogResult == DialogResult.Yes)
@@ -230,7 +230,7 @@ namespace TaobaoDecoration
         /// </summary>
         private void LoadConfig(string path)
         {
-            IniConfig ini = new IniConfig(path);
+            IniFile ini = new IniFile(path);
             int num = ini.ReadInt("FullNum", "图片数量", 0);
             // A count outside 2..4, or a missing count (default 0), leaves the rows, the arrow
             // images and all per-row fields untouched. Width, height and the shop flag below are
@@ -317,7 +317,7 @@ namespace TaobaoDecoration
         /// </summary>
         private void SaveConfig(string path)
         {
-            IniConfig ini = new IniConfig(path);
+            IniFile ini = new IniFile(path);
             ini.WriteInt("FullNum", "图片数量", this.picCount);
             ini.WriteInt("FullNum", "Width", int.Parse(this.textBoxWidth.Text));
             ini.WriteInt("FullNum", "Height", int.Parse(this.textBoxHeight.Text));
@@ -639,7 +639,7 @@ namespace TaobaoDecoration
                 }
                 return;
             }
-            if (!new LicenseChecker().IsInTrial() && new LicenseChecker().GetRegisterStatus() == "false")
+            if (!new LicenseChecker().IsRegistered() && new LicenseChecker().RegistrationStatus() == "false")
             {
                 var dialogResult = MessageBox.Show("试用时间已到，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo);
                 if (dialogResult == DialogResult.Yes)
@@ -652,13 +652,13 @@ namespace TaobaoDecoration
             if (!(this.textBoxPic1.Text == "") && !(this.textBoxPic2.Text == ""))
             {
                 this.BuildCode();
-                HtmlEncoder encoder = new HtmlEncoder();
+                PageHelper encoder = new PageHelper();
                 // The lazy-image conversion always runs. The base-shop tab wrapper is applied
                 // after it, and only for that radio choice.
                 this.code = encoder.ConvertLazyImages(this.code);
                 if (this.radioBtnBaseShop.Checked)
                 {
-                    encoder = new HtmlEncoder();
+                    encoder = new PageHelper();
                     this.code = encoder.BuildTabWidget(this.code, this.textBoxHeight.Text);
                 }
                 // Clipboard.SetText throws when another process holds the clipboard. That case is

@@ -65,7 +65,7 @@ namespace TaobaoDecoration
             // getAllCode never see -1.
             init();
             trialFlag = para;
-            if (new LicenseChecker().GetTrialFlag() == "false")
+            if (new LicenseChecker().RegistrationStatus() == "false")
             {
                 toolStripSaveFlag.Visible = true;
             }
@@ -77,7 +77,7 @@ namespace TaobaoDecoration
                 strCaob = "";
             }
             //判断版本
-            if (LicenseChecker.ChannelKind == "PromoteCode")
+            if (LicenseChecker.ProductEdition == "PromoteCode")
             {
                 radioBtnTmall.Visible = false;
             }
@@ -109,7 +109,7 @@ namespace TaobaoDecoration
         private void toolStripOut_Click(object sender, EventArgs e)
         {
             // Export is refused when the copy is neither registered nor in its trial.
-            if (!new LicenseChecker().getRegFlag() && new LicenseChecker().GetTrialFlag() == "false")
+            if (!new LicenseChecker().IsRegistered() && new LicenseChecker().RegistrationStatus() == "false")
             {
                 DialogResult result = MessageBox.Show("未注册不能使用该功能，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo);
                 if (result == DialogResult.Yes)
@@ -130,7 +130,7 @@ namespace TaobaoDecoration
                 return;
             }
             string outputName = saveFileDialog1.FileName;
-            // The file is written as soon as the dialog closes with OK; errors from IniConfig are
+            // The file is written as soon as the dialog closes with OK; errors from IniFile are
             // not caught here.
             FSWriteINI(outputName);
         }
@@ -144,8 +144,8 @@ namespace TaobaoDecoration
 
             // Loads settings into the form. A missing key or an empty value leaves the current
             // field as it is, so loading only overwrites what the file actually holds.
-            IniConfig saoBaoIni = new IniConfig(pathDate);
-            int readIni = saoBaoIni.ReadKeyInt("FullNum", "图片数量", 0);
+            IniFile saoBaoIni = new IniFile(pathDate);
+            int readIni = saoBaoIni.ReadInt("FullNum", "图片数量", 0);
 
             // A count outside 2..4, including the default 0 for a missing key, leaves the rows and
             // all per-row values unchanged. Width, height and the Tmall flag below are still read.
@@ -162,11 +162,11 @@ namespace TaobaoDecoration
                     GetSub(0, iPicNum - readIni);
                 }
                 string strTmp = "";
-                if ((strTmp = saoBaoIni.ReadKeyString("FullRect", "导航左", "")) != "")
+                if ((strTmp = saoBaoIni.ReadValue("FullRect", "导航左", "")) != "")
                 {
                     textBoxLeft.Text = strTmp;
                 }
-                if ((strTmp = saoBaoIni.ReadKeyString("FullRect", "导航右", "")) != "")
+                if ((strTmp = saoBaoIni.ReadValue("FullRect", "导航右", "")) != "")
                 {
                     textBoxRight.Text = strTmp;
                 }
@@ -180,28 +180,28 @@ namespace TaobaoDecoration
                     //读取图片地址
                     if (textBoxPcBorrow.Length > 0)
                     {
-                        if ((strTmp = saoBaoIni.ReadKeyString("FullRect", "pic" + i, "")) != "")
+                        if ((strTmp = saoBaoIni.ReadValue("FullRect", "pic" + i, "")) != "")
                         {
                             textBoxPcBorrow[0].Text = strTmp;
                         }
                     }
                     if (tinltBoxPcLink.Length > 0)
                     {
-                        if ((strTmp = saoBaoIni.ReadKeyString("FullRect", "link" + i, "")) != "")
+                        if ((strTmp = saoBaoIni.ReadValue("FullRect", "link" + i, "")) != "")
                         {
                             tinltBoxPcLink[0].Text = strTmp;
                         }
                     }
                     if (textBoxPcMouse.Length > 0)
                     {
-                        if ((strTmp = saoBaoIni.ReadKeyString("FullRect", "mouse" + i, "")) != "")
+                        if ((strTmp = saoBaoIni.ReadValue("FullRect", "mouse" + i, "")) != "")
                         {
                             textBoxPcMouse[0].Text = strTmp;
                         }
                     }
                     if (textBoxPcSmall.Length > 0)
                     {
-                        if ((strTmp = saoBaoIni.ReadKeyString("FullRect", "smallpic" + i, "")) != "")
+                        if ((strTmp = saoBaoIni.ReadValue("FullRect", "smallpic" + i, "")) != "")
                         {
                             textBoxPcSmall[0].Text = strTmp;
                         }
@@ -211,17 +211,17 @@ namespace TaobaoDecoration
             int strInt = 0;
             // A stored 0 is treated the same as a missing key, so a width or height of 0 can never
             // be loaded.
-            if ((strInt = saoBaoIni.ReadKeyInt("FullRect", "Width", 0)) != 0)
+            if ((strInt = saoBaoIni.ReadInt("FullRect", "Width", 0)) != 0)
             {
                 textBoxWidth.Text = strInt.ToString();
             }
-            if ((strInt = saoBaoIni.ReadKeyInt("FullRect", "Height", 0)) != 0)
+            if ((strInt = saoBaoIni.ReadInt("FullRect", "Height", 0)) != 0)
             {
                 textBoxHeight.Text = strInt.ToString();
             }
             bool rd = false;
             // Only a stored true is applied; a stored false does not clear a checked Tmall button.
-            if ((rd = saoBaoIni.ReadKeyBool("FullRect", "Tmall", false)) != false)
+            if ((rd = saoBaoIni.ReadBool("FullRect", "Tmall", false)) != false)
             {
                 radioBtnTmall.Checked = rd;
             }
@@ -231,13 +231,13 @@ namespace TaobaoDecoration
         {
             // Width and height go through int.Parse, so non-numeric text in either box throws
             // before any per-row key is written.
-            IniConfig saoBaoIni = new IniConfig(pathDate);
-            saoBaoIni.WriteKey("FullRet", "图片数量", iPicNum);
-            saoBaoIni.WriteKey("FullRect", "Width", int.Parse(textBoxWidth.Text));
-            saoBaoIni.WriteKey("FullRect", "Height", int.Parse(textBoxHeight.Text));
-            saoBaoIni.WriteKey("FullRect", "导航左", textBoxLeft.Text);
-            saoBaoIni.WriteKey("FullRect", "导航右", textBoxRight.Text);
-            saoBaoIni.WriteKey("FullRect", "Tmall", radioBtnTmall.Checked);
+            IniFile saoBaoIni = new IniFile(pathDate);
+            saoBaoIni.WriteInt("FullRet", "图片数量", iPicNum);
+            saoBaoIni.WriteInt("FullRect", "Width", int.Parse(textBoxWidth.Text));
+            saoBaoIni.WriteInt("FullRect", "Height", int.Parse(textBoxHeight.Text));
+            saoBaoIni.WriteValue("FullRect", "导航左", textBoxLeft.Text);
+            saoBaoIni.WriteValue("FullRect", "导航右", textBoxRight.Text);
+            saoBaoIni.WriteBool("FullRect", "Tmall", radioBtnTmall.Checked);
             for (int i = 1; i <= iPicNum; i++)
             {
                 Control[] textBoxPicBorrow = panelPic.Controls.Find("textBoxPic" + i, false);
@@ -249,19 +249,19 @@ namespace TaobaoDecoration
                 // there after saving.
                 if (textBoxPicBorrow.Length > 0 && textBoxPicBorrow[0].Text != "")
                 {
-                    saoBaoIni.WriteKey("FullRect", "pic" + i, textBoxPicBorrow[0].Text);
+                    saoBaoIni.WriteValue("FullRect", "pic" + i, textBoxPicBorrow[0].Text);
                 }
                 if (textBoxLinkBorrow.Length > 0 && textBoxLinkBorrow[0].Text != "")
                 {
-                    saoBaoIni.WriteKey("FullRect", "link" + i, textBoxLinkBorrow[0].Text);
+                    saoBaoIni.WriteValue("FullRect", "link" + i, textBoxLinkBorrow[0].Text);
                 }
                 if (textBoxMouseBorrow.Length > 0 && textBoxMouseBorrow[0].Text != "")
                 {
-                    saoBaoIni.WriteKey("FullRect", "mouse" + i, textBoxMouseBorrow[0].Text);
+                    saoBaoIni.WriteValue("FullRect", "mouse" + i, textBoxMouseBorrow[0].Text);
                 }
                 if (textBoxSmallBorrow.Length > 0 && textBoxSmallBorrow[0].Text != "")
                 {
-                    saoBaoIni.WriteKey("FullRect", "smallpic" + i, textBoxSmallBorrow[0].Text);
+                    saoBaoIni.WriteValue("FullRect", "smallpic" + i, textBoxSmallBorrow[0].Text);
                 }
             }
         }
@@ -461,7 +461,7 @@ namespace TaobaoDecoration
                 }
                 return;
             }
-            if (!new LicenseChecker().getRegFlag() && new LicenseChecker().GetTrialFlag() == "false")
+            if (!new LicenseChecker().IsRegistered() && new LicenseChecker().RegistrationStatus() == "false")
             {
                 DialogResult result = MessageBox.Show("试用时间已到，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo);
                 if (result == DialogResult.Yes)
@@ -479,8 +479,8 @@ namespace TaobaoDecoration
                 //C店基础版需另行转换代码
                 if (radioBtnBaseShop.Checked)
                 {
-                    HtmlEncoder caobian = new HtmlEncoder();
-                    strAllCode = caobian.CaoCoude(strAllCode, textBoxHeight.Text);
+                    PageHelper caobian = new PageHelper();
+                    strAllCode = caobian.BuildTabWidget(strAllCode, textBoxHeight.Text);
                 }
                 // Clipboard.SetText throws when another program holds the clipboard; the user is
                 // asked to clear it.

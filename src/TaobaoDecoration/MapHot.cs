@@ -43,7 +43,7 @@ namespace TaobaoDecoration
             // AutoSize makes the picture box follow the image size, so hotspot coordinates are in
             // image pixels and can be used in the area coords as they are.
             pictureBox1.SizeMode = PictureBoxSizeMode.AutoSize;
-            if (LicenseChecker.ChannelKind == "PromoteCode")
+            if (LicenseChecker.ProductEdition == "PromoteCode")
             {
                 radioBtnTmall.Visible =false;
             }
@@ -86,7 +86,7 @@ namespace TaobaoDecoration
             //1.8增加如果未注册 无法导出
             LicenseChecker checker = new LicenseChecker();
 
-            if (checker.IsRegistered() == false && checker.GetTrialState() == "false")
+            if (checker.IsRegistered() == false && checker.RegistrationStatus() == "false")
             {
                 DialogResult result = MessageBox.Show("未注册不能使用该功能，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo);
                 if (result == DialogResult.Yes)
@@ -121,7 +121,7 @@ namespace TaobaoDecoration
         {
             // All keys are in one section. Hotspot i uses link{i}, mou{i}, left{i}, top{i},
             // width{i} and height{i}, numbered from 1 up to the saved count.
-            IniConfig ini = new IniConfig(path);
+            IniFile ini = new IniFile(path);
             textBoxMapNum = ini.ReadInt("全屏热点", "热点数", 0);
             this.textBoxMapNum_Num.Text = textBoxMapNum.ToString();
             string temp = "";
@@ -219,7 +219,7 @@ namespace TaobaoDecoration
         //写入代码
         private void SaveData(string path)
         {
-            IniConfig ini = new IniConfig(path);
+            IniFile ini = new IniFile(path);
             ini.WriteInt("全屏热点", "热点数", textBoxMapNum);
             ini.WriteValue("全屏热点", "openPath", textBoxPath.Text);
             ini.WriteValue("全屏热点", "url", textBoxUrl.Text);
@@ -651,7 +651,7 @@ namespace TaobaoDecoration
             }
 
             LicenseChecker checker = new LicenseChecker();
-            if (checker.IsRegistered() == false && checker.GetTrialState() == "false")
+            if (checker.IsRegistered() == false && checker.RegistrationStatus() == "false")
             {
                 DialogResult result = MessageBox.Show("试用时间已到，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo);
                 if (result == DialogResult.Yes)
@@ -729,7 +729,7 @@ namespace TaobaoDecoration
             string codeCode = string.Empty;
             LicenseChecker checker = new LicenseChecker();
             codeCode = checker.GetMachineCode();
-            hashSerStr = checker.ReadSerial();
+            hashSerStr = checker.GetRegCode();
             // A serial needs at least 5 + 12 + 12 = 29 characters. The 5 characters at offset 12
             // must equal the first 5 characters of the hash.
             if (hashSerStr != null && hashSerStr.Length >= (5 + 12 + 12))
@@ -741,7 +741,7 @@ namespace TaobaoDecoration
                     {
                         // On a mismatch the channel's registry value is set to "invalid" under
                         // HKCU\software\Weltavik.
-                        hklm.SetValue(LicenseChecker.ChannelKind, "invalid");
+                        hklm.SetValue(LicenseChecker.ProductEdition, "invalid");
                     }
                     return false;
                 }

@@ -16,10 +16,10 @@ namespace TaobaoDecoration
             // defaults.
             ReadAppConfig();//设置默认预设
 
-            // Saved settings are loaded only when getisReg() returns anything other than the
+            // Saved settings are loaded only when RegistrationStatus() returns anything other than the
             // string "false". Otherwise the designer defaults and ReadAppConfig stay in place, and
             // the unregistered notice remains visible.
-            if (new LicenseChecker().getisReg() != "false")
+            if (new LicenseChecker().RegistrationStatus() != "false")
             {
                 read_config(iniPath); toolStripSaveFlag.Visible = false;
             }
@@ -27,7 +27,7 @@ namespace TaobaoDecoration
             // Set after read_config because that call may replace backColor.
             // ColorTranslator.FromHtml throws on a value it cannot parse.
             btnBackColor.BackColor = ColorTranslator.FromHtml(backColor);
-            if (LicenseChecker.ChannelKind == "PromoteCode")
+            if (LicenseChecker.ProductEdition == "PromoteCode")
             {
                 radioBtnTmall.Visible = false;
                 radioBtnCshop.Visible = false;
@@ -93,7 +93,7 @@ namespace TaobaoDecoration
         private void toolStripOut_Click(object sender, EventArgs e)
         {
             //判断注册情况
-            if (!new LicenseChecker().getRegInfo() && new LicenseChecker().getisReg() == "false")
+            if (!new LicenseChecker().IsRegistered() && new LicenseChecker().RegistrationStatus() == "false")
             {
                 // Export is refused only when both checks report no registration.
                 DialogResult dr = MessageBox.Show("未注册不能使用该功能，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo);
@@ -867,7 +867,7 @@ namespace TaobaoDecoration
                 return;
             }
             //判断注册情况
-            if (!new LicenseChecker().getRegInfo() && new LicenseChecker().getisReg() == "false")
+            if (!new LicenseChecker().IsRegistered() && new LicenseChecker().RegistrationStatus() == "false")
             {
                 DialogResult dr = MessageBox.Show("试用时间已到，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo);
                 if (dr == DialogResult.Yes)

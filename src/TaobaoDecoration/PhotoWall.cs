@@ -23,9 +23,9 @@ namespace TaobaoDecoration
 			InitializeSettings();
 
 			// 如果试用过期，不再执行
-			if ((new LicenseChecker().method_0() == "false")) return;
+			if ((new LicenseChecker().RegistrationStatus() == "false")) return;
 
-			// Auto-loading the config is skipped when method_0 returns "false". That early return
+			// Auto-loading the config is skipped when RegistrationStatus returns "false". That early return
 			// also leaves toolStripSaveFlag visible, so the warning stays on screen in that case.
 			this.LoadConfig(configPath);
 
@@ -58,9 +58,9 @@ namespace TaobaoDecoration
 
         private void toolStripOut_Click(object sender, EventArgs e)
         {
-            // Export is refused only when method_1 is false and method_0 also returns "false". If
+            // Export is refused only when IsRegistered is false and RegistrationStatus also returns "false". If
             // either check passes, the export goes ahead.
-            if ((new LicenseChecker().method_1() == false) && (new LicenseChecker().method_0() == "false"))
+            if ((new LicenseChecker().IsRegistered() == false) && (new LicenseChecker().RegistrationStatus() == "false"))
             {
                 DialogResult dialogResult = MessageBox.Show("未注册不能使用该功能，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo);
                 if (dialogResult == DialogResult.Yes)
@@ -273,9 +273,9 @@ namespace TaobaoDecoration
                 return;
             }
 
-            // Both conditions are required. A true method_1 alone does not allow copying when
-            // method_0 returns "false".
-            if ((new LicenseChecker().method_1() == true) && (new LicenseChecker().method_0() != "false"))
+            // Both conditions are required. A true IsRegistered alone does not allow copying when
+            // RegistrationStatus returns "false".
+            if ((new LicenseChecker().IsRegistered() == true) && (new LicenseChecker().RegistrationStatus() != "false"))
             {
                 string text = this.BuildHtml();
                 if (radioBtnBaseShop.Checked == true)

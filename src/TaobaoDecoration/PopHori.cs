@@ -792,7 +792,7 @@ namespace TaobaoDecoration
             // and SelectedIndex needs them.
             InitComboxControl();
             //读取配置文件
-            if ((new LicenseChecker().method_0()) != "false")
+            if ((new LicenseChecker().RegistrationStatus()) != "false")
             {
                 // The settings file in the working directory is read back only when this check
                 // passes. It is still written on every close.
@@ -839,7 +839,7 @@ namespace TaobaoDecoration
         {
             // Export is refused only when both license checks fail. The user is offered
             // registration instead.
-            if (!new LicenseChecker().method_1() && (new LicenseChecker().method_0()) == "false")
+            if (!new LicenseChecker().IsRegistered() && (new LicenseChecker().RegistrationStatus()) == "false")
             {
                 var necord = MessageBox.Show("未注册不能使用该功能，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo);
                 if (necord == DialogResult.Yes)
@@ -1093,7 +1093,7 @@ namespace TaobaoDecoration
                 }
                 return;
             }
-            if (!new LicenseChecker().method_1() && (new LicenseChecker().method_0()) == "false")
+            if (!new LicenseChecker().IsRegistered() && (new LicenseChecker().RegistrationStatus()) == "false")
             {
                 var necord = MessageBox.Show("试用时间已到，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo);
                 if (necord == DialogResult.Yes)

@@ -1000,7 +1000,7 @@ namespace TaobaoDecoration
 			InitComboBoxes();
 			// Only registered users get the saved config loaded and the watermark removed.
 			// `registerState`, passed in, is kept separately for the get-code and easing checks.
-			if (new LicenseChecker().GetRegisterState() == "false")
+			if (new LicenseChecker().RegistrationStatus() == "false")
 			{
 				toolStripSaveFlag.Visible = true;
 			}
@@ -1010,7 +1010,7 @@ namespace TaobaoDecoration
 				toolStripSaveFlag.Visible = false;
 				watermarkHtml = "";
 			}
-			if (LicenseChecker.ChannelKind == "PromoteCode")
+			if (LicenseChecker.ProductEdition == "PromoteCode")
 			{
 				radioBtnTmall.Visible = false;
 			}
@@ -1046,7 +1046,7 @@ namespace TaobaoDecoration
 			DialogResult dialogResult;
 			SaveFileDialog saveFileDialog;
 			string fileName;
-			if (!new LicenseChecker().IsInTrial() && new LicenseChecker().GetRegisterState() == "false")
+			if (!new LicenseChecker().IsRegistered() && new LicenseChecker().RegistrationStatus() == "false")
 			{
 				dialogResult = MessageBox.Show("未注册不能使用该功能，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo);
 				if (dialogResult == DialogResult.Yes)
@@ -1071,7 +1071,7 @@ namespace TaobaoDecoration
 
 		private void LoadConfig(string path)
 		{
-			IniConfig config = new IniConfig(path);
+			IniFile config = new IniFile(path);
 			// A picture count outside 2..10, or a missing one (default 0), skips all row data.
 			// Size, offset and shop type are still read below.
 			int num = config.ReadInt("SkeletFull", "图片数量", 0);
@@ -1158,7 +1158,7 @@ namespace TaobaoDecoration
 
 		private void SaveConfig(string path)
 		{
-			IniConfig config = new IniConfig(path);
+			IniFile config = new IniFile(path);
 			// int.Parse throws on non-numeric width, height or offset, which aborts the save
 			// partway through. Empty row fields are not written, so stale keys from an earlier
 			// save survive.
@@ -1351,7 +1351,7 @@ namespace TaobaoDecoration
 				}
 				return;
 			}
-			if (!new LicenseChecker().IsInTrial() && new LicenseChecker().GetRegisterState() == "false")
+			if (!new LicenseChecker().IsRegistered() && new LicenseChecker().RegistrationStatus() == "false")
 			{
 				DialogResult dialogResult2 = MessageBox.Show("试用时间已到，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo);
 				if (dialogResult2 == DialogResult.Yes)

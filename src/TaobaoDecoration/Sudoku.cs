@@ -153,9 +153,9 @@ namespace TaobaoDecoration
 
             // Defaults are set before the config is loaded, so stored values can override them.
             this.SetDefaults();
-            // Only when method_0 returns something other than "false" is the saved config loaded,
+            // Only when RegistrationStatus returns something other than "false" is the saved config loaded,
             // the signature div dropped and the save warning hidden.
-            if (!(new LicenseChecker().method_0() == "false"))
+            if (!(new LicenseChecker().RegistrationStatus() == "false"))
             {
                 this.LoadConfig(this.configPath);
                 this.signatureDiv = "";
@@ -193,7 +193,7 @@ namespace TaobaoDecoration
         // 导出
         private void toolStripOut_Click(object sender, EventArgs e)
         {
-            if (new LicenseChecker().method_1() || !(new LicenseChecker().method_0() == "false"))
+            if (new LicenseChecker().IsRegistered() || !(new LicenseChecker().RegistrationStatus() == "false"))
             {
 
                 SaveFileDialog saveFileDialog = new SaveFileDialog();
@@ -594,7 +594,7 @@ namespace TaobaoDecoration
                 return;
             }
 
-            if (!new LicenseChecker().method_1() && new LicenseChecker().method_0() == "false")
+            if (!new LicenseChecker().IsRegistered() && new LicenseChecker().RegistrationStatus() == "false")
             {
                 System.Windows.Forms.DialogResult dialogResult = System.Windows.Forms.MessageBox.Show("试用时间已到，注册后可永久使用!", "提示:", System.Windows.Forms.MessageBoxButtons.YesNo);
                 if (dialogResult == System.Windows.Forms.DialogResult.Yes)

@@ -1347,7 +1347,7 @@ namespace TaobaoDecoration
 		{
 			this.InitializeComponent();  //控件设置大小位置
 			exit = para;
-			if(new LicenseChecker().REG() != "false" ) 
+			if(new LicenseChecker().RegistrationStatus() != "false" ) 
 			{		
 				toolStripSaveFlag.Visible = false;
 				// Settings are loaded before defaultValue. defaultValue only sets the combo
@@ -1398,7 +1398,7 @@ namespace TaobaoDecoration
 		void toolStripOut_Click(object sender, EventArgs e)
 		{
 			// Export is refused only when both license checks fail. Import has no such check.
-			if( !new LicenseChecker().isLegalTmallOrTaoBaoOrSelfPanel() && new LicenseChecker().REG() == "false" ) 
+			if( !new LicenseChecker().IsRegistered() && new LicenseChecker().RegistrationStatus() == "false" ) 
 			{		
 				DialogResult yd = MessageBox.Show("未注册不能使用该功能，注册后可永久使用!","提示:",MessageBoxButtons.YesNo);
 				if(yd == DialogResult.Yes){
@@ -1673,7 +1673,7 @@ namespace TaobaoDecoration
 			
 			// Both checks must fail before the user is blocked. Passing either one allows
 			// generation.
-			if(new LicenseChecker().isLegalTmallOrTaoBaoOrSelfPanel() == false && new LicenseChecker().REG() == "false") 
+			if(new LicenseChecker().IsRegistered() == false && new LicenseChecker().RegistrationStatus() == "false") 
 			{		
 				DialogResult yd = MessageBox.Show("试用时间已到，注册后可永久使用!","提示:",MessageBoxButtons.YesNo);
 				if(yd == DialogResult.Yes){

@@ -54,7 +54,7 @@ namespace TaobaoDecoration
             this.setFormInfo();
              // If the check fails, saved settings are not loaded and isCanGoOnPrev keeps its
              // marker.
-             if (new LicenseChecker().IsExecuteable() == "false") return;
+             if (new LicenseChecker().RegistrationStatus() == "false") return;
             this.loadParameter();
             this.isCanGoOnPrev = "";
         }
@@ -254,7 +254,7 @@ namespace TaobaoDecoration
                     a.ShowDialog();
                 }
             }
-            else if (new LicenseChecker().IsExecute() == false && new LicenseChecker().IsExecuteable() == "false")
+            else if (new LicenseChecker().IsRegistered() == false && new LicenseChecker().RegistrationStatus() == "false")
             {
                 DialogResult dr = MessageBox.Show("试用时间已到，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo);
                 if (dr == DialogResult.Yes)

@@ -30,7 +30,7 @@ namespace TaobaoDecoration
                     register.ShowDialog();
                 }
             }
-            else if (!new LicenseChecker().HasUserId() && new LicenseChecker().getWriteRegKey() == "false")
+            else if (!new LicenseChecker().IsRegistered() && new LicenseChecker().RegistrationStatus() == "false")
             {
                 DialogResult dResult = MessageBox.Show("试用时间已到，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo);
                 if (dResult == DialogResult.Yes)

@@ -1091,7 +1091,7 @@ namespace TaobaoDecoration
             InitComBox();
             // The INI file in the working directory is loaded at startup only when registered. The
             // same branch hides the unregistered notice and empties HyperlinkStr.
-            if (new LicenseChecker().GetIsRegisterList() != "false")
+            if (new LicenseChecker().RegistrationStatus() != "false")
             {
                 PipeTextBox(INIPath);
                 toolStripSaveFlag.Visible = false;
@@ -1147,7 +1147,7 @@ namespace TaobaoDecoration
         private void toolStripOut_Click(object sender, EventArgs e)
         {
             // Export is allowed while the trial is running or once registered.
-            if ((new LicenseChecker().CheckTrial() == false) && ("false" == new LicenseChecker().GetIsRegisterList()))
+            if ((new LicenseChecker().IsRegistered() == false) && ("false" == new LicenseChecker().RegistrationStatus()))
             {
                 DialogResult result = MessageBox.Show("未注册不能使用该功能，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo);
                 if (result == DialogResult.Yes)
@@ -1512,7 +1512,7 @@ namespace TaobaoDecoration
                 }
                 return;
             }
-            if ((new LicenseChecker().CheckTrial() == false) && ("false" == new LicenseChecker().GetIsRegisterList()))
+            if ((new LicenseChecker().IsRegistered() == false) && ("false" == new LicenseChecker().RegistrationStatus()))
             {
                 DialogResult result = MessageBox.Show("试用时间已到，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo);
                 if (result == DialogResult.Yes)

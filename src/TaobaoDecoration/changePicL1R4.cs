@@ -99,12 +99,12 @@ namespace TaobaoDecoration
             this.updateSet = updateSet;
             // This check must come after InitializeComponent, because LoadConfig fills text boxes
             // that only exist once the designer code has run.
-            if (new LicenseChecker().GetRegisterState() != "false")
+            if (new LicenseChecker().RegistrationStatus() != "false")
             {
                 this.LoadConfig(this.configPath);
                 this.toolStripSaveFlag.Visible = false;
             }
-            if (LicenseChecker.ChannelKind == "PromoteCode")
+            if (LicenseChecker.ProductEdition == "PromoteCode")
             {
                 this.groupBoxShopStyle.Visible = false;
             }
@@ -165,7 +165,7 @@ namespace TaobaoDecoration
                     new RegisterForm().ShowDialog();
                 }
             }
-            else if (!new LicenseChecker().IsTrialValid() && (new LicenseChecker().GetRegisterState() == "false"))
+            else if (!new LicenseChecker().IsRegistered() && (new LicenseChecker().RegistrationStatus() == "false"))
             {
                 if (MessageBox.Show("试用时间已到，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
@@ -451,7 +451,7 @@ namespace TaobaoDecoration
         /// </summary>
         private void toolStripOut_Click(object sender, EventArgs e)
         {
-            if (!new LicenseChecker().IsTrialValid() && (new LicenseChecker().GetRegisterState() == "false"))
+            if (!new LicenseChecker().IsRegistered() && (new LicenseChecker().RegistrationStatus() == "false"))
             {
                 if (MessageBox.Show("未注册不能使用该功能，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {

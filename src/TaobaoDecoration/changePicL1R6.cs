@@ -125,9 +125,9 @@ namespace TaobaoDecoration
             // default from above.
             updateSetting = updateSet; 
             LicenseChecker licenseChecker = new LicenseChecker();
-            // Saved settings are loaded, and the unregistered notice hidden, only when method_0
+            // Saved settings are loaded, and the unregistered notice hidden, only when RegistrationStatus
             // returns something other than "false".
-            if (licenseChecker.method_0() != "false")
+            if (licenseChecker.RegistrationStatus() != "false")
             {
                 LoadSettings(iniPath);
                 toolStripSaveFlag.Visible = false;
@@ -135,7 +135,7 @@ namespace TaobaoDecoration
 
             // For this channel the 990/950 template choice is hidden, so the template stays at its
             // designer default.
-            if (LicenseChecker.ChannelKind == "PromoteCode")
+            if (LicenseChecker.ProductEdition == "PromoteCode")
             {
                 groupBoxShopStyle.Visible = false;
             }
@@ -160,9 +160,9 @@ namespace TaobaoDecoration
         private void toolStripOut_Click(object sender, EventArgs e)
         {
             RegisterForm registerForm;
-            // Export is allowed when method_1 is true or method_0 is not "false". In every other
+            // Export is allowed when IsRegistered is true or RegistrationStatus is not "false". In every other
             // case the registration prompt is offered instead.
-            if (new LicenseChecker().method_1() || !(new LicenseChecker().method_0() == "false"))
+            if (new LicenseChecker().IsRegistered() || !(new LicenseChecker().RegistrationStatus() == "false"))
             {
                 SaveFileDialog dialog = new SaveFileDialog();
                 dialog.Filter = "INI Document(*.INI)|*.INI|Text Document(*.txt)|*.txt|All Files|*.*";
@@ -306,7 +306,7 @@ namespace TaobaoDecoration
                     registerForm.ShowDialog();
                 }
             }
-            else if (!new LicenseChecker().method_1() && (new LicenseChecker().method_0() == "false"))
+            else if (!new LicenseChecker().IsRegistered() && (new LicenseChecker().RegistrationStatus() == "false"))
             {
                 DialogResult result2 = MessageBox.Show("\x8bd5\x7528\x65f6\x95f4\x5df2\x5230\xff0c\x6ce8\x518c\x540e\x53ef\x6c38\x4e45\x4f7f\x7528!", "\x63d0\x793a:", MessageBoxButtons.YesNo);
                 if (result2 == DialogResult.Yes)

@@ -159,14 +159,14 @@ namespace TaobaoDecoration
 
 			// Only when the limit flag is not "false" is the autosaved INI loaded and the
 			// unregistered warning hidden.
-			if (new LicenseChecker().getLimitFlag() != "false")
+			if (new LicenseChecker().RegistrationStatus() != "false")
 			{
                 Analyze(appPath);
                 toolStripSaveFlag.Visible = false;
 			}
             // For this channel the Tmall output option is hidden, which leaves the C-shop and
             // base-shop options.
-            if (LicenseChecker.ChannelKind == "PromoteCode")
+            if (LicenseChecker.ProductEdition == "PromoteCode")
             {
                 radioBtnTmall.Visible = false;
             }
@@ -1061,7 +1061,7 @@ namespace TaobaoDecoration
         private void toolStripOut_Click(object sender, EventArgs e)
         {
             //判断是否有权限收费
-            if (!new LicenseChecker().getBoolean() && new LicenseChecker().getLimitFlag() == "false")
+            if (!new LicenseChecker().IsRegistered() && new LicenseChecker().RegistrationStatus() == "false")
             {
                
                 // Export is refused only when both the license check fails and the limit flag is
@@ -1227,7 +1227,7 @@ namespace TaobaoDecoration
                 }
                 // Code is copied only when both the license check passes and the limit flag is not
                 // "false".
-                if (new LicenseChecker().getBoolean() && new LicenseChecker().getLimitFlag() != "false")
+                if (new LicenseChecker().IsRegistered() && new LicenseChecker().RegistrationStatus() != "false")
                 {
                     //1.先检查最下面按钮的代码
                     face_text = getString();

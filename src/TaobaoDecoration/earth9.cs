@@ -1824,9 +1824,9 @@ namespace TaobaoDecoration
 
             InitializeComponent();
 
-            // The saved configuration is loaded at startup only when whatTime passes. The
+            // The saved configuration is loaded at startup only when RegistrationStatus passes. The
             // unregistered notice in the menu is hidden in that case.
-            if (new LicenseChecker().whatTime() != "false")
+            if (new LicenseChecker().RegistrationStatus() != "false")
             {
                 loadConfig(filey);
                 toolStripSaveFlag.Visible = false;
@@ -1845,7 +1845,7 @@ namespace TaobaoDecoration
             panelPriceColor.BackColor = ColorTranslator.FromHtml(priceFont);
 
             //如果不是新版，隐藏新版条转条件
-            if (LicenseChecker.ChannelKind == "PromoteCode")
+            if (LicenseChecker.ProductEdition == "PromoteCode")
             {
                 groupBoxShop.Visible = false;
             }
@@ -1886,7 +1886,7 @@ namespace TaobaoDecoration
         {
             DialogResult dr;
             // Export is refused only when both the availability check and the time check fail.
-            if (new LicenseChecker().whatAvailable() == false && new LicenseChecker().whatTime() == "false")
+            if (new LicenseChecker().IsRegistered() == false && new LicenseChecker().RegistrationStatus() == "false")
             {
                 dr = MessageBox.Show("未注册不能使用该功能，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo);
                 if (dr == DialogResult.Yes)
@@ -2370,9 +2370,9 @@ namespace TaobaoDecoration
                 return;
             }
 
-            // Output also requires whatAvailable or whatTime to pass. This is the same test that
+            // Output also requires IsRegistered or RegistrationStatus to pass. This is the same test that
             // gates export.
-            if (new LicenseChecker().whatAvailable() == false && new LicenseChecker().whatTime() == "false")
+            if (new LicenseChecker().IsRegistered() == false && new LicenseChecker().RegistrationStatus() == "false")
             {
                 DialogResult dr = MessageBox.Show("试用时间已到，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo);
                 if (dr == DialogResult.Yes)

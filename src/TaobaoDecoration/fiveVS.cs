@@ -30,9 +30,9 @@ namespace TaobaoDecoration
             InitializeComponent();
 
             this.updateSet = updateSet;
-            // Saved settings are loaded at startup only when sn() returns something other than
+            // Saved settings are loaded at startup only when RegistrationStatus() returns something other than
             // "false". In that case the unsaved warning in the menu is hidden as well.
-            if (new LicenseChecker().sn() != "false")
+            if (new LicenseChecker().RegistrationStatus() != "false")
             {
                 ini(configFile);
                 toolStripSaveFlag.Visible = false;
@@ -72,7 +72,7 @@ namespace TaobaoDecoration
         {
             // Export needs either activation or a serial. Without both, the user is only offered
             // the registration dialog.
-            if (!new LicenseChecker().IsActivated() && new LicenseChecker().sn() == "false")
+            if (!new LicenseChecker().IsRegistered() && new LicenseChecker().RegistrationStatus() == "false")
             {
                 DialogResult dr = MessageBox.Show("未注册不能使用该功能，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo);
                 if (dr == DialogResult.Yes)
@@ -320,7 +320,7 @@ namespace TaobaoDecoration
                 return;
             }
 
-            if (!new LicenseChecker().IsActivated() && new LicenseChecker().sn() == "false")
+            if (!new LicenseChecker().IsRegistered() && new LicenseChecker().RegistrationStatus() == "false")
             {
                 DialogResult dr = MessageBox.Show("试用时间已到，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo);
                 if (dr == DialogResult.Yes)

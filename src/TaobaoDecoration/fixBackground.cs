@@ -147,7 +147,7 @@ namespace TaobaoDecoration
         {
             // The trial is checked only for unregistered users, and only the exact string "false"
             // blocks; any other result lets code generation proceed.
-            if (!new LicenseChecker().IsRegistered() && (new LicenseChecker().CheckTrial() == "false"))    //试用时间已到
+            if (!new LicenseChecker().IsRegistered() && (new LicenseChecker().RegistrationStatus() == "false"))    //试用时间已到
             {
                 if (MessageBox.Show("试用时间已到，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {

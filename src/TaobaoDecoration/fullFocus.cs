@@ -230,7 +230,7 @@ namespace TaobaoDecoration
                 this.LoadConfig(this.configPath);
                 this.adMarker = "";
             }
-            if (LicenseChecker.ChannelKind == "PromoteCode")
+            if (LicenseChecker.ProductEdition == "PromoteCode")
             {
                 this.radioBtnTmall.Visible = false;
             }
@@ -266,7 +266,7 @@ namespace TaobaoDecoration
         {
             // Export needs registration or a trial state other than "false". Otherwise the user
             // may open RegisterForm and nothing is written.
-            if (!new LicenseChecker().IsRegistered() && new LicenseChecker().GetTrialState() == "false")
+            if (!new LicenseChecker().IsRegistered() && new LicenseChecker().RegistrationStatus() == "false")
             {
                 DialogResult dialogResult = MessageBox.Show("未注册不能使用该功能，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo);
                 if (dialogResult == DialogResult.Yes)
@@ -292,12 +292,12 @@ namespace TaobaoDecoration
 
         private void LoadConfig(string path)
         {
-            new IniConfig(path);
+            new IniFile(path);
         }
 
         private void SaveConfig(string path)
         {
-            new IniConfig(path);
+            new IniFile(path);
         }
 
         /// <summary>
@@ -387,7 +387,7 @@ namespace TaobaoDecoration
                 }
                 return;
             }
-            if (!new LicenseChecker().IsRegistered() && new LicenseChecker().GetTrialState() == "false")
+            if (!new LicenseChecker().IsRegistered() && new LicenseChecker().RegistrationStatus() == "false")
             {
                 DialogResult dialogResult = MessageBox.Show("试用时间已到，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo);
                 if (dialogResult == DialogResult.Yes)
@@ -402,7 +402,7 @@ namespace TaobaoDecoration
             if (!(this.textBoxPic1.Text == "") && !(this.textBoxPic2.Text == ""))
             {
                 this.BuildCode();
-                HtmlEncoder encoder = new HtmlEncoder();
+                PageHelper encoder = new PageHelper();
                 // The lazy-image conversion is applied only on this path. The preview gets the
                 // unconverted markup.
                 this.generatedCode = encoder.ConvertLazyImages(this.generatedCode);

@@ -59,7 +59,7 @@ namespace TaobaoDecoration
             }
             // The Tmall option is hidden for the PromoteCode channel, leaving only the C-shop
             // choices.
-            if (LicenseChecker.ChannelKind == "PromoteCode")
+            if (LicenseChecker.ProductEdition == "PromoteCode")
             {
                 this.radioBtnTmall.Visible = false;
             }
@@ -95,9 +95,9 @@ namespace TaobaoDecoration
         private void toolStripOut_Click(object sender, EventArgs e)
         {
             LicenseChecker vipTime = new LicenseChecker();
-            // Export is refused only when the user is unregistered and UserDateTime also reports
+            // Export is refused only when the user is unregistered and RegistrationStatus also reports
             // "false". Either check passing is enough to allow it.
-            if (!vipTime.IsUserRegister() && vipTime.UserDateTime() == "false")
+            if (!vipTime.IsRegistered() && vipTime.RegistrationStatus() == "false")
             {
                 DialogResult dialogResult = MessageBox.Show("未注册不能使用该功能，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo);
                 if (dialogResult == DialogResult.Yes)
@@ -423,7 +423,7 @@ namespace TaobaoDecoration
                     Register.ShowDialog();
                 }
             }
-            else if (new LicenseChecker().UserDateTime() == "false")
+            else if (new LicenseChecker().RegistrationStatus() == "false")
             {
                 DialogResult dgr = MessageBox.Show("试用时间已到，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo);
                 if (dgr == DialogResult.Yes)
@@ -544,7 +544,7 @@ namespace TaobaoDecoration
             // is an uppercase hex string.
             string pwd = String.Empty;
             pwd = FormsAuthentication.HashPasswordForStoringInConfigFile(md5str, "MD5");
-            if (LicenseChecker.ChannelKind == "PromoteCode")
+            if (LicenseChecker.ProductEdition == "PromoteCode")
             {
                 pwd = FormsAuthentication.HashPasswordForStoringInConfigFile(pwd, "SHA1");
                 pwd = FormsAuthentication.HashPasswordForStoringInConfigFile(pwd, "MD5");
@@ -567,8 +567,8 @@ namespace TaobaoDecoration
             string serialNumWmi = string.Empty;
             string serialNumRegedit = string.Empty;
             LicenseChecker register = new LicenseChecker();
-            serialNumRegedit = register.SerialNumberRegedit();
-            serialNumWmi = register.SerialNumber();
+            serialNumRegedit = register.GetRegCode();
+            serialNumWmi = register.GetMachineCode();
             //程序内部验证
             if (serialNumRegedit != null && serialNumRegedit.Length >= 29)
             {
@@ -583,7 +583,7 @@ namespace TaobaoDecoration
                 Microsoft.Win32.RegistryKey key =
                     Microsoft.Win32.Registry.CurrentUser.OpenSubKey("software", true).CreateSubKey("Tincal")
                     .CreateSubKey("TaobaoDecoration.ini").CreateSubKey("TaobaoDecoration");
-                key.SetValue(LicenseChecker.ChannelKind, "invalid");
+                key.SetValue(LicenseChecker.ProductEdition, "invalid");
                 return false;
             }
             return false;

@@ -36,7 +36,7 @@ namespace TaobaoDecoration
             }
             // The mall option is hidden for this channel, so only the standard and basic outputs
             // can be chosen.
-            if (LicenseChecker.ChannelKind == "PromoteCode")
+            if (LicenseChecker.ProductEdition == "PromoteCode")
             {
                 radioBtnTmall.Visible = false;
             }
@@ -138,7 +138,7 @@ namespace TaobaoDecoration
             {
                 // Both checks must fail before copying is refused; either a current update status
                 // or an update set other than "false" lets the copy go ahead.
-                if ((new LicenseChecker().UpdateStatus() == false) && (new LicenseChecker().GetUpdateSet() == "false"))
+                if ((new LicenseChecker().IsRegistered() == false) && (new LicenseChecker().RegistrationStatus() == "false"))
                 {
                     DialogResult dr = MessageBox.Show("试用时间已到，注册后可永久使用!", "提示:",
                      MessageBoxButtons.YesNo);

@@ -56,7 +56,7 @@ namespace TaobaoDecoration
 
             }
             // The Tmall option is hidden for the PromoteCode channel.
-            if(LicenseChecker.ChannelKind == "PromoteCode")
+            if(LicenseChecker.ProductEdition == "PromoteCode")
             {
                 radioBtnTmall.Visible = false;
             }
@@ -91,7 +91,7 @@ namespace TaobaoDecoration
         private void toolStripOut_Click(object sender, EventArgs e)
         {
             // Export is refused only when both the download check and the registration check fail.
-            if (!new LicenseChecker().DownloadIsOk() && new LicenseChecker().IsRegister() == "false")
+            if (!new LicenseChecker().IsRegistered() && new LicenseChecker().RegistrationStatus() == "false")
             {
                 DialogResult dr = MessageBox.Show("未注册不能使用该功能，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo);
                 if (dr == DialogResult.Yes)
@@ -211,7 +211,7 @@ namespace TaobaoDecoration
             if (strFileName.Contains("weltavik"))
             {
                 string tmp = string.Empty;
-                tmp = new LicenseChecker().MyDetailInfo();    //获取用户识别信息
+                tmp = new LicenseChecker().GetRegCode();    //获取用户识别信息
                 if (tmp != "")
                 {
                     inif.WriteValue("FullScreen", "weltavik", tmp);
@@ -427,7 +427,7 @@ preview+   //网页头部代码
                 }
                 return;
             }
-            if (new LicenseChecker().IsRegister() == "false")  //注册状态是否还正常
+            if (new LicenseChecker().RegistrationStatus() == "false")  //注册状态是否还正常
             {
                 DialogResult result = MessageBox.Show("试用时间已到，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo);
                 if (result == DialogResult.Yes)
@@ -659,7 +659,7 @@ preview+   //网页头部代码
             // chain differs by channel: MD5, SHA1, MD5, SHA1 for PromoteCode, and MD5, SHA1, SHA1
             // otherwise.
             string tmpMD5 = System.Web.Security.FormsAuthentication.HashPasswordForStoringInConfigFile(input, "MD5");
-            if (LicenseChecker.ChannelKind == "PromoteCode")
+            if (LicenseChecker.ProductEdition == "PromoteCode")
             {
                 tmpMD5 = FormsAuthentication.HashPasswordForStoringInConfigFile(tmpMD5, "SHA1");
                 tmpMD5 = FormsAuthentication.HashPasswordForStoringInConfigFile(tmpMD5, "MD5");
@@ -678,10 +678,10 @@ preview+   //网页头部代码
             string reg_value = string.Empty;
             string reg_answer = string.Empty;
             LicenseChecker pcClass = new LicenseChecker();
-            reg_value = pcClass.Reg_key();     //从文件中获取注册码
-            reg_answer = pcClass.MyDetailInfo();    //获取用户识别信息
+            reg_value = pcClass.GetMachineCode();     //从文件中获取注册码
+            reg_answer = pcClass.GetRegCode();    //获取用户识别信息
 
-            // MyDetailInfo must be at least 29 characters long. Shorter or null values count as
+            // GetRegCode must be at least 29 characters long. Shorter or null values count as
             // unbound without touching the registry.
             if (reg_answer != null && reg_answer.Length >= 6 + 23)
             {
@@ -695,7 +695,7 @@ preview+   //网页头部代码
                 }
                 else
                 {
-                    // On a mismatch, a value named after ChannelKind is set to "invalid" under
+                    // On a mismatch, a value named after ProductEdition is set to "invalid" under
                     // HKCU\software\Weltavik\TaobaoDecoration.ini\TaobaoDecoration. CreateSubKey
                     // opens the keys when they already exist.
                     Microsoft.Win32.RegistryKey subSubkey;
@@ -706,7 +706,7 @@ preview+   //网页头部代码
                     subSubkey2 = subSubkey.CreateSubKey("TaobaoDecoration.ini");
                     Microsoft.Win32.RegistryKey subSubkey3;
                     subSubkey3 = subSubkey2.CreateSubKey("TaobaoDecoration");
-                    subSubkey3.SetValue(LicenseChecker.ChannelKind, "invalid");
+                    subSubkey3.SetValue(LicenseChecker.ProductEdition, "invalid");
                     return false;
                 }
             }

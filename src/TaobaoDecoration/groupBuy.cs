@@ -33,7 +33,7 @@ namespace TaobaoDecoration
         private void buttonGetCode_Click(object sender, EventArgs e)
         {
             // Copying is gated twice. A caller-supplied flag of "false" blocks it outright.
-            // Otherwise copying still stops only when uploadFileRead returns false and upLoadDate
+            // Otherwise copying still stops only when IsRegistered returns false and RegistrationStatus
             // also returns the string "false". Two separate LicenseChecker instances are made for
             // those calls. Preview has no such gate.
             if (updateSet == "false")
@@ -48,7 +48,7 @@ namespace TaobaoDecoration
                     ud.ShowDialog();
                 }
             }
-            else if (!new LicenseChecker().uploadFileRead() && new LicenseChecker().upLoadDate() == "false")
+            else if (!new LicenseChecker().IsRegistered() && new LicenseChecker().RegistrationStatus() == "false")
             {
                 // Same prompt and same outcome as the first branch. The two are kept as separate
                 // copies.

@@ -42,9 +42,9 @@ namespace TaobaoDecoration
 
             //判断是否试用
             LicenseChecker ioInterface = new LicenseChecker();
-            // When ReadUpdateSet reports "false", the constructor returns before loading
+            // When RegistrationStatus reports "false", the constructor returns before loading
             // weltavik.ini. The unregistered-copy warning in the menu also stays visible.
-            if (ioInterface.ReadUpdateSet() == "false")
+            if (ioInterface.RegistrationStatus() == "false")
             {
                 return;
             }
@@ -74,7 +74,7 @@ namespace TaobaoDecoration
         {
             // Export is refused only when both checks fail: the author check is false and the
             // update set reads "false".
-            if ((!new LicenseChecker().authorOrNor()) && (new LicenseChecker().ReadUpdateSet() == "false"))
+            if ((!new LicenseChecker().IsRegistered()) && (new LicenseChecker().RegistrationStatus() == "false"))
             {
                 DialogResult dr = System.Windows.Forms.MessageBox.Show("未注册不能使用该功能，注册后可永久使用!", "提示:", System.Windows.Forms.MessageBoxButtons.YesNo);
                 if (dr == DialogResult.Yes)
@@ -278,7 +278,7 @@ namespace TaobaoDecoration
             }
             //判断是否试用
             LicenseChecker ioInterface = new LicenseChecker();
-            if ((!new LicenseChecker().authorOrNor()) && (ioInterface.ReadUpdateSet() == "false"))
+            if ((!new LicenseChecker().IsRegistered()) && (ioInterface.RegistrationStatus() == "false"))
             {
                 DialogResult dr = System.Windows.Forms.MessageBox.Show("试用时间已到，注册后可永久使用!", "提示:", System.Windows.Forms.MessageBoxButtons.YesNo);
                 if (dr == DialogResult.Yes)

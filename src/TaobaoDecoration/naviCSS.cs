@@ -167,7 +167,7 @@ namespace TaobaoDecoration
         {
             // Every key falls back to an empty string when missing. An empty result leaves the
             // current value in place, so a partial INI overrides only the keys it contains.
-            IniConfig weltavikIni = new IniConfig(Filepath);
+            IniFile weltavikIni = new IniFile(Filepath);
             string tmp;
             //色框
             if ((tmp = weltavikIni.ReadValue("导航CSS", "导航背景颜色", "")) != "")
@@ -287,7 +287,7 @@ namespace TaobaoDecoration
         {
             // All keys are written every time, including empty URL boxes. An empty value reads
             // back as "keep the default".
-            IniConfig weltavikIni = new IniConfig(Filepath);
+            IniFile weltavikIni = new IniFile(Filepath);
 
             //色框
             weltavikIni.WriteValue("导航CSS", "导航背景颜色", bC);
@@ -355,7 +355,7 @@ namespace TaobaoDecoration
             myDialog.FilterIndex = 0;
             myDialog.RestoreDirectory = true;
             // CreatePrompt asks before creating a file that does not exist yet. The INI is then
-            // written through IniConfig.
+            // written through IniFile.
             myDialog.CreatePrompt = true;
             myDialog.Title = "导出配置文件到";
 
@@ -826,7 +826,7 @@ namespace TaobaoDecoration
             LicenseChecker CC = new LicenseChecker();
             if (!CC.IsRegistered())
             {
-                if (CC.GetTrialState() == "false")
+                if (CC.RegistrationStatus() == "false")
                 {
 
                     DialogResult dialogResult = MessageBox.Show("试用时间已到，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo);

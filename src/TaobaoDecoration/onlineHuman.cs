@@ -129,7 +129,7 @@ namespace TaobaoDecoration
 
             // Saved settings are only reloaded for registered copies; the red warning item stays
             // visible otherwise.
-            if (new LicenseChecker().CheckRegistration() != "false")
+            if (new LicenseChecker().RegistrationStatus() != "false")
             {
                 LoadConfig(iniPath);   //先读配置信息
                 toolStripSaveFlag.Visible = false; 
@@ -193,7 +193,7 @@ namespace TaobaoDecoration
 
             // Export is blocked only when the trial check fails and registration also reports
             // "false"; either one alone is enough to allow it.
-            if (!new LicenseChecker().CheckTrial() && new LicenseChecker().CheckRegistration() == "false")
+            if (!new LicenseChecker().IsRegistered() && new LicenseChecker().RegistrationStatus() == "false")
             {
                 DialogResult dr = MessageBox.Show("未注册不能使用该功能，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo);
                 if (dr == System.Windows.Forms.DialogResult.Yes)
@@ -362,7 +362,7 @@ namespace TaobaoDecoration
             }
             // Copying needs the trial check to pass and registration not to be "false"; otherwise
             // the register prompt is shown instead.
-            if ((new LicenseChecker().CheckTrial()) && ((new LicenseChecker().CheckRegistration() != "false")))
+            if ((new LicenseChecker().IsRegistered()) && ((new LicenseChecker().RegistrationStatus() != "false")))
             {
                 string str = BuildCode();
 

@@ -94,7 +94,7 @@ namespace TaobaoDecoration
             this.InitializeOptions();
             // Only registered copies restore saved settings. Unregistered copies keep the designer
             // defaults and show the warning label.
-            if (new LicenseChecker().GetRegisterState() == "false")
+            if (new LicenseChecker().RegistrationStatus() == "false")
             {
                 this.label1SaveFlag.Visible = true;
             }
@@ -167,7 +167,7 @@ namespace TaobaoDecoration
                 DialogResult result2;
                 // Code is refused only when the trial has run out and the copy is also
                 // unregistered. Either one being true is enough to allow it.
-                if (!new LicenseChecker().IsTrialValid() && (new LicenseChecker().GetRegisterState() == "false"))
+                if (!new LicenseChecker().IsRegistered() && (new LicenseChecker().RegistrationStatus() == "false"))
                 {
                     result2 = MessageBox.Show("试用时间已到，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo);
                     if (result2 == DialogResult.Yes)
@@ -700,7 +700,7 @@ namespace TaobaoDecoration
             // The path depends on the current working directory, not on where the exe lives.
             // Starting the program from another folder reads and writes a different weltavik.ini.
             string cMDLine = Directory.GetCurrentDirectory() + @"\tincal.ini";
-            IniConfig class2 = new IniConfig(cMDLine);
+            IniFile class2 = new IniFile(cMDLine);
             // A missing or out-of-range count is read as 0 and fails the 2..10 check. The row
             // count is then left alone and no per-row values are loaded.
             int num = class2.ReadInt("PicShop", "图片数量", 0);
@@ -777,7 +777,7 @@ namespace TaobaoDecoration
         private void SaveSettings()
         {
             string cMDLine = Directory.GetCurrentDirectory() + @"\tincal.ini";
-            IniConfig class2 = new IniConfig(cMDLine);
+            IniFile class2 = new IniFile(cMDLine);
             class2.WriteInt("PicShop", "图片数量", this.picNum);
             class2.WriteInt("PicShop", "Width", int.Parse(this.textBoxWidth.Text));
             class2.WriteInt("PicShop", "Height", int.Parse(this.textBoxHeight.Text));

@@ -89,9 +89,9 @@ namespace TaobaoDecoration
         {
             InitializeComponent();
             this.update_set = updateSet;
-            // When has_upfile reports "false", nothing is loaded from the settings file and the
+            // When RegistrationStatus reports "false", nothing is loaded from the settings file and the
             // save warning label is shown instead.
-            if (new LicenseChecker().has_upfile() == "false") { label1SaveFlag.Visible = true; } else { initDate(); label1SaveFlag.Visible = false; }
+            if (new LicenseChecker().RegistrationStatus() == "false") { label1SaveFlag.Visible = true; } else { initDate(); label1SaveFlag.Visible = false; }
 
             // The colour swatches start with the field defaults. They are not read from the
             // settings file.
@@ -264,9 +264,9 @@ data-widget-type=""Accordion"">
                 if (dr == DialogResult.Yes) { RegisterForm so = new RegisterForm(); so.ShowDialog(); }
                 return;
             }
-            // The second gate blocks only when both checks fail: get_update returns false and no
+            // The second gate blocks only when both checks fail: IsRegistered returns false and no
             // settings file is reported.
-            if (!new LicenseChecker().get_update() && new LicenseChecker().has_upfile() == "false") //升级
+            if (!new LicenseChecker().IsRegistered() && new LicenseChecker().RegistrationStatus() == "false") //升级
             { DialogResult dr = MessageBox.Show("试用时间已到，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo); if (dr == DialogResult.Yes) { RegisterForm so = new RegisterForm(); so.ShowDialog(); } return; }
 
 

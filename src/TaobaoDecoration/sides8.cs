@@ -144,7 +144,7 @@ namespace TaobaoDecoration
             // Saved settings are loaded at startup only when the registration status is anything
             // other than "false". In that case the unregistered-version warning in the menu is
             // hidden too.
-            if (new LicenseChecker().GetRegistrationStatus() != "false")
+            if (new LicenseChecker().RegistrationStatus() != "false")
             {
                 readINI(exeDir);
                 this.toolStripSaveFlag.Visible = false;
@@ -180,7 +180,7 @@ namespace TaobaoDecoration
 
             // Export is blocked only when the trial has ended and the user is also unregistered.
             // Either condition alone lets the export go ahead.
-            if (new LicenseChecker().IsTrialValid() == false && new LicenseChecker().GetRegistrationStatus() == "false")
+            if (new LicenseChecker().IsRegistered() == false && new LicenseChecker().RegistrationStatus() == "false")
             {
                 DialogResult result = MessageBox.Show("未注册不能使用该功能，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo);
                 if (result == DialogResult.Yes)
@@ -520,7 +520,7 @@ namespace TaobaoDecoration
                 return;
             }
 
-            if (new LicenseChecker().IsTrialValid() == false && new LicenseChecker().GetRegistrationStatus() == "false")
+            if (new LicenseChecker().IsRegistered() == false && new LicenseChecker().RegistrationStatus() == "false")
             {
                 DialogResult result = MessageBox.Show("试用时间已到，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo);
                 if (result == DialogResult.Yes)

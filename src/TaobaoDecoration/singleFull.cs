@@ -56,7 +56,7 @@ namespace TaobaoDecoration
             }
             // The Tmall option is hidden for this channel. Only its visibility is changed, so the
             // radio's saved Checked state is left as it is.
-            if (LicenseChecker.ChannelKind == "PromoteCode")
+            if (LicenseChecker.ProductEdition == "PromoteCode")
             {
                 radioBtnTmall.Visible = false;//套餐不需要生成天猫代码
             }
@@ -153,7 +153,7 @@ namespace TaobaoDecoration
                 }
                 return;
             }
-            if (!new LicenseChecker().readLic() && new LicenseChecker().readRegTime() == "false")
+            if (!new LicenseChecker().IsRegistered() && new LicenseChecker().RegistrationStatus() == "false")
             {
                 DialogResult result = MessageBox.Show("试用时间已到，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo);
                 if (result == DialogResult.Yes)

@@ -631,7 +631,7 @@ namespace TaobaoDecoration
             // Stored settings are loaded, and the unregistered notice hidden, only when this check
             // returns something other than "false". Selections above are set first so a loaded
             // file cannot be overridden by them.
-            if (new LicenseChecker().method_0() != "false")
+            if (new LicenseChecker().RegistrationStatus() != "false")
             {
                 this.LoadConfig(this.configPath);
                 this.toolStripSaveFlag.Visible = false;
@@ -686,7 +686,7 @@ namespace TaobaoDecoration
             // license checks passes; both other paths offer the same registration prompt.
             if (this.updateSetting != "false")
             {
-                if ((new LicenseChecker().method_1() || (new LicenseChecker().method_0() != "false")))
+                if ((new LicenseChecker().IsRegistered() || (new LicenseChecker().RegistrationStatus() != "false")))
                 {
                     this.BuildCode();
                     // Lazy-image conversion runs on the finished markup before any wrapping, so
@@ -1012,7 +1012,7 @@ namespace TaobaoDecoration
         {
             // Export is refused only when both license checks fail, the same pair of conditions
             // that gates code generation.
-            if (!new LicenseChecker().method_1() && (new LicenseChecker().method_0() == "false"))
+            if (!new LicenseChecker().IsRegistered() && (new LicenseChecker().RegistrationStatus() == "false"))
             {
                 if (MessageBox.Show("未注册不能使用该功能，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {

@@ -775,7 +775,7 @@ namespace TaobaoDecoration
             // When the form is unregistered it returns before loading the saved config, so the
             // "cannot auto-save" menu notice stays visible. FormClosing still calls SaveConfig
             // either way.
-            if (new LicenseChecker().GetRegisterState() == "false")
+            if (new LicenseChecker().RegistrationStatus() == "false")
             {
                 return;
             }
@@ -801,7 +801,7 @@ namespace TaobaoDecoration
         {
             // Export uses the same two-part check. Import has no check, so unregistered users can
             // still load a file by hand.
-            if (!new LicenseChecker().IsRegistered() && new LicenseChecker().GetRegisterState() == "false")
+            if (!new LicenseChecker().IsRegistered() && new LicenseChecker().RegistrationStatus() == "false")
             {
                 DialogResult dialogResult = MessageBox.Show("未注册不能使用该功能，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo);
                 if (dialogResult == DialogResult.Yes)
@@ -1022,7 +1022,7 @@ namespace TaobaoDecoration
             }
             // Code is blocked only when IsRegistered is false and the register state is also
             // "false".
-            if (!new LicenseChecker().IsRegistered() && new LicenseChecker().GetRegisterState() == "false")
+            if (!new LicenseChecker().IsRegistered() && new LicenseChecker().RegistrationStatus() == "false")
             {
                 DialogResult dialogResult2 = MessageBox.Show("试用时间已到，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo);
                 if (dialogResult2 == DialogResult.Yes)

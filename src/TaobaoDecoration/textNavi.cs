@@ -953,7 +953,7 @@ namespace TaobaoDecoration
             this.updateSet = updateSet;
             initSelectIndex();
             LicenseChecker checker = new LicenseChecker(); 
-            if(checker.getRegisterFlag() != "false")
+            if(checker.RegistrationStatus() != "false")
             {
               toolStripSaveFlag.Visible = false;
               // Loads the last saved settings only for a registered copy. Otherwise the designer
@@ -965,7 +965,7 @@ namespace TaobaoDecoration
 
             // For this channel the Tmall option is hidden. It stays checked by default, so Tmall
             // markup is still produced unless another option is picked.
-            if (LicenseChecker.ChannelKind == "PromoteCode")
+            if (LicenseChecker.ProductEdition == "PromoteCode")
             {
                 radioBtnTmall.Visible = false;
             }
@@ -1000,7 +1000,7 @@ namespace TaobaoDecoration
         {
             LicenseChecker checker = new LicenseChecker(); 
             // Export is allowed when either the extended time holds or the copy is registered.
-            if(checker.getExtendTime() == false && checker.getRegisterFlag() == "false")
+            if(checker.IsRegistered() == false && checker.RegistrationStatus() == "false")
             {
                DialogResult rezt = MessageBox.Show("未注册不能使用该功能，注册后可永久使用!", "提示:", System.Windows.Forms.MessageBoxButtons.YesNo);
             if (rezt == DialogResult.Yes)
@@ -1031,7 +1031,7 @@ namespace TaobaoDecoration
         /// </summary>
         private void readToInput(string path)
         {
-            IniConfig iniFile = new IniConfig(path);
+            IniFile iniFile = new IniFile(path);
             int picNumt = iniFile.ReadInt("TextNavi", "图片数量", 0);
             if (picNumt >= 2 && picNumt <= 6)
             {
@@ -1093,7 +1093,7 @@ namespace TaobaoDecoration
         private void writeToInput(string path)
         {
 
-            IniConfig iniFile = new IniConfig(path);
+            IniFile iniFile = new IniFile(path);
 
             iniFile.WriteInt("TextNavi", "图片数量", this.picNum);
             iniFile.WriteInt("TextNavi", "Width", int.Parse(this.textBoxWidth.Text));
@@ -1229,7 +1229,7 @@ namespace TaobaoDecoration
             }
 
             LicenseChecker checker = new LicenseChecker(); 
-            if(checker.getExtendTime() == false && checker.getRegisterFlag() == "false")
+            if(checker.IsRegistered() == false && checker.RegistrationStatus() == "false")
             {
               DialogResult rezt = MessageBox.Show("试用时间已到，注册后可永久使用!", "提示:", System.Windows.Forms.MessageBoxButtons.YesNo);
             if (rezt == DialogResult.Yes)
@@ -1241,7 +1241,7 @@ namespace TaobaoDecoration
            }
             string str = getCode();
 
-            HtmlEncoder encoder = new HtmlEncoder(); 
+            PageHelper encoder = new PageHelper(); 
            // Lazy-loaded images are converted before the base-shop wrapping, which works on the
            // converted markup.
            str = encoder.ConvertLazyImages(str);
@@ -1249,7 +1249,7 @@ namespace TaobaoDecoration
             //加工为C店基础版
             if(this.radioBtnBaseShop.Checked)
             {
-               HtmlEncoder jg = new HtmlEncoder();
+               PageHelper jg = new PageHelper();
                str = jg.BuildTabWidget(str, textBoxHeight.Text);
             }
 
