@@ -75,7 +75,7 @@ namespace TaobaoDecoration
             this.textBoxPath.Name = "textBoxPath";
             this.textBoxPath.Size = new System.Drawing.Size(272, 21);
             this.textBoxPath.TabIndex = 2;
-            this.textBoxPath.Text = "C:\\Users\\user\\Desktop\\taobao\\bird.jpg";
+            this.textBoxPath.Text = "";
             // 
             // btnClearPic
             // 

@@ -1,0 +1,138 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using TaobaoDecoration;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>Drives the program's windows the way a user does, for the tests.</summary>
+static class Ui
+{
+    static readonly string workDir = Path.Combine(Path.GetTempPath(), "tbd-tests-" + Guid.NewGuid().ToString("N"));
+
+    /// <summary>Runs in a fresh working directory, where the modules keep their INI files.</summary>
+    public static string WorkDir()
+    {
+        Directory.CreateDirectory(workDir);
+        Directory.SetCurrentDirectory(workDir);
+        return workDir;
+    }
+
+    /// <summary>
+    /// Runs open, which shows modal windows; each new window is handed to onWindow once it is
+    /// shown, and closed afterwards when onWindow returns true.
+    /// </summary>
+    public static void Modal(Action open, Func<Form, bool> onWindow)
+    {
+        var before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+        var seen = new HashSet<Form>();
+        var closing = new HashSet<Form>();
+        var timer = new Timer { Interval = 30 };
+        timer.Tick += (s, e) =>
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (before.Contains(f) || !f.Visible) continue;
+                // Handled outside the timer's tick, so that a window it opens in turn is seen too;
+                // a window that did not close (it was still loading) is asked again.
+                if (seen.Add(f))
+                {
+                    f.BeginInvoke((Action)(() => { if (onWindow(f)) { closing.Add(f); f.Close(); } }));
+                }
+                else if (closing.Contains(f))
+                {
+                    f.BeginInvoke((Action)f.Close);
+                }
+            }
+        };
+        timer.Start();
+        try { open(); }
+        finally { timer.Stop(); timer.Dispose(); }
+    }
+
+    /// <summary>Runs open and returns the texts of the message boxes it showed, closing them.</summary>
+    public static List<string> Messages(Action open)
+    {
+        var texts = new List<string>();
+        Modal(open, f =>
+        {
+            var text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            texts.Add(text != null ? (string)text.GetValue(f) : f.Text);
+            return true;
+        });
+        return texts;
+    }
+
+    /// <summary>Runs open and returns the page that the Preview window it opened wrote.</summary>
+    public static string PreviewPage(Action open)
+    {
+        string page = null;
+        Modal(open, f =>
+        {
+            if (f is Preview)
+            {
+                string temp = (string)typeof(Preview).GetField("temp", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                page = File.ReadAllText(temp);
+            }
+            return true;
+        });
+        Assert.NotNull(page);
+        return page;
+    }
+
+    /// <summary>
+    /// Opens the module behind MainForm's button "btn" + name, hands it to inspect and closes it;
+    /// no other window (an error message) may appear meanwhile.
+    /// </summary>
+    public static void OpenFromMain(string name, Action<Form> inspect)
+    {
+        WorkDir();
+        using (var main = new MainForm())
+        {
+            main.Show();
+            var button = (Button)main.Controls.Find("btn" + name, true)[0];
+            bool shown = false;
+            var others = new List<string>();
+            Modal(button.PerformClick, f =>
+            {
+                if (shown) others.Add(f.GetType().Name + ": " + string.Join(" ", AllControls(f).Select(c => c.Text)));
+                else { shown = true; inspect(f); }
+                return true;
+            });
+            Assert.True(shown);
+            Assert.Empty(others);
+        }
+    }
+
+    /// <summary>Calls the form's handler (a private method taking sender and event args).</summary>
+    public static void Click(object form, string handler)
+    {
+        var m = form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+        var p = m.GetParameters();
+        Type type = p.Length > 1 ? p[1].ParameterType : null;
+        object args = type == null ? null
+            : type == typeof(EventArgs) ? EventArgs.Empty
+            : type == typeof(MouseEventArgs) ? new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)
+            : System.Runtime.Serialization.FormatterServices.GetUninitializedObject(type);
+        m.Invoke(form, p.Length == 0 ? new object[0] : new[] { form, args });
+    }
+
+    /// <summary>The control named name anywhere on the form.</summary>
+    public static T Find<T>(Control form, string name) where T : Control
+    {
+        return (T)form.Controls.Find(name, true)[0];
+    }
+
+    public static IEnumerable<Control> AllControls(Control c)
+    {
+        foreach (Control child in c.Controls)
+        {
+            yield return child;
+            foreach (Control d in AllControls(child)) yield return d;
+        }
+    }
+}
