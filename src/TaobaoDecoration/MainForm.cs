@@ -56,6 +56,7 @@ namespace TaobaoDecoration
             AddModule("fiveVS", "VS 轮播", status => new fiveVS(status));
             AddModule("brokenEffect", "分分合合", status => new brokenEffect(status));
             AddModule("fixBackground", "固定背景", status => new fixBackground());
+            AddModule("cellModule", "格子模块", status => new cellModule(status));
             AddModule("RegisterForm", "注册", status => new RegisterForm());
         }
 

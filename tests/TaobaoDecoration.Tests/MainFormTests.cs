@@ -17,7 +17,7 @@ public class MainFormTests
                 "carouselscreen", "Sudoku", "Tripartite", "changePic", "changePicL1R4", "changePicL1R6",
                 "dotscreen", "earth9", "sides8", "solid6", "solid8", "naviCSS", "textNavi", "onlineHuman",
                 "picShop", "redAccordion", "MapHot", "horiShutter", "fiveVS", "brokenEffect",
-                "fixBackground", "RegisterForm" };
+                "fixBackground", "cellModule", "RegisterForm" };
             Assert.Equal(expected.Select(n => "btn" + n), names);
         }
     }

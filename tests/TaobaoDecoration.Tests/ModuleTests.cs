@@ -15,7 +15,7 @@ public class ModuleTests
             "carouselscreen", "Sudoku", "Tripartite", "changePic", "changePicL1R4", "changePicL1R6",
             "dotscreen", "earth9", "sides8", "solid6", "solid8", "naviCSS", "textNavi", "onlineHuman",
             "picShop", "redAccordion", "MapHot", "horiShutter", "fiveVS", "brokenEffect",
-            "fixBackground", "RegisterForm" })
+            "fixBackground", "cellModule", "RegisterForm" })
         {
             data.Add(name);
         }

@@ -31,17 +31,15 @@ public class RegisterAndPreviewTests
     [Fact]
     public void RegisterFormLinksReachTheBrowser()
     {
-        string log = Path.Combine(Ui.WorkDir(), "iexplore.log");
-        File.Delete(log);
-        Environment.SetEnvironmentVariable("IEXPLORE_LOG", log);
-        using (var form = new RegisterForm())
+        string[] opened = Ui.BrowserAddresses(3, () =>
         {
-            Ui.Click(form, "buttonBuy_Click");
-            Ui.Click(form, "buttonTeach_Click");
-            Ui.Click(form, "panelWangW_MouseClick");
-        }
-        for (int i = 0; i < 100 && (!File.Exists(log) || File.ReadAllLines(log).Length < 3); i++) System.Threading.Thread.Sleep(50);
-        var opened = File.ReadAllLines(log);
+            using (var form = new RegisterForm())
+            {
+                Ui.Click(form, "buttonBuy_Click");
+                Ui.Click(form, "buttonTeach_Click");
+                Ui.Click(form, "panelWangW_MouseClick");
+            }
+        });
         Assert.Contains(opened, l => l.StartsWith("http://item.taobao.com/item.htm"));
         Assert.Contains("http://tutorial.example/", opened);
         Assert.Contains(opened, l => l.Contains("webww/ww.php"));

@@ -108,6 +108,20 @@ static class Ui
         }
     }
 
+    /// <summary>Runs open and returns the addresses it had the browser stand-in (stubs/iexplore.exe) open.</summary>
+    public static string[] BrowserAddresses(int count, Action open)
+    {
+        string log = Path.Combine(WorkDir(), "iexplore.log");
+        File.Delete(log);
+        Environment.SetEnvironmentVariable("IEXPLORE_LOG", log);
+        open();
+        for (int i = 0; i < 100 && (!File.Exists(log) || File.ReadAllLines(log).Length < count); i++)
+        {
+            System.Threading.Thread.Sleep(50);
+        }
+        return File.Exists(log) ? File.ReadAllLines(log) : new string[0];
+    }
+
     /// <summary>Calls the form's handler (a private method taking sender and event args).</summary>
     public static void Click(object form, string handler)
     {
