@@ -1059,9 +1059,9 @@ namespace TaobaoDecoration
         #region 重置表单内容
         private void buttonClear_Click(object sender, EventArgs e)
         {
-            // Only the selected tab is cleared. Index 2 and above fall into the screen 3 branch.
-            int index = tabControl1.SelectedIndex;
-            if (index == 0)
+            // Only the selected tab page is cleared. Any other page falls into the screen 3 branch.
+            TabPage index = tabControl1.SelectedTab;
+            if (index == tabPage1)
             {
 
 
@@ -1089,7 +1089,7 @@ namespace TaobaoDecoration
                     }
                 }
             }
-            else if (index == 1)
+            else if (index == tabPage2)
             {
                 for (int i = 1; i <= ldr_num2; i++)
                 {
