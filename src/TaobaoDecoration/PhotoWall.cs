@@ -318,7 +318,16 @@ namespace TaobaoDecoration
 
         private void buttonClear_Click(object sender, EventArgs e)
         {
-
+            foreach (TabPage tabPage in tabControl1.TabPages)
+            {
+                foreach (Control control in tabPage.Controls)
+                {
+                    if (control is TextBox)
+                    {
+                        control.Text = "";
+                    }
+                }
+            }
         }
 
         private void PhotoWall_FormClosing(object sender, FormClosingEventArgs e)
