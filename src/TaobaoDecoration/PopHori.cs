@@ -952,6 +952,7 @@ namespace TaobaoDecoration
             if ((widthTemp = iniFilePath.ReadInt("横向弹出", "Width", 0)) != 0)
             {
                 textBoxWidth.Text = widthTemp.ToString();
+                CalcPicWidth(picNum);
             }
             if ((widthTemp = iniFilePath.ReadInt("横向弹出", "Height", 0)) != 0)
             {
@@ -1278,7 +1279,7 @@ namespace TaobaoDecoration
 
                 Control[] searchPicControls = panelPic.Controls.Find("textBoxPic" + j.ToString(), false);
                 Control[] searchLinkControls = panelPic.Controls.Find("textBoxLink" + j.ToString(), false);
-                Control[] searchChangeControls = panelPic.Controls.Find("textBoxChange" + j.ToString(), false);
+                Control[] searchChangeControls = panelPic.Controls.Find("textBoxIntro" + j.ToString(), false);
                 Control[] searchSellControls = panelPic.Controls.Find("textBoxSell" + j.ToString(), false);
                 Control[] searchPriceControls = panelPic.Controls.Find("textBoxPrice" + j.ToString(), false);
                 if (searchLinkControls.Length > 0)
