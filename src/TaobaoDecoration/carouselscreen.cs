@@ -8,7 +8,7 @@ namespace TaobaoDecoration
     {
         //导入配置时允许的图片数量范围
         private const int MinImportPicNum = 2;
-        private const int MaxImportPicNum = 6;
+        private const int MaxImportPicNum = 10;
 
         string uselimited = "false";
         /// <summary>
@@ -155,7 +155,7 @@ namespace TaobaoDecoration
             IniFile iniFile = new IniFile(filePath);
 
             int n = iniFile.ReadInt("Skeletonize", "图片数量", 0);       //图片数量
-            // Counts outside 2..6 leave the rows as they are, including a missing key, which reads
+            // Counts outside 2..10 leave the rows as they are, including a missing key, which reads
             // as 0. The size fields below are still read.
             if (n >= MinImportPicNum && n <= MaxImportPicNum)
             {
@@ -323,7 +323,7 @@ namespace TaobaoDecoration
                 {
                     data = data + "  " +
                            "<div style=\"width:" + textBoxWidth.Text + "px;\">" +
-                          "  <ul> <div ><a  target=\" " + targets[comboBoxNewWin.SelectedIndex] +
+                          "  <ul> <div ><a  target=\"" + targets[comboBoxNewWin.SelectedIndex] +
                             "\" href=\"" + linkBoxs[0].Text + " \" style=\"padding:0px;margin:0px;\">" +
                               "   <img title = \"" + mouseBoxs[0].Text + "\" data-ks-lazyload=\"" + picBoxs[0].Text + "\" width=\"" + textBoxWidth.Text +
                             "px\" height=\"" + textBoxHeight.Text + "px\" border=  \"0px\" /></a> </div></ul>\t  </div> ";
