@@ -1924,13 +1924,14 @@ namespace TaobaoDecoration
             Control[] bigPic;
             Control[] bigLink;
             Control[] bigNO;
+            Control[] bigID;
             Control[] bigTitle;
             Control[] litPic;
             Control[] priceMony;
 
-            // Only counts from 2 to 9 resize the grid. A missing key reads as 0 and leaves the
+            // Only counts from 2 to 10 resize the grid. A missing key reads as 0 and leaves the
             // current rows and texts as they are.
-            if (intPicNum >= 2 && intPicNum <= 9)
+            if (intPicNum >= 2 && intPicNum <= 10)
             {
                 // The grid is resized first so that the Find calls below can reach every row
                 // number stored in the file.
@@ -1951,6 +1952,7 @@ namespace TaobaoDecoration
                     litPic = panelPic.Controls.Find("textBoxLittle" + i.ToString(), false);
                     priceMony = panelPic.Controls.Find("textBoxPrice" + i.ToString(), false);
                     bigNO = panelPic.Controls.Find("textBoxNO" + i.ToString(), false);
+                    bigID = panelPic.Controls.Find("textBoxID" + i.ToString(), false);
 
                     if (bigPic.Length > 0)
                     {
@@ -1999,6 +2001,14 @@ namespace TaobaoDecoration
                         if ((strConfig = toIniFile.ReadValue("earth9", "NO" + i.ToString(), "")) != "")
                         {
                             bigNO[0].Text = strConfig;
+
+                        }
+                    }
+                    if (bigID.Length > 0)
+                    {
+                        if ((strConfig = toIniFile.ReadValue("earth9", "ID" + i.ToString(), "")) != "")
+                        {
+                            bigID[0].Text = strConfig;
 
                         }
                     }
@@ -2070,6 +2080,7 @@ namespace TaobaoDecoration
                 Control[] litPic = panelPic.Controls.Find("textBoxLittle" + i.ToString(), false);
                 Control[] priceMony = panelPic.Controls.Find("textBoxPrice" + i.ToString(), false);
                 Control[] bigNO = panelPic.Controls.Find("textBoxNO" + i.ToString(), false);
+                Control[] bigID = panelPic.Controls.Find("textBoxID" + i.ToString(), false);
 
                 // Empty fields are skipped rather than written as blanks. A key left in an
                 // existing file from an earlier save keeps its old value.
@@ -2096,6 +2107,10 @@ namespace TaobaoDecoration
                 if (bigNO.Length > 0 && bigNO[0].Text != "")
                 {
                     toIniFile.WriteValue("earth9", "NO" + i.ToString(), bigNO[0].Text);
+                }
+                if (bigID.Length > 0 && bigID[0].Text != "")
+                {
+                    toIniFile.WriteValue("earth9", "ID" + i.ToString(), bigID[0].Text);
                 }
 
             }
@@ -2172,7 +2187,7 @@ namespace TaobaoDecoration
                     this.htmlPic += "								<div style=\"border-bottom:rgb(255,255,255) 3px solid;border-left:rgb(255,255,255) 3px solid;width:310px;display:block;background:rgb(255,255,255);height:310px;margin-left:1px;border-top:rgb(255,255,255) 3px solid;border-right:rgb(255,255,255) 3px solid;\"> \r\n";
                     // Images use data-ks-lazyload instead of src. For output copied through
                     // buttonFSGetCode, PageHelper.ConvertLazyImages post-processes the markup.
-                    this.htmlPic += "									<a href=\"" + BigLink[0].Text + "\" target=\"_blank\"><span style=\"color:rgb(0,0,0);\"><img alt=\"\" height=\"310\" data-ks-lazyload=\"" + LittlePic[0].Text + "\" style=\"margin:0px;float:none;\" width=\"310\" /></span></a></div> \r\n";
+                    this.htmlPic += "									<a href=\"" + BigLink[0].Text + "\" target=\"" + target[comboBoxNewWin.SelectedIndex] + "\"><span style=\"color:rgb(0,0,0);\"><img alt=\"\" height=\"310\" data-ks-lazyload=\"" + LittlePic[0].Text + "\" style=\"margin:0px;float:none;\" width=\"310\" /></span></a></div> \r\n";
                     this.htmlPic += "							</td> \r\n";
                     this.htmlPic += "							<td width=\"" + link3H + "\"> \r\n";
                     this.htmlPic += "								<span style=\"color:rgb(0,0,0);\">&nbsp;</span></td> \r\n";
@@ -2296,7 +2311,7 @@ namespace TaobaoDecoration
                     // the boxes go straight into the CSS.
                     this.htmlLink += " <li  style=\"border-bottom:" + borderC + " 2px solid;border-left:" + borderC + " 2px solid;margin:20px " + textBoxLitPicOff.Text + "px 15px;width:" + strW + "px; \r\n";
                     this.htmlLink += "display:block;background:rgb(255,255,255);float:left;height:86px;border-top:" + borderC + " 2px solid;border-right:" + borderC + " 2px solid;\"> \r\n";
-                    this.htmlLink += "<a href=\"" + BigLink[0].Text + "\" target=\"_blank\"> \r\n";
+                    this.htmlLink += "<a href=\"" + BigLink[0].Text + "\" target=\"" + target[comboBoxNewWin.SelectedIndex] + "\"> \r\n";
                     this.htmlLink += "   <img data-ks-lazyload=\"" + litPic[0].Text + "\" style=\"margin:3px;width:" + textBoxLitWidth.Text + "px;float:none;height:" + textBoxLitHeight.Text + "px;\" /></a></li> \r\n";
 
                 }
