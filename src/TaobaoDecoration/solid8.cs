@@ -922,9 +922,9 @@ namespace TaobaoDecoration
                 Control[] array = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
                 Control[] array2 = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
                 string text2 = "display:none;";
-                if (i == 0)
+                if (i == 1)
                 {
-                    text2 = "display:bloock;";
+                    text2 = "display:block;";
                 }
                 if (array.Length > 0)
                 {
