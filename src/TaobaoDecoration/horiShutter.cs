@@ -22,7 +22,7 @@ namespace TaobaoDecoration
         string tagHide;
 
         private const int minNum = 2;
-        private const int maxNum = 6;
+        private const int maxNum = 10;
         private int iTimes = 3;
         private string strContent;
 
@@ -102,7 +102,7 @@ namespace TaobaoDecoration
             IniFile iOut = new IniFile(sPath);
             //判断是否有修改,如有更新,加载数据
             int nums = iOut.ReadInt("梦幻百叶窗", "图片数量", 0);
-            // A saved count outside 2..6 skips the picture rows entirely, but width and height
+            // A saved count outside 2..10 skips the picture rows entirely, but width and height
             // below are still loaded.
             if (nums >= minNum && nums <= maxNum)
             {
@@ -447,9 +447,8 @@ namespace TaobaoDecoration
         //增加一个轮播图
         private void buttonAdd_Click(object sender, EventArgs e)
         {
-            // Adding stops once more than 10 rows exist. Loading from a file accepts at most
-            // maxNum (6).
-            if (iTimes > 10)
+            // Adding stops at 10 rows, the most that loading from a file accepts (maxNum).
+            if (iTimes >= 10)
             {
                 System.Windows.Forms.MessageBox.Show("不建议设置这么多图片 ");
                 return;
