@@ -89,8 +89,8 @@ namespace TaobaoDecoration
             {
                 this.textBoxLink.Text = s;
             }
-            // A stored 0 and a missing key look the same. A saved index 0 is therefore never
-            // restored, so a cartoon choice of "fade" reverts to the default index 1.
+            // A stored 0 and a missing key look the same for the numbers below. The cartoon index
+            // is read with -1 for a missing key, so a saved index 0 ("fade") is restored too.
             if ((j = c1.ReadInt("撕碎效果", "Width", 0)) != 0)
             {
                 this.textBoxWidth.Text = j.ToString();
@@ -107,7 +107,7 @@ namespace TaobaoDecoration
             {
                 this.comboBoxEasing.SelectedIndex = j;
             }
-            if ((j = c1.ReadInt("撕碎效果", "Cartoon", 0)) != 0)
+            if ((j = c1.ReadInt("撕碎效果", "Cartoon", -1)) >= 0)
             {
                 this.comboBoxCartoon.SelectedIndex = j;
             }
@@ -181,7 +181,9 @@ namespace TaobaoDecoration
                     + this.textBoxHeight.Text
                     + "px;\"><div class=\"J_TWidget\" style=\"height:"
                     + this.textBoxHeight.Text
-                    + "px;\" data-widget-config=\"{'hasTriggers':false,'contentCls':'lst-main','autoplay':true,'effect':'"
+                    + "px;\" data-widget-config=\"{'hasTriggers':false,'contentCls':'lst-main','autoplay':"
+                    + (this.checkBoxAutoPlay.Checked ? "true" : "false")
+                    + ",'effect':'"
                     + this.cartoon[this.comboBoxCartoon.SelectedIndex]
                     + "','easing':'"
                     + this.easing[this.comboBoxEasing.SelectedIndex]
@@ -207,7 +209,9 @@ namespace TaobaoDecoration
                     + ul_width
                     + "px;height:"
                     + this.textBoxHeight.Text
-                    + "px;\" target=\"_blank\"></a></span></li>\r\n"
+                    + "px;\" target=\""
+                    + this.newWin[this.comboBoxNewWin.SelectedIndex]
+                    + "\"></a></span></li>\r\n"
                         + oneLi
                         + "</ul></div></div>\r\n";
             }
