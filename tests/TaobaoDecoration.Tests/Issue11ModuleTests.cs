@@ -1,0 +1,512 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using TaobaoDecoration;
+using Xunit;
+
+public class Issue11ModuleTests
+{
+    static string Status()
+    {
+        return new LicenseChecker().RegistrationStatus();
+    }
+
+    /// <summary>The working directory without the settings an earlier test left there.</summary>
+    static string FreshDir()
+    {
+        string dir = Ui.WorkDir();
+        File.Delete(Path.Combine(dir, "weltavik.ini"));
+        return dir;
+    }
+
+    static object Call(object form, string method, params object[] args)
+    {
+        return form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
+    }
+
+    static string Text(Form form, string name)
+    {
+        return Ui.Find<Control>(form, name).Text;
+    }
+
+    static void Set(Form form, string name, string text)
+    {
+        Ui.Find<Control>(form, name).Text = text;
+    }
+
+    static int Rows(Form form)
+    {
+        return Ui.AllControls(form).Count(c => Regex.IsMatch(c.Name, @"^textBoxPic\d+$"));
+    }
+
+    /// <summary>Runs open, which shows a colour dialog, and chooses colour in it.</summary>
+    static void PickColour(Action open, Color colour)
+    {
+        Ui.Modal(open, f =>
+        {
+            var dialog = (ColorDialog)f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+            dialog.Color = colour;
+            f.DialogResult = DialogResult.OK;
+            return false;
+        });
+    }
+
+    /// <summary>
+    /// The page of the form's preview. Earlier Preview windows are finalized first: under Mono the
+    /// finalizer of one resets the stand-in browser while a new one is being built, and the new
+    /// one's Navigate then fails.
+    /// </summary>
+    static string Preview(Form form)
+    {
+        GC.Collect();
+        GC.WaitForPendingFinalizers();
+        return Ui.PreviewPage(() => Ui.Click(form, "btnView_Click"));
+    }
+
+    static string Copy(Form form)
+    {
+        Assert.Equal(new[] { "亲，已自动复制到剪贴板~" }, Ui.Messages(() => Ui.Click(form, "buttonFSGetCode_Click")));
+        return Clipboard.GetText();
+    }
+
+    // horiShutter
+
+    [Fact]
+    public void HoriShutterRowsFollowTheButtonsAndTheTypedCount()
+    {
+        FreshDir();
+        using (var form = new horiShutter(Status()))
+        {
+            Ui.Click(form, "buttonAdd_Click");
+            Assert.Equal(4, Rows(form));
+            Set(form, "textBoxPicNum", "9");
+            Assert.Empty(Ui.Messages(() => Ui.Click(form, "horiShutter_MouseLeave")));
+            Assert.Equal(9, Rows(form));
+            Set(form, "textBoxPicNum", "11");
+            Assert.Equal(new[] { "数值超过范围！" }, Ui.Messages(() => Ui.Click(form, "horiShutter_MouseLeave")));
+            Assert.Equal("9", Text(form, "textBoxPicNum"));
+            Set(form, "textBoxPicNum", "2");
+            Ui.Click(form, "horiShutter_MouseLeave");
+            Assert.Equal(2, Rows(form));
+            Assert.Equal(new[] { "轮播数目不能小于2!" }, Ui.Messages(() => Ui.Click(form, "buttonSub_Click")));
+            Assert.Equal(2, Rows(form));
+        }
+    }
+
+    [Fact]
+    public void HoriShutterPlusStopsAtTenRows()
+    {
+        FreshDir();
+        using (var form = new horiShutter(Status()))
+        {
+            for (int i = 3; i < 10; i++) Ui.Click(form, "buttonAdd_Click");
+            Assert.Equal(new[] { "不建议设置这么多图片 " }, Ui.Messages(() => Ui.Click(form, "buttonAdd_Click")));
+            Assert.Equal(10, Rows(form));
+            Assert.Empty(Ui.Messages(() => Ui.Click(form, "horiShutter_MouseLeave")));
+        }
+    }
+
+    [Fact]
+    public void HoriShutterCopiesTheLinkOfTheRowAbove()
+    {
+        FreshDir();
+        using (var form = new horiShutter(Status()))
+        {
+            Ui.Click(form, "buttonAdd_Click");
+            Set(form, "textBoxLink1", "http://shop.example/1");
+            Set(form, "textBoxLink3", "http://shop.example/3");
+            Ui.Click(form, "labelCopyUp2_Click");
+            Call(form, "labelCopyUp_click", Ui.Find<Label>(form, "labelCopyUp4"), EventArgs.Empty);
+            Assert.Equal("http://shop.example/1", Text(form, "textBoxLink2"));
+            Assert.Equal("http://shop.example/3", Text(form, "textBoxLink4"));
+        }
+    }
+
+    [Fact]
+    public void HoriShutterPreviewShowsEveryRowInItsSizes()
+    {
+        FreshDir();
+        using (var form = new horiShutter(Status()))
+        {
+            Ui.Click(form, "buttonAdd_Click");
+            Set(form, "textBoxPic4", "http://img.example/4.jpg");
+            Set(form, "textBoxTheme4", "第四");
+            Set(form, "textBoxWidth", "990");
+            Set(form, "textBoxHeight", "300");
+            Ui.Click(form, "textBoxWidth_MouseLeave");
+            Assert.Equal("862", Text(form, "textBoxBestPicWidth"));
+            string page = Preview(form);
+            Assert.Equal(4, Regex.Matches(page, "data-ks-lazyload=").Count);
+            Assert.Contains("data-ks-lazyload=\"http://img.example/4.jpg\"", page);
+            Assert.Contains(">第四</a>", page);
+            Assert.Contains("width:990px;height:300px;", page);
+            Assert.Contains("width:862px;height:300px;", page);
+        }
+    }
+
+    [Fact]
+    public void HoriShutterCopyTakesColoursAutoplayAndShopType()
+    {
+        FreshDir();
+        using (var form = new horiShutter(Status()))
+        {
+            string code = Copy(form);
+            Assert.Contains("'autoplay':true", code);
+            Assert.Contains("src=\" http://img.example/imgextra/shutter1.jpg\"", code);
+            Assert.DoesNotContain("data-widget-type=\"Tabs\"", code);
+
+            PickColour(() => Ui.Click(form, "buttonColorFont_Click"), Color.FromArgb(0x12, 0x34, 0x56));
+            PickColour(() => Ui.Click(form, "buttonbColor_Click"), Color.FromArgb(0x65, 0x43, 0x21));
+            Ui.Find<CheckBox>(form, "checkBoxAutoPlay").Checked = false;
+            Ui.Find<RadioButton>(form, "radioBtnBaseShop").Checked = true;
+            code = Copy(form);
+            Assert.Contains("color:#123456;", code);
+            Assert.Contains("background-color:#654321;", code);
+            Assert.Contains("'autoplay':false", code);
+            Assert.Contains("data-widget-type=\"Tabs\"", code);
+        }
+    }
+
+    [Fact]
+    public void HoriShutterClearEmptiesEveryRow()
+    {
+        FreshDir();
+        using (var form = new horiShutter(Status()))
+        {
+            Ui.Click(form, "buttonAdd_Click");
+            Set(form, "textBoxPic4", "http://img.example/4.jpg");
+            Ui.Click(form, "buttonClear_Click");
+            Assert.All(Ui.AllControls(form).Where(c => Regex.IsMatch(c.Name, @"^textBox(Pic|Link|Theme)\d+$")), c => Assert.Equal("", c.Text));
+        }
+    }
+
+    [Fact]
+    public void HoriShutterKeepsEightRowsThroughAutosaveExportAndImport()
+    {
+        string exported = Path.Combine(FreshDir(), "shutter-export.ini");
+        File.Delete(exported);
+        using (var form = new horiShutter(Status()))
+        {
+            form.Show();
+            Set(form, "textBoxPicNum", "8");
+            Ui.Click(form, "horiShutter_MouseLeave");
+            Set(form, "textBoxPic8", "http://img.example/8.jpg");
+            Set(form, "textBoxLink8", "http://shop.example/8");
+            Set(form, "textBoxTheme8", "第八");
+            Set(form, "textBoxWidth", "900");
+            Set(form, "textBoxHeight", "420");
+            Call(form, "SaveDecoration", exported);
+            form.Close();
+        }
+        Assert.Contains("[梦幻百叶窗]", File.ReadAllText(exported));
+        Action<Form> check = form =>
+        {
+            Assert.Equal(8, Rows(form));
+            Assert.Equal("http://img.example/8.jpg", Text(form, "textBoxPic8"));
+            Assert.Equal("http://shop.example/8", Text(form, "textBoxLink8"));
+            Assert.Equal("第八", Text(form, "textBoxTheme8"));
+            Assert.Equal("900", Text(form, "textBoxWidth"));
+            Assert.Equal("420", Text(form, "textBoxHeight"));
+        };
+        using (var form = new horiShutter(Status())) check(form);
+        FreshDir();
+        using (var form = new horiShutter(Status()))
+        {
+            Call(form, "LoadDecoration", exported);
+            check(form);
+        }
+    }
+
+    // fiveVS
+
+    [Fact]
+    public void FiveVSRowsGoFromTwoToEight()
+    {
+        FreshDir();
+        using (var form = new fiveVS(Status()))
+        {
+            for (int i = 5; i < 8; i++) Ui.Click(form, "buttonAdd_Click");
+            Assert.Equal(8, Rows(form));
+            Assert.Equal(new[] { "亲，该版本最多支持8组，请升级其它版本" }, Ui.Messages(() => Ui.Click(form, "buttonAdd_Click")));
+            Assert.Equal("8", Text(form, "textBoxPicNum"));
+            for (int i = 8; i > 2; i--) Ui.Click(form, "buttonSub_Click");
+            Assert.Equal(new[] { "轮播数目不能小于2!" }, Ui.Messages(() => Ui.Click(form, "buttonSub_Click")));
+            Assert.Equal(2, Rows(form));
+            Assert.Equal("2", Text(form, "textBoxPicNum"));
+        }
+    }
+
+    [Fact]
+    public void FiveVSPreviewShowsBothSidesThemesHeightAndBorder()
+    {
+        FreshDir();
+        using (var form = new fiveVS(Status()))
+        {
+            Set(form, "textBoxPic1", "http://img.example/left1.jpg");
+            Set(form, "textBoxLink1", "http://shop.example/left1");
+            Set(form, "textBoxRPic1", "http://img.example/right1.jpg");
+            Set(form, "textBoxRLink1", "http://shop.example/right1");
+            Set(form, "textBoxTheme1", "主题一");
+            Set(form, "textBoxUp", "http://img.example/up.gif");
+            Set(form, "textBoxHeight", "380");
+            string page = Preview(form);
+            Assert.Contains("<a href=\"http://shop.example/left1\" target=\"_blank\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"http://img.example/left1.jpg\" width=\"405px\" height=\"380px\">", page);
+            Assert.Contains("<a href=\"http://shop.example/right1\" target=\"_blank\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"http://img.example/right1.jpg\"", page);
+            Assert.Contains(">主题一</font>", page);
+            Assert.Contains("data-ks-lazyload=\"http://img.example/up.gif\" width=\"135px\"", page);
+            Assert.Contains("#CCCCCC 1px solid;width:948px", page);
+            Ui.Find<CheckBox>(form, "cbBorder").Checked = false;
+            page = Preview(form);
+            Assert.Contains("#CCCCCC 0px solid;width:948px", page);
+        }
+    }
+
+    [Fact]
+    public void FiveVSWritesTheSecondThemePictureBelowTheNav()
+    {
+        FreshDir();
+        using (var form = new fiveVS(Status()))
+        {
+            Set(form, "textBoxDown", "http://img.example/down.png");
+            string page = Preview(form);
+            int nav = page.IndexOf("class=\"listnav listnav2\"");
+            int down = page.IndexOf("data-ks-lazyload=\"http://img.example/down.png\" width=\"135px\" height=\"98px\"");
+            Assert.True(nav > 0 && down > nav && down < page.IndexOf("class=\"listmain2\""));
+        }
+    }
+
+    [Fact]
+    public void FiveVSColoursReachTheThemesAndTheCode()
+    {
+        FreshDir();
+        using (var form = new fiveVS(Status()))
+        {
+            PickColour(() => Ui.Click(form, "buttonColorFont_Click"), Color.FromArgb(0x12, 0x34, 0x56));
+            PickColour(() => Ui.Click(form, "buttonbColor_Click"), Color.FromArgb(0x65, 0x43, 0x21));
+            Assert.Equal(Color.FromArgb(0x12, 0x34, 0x56).ToArgb(), Ui.Find<TextBox>(form, "textBoxTheme5").ForeColor.ToArgb());
+            Assert.Equal(Color.FromArgb(0x65, 0x43, 0x21).ToArgb(), Ui.Find<TextBox>(form, "textBoxTheme5").BackColor.ToArgb());
+            string page = Preview(form);
+            Assert.Contains("background-color:#654321; \"><a><font color=\"#123456\">", page);
+        }
+    }
+
+    [Fact]
+    public void FiveVSClearsAllOrOneColumnOfPictures()
+    {
+        FreshDir();
+        using (var form = new fiveVS(Status()))
+        {
+            Ui.Click(form, "buttonClearPicAdd_Click");
+            Assert.Equal("", Text(form, "textBoxPic5"));
+            Assert.NotEqual("", Text(form, "textBoxRPic5"));
+            Ui.Click(form, "buttonClearRPic_Click");
+            Assert.Equal("", Text(form, "textBoxRPic5"));
+            Assert.NotEqual("", Text(form, "textBoxLink5"));
+            Ui.Click(form, "buttonClear_Click");
+            Assert.All(Ui.AllControls(form).Where(c => Regex.IsMatch(c.Name, @"^textBox(Pic|Link|Theme|RPic|RLink)\d+$")), c => Assert.Equal("", c.Text));
+        }
+    }
+
+    [Fact]
+    public void FiveVSCopyConvertsPicturesAndWrapsForTheBaseShop()
+    {
+        FreshDir();
+        using (var form = new fiveVS(Status()))
+        {
+            string code = Copy(form);
+            Assert.Contains("<img  src=\"http://img.shop.example/imgextra/right1.jpg\"", code);
+            Assert.DoesNotContain("ks-switchable-nav", code);
+            Ui.Find<RadioButton>(form, "radioBtnBaseShop").Checked = true;
+            code = Copy(form);
+            Assert.Contains("ks-switchable-nav", code);
+            Assert.Contains("height: 440px;", code);
+        }
+    }
+
+    [Fact]
+    public void FiveVSKeepsRowsAndHeightThroughAutosaveExportAndImport()
+    {
+        string exported = Path.Combine(FreshDir(), "vs-export.ini");
+        File.Delete(exported);
+        using (var form = new fiveVS(Status()))
+        {
+            form.Show();
+            for (int i = 5; i < 7; i++) Ui.Click(form, "buttonAdd_Click");
+            Set(form, "textBoxPic7", "http://img.example/l7.jpg");
+            Set(form, "textBoxLink7", "http://shop.example/l7");
+            Set(form, "textBoxTheme7", "第七");
+            Set(form, "textBoxRPic7", "http://img.example/r7.jpg");
+            Set(form, "textBoxRLink7", "http://shop.example/r7");
+            Set(form, "textBoxHeight", "360");
+            Call(form, "out_ini", exported);
+            form.Close();
+        }
+        Assert.Contains("[VSPlay]", File.ReadAllText(exported));
+        Action<Form> check = form =>
+        {
+            Assert.Equal(7, Rows(form));
+            Assert.Equal("http://img.example/l7.jpg", Text(form, "textBoxPic7"));
+            Assert.Equal("http://shop.example/l7", Text(form, "textBoxLink7"));
+            Assert.Equal("第七", Text(form, "textBoxTheme7"));
+            Assert.Equal("http://img.example/r7.jpg", Text(form, "textBoxRPic7"));
+            Assert.Equal("http://shop.example/r7", Text(form, "textBoxRLink7"));
+            Assert.Equal("360", Text(form, "textBoxHeight"));
+        };
+        using (var form = new fiveVS(Status())) check(form);
+        FreshDir();
+        using (var form = new fiveVS(Status()))
+        {
+            Call(form, "ini", exported);
+            check(form);
+        }
+    }
+
+    // brokenEffect
+
+    [Fact]
+    public void BrokenEffectPreviewCarriesItsSettings()
+    {
+        FreshDir();
+        using (var form = new brokenEffect(Status()))
+        {
+            Set(form, "textBoxPic1", "http://img.example/torn.jpg");
+            Set(form, "textBoxLink", "http://shop.example/torn");
+            Set(form, "textBoxWidth", "800");
+            Set(form, "textBoxHeight", "300");
+            Set(form, "textBoxInterval", "5");
+            Set(form, "textBoxEasingTime", "0.2");
+            Ui.Find<ComboBox>(form, "comboBoxCartoon").SelectedIndex = 2;
+            Assert.Empty(Ui.Messages(() => Ui.Find<ComboBox>(form, "comboBoxEasing").SelectedIndex = 10));
+            string page = Preview(form);
+            Assert.Equal(10, Regex.Matches(page, "data-widget-type=\"Slide\"").Count);
+            Assert.Contains("background-image:url(http://img.example/torn.jpg);width:80px;height:300px;", page);
+            Assert.Contains("background-position:-720px 0px;", page);
+            Assert.Contains("<a href=\"http://shop.example/torn\"", page);
+            Assert.Contains("'effect':'scrolly','easing':'easeIn','interval':'5','duration':'0.4'", page);
+            Assert.Contains("'duration':'2.2'", page);
+        }
+    }
+
+    [Fact]
+    public void BrokenEffectCapsTheWidthAt990()
+    {
+        FreshDir();
+        using (var form = new brokenEffect(Status()))
+        {
+            Set(form, "textBoxWidth", "1200");
+            Ui.Click(form, "textBoxWidth_MouseLeave");
+            Assert.Equal("990", Text(form, "textBoxWidth"));
+        }
+    }
+
+    [Fact]
+    public void BrokenEffectWritesTheChosenLinkTarget()
+    {
+        FreshDir();
+        using (var form = new brokenEffect(Status()))
+        {
+            Assert.Contains("<a href=\"http://decoshop.example/item.htm?&id=1\" style=\"display:block;width:95px;height:400px;\" target=\"_blank\">", Preview(form));
+            Ui.Find<ComboBox>(form, "comboBoxNewWin").SelectedIndex = 1;
+            Assert.Contains("<a href=\"http://decoshop.example/item.htm?&id=1\" style=\"display:block;width:95px;height:400px;\" target=\"_self\">", Preview(form));
+        }
+    }
+
+    [Fact]
+    public void BrokenEffectWritesTheAutoplayChoice()
+    {
+        FreshDir();
+        using (var form = new brokenEffect(Status()))
+        {
+            Assert.Equal(10, Regex.Matches(Preview(form), "'autoplay':true,").Count);
+            Ui.Find<CheckBox>(form, "checkBoxAutoPlay").Checked = false;
+            Assert.Equal(10, Regex.Matches(Preview(form), "'autoplay':false,").Count);
+        }
+    }
+
+    [Fact]
+    public void BrokenEffectCopyWrapsForTheBaseShop()
+    {
+        FreshDir();
+        using (var form = new brokenEffect(Status()))
+        {
+            string code = Copy(form);
+            Assert.StartsWith("<div><div style=\"display:block;float:left;overflow:hidden;width:95px;", code);
+            Ui.Find<RadioButton>(form, "radioBtnBaseShop").Checked = true;
+            code = Copy(form);
+            Assert.Contains("data-widget-type=\"Tabs\"", code);
+            Assert.Contains("height: 390px;", code);
+        }
+    }
+
+    [Fact]
+    public void BrokenEffectClearEmptiesPictureAndLink()
+    {
+        FreshDir();
+        using (var form = new brokenEffect(Status()))
+        {
+            Ui.Click(form, "buttonClear_Click");
+            Assert.Equal("", Text(form, "textBoxPic1"));
+            Assert.Equal("", Text(form, "textBoxLink"));
+        }
+    }
+
+    [Fact]
+    public void BrokenEffectKeepsItsSettingsOnCloseEvenTheFadeEffect()
+    {
+        FreshDir();
+        using (var form = new brokenEffect(Status()))
+        {
+            form.Show();
+            Set(form, "textBoxPic1", "http://img.example/kept.jpg");
+            Set(form, "textBoxLink", "http://shop.example/kept");
+            Set(form, "textBoxWidth", "700");
+            Set(form, "textBoxHeight", "350");
+            Set(form, "textBoxInterval", "4");
+            Ui.Find<ComboBox>(form, "comboBoxEasing").SelectedIndex = 8;
+            Ui.Find<ComboBox>(form, "comboBoxCartoon").SelectedIndex = 0;
+            form.Close();
+        }
+        using (var form = new brokenEffect(Status()))
+        {
+            Assert.Equal("http://img.example/kept.jpg", Text(form, "textBoxPic1"));
+            Assert.Equal("http://shop.example/kept", Text(form, "textBoxLink"));
+            Assert.Equal("700", Text(form, "textBoxWidth"));
+            Assert.Equal("350", Text(form, "textBoxHeight"));
+            Assert.Equal("4", Text(form, "textBoxInterval"));
+            Assert.Equal(8, Ui.Find<ComboBox>(form, "comboBoxEasing").SelectedIndex);
+            Assert.Equal(0, Ui.Find<ComboBox>(form, "comboBoxCartoon").SelectedIndex);
+        }
+    }
+
+    // fixBackground
+
+    [Fact]
+    public void FixBackgroundCopiesTheFixedOrScrollingRule()
+    {
+        using (var form = new fixBackground())
+        {
+            Set(form, "textBoxPic1", "http://img.example/bg.jpg");
+            Assert.Equal("body{background-image:url(http://img.example/bg.jpg);background-repeat:no-repeat;background-position:center;background-attachment:fixed;}", Copy(form));
+            Ui.Find<ComboBox>(form, "cmbFixStyle").SelectedIndex = 1;
+            Assert.EndsWith("background-attachment:scroll;}", Copy(form));
+        }
+    }
+
+    [Fact]
+    public void FixBackgroundTutorialLinkReachesTheBrowser()
+    {
+        string log = Path.Combine(Ui.WorkDir(), "iexplore-fixbackground.log");
+        File.Delete(log);
+        Environment.SetEnvironmentVariable("IEXPLORE_LOG", log);
+        using (var form = new fixBackground())
+        {
+            Ui.Click(form, "linkLabelTeach_LinkClicked");
+        }
+        for (int i = 0; i < 100 && (!File.Exists(log) || File.ReadAllLines(log).Length < 1); i++) System.Threading.Thread.Sleep(50);
+        Assert.Equal(new[] { "http://forum.example/forum.php?mod=viewthread&tid=13&fromuid=15" }, File.ReadAllLines(log));
+    }
+}
