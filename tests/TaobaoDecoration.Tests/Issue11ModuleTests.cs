@@ -55,15 +55,8 @@ public class Issue11ModuleTests
         });
     }
 
-    /// <summary>
-    /// The page of the form's preview. Earlier Preview windows are finalized first: under Mono the
-    /// finalizer of one resets the stand-in browser while a new one is being built, and the new
-    /// one's Navigate then fails.
-    /// </summary>
     static string Preview(Form form)
     {
-        GC.Collect();
-        GC.WaitForPendingFinalizers();
         return Ui.PreviewPage(() => Ui.Click(form, "btnView_Click"));
     }
 

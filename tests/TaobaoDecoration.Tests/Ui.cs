@@ -67,9 +67,15 @@ static class Ui
         return texts;
     }
 
-    /// <summary>Runs open and returns the page that the Preview window it opened wrote.</summary>
+    /// <summary>
+    /// Runs open and returns the page that the Preview window it opened wrote. Earlier Preview
+    /// windows are finalized first: under Mono the finalizer of one resets the browser while a new
+    /// one is being built, and the new one's Navigate then fails.
+    /// </summary>
     public static string PreviewPage(Action open)
     {
+        GC.Collect();
+        GC.WaitForPendingFinalizers();
         string page = null;
         Modal(open, f =>
         {
