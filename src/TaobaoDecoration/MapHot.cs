@@ -122,6 +122,9 @@ namespace TaobaoDecoration
             // All keys are in one section. Hotspot i uses link{i}, mou{i}, left{i}, top{i},
             // width{i} and height{i}, numbered from 1 up to the saved count.
             IniFile ini = new IniFile(path);
+            Image pic = pictureBox1.Image;//先删除已有的热点，图片保留
+            btnClearPic_Click(null, null);
+            pictureBox1.Image = pic;
             textBoxMapNum = ini.ReadInt("全屏热点", "热点数", 0);
             this.textBoxMapNum_Num.Text = textBoxMapNum.ToString();
             string temp = "";

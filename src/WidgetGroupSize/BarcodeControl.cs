@@ -215,20 +215,21 @@ namespace WidgetGroupSize
                         // at mouse down.
                         x = (startLeft + e.X < (startLeft + startWidth - 10)) ? startLeft + e.X : startLeft + startWidth - 10;
                         y = (startTop + e.Y < (startTop + startHeight - 10)) ? startTop + e.Y : startTop + startHeight - 10;
-                        // The width comes from the control's Left before this move's SetBounds.
-                        ctrWidth = (startLeft + startWidth - targetControl.Left);
-                        ctrHeight = (startTop + startHeight - targetControl.Top);
+                        // The width and height come from the new x and y, so the opposite edges
+                        // stay put.
+                        ctrWidth = (startLeft + startWidth - x);
+                        ctrHeight = (startTop + startHeight - y);
                         break;
                     case 1:
                         y = (startTop + e.Y < (startTop + startHeight - 10)) ? startTop + e.Y : startTop + startHeight - 10;
-                        ctrHeight = (startTop + startHeight - targetControl.Top);
+                        ctrHeight = (startTop + startHeight - y);
                         break;
                     case 2:
                         // The right or bottom edge follows the drag offset, with a floor of 10
                         // pixels.
                         ctrWidth = (startWidth + e.X > 10) ? startWidth + e.X : 10;
                         y = (startTop + e.Y < (startTop + startHeight - 10)) ? startTop + e.Y : startTop + startHeight - 10;
-                        ctrHeight = (startTop + startHeight - targetControl.Top);
+                        ctrHeight = (startTop + startHeight - y);
                         break;
                     case 3:
                         ctrWidth = (startWidth + e.X > 10) ? startWidth + e.X : 10;
@@ -242,12 +243,12 @@ namespace WidgetGroupSize
                         break;
                     case 6:
                         x = (startLeft + e.X < (startLeft + startWidth - 10)) ? startLeft + e.X : startLeft + startWidth - 10;
-                        ctrWidth = (startLeft + startWidth - targetControl.Left);
+                        ctrWidth = (startLeft + startWidth - x);
                         ctrHeight = (startHeight + e.Y > 10) ? startHeight + e.Y : 10;
                         break;
                     case 7:
                         x = (startLeft + e.X < (startLeft + startWidth - 10)) ? startLeft + e.X : startLeft + startWidth - 10;
-                        ctrWidth = (startLeft + startWidth - targetControl.Left);
+                        ctrWidth = (startLeft + startWidth - x);
                         break;
                 }
 

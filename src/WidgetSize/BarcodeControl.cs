@@ -254,21 +254,21 @@ namespace WidgetSize
                         // = 140.
                         x = (startLeft + e.X < (startLeft + startWidth - 10)) ? startLeft + e.X : startLeft + startWidth - 10;
                         y = (startTop + e.Y < (startTop + startHeight - 10)) ? startTop + e.Y : startTop + startHeight - 10;
-                        // The width is measured from targetControl.Left as it is before this
-                        // SetBounds, not from the new x.
-                        ctrWidth = (startLeft + startWidth - targetControl.Left);
-                        ctrHeight = (startTop + startHeight - targetControl.Top);
+                        // The width and height are measured from the new x and y, so the opposite
+                        // edges stay where they were at mouse down.
+                        ctrWidth = (startLeft + startWidth - x);
+                        ctrHeight = (startTop + startHeight - y);
                         break;
                     case 1:
                         y = (startTop + e.Y < (startTop + startHeight - 10)) ? startTop + e.Y : startTop + startHeight - 10;
-                        ctrHeight = (startTop + startHeight - targetControl.Top);
+                        ctrHeight = (startTop + startHeight - y);
                         break;
                     case 2:
                         // The right and bottom edges grow by the drag offset, with a floor of 10.
                         // Example: startWidth 50 and e.X -45 gives a width of 10.
                         ctrWidth = (startWidth + e.X > 10) ? startWidth + e.X : 10;
                         y = (startTop + e.Y < (startTop + startHeight - 10)) ? startTop + e.Y : startTop + startHeight - 10;
-                        ctrHeight = (startTop + startHeight - targetControl.Top);
+                        ctrHeight = (startTop + startHeight - y);
                         break;
                     case 3:
                         ctrWidth = (startWidth + e.X > 10) ? startWidth + e.X : 10;
@@ -282,12 +282,12 @@ namespace WidgetSize
                         break;
                     case 6:
                         x = (startLeft + e.X < (startLeft + startWidth - 10)) ? startLeft + e.X : startLeft + startWidth - 10;
-                        ctrWidth = (startLeft + startWidth - targetControl.Left);
+                        ctrWidth = (startLeft + startWidth - x);
                         ctrHeight = (startHeight + e.Y > 10) ? startHeight + e.Y : 10;
                         break;
                     case 7:
                         x = (startLeft + e.X < (startLeft + startWidth - 10)) ? startLeft + e.X : startLeft + startWidth - 10;
-                        ctrWidth = (startLeft + startWidth - targetControl.Left);
+                        ctrWidth = (startLeft + startWidth - x);
                         break;
                 }
 
