@@ -381,24 +381,24 @@ namespace TaobaoDecoration
                 System.Drawing.Color rgbColor = System.Drawing.Color.FromName(color);
 
                 string rColor = Convert.ToString(rgbColor.R, 16);
-                // A zero component turns into "0", which is padded to two digits. Example: "Red"
-                // has R=255, G=0, B=0, giving "ff", "00", "00" and so "#ff0000".
-                if (rColor == "0")
+                // A component below 16 gives one hex digit, which is padded to two. Example:
+                // "DarkGoldenrod" has R=184, G=134, B=11, giving "b8", "86", "0b" and so "#b8860b".
+                if (rColor.Length == 1)
                 {
-                    rColor = "00";
+                    rColor = "0" + rColor;
                 }
                 // Each FromName call on the same name yields the same components, so reading G
                 // from a fresh lookup gives the same result as reading it from rgbColor.
                 string gColor = Convert.ToString(System.Drawing.Color.FromName(color).G, 16);
-                if (gColor == "0")
+                if (gColor.Length == 1)
                 {
-                    gColor = "00";
+                    gColor = "0" + gColor;
                 }
                 rgbColor = System.Drawing.Color.FromName(color);
                 string bColor = Convert.ToString(rgbColor.B, 16);
-                if (bColor == "0")
+                if (bColor.Length == 1)
                 {
-                    bColor = "00";
+                    bColor = "0" + bColor;
                 }
                 string htmlColor = "#" + rColor + gColor + bColor;
 
