@@ -1139,7 +1139,7 @@ namespace TaobaoDecoration
                 // no such check, so tab and slide counts can differ.
                 if ((pic.Length > 0) && (link.Length > 0) && (pic[0].Text != ""))
                 {
-                    leftmost = leftmost + "<P><A style=\"DISPLAY: block;\" href=\"" + link[0].Text + "\" target=_blank > \r\n" +
+                    leftmost = leftmost + "<P><A style=\"DISPLAY: block;\" href=\"" + link[0].Text + "\" target=" + cboxValueTarget[comboBoxNewWin.SelectedIndex] + " > \r\n" +
                            "<img style=\"WIDTH: " + textBoxWidth.Text + "px; HEIGHT: " + textBoxHeight.Text + "px\" data-ks-lazyload=\"" + pic[0].Text + "\"></A></P> \r\n";
                 }
             }
@@ -1195,6 +1195,9 @@ namespace TaobaoDecoration
             {
                 myClass = "footer-more-trigger";
             }
+            string m_autoPlay = "true";
+            if (!checkBoxAutoPlay.Checked)
+                m_autoPlay = "false";
             // Field text is put in as it stands, with no escaping. A quote in a URL or tab text
             // changes the markup.
             string fullCode = " <DIV style=\"HEIGHT: " + this.textBoxHeight.Text + "px\">\r\n"+
@@ -1202,7 +1205,7 @@ namespace TaobaoDecoration
                              "<ul class=toseise style=\"DISPLAY: none\">\r\n<li class=odslos></li></ul><DIV class=piaofu>\r\n" +
                              "<DIV style=\"Z-INDEX: 99; BACKGROUND: #fff; width: "+this.textBoxWidth.Text+"px; HEIGHT: "+this.textBoxHeight.Text+"px\">\r\n" +
                             "<DIV class=\"J_TWidget slider-promo\" style=\"OVERFLOW: hidden; WIDTH: "+ this.textBoxWidth.Text +"px; HEIGHT: " + this.textBoxHeight.Text + "px\" \r\n" +
-                                " data-widget-config=\"{'easing': '"+ this.cboxValueEasing[this.comboBoxEasing.SelectedIndex] + "', 'effect':'" + this.cboxValueEffect[this.comboBoxCartoon.SelectedIndex] + "',&#13; 'autoplay':true, 'navCls': '" + this.triggerClsColor +
+                                " data-widget-config=\"{'easing': '"+ this.cboxValueEasing[this.comboBoxEasing.SelectedIndex] + "', 'effect':'" + this.cboxValueEffect[this.comboBoxCartoon.SelectedIndex] + "',&#13; 'autoplay':" + m_autoPlay + ", 'navCls': '" + this.triggerClsColor +
                                 "','duration':'"+this.textBoxEasingTime.Text +"'}\" data-widget-type=\"Slide\"><DIV class=ks-switchable-content>\r\n" + leftmost + "</DIV>\r\n<ul class=\"" + 
                                 this.triggerClsColor+"  "+myClass+"\" style=\"Z-INDEX: 99; FILTER: progid:DXImageTransform.Microsoft.Alpha(opacity=70); "+myStyle+";" + "WIDTH: " + this.textBoxWidth.Text + "px; BOTTOM: 0px; LINE-HEIGHT: 30px; HEIGHT: 30px; top:"+this.textBoxTop.Text+"px;\">\r\n" +
                                    PicID + "</ul>\r\n" + "</DIV></DIV></DIV></DIV>\r\n" +
