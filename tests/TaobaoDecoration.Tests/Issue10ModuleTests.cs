@@ -50,19 +50,9 @@ public class Issue10ModuleTests
         return texts;
     }
 
-    /// <summary>
-    /// The page the form's preview writes. A closed Preview left to the finalizer shuts Mono's
-    /// null browser down for every WebBrowser, which breaks a Preview being built at that moment,
-    /// so the finalizers run here, between previews.
-    /// </summary>
     static string Preview(Form form)
     {
-        GC.Collect();
-        GC.WaitForPendingFinalizers();
-        string page = Ui.PreviewPage(() => Ui.Click(form, "btnView_Click"));
-        GC.Collect();
-        GC.WaitForPendingFinalizers();
-        return page;
+        return Ui.PreviewPage(() => Ui.Click(form, "btnView_Click"));
     }
 
     static string Copy(Form form, string handler)

@@ -68,9 +68,9 @@ static class Ui
     }
 
     /// <summary>
-    /// Runs open and returns the page that the Preview window it opened wrote. Earlier Preview
-    /// windows are finalized first: under Mono the finalizer of one resets the browser while a new
-    /// one is being built, and the new one's Navigate then fails.
+    /// Runs open and returns the page that the Preview window it opened wrote. Closed Preview
+    /// windows are finalized before and after: under Mono the finalizer of one shuts the browser
+    /// down for every WebBrowser, and a Preview being built at that moment fails in Navigate.
     /// </summary>
     public static string PreviewPage(Action open)
     {
@@ -86,6 +86,8 @@ static class Ui
             }
             return true;
         });
+        GC.Collect();
+        GC.WaitForPendingFinalizers();
         Assert.NotNull(page);
         return page;
     }
