@@ -208,7 +208,7 @@ namespace TaobaoDecoration
             inif.WriteBool("FullScreen", "C店基础版", radioBtnBaseShop.Checked);
             inif.WriteValue("FullScreen", "easingTime", textBoxEasingTime.Text);
             //添加文字图片和链接
-            if (strFileName.Contains("weltavik"))
+            if (full_save_path.Contains("weltavik"))
             {
                 string tmp = string.Empty;
                 tmp = new LicenseChecker().GetRegCode();    //获取用户识别信息
@@ -277,7 +277,7 @@ namespace TaobaoDecoration
                         tmplinks[i - 1] = cL[0].Text;    //链接         
                         // One li per row that has a picture. Rows with an empty picture box
                         // produce no slide but still get a navigation marker.
-                        strFullContent = strFullContent + "<li style=\"width:" + textBoxWidth.Text + "px;height:" + textBoxHeight.Text + "px;padding:0px;margin:0px;\"><a target=\"" + NewWindow[comboBoxNewWin.SelectedIndex] + "\"  href=\"" + cL[0].Text + "\" style=\"padding:0px;margin:0px;\"><img " + tmpsrc + "=\"" + cT[0].Text + "\" width=\"" + textBoxWidth.Text + "px\" height=\"" + textBoxHeight.Text + "px\" border=\"0px\"></a></li> \r\n";
+                        strFullContent = strFullContent + "<li style=\"width:" + textBoxWidth.Text + "px;height:" + textBoxHeight.Text + "px;padding:0px;margin:0px;\"><a target=\"" + NewWindow[comboBoxNewWin.SelectedIndex] + "\" title=\"" + cM[0].Text + "\" href=\"" + cL[0].Text + "\" style=\"padding:0px;margin:0px;\"><img " + tmpsrc + "=\"" + cT[0].Text + "\" width=\"" + textBoxWidth.Text + "px\" height=\"" + textBoxHeight.Text + "px\" border=\"0px\"></a></li> \r\n";
                     }
                 }
             }
