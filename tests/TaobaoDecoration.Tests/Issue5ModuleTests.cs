@@ -28,15 +28,8 @@ public class Issue5ModuleTests
 
     static bool Has(Control form, string name) { return form.Controls.Find(name, true).Length > 0; }
 
-    /// <summary>
-    /// The page the form's Preview button shows. Mono's stand-in browser engine is switched off by
-    /// any browser that is finalized, and the program never disposes its Preview windows; one
-    /// finalized while a new Preview loads leaves it unable to navigate. Old ones go first.
-    /// </summary>
     static string Page(Form form)
     {
-        GC.Collect();
-        GC.WaitForPendingFinalizers();
         return Ui.PreviewPage(() => Ui.Click(form, "btnView_Click"));
     }
 
