@@ -13,7 +13,7 @@ namespace TaobaoDecoration
         /// +/- buttons use their own limits.
         /// </summary>
         const int min_picNum = 2;
-        const int max_picNum = 6;
+        const int max_picNum = 10;
         
         private IContainer components = null;
         private System.Windows.Forms.GroupBox groupBox2;
@@ -1093,6 +1093,7 @@ namespace TaobaoDecoration
             // same branch hides the unregistered notice and empties HyperlinkStr.
             if (new LicenseChecker().RegistrationStatus() != "false")
             {
+                ReadPicSettings(INIPath);
                 PipeTextBox(INIPath);
                 toolStripSaveFlag.Visible = false;
                 this.HyperlinkStr = "";
@@ -1136,6 +1137,7 @@ namespace TaobaoDecoration
                 {
                     // Loading goes through PageHelper using the same section name as SaveTextBox,
                     // so the two must stay in step.
+                    ReadPicSettings(openFileDialog.FileName);
                     PipeTextBox(openFileDialog.FileName);
                     InitColor();
                     MessageBox.Show("导入完成！");
@@ -1170,11 +1172,12 @@ namespace TaobaoDecoration
             }
             string saveFileName = dlSave.FileName;
             SaveTextBox(saveFileName);
+            SavePicNumberToINI(saveFileName);
         }
         private void ReadPicSettings(string imageReadPath)
         {
             IniFile settings = new IniFile(imageReadPath);
-            // A missing or out-of-range count (outside 2..6) leaves the rows as they are. The
+            // A missing or out-of-range count (outside 2..10) leaves the rows as they are. The
             // remaining keys are still read.
             int intTemp = settings.ReadInt("换图特效", "图片数量", 0);
 
@@ -1748,6 +1751,7 @@ namespace TaobaoDecoration
             // Settings are always written to the working-directory INI on close, whatever the
             // licence state.
             SaveTextBox(INIPath);
+            SavePicNumberToINI(INIPath);
             this.DialogResult = DialogResult.OK;
         }
 
