@@ -145,7 +145,7 @@ namespace TaobaoDecoration
             // Loads settings into the form. A missing key or an empty value leaves the current
             // field as it is, so loading only overwrites what the file actually holds.
             IniFile saoBaoIni = new IniFile(pathDate);
-            int readIni = saoBaoIni.ReadInt("FullNum", "图片数量", 0);
+            int readIni = saoBaoIni.ReadInt("FullRect", "图片数量", 0);
 
             // A count outside 2..4, including the default 0 for a missing key, leaves the rows and
             // all per-row values unchanged. Width, height and the Tmall flag below are still read.
@@ -232,7 +232,7 @@ namespace TaobaoDecoration
             // Width and height go through int.Parse, so non-numeric text in either box throws
             // before any per-row key is written.
             IniFile saoBaoIni = new IniFile(pathDate);
-            saoBaoIni.WriteInt("FullRet", "图片数量", iPicNum);
+            saoBaoIni.WriteInt("FullRect", "图片数量", iPicNum);
             saoBaoIni.WriteInt("FullRect", "Width", int.Parse(textBoxWidth.Text));
             saoBaoIni.WriteInt("FullRect", "Height", int.Parse(textBoxHeight.Text));
             saoBaoIni.WriteValue("FullRect", "导航左", textBoxLeft.Text);
