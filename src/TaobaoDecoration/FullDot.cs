@@ -1982,6 +1982,7 @@ namespace TaobaoDecoration
 			this.comboBoxEasing.Name = "comboBoxEasing";
 			this.comboBoxEasing.Size = new System.Drawing.Size(106, 20);
 			this.comboBoxEasing.TabIndex = 73;
+			this.comboBoxEasing.SelectedIndexChanged += new System.EventHandler(this.comboBoxEasing_SelectedIndexChanged);
 			// 
 			// label13
 			// 
