@@ -1038,11 +1038,12 @@ namespace TaobaoDecoration
 						return;
 					}
                     
-					// The address is cut 4 characters past the start of the matched extension, and
-					// the rest of the text continues from that point.
-					string strpic=str.Substring(0,nInt[j]+4);
+					// The address is cut past the matched extension (5 characters for ".jpeg", 4
+					// otherwise), and the rest of the text continues from that point.
+					int nExt=str.Substring(nInt[j]).ToLower().StartsWith(".jpeg")?5:4;
+					string strpic=str.Substring(0,nInt[j]+nExt);
 					
-					str=str.Substring(nInt[j]+4);
+					str=str.Substring(nInt[j]+nExt);
                     Control[] pics = panelPic.Controls.Find("textBoxPic" + Convert.ToString(i), false);
 
 
