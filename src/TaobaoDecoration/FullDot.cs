@@ -429,7 +429,7 @@ namespace TaobaoDecoration
                     if (pics[0].Text != "")
                     {
                         LoopPicCode += "<li><span><span>"
-							+"<a data-attr-replace=\"[{'type':'href','desc':'http://decor-shop.example'}]\" href=\"" + links[0].Text + @""" target=""_blank""><img "+titleString+ @" border=""0"" data-attr-replace=""[{'type':'img','desc':'淘宝装修助手'}]"" " + SrcString + "=\"" + pics[0].Text + "\" " + SrcString2 +" height=\"" + textBoxHeight.Text + "\"" + "  width=\"" + textBoxWidth.Text + "\"/></a>" + "</span></span></li>\r\n";
+							+"<a data-attr-replace=\"[{'type':'href','desc':'http://decor-shop.example'}]\" href=\"" + links[0].Text + @""" target=""" + NewWinName[comboBoxNewWin.SelectedIndex] + @"""><img "+titleString+ @" border=""0"" data-attr-replace=""[{'type':'img','desc':'淘宝装修助手'}]"" " + SrcString + "=\"" + pics[0].Text + "\" " + SrcString2 +" height=\"" + textBoxHeight.Text + "\"" + "  width=\"" + textBoxWidth.Text + "\"/></a>" + "</span></span></li>\r\n";
                     }
 				}
 				

@@ -454,7 +454,7 @@ namespace TaobaoDecoration
                             this.slidesHtml,
                             "<li><span><span><a data-attr-replace=\"[{'type':'href','desc':'http://myshop.example'}]\" href=\"",
                             array4[0].Text,
-                            "\" target=\"_blank\"><img ",
+                            "\" target=\"" + this.targets[this.comboBoxNewWin.SelectedIndex] + "\"><img ",
                             text,
                             " border=\"0\" data-attr-replace=\"[{'type':'img','desc':'淘宝装修助手'}]\" data-ks-lazyload=\"",
                             array3[0].Text,

@@ -347,7 +347,7 @@ namespace TaobaoDecoration
                         {
                             strTitleSet = "";
                         }
-                        strAllPic += "<li><span><span><a data-attr-replace=\"[{'type':'href','desc':'http://decoshop.example'}]\" href=\"" + pic_Link[0].Text + "\" target=\"_blank\"><img " + strTitleSet + " border=\"0\" data-attr-replace=\"[{'type':'img','desc':'淘宝装修助手'}]\" " + strTmp + "=\"" + pic_Borrow[0].Text + "\" height=\"" + textBoxHeight.Text + "\" " + strClazz + " width=\"" + textBoxWidth.Text + "\"/></a></span></span></li>\r\n";
+                        strAllPic += "<li><span><span><a data-attr-replace=\"[{'type':'href','desc':'http://decoshop.example'}]\" href=\"" + pic_Link[0].Text + "\" target=\"" + strNeewWindow[comboBoxNewWin.SelectedIndex] + "\"><img " + strTitleSet + " border=\"0\" data-attr-replace=\"[{'type':'img','desc':'淘宝装修助手'}]\" " + strTmp + "=\"" + pic_Borrow[0].Text + "\" height=\"" + textBoxHeight.Text + "\" " + strClazz + " width=\"" + textBoxWidth.Text + "\"/></a></span></span></li>\r\n";
                     }
                 }
             }
