@@ -429,7 +429,7 @@ namespace TaobaoDecoration
                     if (pics[0].Text != "")
                     {
                         LoopPicCode += "<li><span><span>"
-							+"<a data-attr-replace=\"[{'type':'href','desc':'http://decor-shop.example'}]\" href=\"" + links[0].Text + @""" target=""_blank""><img "+titleString+ @" border=""0"" data-attr-replace=""[{'type':'img','desc':'淘宝装修助手'}]"" " + SrcString + "=\"" + pics[0].Text + "\" " + SrcString2 +" height=\"" + textBoxHeight.Text + "\"" + "  width=\"" + textBoxWidth.Text + "\"/></a>" + "</span></span></li>\r\n";
+							+"<a data-attr-replace=\"[{'type':'href','desc':'http://decor-shop.example'}]\" href=\"" + links[0].Text + @""" target=""" + NewWinName[comboBoxNewWin.SelectedIndex] + @"""><img "+titleString+ @" border=""0"" data-attr-replace=""[{'type':'img','desc':'淘宝装修助手'}]"" " + SrcString + "=\"" + pics[0].Text + "\" " + SrcString2 +" height=\"" + textBoxHeight.Text + "\"" + "  width=\"" + textBoxWidth.Text + "\"/></a>" + "</span></span></li>\r\n";
                     }
 				}
 				
@@ -1038,11 +1038,12 @@ namespace TaobaoDecoration
 						return;
 					}
                     
-					// The address is cut 4 characters past the start of the matched extension, and
-					// the rest of the text continues from that point.
-					string strpic=str.Substring(0,nInt[j]+4);
+					// The address is cut past the matched extension (5 characters for ".jpeg", 4
+					// otherwise), and the rest of the text continues from that point.
+					int nExt=str.Substring(nInt[j]).ToLower().StartsWith(".jpeg")?5:4;
+					string strpic=str.Substring(0,nInt[j]+nExt);
 					
-					str=str.Substring(nInt[j]+4);
+					str=str.Substring(nInt[j]+nExt);
                     Control[] pics = panelPic.Controls.Find("textBoxPic" + Convert.ToString(i), false);
 
 
@@ -1982,6 +1983,7 @@ namespace TaobaoDecoration
 			this.comboBoxEasing.Name = "comboBoxEasing";
 			this.comboBoxEasing.Size = new System.Drawing.Size(106, 20);
 			this.comboBoxEasing.TabIndex = 73;
+			this.comboBoxEasing.SelectedIndexChanged += new System.EventHandler(this.comboBoxEasing_SelectedIndexChanged);
 			// 
 			// label13
 			// 
