@@ -58,10 +58,6 @@ public class Issue6ModuleTests
 
     static string Preview(Form f)
     {
-        // Mono's stand-in browser is switched off for all when the finalizer of an earlier, closed
-        // preview runs while a new one navigates (a NullReferenceException); let those run first.
-        GC.Collect();
-        GC.WaitForPendingFinalizers();
         return Ui.PreviewPage(() => Ui.Click(f, f is FullDot ? "buttonView3_Click" : "btnView_Click"));
     }
 
