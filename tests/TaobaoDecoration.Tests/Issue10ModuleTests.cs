@@ -16,8 +16,6 @@ using Xunit;
 /// <summary>naviCSS, textNavi, onlineHuman, picShop and redAccordion (issue 10).</summary>
 public class Issue10ModuleTests
 {
-    static string Status() => new LicenseChecker().RegistrationStatus();
-
     /// <summary>The working directory, without what these modules saved in earlier tests.</summary>
     static string Fresh()
     {
@@ -28,37 +26,9 @@ public class Issue10ModuleTests
         return dir;
     }
 
-    /// <summary>
-    /// Runs open and answers its windows as a user: a colour or a file name is entered and
-    /// confirmed, a prompt is confirmed. Returns the texts of the message boxes.
-    /// </summary>
-    static List<string> Answer(Action open, object value)
-    {
-        var texts = new List<string>();
-        Ui.Modal(open, f =>
-        {
-            object owner = f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f);
-            FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-            if (text != null) texts.Add((string)text.GetValue(f));
-            if (owner is ColorDialog) ((ColorDialog)owner).Color = (Color)value;
-            if (owner is FileDialog) ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner)).Text = (string)value;
-            Button ok = Ui.AllControls(f).OfType<Button>().FirstOrDefault(b => b.Text == "OK" || b.Text == "Save" || b.Text == "Open");
-            if (ok == null) return true;
-            ok.PerformClick();
-            return false;
-        });
-        return texts;
-    }
-
     static string Preview(Form form)
     {
         return Ui.PreviewPage(() => Ui.Click(form, "btnView_Click"));
-    }
-
-    static string Copy(Form form, string handler)
-    {
-        Assert.Equal(new[] { "亲，已自动复制到剪贴板~" }, Ui.Messages(() => Ui.Click(form, handler)));
-        return Clipboard.GetText();
     }
 
     static string Text(Form form, string name) => Ui.Find<Control>(form, name).Text;
@@ -71,7 +41,7 @@ public class Issue10ModuleTests
     public void NaviCssSwatchesRepaintTheSampleButtons()
     {
         Fresh();
-        using (var form = new naviCSS(Status()))
+        using (var form = new naviCSS(Ui.Status()))
         {
             var handlers = typeof(naviCSS).GetMethods(BindingFlags.NonPublic | BindingFlags.Instance)
                 .Where(m => m.Name.StartsWith("panel") && m.Name.EndsWith("_MouseClick")).Select(m => m.Name).ToList();
@@ -81,7 +51,7 @@ public class Issue10ModuleTests
             {
                 string panel = handler.Replace("_MouseClick", "");
                 chosen[panel] = Color.FromArgb(0x10 + chosen.Count, 0x20, 0x30);
-                Answer(() => Ui.Click(form, handler), chosen[panel]);
+                Ui.PickColour(() => Ui.Click(form, handler), chosen[panel]);
                 Assert.Equal(chosen[panel].ToArgb(), Ui.Find<Panel>(form, panel).BackColor.ToArgb());
             }
             Action<string, string, string> paints = (button, back, fore) =>
@@ -101,7 +71,7 @@ public class Issue10ModuleTests
                 Ui.Click(form, "btn" + part + "_MouseLeave");
                 paints("btn" + part, "panel" + group + "Bd", "panel" + group + "Title");
             }
-            string css = Copy(form, "btnCSS_Click");
+            string css = Ui.Copy(form, "btnCSS_Click");
             Assert.Contains("border-right:1px solid " + ColorTranslator.ToHtml(chosen["panelNaviBorder"]) + ";", css);
             Assert.Contains("border-top:solid 1px " + ColorTranslator.ToHtml(chosen["panelFirBorder"]) + ";", css);
             Assert.Contains(".snd-cat-name:hover{color:" + ColorTranslator.ToHtml(chosen["panelSndTitleMou"]) + ";", css);
@@ -142,7 +112,7 @@ public class Issue10ModuleTests
         }) { IsBackground = true }.Start();
         try
         {
-            using (var form = new naviCSS(Status()))
+            using (var form = new naviCSS(Ui.Status()))
             {
                 form.Show();
                 var picture = Ui.Find<TextBox>(form, "textBoxNaviPic");
@@ -155,7 +125,7 @@ public class Issue10ModuleTests
                 Assert.Equal(new Size(7, 5), Ui.Find<Button>(form, "btnNavi2").BackgroundImage.Size);
                 Assert.Equal(new[] { "图片加载失败，是否图片地址错误？" }, Ui.Messages(() => Set(form, "textBoxSndPic", server + "missing.png")));
                 Assert.Null(Ui.Find<Button>(form, "btnSnd1").BackgroundImage);
-                Assert.StartsWith(".skin-box-bd{background:url(" + server + "nav.png);}", Copy(form, "btnCSS_Click"));
+                Assert.StartsWith(".skin-box-bd{background:url(" + server + "nav.png);}", Ui.Copy(form, "btnCSS_Click"));
 
                 Ui.Find<RadioButton>(form, "radioBtnColor").Checked = true;
                 Assert.Null(Ui.Find<Button>(form, "btnNavi1").BackgroundImage);
@@ -174,12 +144,12 @@ public class Issue10ModuleTests
     public void NaviCssShowsTheBackgroundCodeWithTwoHexDigitsPerComponent()
     {
         string ini = Path.Combine(Fresh(), "weltavik.ini");
-        using (var form = new naviCSS(Status()))
+        using (var form = new naviCSS(Ui.Status()))
         {
             form.Show();
-            Answer(() => Ui.Click(form, "panelNaviBd_MouseClick"), Color.DarkGoldenrod);
+            Ui.PickColour(() => Ui.Click(form, "panelNaviBd_MouseClick"), Color.DarkGoldenrod);
             Assert.Equal("#b8860b", Text(form, "textBoxTeach"));
-            Assert.Contains(" .skin-box-bd .menu-list .menu{background:#b8860b;", Copy(form, "btnCSS_Click"));
+            Assert.Contains(" .skin-box-bd .menu-list .menu{background:#b8860b;", Ui.Copy(form, "btnCSS_Click"));
             form.Close();
         }
         Assert.Contains("导航背景颜色=#b8860b\r\n", File.ReadAllText(ini));
@@ -189,13 +159,13 @@ public class Issue10ModuleTests
     public void NaviCssCopiesItsCssAndTheTmallOptionDropsTheSecondHoverRule()
     {
         Fresh();
-        using (var form = new naviCSS(Status()))
+        using (var form = new naviCSS(Ui.Status()))
         {
-            string css = Copy(form, "btnCSS_Click");
+            string css = Ui.Copy(form, "btnCSS_Click");
             Assert.StartsWith(".skin-box-bd{background:", css);
             Assert.Contains(".snd-pop-inner .fst-cat-bd .snd-cat-name:hover{", css);
             Ui.Find<CheckBox>(form, "checkBoxTmall").Checked = true;
-            css = Copy(form, "btnCSS_Click");
+            css = Ui.Copy(form, "btnCSS_Click");
             Assert.Contains(".snd-pop-inner .fst-cat-bd .snd-cat-name{", css);
             Assert.DoesNotContain(".snd-cat-name:hover", css);
         }
@@ -206,15 +176,15 @@ public class Issue10ModuleTests
     {
         string dir = Fresh();
         Color green = Color.FromArgb(0x20, 0x80, 0x40);
-        using (var form = new naviCSS(Status()))
+        using (var form = new naviCSS(Ui.Status()))
         {
             form.Show();
-            Answer(() => Ui.Click(form, "panelAllTitle_MouseClick"), green);
+            Ui.PickColour(() => Ui.Click(form, "panelAllTitle_MouseClick"), green);
             Set(form, "textBoxFirPicMou", "http://img.example/hover.png");
             form.Close();
         }
         Assert.Contains("[导航CSS]", File.ReadAllText(Path.Combine(dir, "weltavik.ini")));
-        using (var form = new naviCSS(Status()))
+        using (var form = new naviCSS(Ui.Status()))
         {
             Assert.Equal(green.ToArgb(), Ui.Find<Panel>(form, "panelAllTitle").BackColor.ToArgb());
             Assert.Equal(green.ToArgb(), Ui.Find<Button>(form, "btnAllCat").ForeColor.ToArgb());
@@ -222,11 +192,11 @@ public class Issue10ModuleTests
 
             string file = Path.Combine(dir, "navi-export.ini");
             File.Delete(file);
-            Answer(() => Ui.Click(form, "toolStripOut_Click"), file);
+            Ui.ChooseFile(() => Ui.Click(form, "toolStripOut_Click"), file);
             Assert.Contains("[导航CSS]", File.ReadAllText(file));
-            Answer(() => Ui.Click(form, "panelAllTitle_MouseClick"), Color.FromArgb(1, 1, 1));
+            Ui.PickColour(() => Ui.Click(form, "panelAllTitle_MouseClick"), Color.FromArgb(1, 1, 1));
             Set(form, "textBoxFirPicMou", "");
-            Assert.Equal(new[] { "导入完成！" }, Answer(() => Ui.Click(form, "toolStripInport_Click"), file));
+            Assert.Equal(new[] { "导入完成！" }, Ui.ChooseFile(() => Ui.Click(form, "toolStripInport_Click"), file));
             Assert.Equal(green.ToArgb(), Ui.Find<Button>(form, "btnAllCat").ForeColor.ToArgb());
             Assert.Equal("http://img.example/hover.png", Text(form, "textBoxFirPicMou"));
         }
@@ -238,7 +208,7 @@ public class Issue10ModuleTests
     public void TextNaviKeepsTwoToSixRows()
     {
         Fresh();
-        using (var form = new textNavi(Status()))
+        using (var form = new textNavi(Ui.Status()))
         {
             Ui.Click(form, "buttonAdd_Click");
             Ui.Click(form, "buttonAdd_Click");
@@ -261,7 +231,7 @@ public class Issue10ModuleTests
     public void TextNaviWritesSizeTopEffectEasingAndDuration()
     {
         Fresh();
-        using (var form = new textNavi(Status()))
+        using (var form = new textNavi(Ui.Status()))
         {
             Set(form, "textBoxWidth", "750");
             Set(form, "textBoxHeight", "300");
@@ -283,7 +253,7 @@ public class Issue10ModuleTests
     public void TextNaviLinksOpenInTheChosenWindow()
     {
         Fresh();
-        using (var form = new textNavi(Status()))
+        using (var form = new textNavi(Ui.Status()))
         {
             Ui.Find<ComboBox>(form, "comboBoxNewWin").SelectedIndex = 1;
             Assert.Contains("href=\"http://item.example/item.htm?id=1001\" target=_self >", Preview(form));
@@ -294,7 +264,7 @@ public class Issue10ModuleTests
     public void TextNaviAutoplayFollowsItsBox()
     {
         Fresh();
-        using (var form = new textNavi(Status()))
+        using (var form = new textNavi(Ui.Status()))
         {
             Assert.Contains("'autoplay':true,", Preview(form));
             Ui.Find<CheckBox>(form, "checkBoxAutoPlay").Checked = false;
@@ -306,10 +276,10 @@ public class Issue10ModuleTests
     public void TextNaviTabColoursComeFromTheirSwatches()
     {
         Fresh();
-        using (var form = new textNavi(Status()))
+        using (var form = new textNavi(Ui.Status()))
         {
-            Answer(() => Ui.Click(form, "panelBackColor_MouseClick"), Color.FromArgb(0x12, 0x34, 0x56));
-            Answer(() => Ui.Click(form, "panelTextColor_MouseClick"), Color.FromArgb(0x65, 0x43, 0x21));
+            Ui.PickColour(() => Ui.Click(form, "panelBackColor_MouseClick"), Color.FromArgb(0x12, 0x34, 0x56));
+            Ui.PickColour(() => Ui.Click(form, "panelTextColor_MouseClick"), Color.FromArgb(0x65, 0x43, 0x21));
             Assert.Equal(Color.FromArgb(0x12, 0x34, 0x56).ToArgb(), Ui.Find<Panel>(form, "panelBackColor").BackColor.ToArgb());
             string page = Preview(form);
             Assert.Equal(5, Regex.Matches(page, "BACKGROUND:#123456; FLOAT: left;").Count);
@@ -321,14 +291,14 @@ public class Issue10ModuleTests
     public void TextNaviWritesTmallCShopAndBaseShopCode()
     {
         Fresh();
-        using (var form = new textNavi(Status()))
+        using (var form = new textNavi(Ui.Status()))
         {
             string tmall = Preview(form);
             Assert.Contains("sn-simple-logo\" style=\"Z-INDEX: 99; FILTER: progid:DXImageTransform.Microsoft.Alpha(opacity=70); ;", tmall);
             Ui.Find<RadioButton>(form, "radioBtnCShop").Checked = true;
             Assert.Contains("footer-more-trigger\" style=\"Z-INDEX: 99; FILTER: progid:DXImageTransform.Microsoft.Alpha(opacity=70); left: -15px;", Preview(form));
             Ui.Find<RadioButton>(form, "radioBtnBaseShop").Checked = true;
-            string basic = Copy(form, "buttonFSGetCode_Click");
+            string basic = Ui.Copy(form, "buttonFSGetCode_Click");
             Assert.Matches("^<div class=\"J_TWidget\" data-widget-config=\"\\{'effect': 'fade', 'circular': true ,'contentCls':'decor\\d{14}fu'\\}\" data-widget-type=\"Tabs\"> \r\n<div class=\"decor\\d{14}fu\" style=\"height: 440px;\">", basic);
             Assert.Contains("footer-more-trigger", basic);
         }
@@ -338,7 +308,7 @@ public class Issue10ModuleTests
     public void TextNaviPreviewShowsItsCode()
     {
         Fresh();
-        using (var form = new textNavi(Status()))
+        using (var form = new textNavi(Ui.Status()))
         {
             string page = Preview(form);
             Assert.Contains("950px", page);
@@ -351,9 +321,9 @@ public class Issue10ModuleTests
     public void TextNaviCopiesItsCodeWithThePicturesLoaded()
     {
         Fresh();
-        using (var form = new textNavi(Status()))
+        using (var form = new textNavi(Ui.Status()))
         {
-            string code = Copy(form, "buttonFSGetCode_Click");
+            string code = Ui.Copy(form, "buttonFSGetCode_Click");
             Assert.Contains("<img style=\"WIDTH: 950px; HEIGHT: 450px\" src=\"http://img.example/imgextra/banner2.jpg\">", code);
             Assert.DoesNotContain("data-ks-lazyload", code);
         }
@@ -363,7 +333,7 @@ public class Issue10ModuleTests
     public void TextNaviClearsAllOrOneColumn()
     {
         Fresh();
-        using (var form = new textNavi(Status()))
+        using (var form = new textNavi(Ui.Status()))
         {
             Func<string, IEnumerable<string>> column = name => Enumerable.Range(1, 5).Select(i => Text(form, name + i));
             Ui.Click(form, "labelClearPic_Click");
@@ -382,18 +352,18 @@ public class Issue10ModuleTests
     public void TextNaviKeepsImportsAndExportsItsSettings()
     {
         string dir = Fresh();
-        using (var form = new textNavi(Status()))
+        using (var form = new textNavi(Ui.Status()))
         {
             form.Show();
             Ui.Click(form, "buttonAdd_Click");
             Set(form, "textBoxPic6", "http://img.example/six.jpg");
             Set(form, "textBoxMouse1", "首页");
             Set(form, "textBoxWidth", "800");
-            Answer(() => Ui.Click(form, "panelBackColor_MouseClick"), Color.FromArgb(0x12, 0x34, 0x56));
+            Ui.PickColour(() => Ui.Click(form, "panelBackColor_MouseClick"), Color.FromArgb(0x12, 0x34, 0x56));
             form.Close();
         }
         Assert.Contains("[TextNavi]", File.ReadAllText(Path.Combine(dir, "weltavik.ini")));
-        using (var form = new textNavi(Status()))
+        using (var form = new textNavi(Ui.Status()))
         {
             Assert.Equal("6", Text(form, "textBoxPicNum"));
             Assert.Equal("http://img.example/six.jpg", Text(form, "textBoxPic6"));
@@ -403,10 +373,10 @@ public class Issue10ModuleTests
 
             string file = Path.Combine(dir, "textnavi-export.ini");
             File.Delete(file);
-            Answer(() => Ui.Click(form, "toolStripOut_Click"), file);
+            Ui.ChooseFile(() => Ui.Click(form, "toolStripOut_Click"), file);
             Set(form, "textBoxMouse1", "x");
             Set(form, "textBoxWidth", "700");
-            Assert.Equal(new[] { "导入完成！" }, Answer(() => Ui.Click(form, "toolStripInport_Click"), file));
+            Assert.Equal(new[] { "导入完成！" }, Ui.ChooseFile(() => Ui.Click(form, "toolStripInport_Click"), file));
             Assert.Equal("首页", Text(form, "textBoxMouse1"));
             Assert.Equal("800", Text(form, "textBoxWidth"));
         }
@@ -418,7 +388,7 @@ public class Issue10ModuleTests
     public void OnlineHumanPreviewShowsTheStaffOfAllThreeTabs()
     {
         Fresh();
-        using (var form = new onlineHuman(Status()))
+        using (var form = new onlineHuman(Ui.Status()))
         {
             Set(form, "textBoxWW2", "小二");
             Set(form, "textBoxName1", "阿朱");
@@ -437,7 +407,7 @@ public class Issue10ModuleTests
     public void OnlineHumanWritesWidthBorderAndBackgroundPicture()
     {
         Fresh();
-        using (var form = new onlineHuman(Status()))
+        using (var form = new onlineHuman(Ui.Status()))
         {
             Assert.Contains("<div style=\"width:950px;\">  <div style=\"height:99px;\">", Preview(form));
             Ui.Find<ComboBox>(form, "cbBorder").SelectedIndex = 2;
@@ -455,9 +425,9 @@ public class Issue10ModuleTests
     public void OnlineHumanHeadingColoursComeFromSwatchesOrTyping()
     {
         Fresh();
-        using (var form = new onlineHuman(Status()))
+        using (var form = new onlineHuman(Ui.Status()))
         {
-            Answer(() => Ui.Click(form, "panelPre_MouseClick"), Color.FromArgb(0x12, 0x34, 0x56));
+            Ui.PickColour(() => Ui.Click(form, "panelPre_MouseClick"), Color.FromArgb(0x12, 0x34, 0x56));
             Assert.Equal("#123456", Text(form, "textBoxPreBack"));
             Set(form, "textBoxAdviceBack", "#654321");
             Ui.Click(form, "textBoxAdviceBack_MouseLeave");
@@ -473,7 +443,7 @@ public class Issue10ModuleTests
     public void OnlineHumanCopyStaysBehindItsGate()
     {
         Fresh();
-        using (var form = new onlineHuman(Status()))
+        using (var form = new onlineHuman(Ui.Status()))
         {
             Clipboard.SetText("before");
             Assert.Equal(new[] { "试用时间已到，注册后可永久使用!" }, Ui.Messages(() => Ui.Click(form, "buttonFSGetCode_Click")));
@@ -485,7 +455,7 @@ public class Issue10ModuleTests
     public void OnlineHumanClearsTheBackgroundPictures()
     {
         Fresh();
-        using (var form = new onlineHuman(Status()))
+        using (var form = new onlineHuman(Ui.Status()))
         {
             Ui.Click(form, "buttonClear_Click");
             Assert.All(Enumerable.Range(1, 6), i => Assert.Equal("", Text(form, "textBoxBg" + i)));
@@ -504,7 +474,7 @@ public class Issue10ModuleTests
     public void OnlineHumanKeepsImportsAndExportsItsSettings()
     {
         string dir = Fresh();
-        using (var form = new onlineHuman(Status()))
+        using (var form = new onlineHuman(Ui.Status()))
         {
             form.Show();
             Set(form, "textBoxName2", "小龙女");
@@ -515,7 +485,7 @@ public class Issue10ModuleTests
             form.Close();
         }
         Assert.Contains("[真人客服]", File.ReadAllText(Path.Combine(dir, "weltavik.ini")));
-        using (var form = new onlineHuman(Status()))
+        using (var form = new onlineHuman(Ui.Status()))
         {
             Assert.Equal("小龙女", Text(form, "textBoxName2"));
             Assert.Equal("kefu9", Text(form, "textBoxSuggWW1"));
@@ -525,10 +495,10 @@ public class Issue10ModuleTests
 
             string file = Path.Combine(dir, "human-export.ini");
             File.Delete(file);
-            Answer(() => Ui.Click(form, "toolStripOut_Click"), file);
+            Ui.ChooseFile(() => Ui.Click(form, "toolStripOut_Click"), file);
             Set(form, "textBoxName2", "x");
             Ui.Find<ComboBox>(form, "cbBorder").SelectedIndex = 0;
-            Assert.Equal(new[] { "导入完成！" }, Answer(() => Ui.Click(form, "toolStripInport_Click"), file));
+            Assert.Equal(new[] { "导入完成！" }, Ui.ChooseFile(() => Ui.Click(form, "toolStripInport_Click"), file));
             Assert.Equal("小龙女", Text(form, "textBoxName2"));
             Assert.Equal(2, Ui.Find<ComboBox>(form, "cbBorder").SelectedIndex);
         }
@@ -540,20 +510,20 @@ public class Issue10ModuleTests
     public void PicShopKeepsTwoToTenRows()
     {
         Fresh();
-        using (var form = new picShop(Status()))
+        using (var form = new picShop(Ui.Status()))
         {
             for (int i = 0; i < 8; i++) Ui.Click(form, "buttonAdd_Click");
             Ui.Click(form, "buttonAdd_Click");
             Assert.Equal("10", Text(form, "textBoxPicNum"));
             Set(form, "textBoxPic10", "http://img.example/ten.jpg");
-            Assert.Contains("data-ks-lazyload=\"http://img.example/ten.jpg\"", Copy(form, "buttonFSGetCode_Click"));
+            Assert.Contains("data-ks-lazyload=\"http://img.example/ten.jpg\"", Ui.Copy(form, "buttonFSGetCode_Click"));
             for (int i = 0; i < 8; i++) Ui.Click(form, "buttonSub_Click");
             Assert.Equal(new[] { "轮播数目不能小于2!" }, Ui.Messages(() => Ui.Click(form, "buttonSub_Click")));
-            Assert.Equal(2, Regex.Matches(Copy(form, "buttonFSGetCode_Click"), "data-ks-lazyload").Count);
+            Assert.Equal(2, Regex.Matches(Ui.Copy(form, "buttonFSGetCode_Click"), "data-ks-lazyload").Count);
             Set(form, "textBoxPicNum", "5");
             Ui.Click(form, "picShop_MouseLeave");
             Set(form, "textBoxPic5", "http://img.example/five.jpg");
-            Assert.Contains("five.jpg", Copy(form, "buttonFSGetCode_Click"));
+            Assert.Contains("five.jpg", Ui.Copy(form, "buttonFSGetCode_Click"));
         }
     }
 
@@ -561,7 +531,7 @@ public class Issue10ModuleTests
     public void PicShopCopiesItsIconsWithSizePositionSignAndHoverText()
     {
         Fresh();
-        using (var form = new picShop(Status()))
+        using (var form = new picShop(Ui.Status()))
         {
             Set(form, "textBoxHeight", "200");
             Assert.Equal(new[] { "店招，请不要大于150px" }, Ui.Messages(() => Ui.Click(form, "textBoxHeight_MouseLeave")));
@@ -573,7 +543,7 @@ public class Issue10ModuleTests
             Set(form, "textBoxShopMark", "http://img.example/sign.jpg");
             Set(form, "textBoxMouse2", "新品");
             Ui.Find<CheckBox>(form, "checkBoxEnableText").Checked = true;
-            string code = Copy(form, "buttonFSGetCode_Click");
+            string code = Ui.Copy(form, "buttonFSGetCode_Click");
             Assert.StartsWith("<div style=\"width:990px; height:150px; background-image: url(http://img.example/sign.jpg);\"> \r\n<div style = \"padding-top:30px;\">", code);
             Assert.Contains("<td width=\"100\">   </td>", code);
             Assert.Equal(3, Regex.Matches(code, "width=\"80\" height=\"150\"").Count);
@@ -586,7 +556,7 @@ public class Issue10ModuleTests
     public void PicShopPreviewsInTheShopSignStyle()
     {
         Fresh();
-        using (var form = new picShop(Status()))
+        using (var form = new picShop(Ui.Status()))
         {
             string page = Preview(form);
             Assert.Contains("950px", page);
@@ -603,7 +573,7 @@ public class Issue10ModuleTests
     public void PicShopClearsAllOrOneColumn()
     {
         Fresh();
-        using (var form = new picShop(Status()))
+        using (var form = new picShop(Ui.Status()))
         {
             Func<string, IEnumerable<string>> column = name => Enumerable.Range(1, 3).Select(i => Text(form, name + i));
             Ui.Click(form, "labelClearPic_Click");
@@ -621,7 +591,7 @@ public class Issue10ModuleTests
     public void PicShopKeepsItsSettingsInTincalIni()
     {
         string dir = Fresh();
-        using (var form = new picShop(Status()))
+        using (var form = new picShop(Ui.Status()))
         {
             form.Show();
             Ui.Click(form, "buttonAdd_Click");
@@ -633,7 +603,7 @@ public class Issue10ModuleTests
             form.Close();
         }
         Assert.Contains("[PicShop]", File.ReadAllText(Path.Combine(dir, "tincal.ini")));
-        using (var form = new picShop(Status()))
+        using (var form = new picShop(Ui.Status()))
         {
             Assert.Equal("4", Text(form, "textBoxPicNum"));
             Assert.Equal("http://img.example/four.jpg", Text(form, "textBoxPic4"));
@@ -650,7 +620,7 @@ public class Issue10ModuleTests
     public void RedAccordionPreviewShowsTheFiveRowsAndTheSlogan()
     {
         Fresh();
-        using (var form = new redAccordion(Status()))
+        using (var form = new redAccordion(Ui.Status()))
         {
             Set(form, "textBoxSlogan", "夏日特卖");
             Set(form, "textBoxTheme5", "压轴");
@@ -674,11 +644,11 @@ public class Issue10ModuleTests
     public void RedAccordionColoursComeFromTheirSwatches()
     {
         Fresh();
-        using (var form = new redAccordion(Status()))
+        using (var form = new redAccordion(Ui.Status()))
         {
-            Answer(() => Ui.Click(form, "panelPriceColor_MouseClick"), Color.FromArgb(0x12, 0x34, 0x56));
-            Answer(() => Ui.Click(form, "panelTitleColor_MouseClick"), Color.FromArgb(0x23, 0x45, 0x67));
-            Answer(() => Ui.Click(form, "panelFontColor_MouseClick"), Color.FromArgb(0x34, 0x56, 0x78));
+            Ui.PickColour(() => Ui.Click(form, "panelPriceColor_MouseClick"), Color.FromArgb(0x12, 0x34, 0x56));
+            Ui.PickColour(() => Ui.Click(form, "panelTitleColor_MouseClick"), Color.FromArgb(0x23, 0x45, 0x67));
+            Ui.PickColour(() => Ui.Click(form, "panelFontColor_MouseClick"), Color.FromArgb(0x34, 0x56, 0x78));
             Assert.Equal(Color.FromArgb(0x34, 0x56, 0x78).ToArgb(), Ui.Find<Panel>(form, "panelFontColor").BackColor.ToArgb());
             string page = Preview(form);
             Assert.Equal(5, Regex.Matches(page, "COLOR: #123456\">666</span>").Count);
@@ -691,9 +661,9 @@ public class Issue10ModuleTests
     public void RedAccordionCopiesItsCode()
     {
         Fresh();
-        using (var form = new redAccordion(Status()))
+        using (var form = new redAccordion(Ui.Status()))
         {
-            string code = Copy(form, "buttonFSGetCode_Click");
+            string code = Ui.Copy(form, "buttonFSGetCode_Click");
             Assert.StartsWith("<TABLE cellSpacing=0 cellPadding=0 width=\"2%\" border=0>", code);
             Assert.Contains("data-widget-type=\"Accordion\"", code);
             Assert.Contains(">TOP5</TD><TD><font color=\"#CF3035\">宝贝五</font>", code);
@@ -704,7 +674,7 @@ public class Issue10ModuleTests
     public void RedAccordionClearsAllOrOneColumn()
     {
         Fresh();
-        using (var form = new redAccordion(Status()))
+        using (var form = new redAccordion(Ui.Status()))
         {
             Func<string, IEnumerable<string>> column = name => Enumerable.Range(1, 5).Select(i => Text(form, name + i));
             Ui.Click(form, "labelClearPic_Click");
@@ -723,7 +693,7 @@ public class Issue10ModuleTests
     public void RedAccordionKeepsItsRows()
     {
         string dir = Fresh();
-        using (var form = new redAccordion(Status()))
+        using (var form = new redAccordion(Ui.Status()))
         {
             form.Show();
             Set(form, "textBoxTitle2", "新标题");
@@ -732,7 +702,7 @@ public class Issue10ModuleTests
             form.Close();
         }
         Assert.Contains("[红色手风琴]", File.ReadAllText(Path.Combine(dir, "weltavik.ini")));
-        using (var form = new redAccordion(Status()))
+        using (var form = new redAccordion(Ui.Status()))
         {
             Assert.Equal("新标题", Text(form, "textBoxTitle2"));
             Assert.Equal("99", Text(form, "textBoxPrice5"));

@@ -10,19 +10,6 @@ using Xunit;
 
 public class Issue11ModuleTests
 {
-    static string Status()
-    {
-        return new LicenseChecker().RegistrationStatus();
-    }
-
-    /// <summary>The working directory without the settings an earlier test left there.</summary>
-    static string FreshDir()
-    {
-        string dir = Ui.WorkDir();
-        File.Delete(Path.Combine(dir, "weltavik.ini"));
-        return dir;
-    }
-
     static object Call(object form, string method, params object[] args)
     {
         return form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
@@ -43,27 +30,9 @@ public class Issue11ModuleTests
         return Ui.AllControls(form).Count(c => Regex.IsMatch(c.Name, @"^textBoxPic\d+$"));
     }
 
-    /// <summary>Runs open, which shows a colour dialog, and chooses colour in it.</summary>
-    static void PickColour(Action open, Color colour)
-    {
-        Ui.Modal(open, f =>
-        {
-            var dialog = (ColorDialog)f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-            dialog.Color = colour;
-            f.DialogResult = DialogResult.OK;
-            return false;
-        });
-    }
-
     static string Preview(Form form)
     {
         return Ui.PreviewPage(() => Ui.Click(form, "btnView_Click"));
-    }
-
-    static string Copy(Form form)
-    {
-        Assert.Equal(new[] { "亲，已自动复制到剪贴板~" }, Ui.Messages(() => Ui.Click(form, "buttonFSGetCode_Click")));
-        return Clipboard.GetText();
     }
 
     // horiShutter
@@ -71,8 +40,8 @@ public class Issue11ModuleTests
     [Fact]
     public void HoriShutterRowsFollowTheButtonsAndTheTypedCount()
     {
-        FreshDir();
-        using (var form = new horiShutter(Status()))
+        Ui.FreshWorkDir();
+        using (var form = new horiShutter(Ui.Status()))
         {
             Ui.Click(form, "buttonAdd_Click");
             Assert.Equal(4, Rows(form));
@@ -93,8 +62,8 @@ public class Issue11ModuleTests
     [Fact]
     public void HoriShutterPlusStopsAtTenRows()
     {
-        FreshDir();
-        using (var form = new horiShutter(Status()))
+        Ui.FreshWorkDir();
+        using (var form = new horiShutter(Ui.Status()))
         {
             for (int i = 3; i < 10; i++) Ui.Click(form, "buttonAdd_Click");
             Assert.Equal(new[] { "不建议设置这么多图片 " }, Ui.Messages(() => Ui.Click(form, "buttonAdd_Click")));
@@ -106,8 +75,8 @@ public class Issue11ModuleTests
     [Fact]
     public void HoriShutterCopiesTheLinkOfTheRowAbove()
     {
-        FreshDir();
-        using (var form = new horiShutter(Status()))
+        Ui.FreshWorkDir();
+        using (var form = new horiShutter(Ui.Status()))
         {
             Ui.Click(form, "buttonAdd_Click");
             Set(form, "textBoxLink1", "http://shop.example/1");
@@ -122,8 +91,8 @@ public class Issue11ModuleTests
     [Fact]
     public void HoriShutterPreviewShowsEveryRowInItsSizes()
     {
-        FreshDir();
-        using (var form = new horiShutter(Status()))
+        Ui.FreshWorkDir();
+        using (var form = new horiShutter(Ui.Status()))
         {
             Ui.Click(form, "buttonAdd_Click");
             Set(form, "textBoxPic4", "http://img.example/4.jpg");
@@ -144,19 +113,19 @@ public class Issue11ModuleTests
     [Fact]
     public void HoriShutterCopyTakesColoursAutoplayAndShopType()
     {
-        FreshDir();
-        using (var form = new horiShutter(Status()))
+        Ui.FreshWorkDir();
+        using (var form = new horiShutter(Ui.Status()))
         {
-            string code = Copy(form);
+            string code = Ui.Copy(form);
             Assert.Contains("'autoplay':true", code);
             Assert.Contains("src=\" http://img.example/imgextra/shutter1.jpg\"", code);
             Assert.DoesNotContain("data-widget-type=\"Tabs\"", code);
 
-            PickColour(() => Ui.Click(form, "buttonColorFont_Click"), Color.FromArgb(0x12, 0x34, 0x56));
-            PickColour(() => Ui.Click(form, "buttonbColor_Click"), Color.FromArgb(0x65, 0x43, 0x21));
+            Ui.PickColour(() => Ui.Click(form, "buttonColorFont_Click"), Color.FromArgb(0x12, 0x34, 0x56));
+            Ui.PickColour(() => Ui.Click(form, "buttonbColor_Click"), Color.FromArgb(0x65, 0x43, 0x21));
             Ui.Find<CheckBox>(form, "checkBoxAutoPlay").Checked = false;
             Ui.Find<RadioButton>(form, "radioBtnBaseShop").Checked = true;
-            code = Copy(form);
+            code = Ui.Copy(form);
             Assert.Contains("color:#123456;", code);
             Assert.Contains("background-color:#654321;", code);
             Assert.Contains("'autoplay':false", code);
@@ -167,8 +136,8 @@ public class Issue11ModuleTests
     [Fact]
     public void HoriShutterClearEmptiesEveryRow()
     {
-        FreshDir();
-        using (var form = new horiShutter(Status()))
+        Ui.FreshWorkDir();
+        using (var form = new horiShutter(Ui.Status()))
         {
             Ui.Click(form, "buttonAdd_Click");
             Set(form, "textBoxPic4", "http://img.example/4.jpg");
@@ -180,9 +149,9 @@ public class Issue11ModuleTests
     [Fact]
     public void HoriShutterKeepsEightRowsThroughAutosaveExportAndImport()
     {
-        string exported = Path.Combine(FreshDir(), "shutter-export.ini");
+        string exported = Path.Combine(Ui.FreshWorkDir(), "shutter-export.ini");
         File.Delete(exported);
-        using (var form = new horiShutter(Status()))
+        using (var form = new horiShutter(Ui.Status()))
         {
             form.Show();
             Set(form, "textBoxPicNum", "8");
@@ -205,9 +174,9 @@ public class Issue11ModuleTests
             Assert.Equal("900", Text(form, "textBoxWidth"));
             Assert.Equal("420", Text(form, "textBoxHeight"));
         };
-        using (var form = new horiShutter(Status())) check(form);
-        FreshDir();
-        using (var form = new horiShutter(Status()))
+        using (var form = new horiShutter(Ui.Status())) check(form);
+        Ui.FreshWorkDir();
+        using (var form = new horiShutter(Ui.Status()))
         {
             Call(form, "LoadDecoration", exported);
             check(form);
@@ -219,8 +188,8 @@ public class Issue11ModuleTests
     [Fact]
     public void FiveVSRowsGoFromTwoToEight()
     {
-        FreshDir();
-        using (var form = new fiveVS(Status()))
+        Ui.FreshWorkDir();
+        using (var form = new fiveVS(Ui.Status()))
         {
             for (int i = 5; i < 8; i++) Ui.Click(form, "buttonAdd_Click");
             Assert.Equal(8, Rows(form));
@@ -236,8 +205,8 @@ public class Issue11ModuleTests
     [Fact]
     public void FiveVSPreviewShowsBothSidesThemesHeightAndBorder()
     {
-        FreshDir();
-        using (var form = new fiveVS(Status()))
+        Ui.FreshWorkDir();
+        using (var form = new fiveVS(Ui.Status()))
         {
             Set(form, "textBoxPic1", "http://img.example/left1.jpg");
             Set(form, "textBoxLink1", "http://shop.example/left1");
@@ -261,8 +230,8 @@ public class Issue11ModuleTests
     [Fact]
     public void FiveVSWritesTheSecondThemePictureBelowTheNav()
     {
-        FreshDir();
-        using (var form = new fiveVS(Status()))
+        Ui.FreshWorkDir();
+        using (var form = new fiveVS(Ui.Status()))
         {
             Set(form, "textBoxDown", "http://img.example/down.png");
             string page = Preview(form);
@@ -275,11 +244,11 @@ public class Issue11ModuleTests
     [Fact]
     public void FiveVSColoursReachTheThemesAndTheCode()
     {
-        FreshDir();
-        using (var form = new fiveVS(Status()))
+        Ui.FreshWorkDir();
+        using (var form = new fiveVS(Ui.Status()))
         {
-            PickColour(() => Ui.Click(form, "buttonColorFont_Click"), Color.FromArgb(0x12, 0x34, 0x56));
-            PickColour(() => Ui.Click(form, "buttonbColor_Click"), Color.FromArgb(0x65, 0x43, 0x21));
+            Ui.PickColour(() => Ui.Click(form, "buttonColorFont_Click"), Color.FromArgb(0x12, 0x34, 0x56));
+            Ui.PickColour(() => Ui.Click(form, "buttonbColor_Click"), Color.FromArgb(0x65, 0x43, 0x21));
             Assert.Equal(Color.FromArgb(0x12, 0x34, 0x56).ToArgb(), Ui.Find<TextBox>(form, "textBoxTheme5").ForeColor.ToArgb());
             Assert.Equal(Color.FromArgb(0x65, 0x43, 0x21).ToArgb(), Ui.Find<TextBox>(form, "textBoxTheme5").BackColor.ToArgb());
             string page = Preview(form);
@@ -290,8 +259,8 @@ public class Issue11ModuleTests
     [Fact]
     public void FiveVSClearsAllOrOneColumnOfPictures()
     {
-        FreshDir();
-        using (var form = new fiveVS(Status()))
+        Ui.FreshWorkDir();
+        using (var form = new fiveVS(Ui.Status()))
         {
             Ui.Click(form, "buttonClearPicAdd_Click");
             Assert.Equal("", Text(form, "textBoxPic5"));
@@ -307,14 +276,14 @@ public class Issue11ModuleTests
     [Fact]
     public void FiveVSCopyConvertsPicturesAndWrapsForTheBaseShop()
     {
-        FreshDir();
-        using (var form = new fiveVS(Status()))
+        Ui.FreshWorkDir();
+        using (var form = new fiveVS(Ui.Status()))
         {
-            string code = Copy(form);
+            string code = Ui.Copy(form);
             Assert.Contains("<img  src=\"http://img.shop.example/imgextra/right1.jpg\"", code);
             Assert.DoesNotContain("ks-switchable-nav", code);
             Ui.Find<RadioButton>(form, "radioBtnBaseShop").Checked = true;
-            code = Copy(form);
+            code = Ui.Copy(form);
             Assert.Contains("ks-switchable-nav", code);
             Assert.Contains("height: 440px;", code);
         }
@@ -323,9 +292,9 @@ public class Issue11ModuleTests
     [Fact]
     public void FiveVSKeepsRowsAndHeightThroughAutosaveExportAndImport()
     {
-        string exported = Path.Combine(FreshDir(), "vs-export.ini");
+        string exported = Path.Combine(Ui.FreshWorkDir(), "vs-export.ini");
         File.Delete(exported);
-        using (var form = new fiveVS(Status()))
+        using (var form = new fiveVS(Ui.Status()))
         {
             form.Show();
             for (int i = 5; i < 7; i++) Ui.Click(form, "buttonAdd_Click");
@@ -349,9 +318,9 @@ public class Issue11ModuleTests
             Assert.Equal("http://shop.example/r7", Text(form, "textBoxRLink7"));
             Assert.Equal("360", Text(form, "textBoxHeight"));
         };
-        using (var form = new fiveVS(Status())) check(form);
-        FreshDir();
-        using (var form = new fiveVS(Status()))
+        using (var form = new fiveVS(Ui.Status())) check(form);
+        Ui.FreshWorkDir();
+        using (var form = new fiveVS(Ui.Status()))
         {
             Call(form, "ini", exported);
             check(form);
@@ -363,8 +332,8 @@ public class Issue11ModuleTests
     [Fact]
     public void BrokenEffectPreviewCarriesItsSettings()
     {
-        FreshDir();
-        using (var form = new brokenEffect(Status()))
+        Ui.FreshWorkDir();
+        using (var form = new brokenEffect(Ui.Status()))
         {
             Set(form, "textBoxPic1", "http://img.example/torn.jpg");
             Set(form, "textBoxLink", "http://shop.example/torn");
@@ -387,8 +356,8 @@ public class Issue11ModuleTests
     [Fact]
     public void BrokenEffectCapsTheWidthAt990()
     {
-        FreshDir();
-        using (var form = new brokenEffect(Status()))
+        Ui.FreshWorkDir();
+        using (var form = new brokenEffect(Ui.Status()))
         {
             Set(form, "textBoxWidth", "1200");
             Ui.Click(form, "textBoxWidth_MouseLeave");
@@ -399,8 +368,8 @@ public class Issue11ModuleTests
     [Fact]
     public void BrokenEffectWritesTheChosenLinkTarget()
     {
-        FreshDir();
-        using (var form = new brokenEffect(Status()))
+        Ui.FreshWorkDir();
+        using (var form = new brokenEffect(Ui.Status()))
         {
             Assert.Contains("<a href=\"http://decoshop.example/item.htm?&id=1\" style=\"display:block;width:95px;height:400px;\" target=\"_blank\">", Preview(form));
             Ui.Find<ComboBox>(form, "comboBoxNewWin").SelectedIndex = 1;
@@ -411,8 +380,8 @@ public class Issue11ModuleTests
     [Fact]
     public void BrokenEffectWritesTheAutoplayChoice()
     {
-        FreshDir();
-        using (var form = new brokenEffect(Status()))
+        Ui.FreshWorkDir();
+        using (var form = new brokenEffect(Ui.Status()))
         {
             Assert.Equal(10, Regex.Matches(Preview(form), "'autoplay':true,").Count);
             Ui.Find<CheckBox>(form, "checkBoxAutoPlay").Checked = false;
@@ -423,13 +392,13 @@ public class Issue11ModuleTests
     [Fact]
     public void BrokenEffectCopyWrapsForTheBaseShop()
     {
-        FreshDir();
-        using (var form = new brokenEffect(Status()))
+        Ui.FreshWorkDir();
+        using (var form = new brokenEffect(Ui.Status()))
         {
-            string code = Copy(form);
+            string code = Ui.Copy(form);
             Assert.StartsWith("<div><div style=\"display:block;float:left;overflow:hidden;width:95px;", code);
             Ui.Find<RadioButton>(form, "radioBtnBaseShop").Checked = true;
-            code = Copy(form);
+            code = Ui.Copy(form);
             Assert.Contains("data-widget-type=\"Tabs\"", code);
             Assert.Contains("height: 390px;", code);
         }
@@ -438,8 +407,8 @@ public class Issue11ModuleTests
     [Fact]
     public void BrokenEffectClearEmptiesPictureAndLink()
     {
-        FreshDir();
-        using (var form = new brokenEffect(Status()))
+        Ui.FreshWorkDir();
+        using (var form = new brokenEffect(Ui.Status()))
         {
             Ui.Click(form, "buttonClear_Click");
             Assert.Equal("", Text(form, "textBoxPic1"));
@@ -450,8 +419,8 @@ public class Issue11ModuleTests
     [Fact]
     public void BrokenEffectKeepsItsSettingsOnCloseEvenTheFadeEffect()
     {
-        FreshDir();
-        using (var form = new brokenEffect(Status()))
+        Ui.FreshWorkDir();
+        using (var form = new brokenEffect(Ui.Status()))
         {
             form.Show();
             Set(form, "textBoxPic1", "http://img.example/kept.jpg");
@@ -463,7 +432,7 @@ public class Issue11ModuleTests
             Ui.Find<ComboBox>(form, "comboBoxCartoon").SelectedIndex = 0;
             form.Close();
         }
-        using (var form = new brokenEffect(Status()))
+        using (var form = new brokenEffect(Ui.Status()))
         {
             Assert.Equal("http://img.example/kept.jpg", Text(form, "textBoxPic1"));
             Assert.Equal("http://shop.example/kept", Text(form, "textBoxLink"));
@@ -483,9 +452,9 @@ public class Issue11ModuleTests
         using (var form = new fixBackground())
         {
             Set(form, "textBoxPic1", "http://img.example/bg.jpg");
-            Assert.Equal("body{background-image:url(http://img.example/bg.jpg);background-repeat:no-repeat;background-position:center;background-attachment:fixed;}", Copy(form));
+            Assert.Equal("body{background-image:url(http://img.example/bg.jpg);background-repeat:no-repeat;background-position:center;background-attachment:fixed;}", Ui.Copy(form));
             Ui.Find<ComboBox>(form, "cmbFixStyle").SelectedIndex = 1;
-            Assert.EndsWith("background-attachment:scroll;}", Copy(form));
+            Assert.EndsWith("background-attachment:scroll;}", Ui.Copy(form));
         }
     }
 

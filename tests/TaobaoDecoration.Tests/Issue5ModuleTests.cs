@@ -9,11 +9,6 @@ using Xunit;
 
 public class Issue5ModuleTests
 {
-    const string Copied = "亲，已自动复制到剪贴板~";
-
-
-    static string Status() { return new LicenseChecker().RegistrationStatus(); }
-
     static object Call(object form, string method, params object[] args)
     {
         return form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
@@ -33,18 +28,12 @@ public class Issue5ModuleTests
         return Ui.PreviewPage(() => Ui.Click(form, "btnView_Click"));
     }
 
-    static string Copy(Form form, string handler)
-    {
-        Assert.Equal(new[] { Copied }, Ui.Messages(() => Ui.Click(form, handler)));
-        return Clipboard.GetText();
-    }
-
     /// <summary>Closes a shown form so that it autosaves, and opens a new one as MainForm does.</summary>
     static T Reopen<T>(T form) where T : Form
     {
         form.Show();
         form.Close();
-        return (T)Activator.CreateInstance(typeof(T), Status());
+        return (T)Activator.CreateInstance(typeof(T), Ui.Status());
     }
 
     const string RegPath = "software\\Weltavik\\TaobaoDecoration.ini\\TaobaoDecoration";
@@ -81,7 +70,7 @@ public class Issue5ModuleTests
     public void FullscreenRowsFollowPlusMinusAndTypedCount()
     {
         Ui.WorkDir();
-        var f = new fullscreen(Status());
+        var f = new fullscreen(Ui.Status());
         var num = Ui.Find<TextBox>(f, "textBoxPicNum");
         num.Text = "2";
         Ui.Click(f, "fullscreen_MouseLeave");
@@ -104,7 +93,7 @@ public class Issue5ModuleTests
     public void FullscreenPasteBoxFillsThePictureOrLinkColumn()
     {
         Ui.WorkDir();
-        var f = new fullscreen(Status());
+        var f = new fullscreen(Ui.Status());
         Set(f, "textBoxPicNum", "3");
         Ui.Click(f, "fullscreen_MouseLeave");
         Set(f, "richTextBoxData", "pics: http://img.test/1.jpg http://img.test/2.jpg");
@@ -121,7 +110,7 @@ public class Issue5ModuleTests
     public void FullscreenClearsAllOneColumnOrThePasteBox()
     {
         Ui.WorkDir();
-        var f = new fullscreen(Status());
+        var f = new fullscreen(Ui.Status());
         Set(f, "textBoxPic1", "p", "textBoxLink1", "l", "textBoxMouse1", "m", "richTextBoxData", "x");
         Ui.Click(f, "labelClearPic_Click");
         Assert.Equal(new[] { "", "l" }, new[] { Text(f, "textBoxPic1"), Text(f, "textBoxLink1") });
@@ -136,7 +125,7 @@ public class Issue5ModuleTests
     public void FullscreenArrowsCanBeSwitchedOffAndTakeTheirOpacity()
     {
         Ui.WorkDir();
-        var f = new fullscreen(Status());
+        var f = new fullscreen(Ui.Status());
         Set(f, "textBoxParency", "0.5", "textBoxLeft", "http://img.test/left.png");
         string page = Page(f);
         Assert.Contains("class=\"prev\" style=\"font-size:100px;cursor:pointer;opacity:0.5;", page);
@@ -152,7 +141,7 @@ public class Issue5ModuleTests
     public void FullscreenPreviewsTheRowsInTheShopStyle()
     {
         Ui.WorkDir();
-        var f = new fullscreen(Status());
+        var f = new fullscreen(Ui.Status());
         Set(f, "textBoxPicNum", "2");
         Ui.Click(f, "fullscreen_MouseLeave");
         Set(f, "textBoxPic1", "http://img.test/1.jpg", "textBoxLink1", "http://item.test/1",
@@ -171,7 +160,7 @@ public class Issue5ModuleTests
     public void FullscreenLinksCarryTheRowHoverText()
     {
         Ui.WorkDir();
-        var f = new fullscreen(Status());
+        var f = new fullscreen(Ui.Status());
         Set(f, "textBoxPic1", "http://img.test/1.jpg", "textBoxMouse1", "first", "textBoxPic2", "http://img.test/2.jpg", "textBoxMouse2", "second");
         string page = Page(f);
         Assert.Contains("title=\"first\"", page);
@@ -182,12 +171,12 @@ public class Issue5ModuleTests
     public void FullscreenCopiesTheCodeOnceTwoPicturesAreGiven()
     {
         Ui.WorkDir();
-        var f = new fullscreen(Status());
+        var f = new fullscreen(Ui.Status());
         Set(f, "textBoxPic1", "http://img.test/1.jpg", "textBoxPic2", "");
         Assert.Equal(new[] { "亲，请输入图片地址后再生成代码." }, Ui.Messages(() => Ui.Click(f, "buttonFSGetCode_Click")));
         Set(f, "textBoxPic2", "http://img.test/2.jpg", "textBoxHeight", "300");
         Ui.Find<RadioButton>(f, "radioBtnBaseShop").Checked = true;
-        string code = Copy(f, "buttonFSGetCode_Click");
+        string code = Ui.Copy(f, "buttonFSGetCode_Click");
         Assert.Contains("src=\"http://img.test/2.jpg\"", code);
         Assert.Contains("style=\"height: 290px;\"", code);
         Assert.Contains("left: -200px;", code);
@@ -197,7 +186,7 @@ public class Issue5ModuleTests
     public void FullscreenKeepsItsFieldsOnCloseAndInExportedFiles()
     {
         string file = Path.Combine(Ui.WorkDir(), "fullscreen-export.ini");
-        var f = new fullscreen(Status());
+        var f = new fullscreen(Ui.Status());
         Set(f, "textBoxPicNum", "4");
         Ui.Click(f, "fullscreen_MouseLeave");
         Set(f, "textBoxPic4", "http://img.test/4.jpg", "textBoxLink4", "http://item.test/4", "textBoxMouse4", "four", "textBoxWidth", "1300");
@@ -208,7 +197,7 @@ public class Issue5ModuleTests
         Set(f, "textBoxPic4", "http://img.test/exported.jpg", "textBoxHeight", "350");
         File.Delete(file);
         Call(f, "ExportIni", file);
-        var g = new fullscreen(Status());
+        var g = new fullscreen(Ui.Status());
         Set(g, "textBoxPicNum", "2");
         Ui.Click(g, "fullscreen_MouseLeave");
         Call(g, "ImportIni", file);
@@ -223,7 +212,7 @@ public class Issue5ModuleTests
         File.Delete(file);
         WithWrongRegCode(() =>
         {
-            var f = new fullscreen(Status());
+            var f = new fullscreen(Ui.Status());
             Call(f, "ExportIni", file);
             f.Show();
             f.Close();
@@ -238,7 +227,7 @@ public class Issue5ModuleTests
     public void FullGorgeousPasteBoxFillsLinksAndPicturesAndClears()
     {
         Ui.WorkDir();
-        var f = new fullGorgeous(Status());
+        var f = new fullGorgeous(Ui.Status());
         Set(f, "richTextBoxData", "http://item.test/1 http://item.test/2");
         Assert.Equal(new[] { "亲，解析到2条数据！" }, Ui.Messages(() => Ui.Click(f, "linkLabelToLink_LinkClicked")));
         Assert.Equal("http://item.test/2", Text(f, "textBoxLink2"));
@@ -259,14 +248,14 @@ public class Issue5ModuleTests
     public void FullGorgeousPreviewsAndCopiesTheThreeSlides()
     {
         Ui.WorkDir();
-        var f = new fullGorgeous(Status());
+        var f = new fullGorgeous(Ui.Status());
         Set(f, "textBoxPic1", "http://img.test/1.jpg", "textBoxPic2", "http://img.test/2.jpg", "textBoxLink3", "http://item.test/3",
             "textBoxLitPic2", "http://img.test/small2.jpg", "richTextBox1", "first words", "textBoxHeight", "500");
         string page = Page(f);
         foreach (string s in new[] { "src=\"http://img.test/1.jpg\"", "data-ks-lazyload=\"http://img.test/small2.jpg\"", "href=\"http://item.test/3\"", "first words" })
             Assert.Contains(s, page);
         Ui.Find<RadioButton>(f, "radioBtnBaseShop").Checked = true;
-        string code = Copy(f, "buttonFSGetCode_Click");
+        string code = Ui.Copy(f, "buttonFSGetCode_Click");
         Assert.Contains("data-ks-lazyload=\"http://img.test/2.jpg\"", code);
         Assert.Contains("style=\"height: 490px;\"", code);
     }
@@ -275,7 +264,7 @@ public class Issue5ModuleTests
     public void FullGorgeousPopupsShowTheFirstButtonText()
     {
         Ui.WorkDir();
-        var f = new fullGorgeous(Status());
+        var f = new fullGorgeous(Ui.Status());
         Set(f, "textBoxTri1", "MY SHOP");
         string page = Page(f);
         Assert.DoesNotContain("DESIGN BY", page);
@@ -286,7 +275,7 @@ public class Issue5ModuleTests
     public void FullGorgeousKeepsItsFieldsInTincalIniAndExportedFiles()
     {
         string file = Path.Combine(Ui.WorkDir(), "gorgeous-export.ini");
-        var f = new fullGorgeous(Status());
+        var f = new fullGorgeous(Ui.Status());
         Set(f, "textBoxPic3", "http://img.test/kept.jpg", "textBoxTri2", "kept");
         f = Reopen(f);
         Assert.Equal(new[] { "http://img.test/kept.jpg", "kept" }, new[] { Text(f, "textBoxPic3"), Text(f, "textBoxTri2") });
@@ -294,7 +283,7 @@ public class Issue5ModuleTests
         Set(f, "textBoxLink1", "http://item.test/exported");
         File.Delete(file);
         Call(f, "ExportFile", file);
-        var g = new fullGorgeous(Status());
+        var g = new fullGorgeous(Ui.Status());
         Set(g, "textBoxLink1", "other");
         Call(g, "ExportCarousel", file);
         Assert.Equal("http://item.test/exported", Text(g, "textBoxLink1"));
@@ -304,7 +293,7 @@ public class Issue5ModuleTests
     public void FullGorgeousMarksATamperedCodeWhereTheLicenceIsRead()
     {
         Ui.WorkDir();
-        var f = new fullGorgeous(Status());
+        var f = new fullGorgeous(Ui.Status());
         WithWrongRegCode(() =>
         {
             Assert.False((bool)Call(f, "RegisterValidation"));
@@ -318,13 +307,13 @@ public class Issue5ModuleTests
     public void FullMulFixPreviewsCopiesClearsAndKeepsItsFields()
     {
         Ui.WorkDir();
-        var f = new fullMulFix(Status());
+        var f = new fullMulFix(Ui.Status());
         Set(f, "textBoxPic", "http://img.test/top.png", "textBoxFixPic", "http://img.test/fixed.jpg", "textBoxLink", "http://item.test/1", "textBoxHeight", "400");
         string page = Page(f);
         Assert.Contains("<table background=\"http://img.test/fixed.jpg\"", page);
         Assert.Contains("src=\"http://img.test/top.png\"", page);
         Ui.Find<RadioButton>(f, "radioBtnBaseShop").Checked = true;
-        string code = Copy(f, "buttonFSGetCode_Click");
+        string code = Ui.Copy(f, "buttonFSGetCode_Click");
         Assert.StartsWith("<div class=\"J_TWidget\"", code);
         Assert.Contains("style=\"height: 390px;\"", code);
         Assert.Contains("href=\"http://item.test/1\"", code);
@@ -341,7 +330,7 @@ public class Issue5ModuleTests
     public void SingleFullLinkAndHoverTitleCanBeSwitched()
     {
         Ui.WorkDir();
-        var f = new singleFull(Status());
+        var f = new singleFull(Ui.Status());
         Set(f, "textBoxLink", "http://item.test/1", "textBoxTitle", "hover");
         Ui.Find<ComboBox>(f, "comboBoxNewWin").SelectedIndex = 1;
         Ui.Find<CheckBox>(f, "checkBoxEnableTitle").Checked = true;
@@ -360,13 +349,13 @@ public class Issue5ModuleTests
     public void SingleFullPreviewsCopiesClearsAndKeepsItsFields()
     {
         Ui.WorkDir();
-        var f = new singleFull(Status());
+        var f = new singleFull(Ui.Status());
         Set(f, "textBoxPic", "http://img.test/one.jpg", "textBoxWidth", "1600", "textBoxHeight", "300");
         string page = Page(f);
         Assert.Contains("src=\"http://img.test/one.jpg\" width=\"1600px\" height=\"300px\"", page);
         Assert.Contains("left:-800px;", page);
         Ui.Find<RadioButton>(f, "radioBtnBaseShop").Checked = true;
-        string code = Copy(f, "buttonFSGetCode_Click");
+        string code = Ui.Copy(f, "buttonFSGetCode_Click");
         Assert.Contains("style=\"height: 290px;\"", code);
         Assert.Contains("http://img.test/one.jpg", code);
         f = Reopen(f);
@@ -381,7 +370,7 @@ public class Issue5ModuleTests
     static fullFocus FocusWithFiveRows()
     {
         Ui.WorkDir();
-        var f = new fullFocus(Status());
+        var f = new fullFocus(Ui.Status());
         for (int i = 1; i <= 5; i++)
             Set(f, "textBoxPic" + i, "http://img.test/" + i + ".jpg", "textBoxLink" + i, "http://item.test/" + i, "textBoxMouse" + i, "hover" + i);
         return f;
@@ -425,7 +414,7 @@ public class Issue5ModuleTests
         Assert.Contains("background=\"http://img.test/bg.jpg\"", page);
         Assert.Contains("data-ks-lazyload=\"http://img.test/5.jpg\"", page);
         Assert.Contains("url(http://img.test/nav.png)", page);
-        string code = Copy(f, "buttonFSGetCode_Click");
+        string code = Ui.Copy(f, "buttonFSGetCode_Click");
         Assert.Contains("src=\"http://img.test/3.jpg\"", code);
         Assert.DoesNotContain("spaceball.gif", code);
     }
@@ -456,7 +445,7 @@ public class Issue5ModuleTests
         Set(f, "textBoxBgPic", "http://img.test/exported-bg.jpg");
         File.Delete(file);
         Call(f, "SaveConfig", file);
-        var g = new fullFocus(Status());
+        var g = new fullFocus(Ui.Status());
         Set(g, "textBoxBgPic", "other");
         Call(g, "LoadConfig", file);
         Assert.Equal("http://img.test/exported-bg.jpg", Text(g, "textBoxBgPic"));
@@ -476,13 +465,13 @@ public class Issue5ModuleTests
     public void GroupBuyPreviewsAndCopiesTheBlock()
     {
         Ui.WorkDir();
-        var f = new groupBuy(Status());
+        var f = new groupBuy(Ui.Status());
         Set(f, "textBoxTitle", "今日特价", "textBoxPriceNow", "99", "textBoxPic", "http://img.test/deal.jpg", "textBoxBuyLink", "http://item.test/buy");
         string page = Page(f);
         Assert.Contains("今日特价</td>", page);
         Assert.Contains("￥99</td>", page);
         Assert.Contains("src=\"http://img.test/deal.jpg\"", page);
-        string code = Copy(f, "buttonGetCode_Click");
+        string code = Ui.Copy(f, "buttonGetCode_Click");
         Assert.Contains("href=\"http://item.test/buy\"", code);
         Assert.Contains("今日特价</td>", code);
     }

@@ -61,23 +61,6 @@ public class Issue6ModuleTests
         return Ui.PreviewPage(() => Ui.Click(f, f is FullDot ? "buttonView3_Click" : "btnView_Click"));
     }
 
-    /// <summary>Types path into the file dialog that open shows and confirms it, and the questions after it.</summary>
-    static List<string> ChooseFile(Action open, string path)
-    {
-        var texts = new List<string>();
-        Ui.Modal(open, w =>
-        {
-            var text = w.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-            if (text != null) texts.Add((string)text.GetValue(w));
-            var name = Ui.AllControls(w).OfType<ComboBox>().FirstOrDefault(c => c.Text == "");
-            if (text == null && name != null) name.Text = path;
-            var button = Ui.AllControls(w).OfType<Button>().FirstOrDefault(b => b.Text == "OK" || b.Text == "Save" || b.Text == "Open");
-            button?.PerformClick();
-            return button == null;
-        });
-        return texts;
-    }
-
     [Theory]
     [InlineData("FullDot", 4, 4)]
     [InlineData("FullNum", 4, 4)]
@@ -264,7 +247,7 @@ public class Issue6ModuleTests
             Box(f, "textBoxWidth").Text = "1000";
             Box(f, "textBoxHeight").Text = "300";
             Box(f, "textBoxLeft").Text = "http://x/left.png";
-            ChooseFile(() => Ui.Click(f, "toolStripOut_Click"), file);
+            Ui.ChooseFile(() => Ui.Click(f, "toolStripOut_Click"), file);
             f.Close();
         }
         using (var f = Open(name, fresh: false))
@@ -274,7 +257,7 @@ public class Issue6ModuleTests
             Ui.Click(f, "buttonClear_Click");
             Box(f, "textBoxWidth").Text = "500";
             Box(f, "textBoxLeft").Text = "";
-            Assert.Contains("导入完成！", ChooseFile(() => Ui.Click(f, "toolStripInport_Click"), file));
+            Assert.Contains("导入完成！", Ui.ChooseFile(() => Ui.Click(f, "toolStripInport_Click"), file));
             check(f);
         }
     }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using TaobaoDecoration;
 using Xunit;
@@ -12,80 +11,27 @@ public class Issue7ModuleTests
 {
     const string Copied = "亲，已自动复制到剪贴板~";
 
-    static string Status() { return new LicenseChecker().RegistrationStatus(); }
-
-    static object Field(Type type, object o, string name)
-    {
-        FieldInfo f = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
-        return f == null ? null : f.GetValue(o);
-    }
-
-    /// <summary>The working directory without the modules' autosaved settings.</summary>
-    static string Fresh()
-    {
-        string dir = Ui.WorkDir();
-        File.Delete(Path.Combine(dir, "weltavik.ini"));
-        return dir;
-    }
-
-    /// <summary>
-    /// Runs open, answering its file dialog with path (and the prompt to create or replace it) and
-    /// its colour dialog with color; returns the texts of the other windows, closing them.
-    /// </summary>
-    static List<string> Answer(Action open, string path, Color color = default(Color))
-    {
-        var texts = new List<string>();
-        Ui.Modal(open, f =>
-        {
-            object owner = Field(f.GetType(), f, "owner");
-            string text = (string)Field(f.GetType(), f, "msgbox_text");
-            Button ok;
-            if (owner is FileDialog)
-            {
-                ((ComboBox)Field(typeof(FileDialog), owner, "fileNameComboBox")).Text = path;
-                ok = (Button)Field(typeof(FileDialog), owner, "openSaveButton");
-            }
-            else if (owner is ColorDialog)
-            {
-                ((ColorDialog)owner).Color = color;
-                ok = (Button)Field(typeof(ColorDialog), owner, "okButton");
-            }
-            else if (text != null && path != null && text.Contains(path))
-            {
-                ok = Ui.AllControls(f).OfType<Button>().First(b => b.Text == "OK");
-            }
-            else
-            {
-                texts.Add(text ?? f.Text);
-                return true;
-            }
-            ok.PerformClick();
-            return false;
-        });
-        return texts;
-    }
-
     /// <summary>
     /// Changes a form, exports its settings and closes it; the change must come back on reopening
     /// (autosave) and, without the autosaved file, on importing the export.
     /// </summary>
     static void KeepsSettings(Func<string, Form> create, string section, Action<Form> change, Action<Form> check)
     {
-        string dir = Fresh(), file = Path.Combine(dir, "export.ini");
+        string dir = Ui.FreshWorkDir(), file = Path.Combine(dir, "export.ini");
         File.Delete(file);
-        using (Form form = create(Status()))
+        using (Form form = create(Ui.Status()))
         {
             form.Show();
             change(form);
-            Answer(() => Ui.Click(form, "toolStripOut_Click"), file);
+            Ui.ChooseFile(() => Ui.Click(form, "toolStripOut_Click"), file);
             form.Close();
         }
         Assert.Contains("[" + section + "]", File.ReadAllText(file));
-        using (Form form = create(Status())) check(form);
+        using (Form form = create(Ui.Status())) check(form);
         File.Delete(Path.Combine(dir, "weltavik.ini"));
-        using (Form form = create(Status()))
+        using (Form form = create(Ui.Status()))
         {
-            Assert.Equal(new[] { "导入完成！" }, Answer(() => Ui.Click(form, "toolStripInport_Click"), file));
+            Assert.Equal(new[] { "导入完成！" }, Ui.ChooseFile(() => Ui.Click(form, "toolStripInport_Click"), file));
             check(form);
         }
     }
@@ -97,8 +43,8 @@ public class Issue7ModuleTests
     [Fact]
     public void MultiPlayRowsFollowPlusMinusAndTheTypedCountOnEachScreen()
     {
-        Fresh();
-        using (var form = new MultiPlay(Status()))
+        Ui.FreshWorkDir();
+        using (var form = new MultiPlay(Ui.Status()))
         {
             var num = Ui.Find<TextBox>(form, "textBoxPicNum");
             Ui.Click(form, "buttonAdd_Click");
@@ -131,8 +77,8 @@ public class Issue7ModuleTests
     [Fact]
     public void MultiPlayScreenSwitchedOffLeavesTheTabsAndThePreview()
     {
-        Fresh();
-        using (var form = new MultiPlay(Status()))
+        Ui.FreshWorkDir();
+        using (var form = new MultiPlay(Ui.Status()))
         {
             var tabs = Ui.Find<TabControl>(form, "tabControl1");
             Ui.Find<TextBox>(form, "textBoxPic1").Text = "http://img.example/one.jpg";
@@ -151,8 +97,8 @@ public class Issue7ModuleTests
     [Fact]
     public void MultiPlayClearEmptiesTheSelectedScreenWhenAnotherIsSwitchedOff()
     {
-        Fresh();
-        using (var form = new MultiPlay(Status()))
+        Ui.FreshWorkDir();
+        using (var form = new MultiPlay(Ui.Status()))
         {
             var one = Ui.Find<TextBox>(form, "textBoxPic1");
             var two = Ui.Find<TextBox>(form, "textBox2Pic1");
@@ -167,8 +113,8 @@ public class Issue7ModuleTests
     [Fact]
     public void MultiPlayClearsTheCurrentTabOrOnePictureColumn()
     {
-        Fresh();
-        using (var form = new MultiPlay(Status()))
+        Ui.FreshWorkDir();
+        using (var form = new MultiPlay(Ui.Status()))
         {
             Ui.Find<TabControl>(form, "tabControl1").SelectedTab = Ui.Find<TabPage>(form, "tabPage3");
             Ui.Click(form, "buttonClear_Click");
@@ -184,14 +130,14 @@ public class Issue7ModuleTests
     [Fact]
     public void MultiPlayPreviewUsesThe950TemplateThisEditionKeepsAndTheBackgroundColour()
     {
-        Fresh();
-        using (var form = new MultiPlay(Status()))
+        Ui.FreshWorkDir();
+        using (var form = new MultiPlay(Ui.Status()))
         {
             form.Show();
             Assert.False(Ui.Find<RadioButton>(form, "radioBtnTmall").Visible);
             Assert.False(Ui.Find<RadioButton>(form, "radioBtnCshop").Visible);
             Assert.True(Ui.Find<RadioButton>(form, "radioBtnCshop").Checked);
-            Answer(() => Ui.Click(form, "btnBackColor_Click"), null, Color.FromArgb(0x12, 0x34, 0x56));
+            Ui.PickColour(() => Ui.Click(form, "btnBackColor_Click"), Color.FromArgb(0x12, 0x34, 0x56));
             Assert.Equal(Color.FromArgb(0x12, 0x34, 0x56).ToArgb(), Ui.Find<Button>(form, "btnBackColor").BackColor.ToArgb());
             string page = Ui.PreviewPage(() => Ui.Click(form, "btnView_Click"));
             Assert.Contains("footer-more-trigger", page);
@@ -203,8 +149,8 @@ public class Issue7ModuleTests
     [Fact]
     public void MultiPlayCopiesTheCodeWithRealImageAddresses()
     {
-        Fresh();
-        using (var form = new MultiPlay(Status()))
+        Ui.FreshWorkDir();
+        using (var form = new MultiPlay(Ui.Status()))
         {
             Ui.Find<TextBox>(form, "textBox3Pic2").Text = "http://img.example/three.jpg";
             Assert.Equal(new[] { Copied }, Ui.Messages(() => Ui.Click(form, "buttonFSGetCode_Click")));
@@ -245,8 +191,8 @@ public class Issue7ModuleTests
     [Fact]
     public void PhotoWallPreviewShowsThePictureAndLinkOfEveryBox()
     {
-        Fresh();
-        using (var form = new PhotoWall(Status()))
+        Ui.FreshWorkDir();
+        using (var form = new PhotoWall(Ui.Status()))
         {
             var boxes = WallBoxes(form);
             Assert.Equal(54, boxes.Count);
@@ -259,8 +205,8 @@ public class Issue7ModuleTests
     [Fact]
     public void PhotoWallCopyStaysBehindItsRegistrationCheck()
     {
-        Fresh();
-        using (var form = new PhotoWall(Status()))
+        Ui.FreshWorkDir();
+        using (var form = new PhotoWall(Ui.Status()))
         {
             Clipboard.SetText("before");
             Assert.Equal(new[] { "试用时间已到，注册后可永久使用!" }, Ui.Messages(() => Ui.Click(form, "buttonFSGetCode_Click")));
@@ -271,8 +217,8 @@ public class Issue7ModuleTests
     [Fact]
     public void PhotoWallClearEmptiesThePictureAndLinkBoxesOfEveryTab()
     {
-        Fresh();
-        using (var form = new PhotoWall(Status()))
+        Ui.FreshWorkDir();
+        using (var form = new PhotoWall(Ui.Status()))
         {
             Ui.Click(form, "buttonClear_Click");
             Assert.All(WallBoxes(form), box => Assert.Equal("", box.Text));
@@ -293,8 +239,8 @@ public class Issue7ModuleTests
     [Fact]
     public void PopHoriRowsFollowPlusMinusAndTheTypedCountAndSplitTheWidth()
     {
-        Fresh();
-        using (var form = new PopHori(Status()))
+        Ui.FreshWorkDir();
+        using (var form = new PopHori(Ui.Status()))
         {
             var num = Ui.Find<TextBox>(form, "textBoxPicNum");
             var picWidth = Ui.Find<TextBox>(form, "textBoxPicWidth");
@@ -319,12 +265,12 @@ public class Issue7ModuleTests
     [Fact]
     public void PopHoriPreviewShowsTheRowsInTheChosenColours()
     {
-        Fresh();
-        using (var form = new PopHori(Status()))
+        Ui.FreshWorkDir();
+        using (var form = new PopHori(Ui.Status()))
         {
-            Answer(() => Ui.Click(form, "panelSellColor_MouseClick"), null, Color.FromArgb(0x11, 0x11, 0x11));
-            Answer(() => Ui.Click(form, "panelPriceColor_MouseClick"), null, Color.FromArgb(0x22, 0x22, 0x22));
-            Answer(() => Ui.Click(form, "btnBackColor_Click"), null, Color.FromArgb(0x33, 0x33, 0x33));
+            Ui.PickColour(() => Ui.Click(form, "panelSellColor_MouseClick"), Color.FromArgb(0x11, 0x11, 0x11));
+            Ui.PickColour(() => Ui.Click(form, "panelPriceColor_MouseClick"), Color.FromArgb(0x22, 0x22, 0x22));
+            Ui.PickColour(() => Ui.Click(form, "btnBackColor_Click"), Color.FromArgb(0x33, 0x33, 0x33));
             Ui.Find<TextBox>(form, "textBoxIntro2").Text = "intro two";
             string page = Ui.PreviewPage(() => Ui.Click(form, "btnView_Click"));
             Assert.Contains("background-color:#333333", page);
@@ -337,8 +283,8 @@ public class Issue7ModuleTests
     [Fact]
     public void PopHoriCopiesTheCodeWrappedForTheBaseShop()
     {
-        Fresh();
-        using (var form = new PopHori(Status()))
+        Ui.FreshWorkDir();
+        using (var form = new PopHori(Ui.Status()))
         {
             Assert.Equal(new[] { Copied }, Ui.Messages(() => Ui.Click(form, "buttonFSGetCode_Click")));
             Assert.StartsWith("<div style=\" width:950px;", Clipboard.GetText());
@@ -354,8 +300,8 @@ public class Issue7ModuleTests
     [Fact]
     public void PopHoriClearEmptiesEveryColumnIncludingTheIntroOrJustThePictures()
     {
-        Fresh();
-        using (var form = new PopHori(Status()))
+        Ui.FreshWorkDir();
+        using (var form = new PopHori(Ui.Status()))
         {
             Ui.Click(form, "buttonAdd_Click");
             Ui.Find<TextBox>(form, "textBoxIntro4").Text = "intro four";
@@ -388,15 +334,15 @@ public class Issue7ModuleTests
     [Fact]
     public void PopHoriRestoredWidthGivesThePictureWidth()
     {
-        Fresh();
-        using (var form = new PopHori(Status()))
+        Ui.FreshWorkDir();
+        using (var form = new PopHori(Ui.Status()))
         {
             form.Show();
             Ui.Find<TextBox>(form, "textBoxWidth").Text = "750";
             Ui.Click(form, "textBoxWidth_MouseLeave");
             form.Close();
         }
-        using (var form = new PopHori(Status()))
+        using (var form = new PopHori(Ui.Status()))
         {
             Assert.Equal("246", Ui.Find<TextBox>(form, "textBoxPicWidth").Text);
             Assert.Contains("width=\"246\"", Ui.PreviewPage(() => Ui.Click(form, "btnView_Click")));
@@ -408,8 +354,8 @@ public class Issue7ModuleTests
     [Fact]
     public void CarouselRowsFollowPlusMinusAndTheTypedCount()
     {
-        Fresh();
-        using (var form = new carouselscreen(Status()))
+        Ui.FreshWorkDir();
+        using (var form = new carouselscreen(Ui.Status()))
         {
             var num = Ui.Find<TextBox>(form, "textBoxPicNum");
             Ui.Click(form, "buttonAdd_Click");
@@ -433,8 +379,8 @@ public class Issue7ModuleTests
     [Fact]
     public void CarouselParsesPastedAddressesIntoRowsAndCopiesPicturesToThumbnails()
     {
-        Fresh();
-        using (var form = new carouselscreen(Status()))
+        Ui.FreshWorkDir();
+        using (var form = new carouselscreen(Ui.Status()))
         {
             var data = Ui.Find<RichTextBox>(form, "richTextBoxData");
             data.Text = "pictures: http://img.example/a.jpg\nhttp://img.example/b.jpg\nhttp://img.example/c.jpg";
@@ -453,8 +399,8 @@ public class Issue7ModuleTests
     [Fact]
     public void CarouselClearsAllOrThePictureOrLinkColumn()
     {
-        Fresh();
-        using (var form = new carouselscreen(Status()))
+        Ui.FreshWorkDir();
+        using (var form = new carouselscreen(Ui.Status()))
         {
             Ui.Click(form, "buttonClearPicAdd_Click");
             Assert.Equal("", Ui.Find<TextBox>(form, "textBoxPic2").Text);
@@ -470,8 +416,8 @@ public class Issue7ModuleTests
     [Fact]
     public void CarouselPreviewAndCopyCarryRowsAndAnyEasingForTheStatusMainFormPasses()
     {
-        Fresh();
-        using (var form = new carouselscreen(Status()))
+        Ui.FreshWorkDir();
+        using (var form = new carouselscreen(Ui.Status()))
         {
             var easing = Ui.Find<ComboBox>(form, "comboBoxEasing");
             Assert.Empty(Ui.Messages(() => easing.SelectedIndex = 10));
@@ -506,8 +452,8 @@ public class Issue7ModuleTests
     [Fact]
     public void CarouselRestoresSevenToTenRows()
     {
-        Fresh();
-        using (var form = new carouselscreen(Status()))
+        Ui.FreshWorkDir();
+        using (var form = new carouselscreen(Ui.Status()))
         {
             form.Show();
             Ui.Find<TextBox>(form, "textBoxPicNum").Text = "8";
@@ -515,7 +461,7 @@ public class Issue7ModuleTests
             Ui.Find<TextBox>(form, "textBoxPic8").Text = "http://img.example/eight.jpg";
             form.Close();
         }
-        using (var form = new carouselscreen(Status()))
+        using (var form = new carouselscreen(Ui.Status()))
         {
             Assert.Equal("8", Ui.Find<TextBox>(form, "textBoxPicNum").Text);
             Assert.Equal("http://img.example/eight.jpg", Ui.Find<TextBox>(form, "textBoxPic8").Text);
@@ -525,8 +471,8 @@ public class Issue7ModuleTests
     [Fact]
     public void CarouselLinksOpenInTheSameWindowWithThePlainSelfTarget()
     {
-        Fresh();
-        using (var form = new carouselscreen(Status()))
+        Ui.FreshWorkDir();
+        using (var form = new carouselscreen(Ui.Status()))
         {
             Ui.Find<ComboBox>(form, "comboBoxNewWin").SelectedIndex = 1;
             Assert.Contains("target=\"_self\" href=\"http://shop.example \"", Ui.PreviewPage(() => Ui.Click(form, "btnView_Click")));

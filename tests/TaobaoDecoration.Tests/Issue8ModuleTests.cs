@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -10,40 +9,7 @@ using Xunit;
 
 public class Issue8ModuleTests
 {
-    /// <summary>
-    /// Runs open and answers the windows it shows: a file dialog gets file, a colour dialog
-    /// gets color, a "create/overwrite?" prompt gets OK; returns the texts of the other messages.
-    /// </summary>
-    static List<string> Dialogs(Action open, string file = null, Color? color = null)
-    {
-        var texts = new List<string>();
-        Ui.Modal(open, w =>
-        {
-            var owner = w.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(w);
-            var buttons = Ui.AllControls(w).OfType<Button>().ToList();
-            if (owner is FileDialog)
-            {
-                Ui.AllControls(w).OfType<ComboBox>().ElementAt(1).Text = file;
-                buttons.First(b => b.Text == (owner is SaveFileDialog ? "Save" : "Open")).PerformClick();
-                return false;
-            }
-            if (owner is ColorDialog)
-            {
-                ((ColorDialog)owner).Color = color.Value;
-                buttons.First(b => b.Text == "OK").PerformClick();
-                return false;
-            }
-            string text = (string)w.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(w) ?? w.Text;
-            if (text.Contains("Do you want to")) { buttons.First(b => b.Text == "OK").PerformClick(); return false; }
-            texts.Add(text);
-            return true;
-        });
-        return texts;
-    }
-
-    static string Status() => new LicenseChecker().RegistrationStatus();
-
-    static Form Flip(string name) => name == "changePicL1R4" ? new changePicL1R4(Status()) : (Form)new changePicL1R6(Status());
+    static Form Flip(string name) => name == "changePicL1R4" ? new changePicL1R4(Ui.Status()) : (Form)new changePicL1R6(Ui.Status());
 
     static string Copied(Form f)
     {
@@ -66,7 +32,7 @@ public class Issue8ModuleTests
     public void SudokuParsesPastedAddressesCopiesToNavAndClears()
     {
         Ui.WorkDir();
-        using (var f = new Sudoku(Status()))
+        using (var f = new Sudoku(Ui.Status()))
         {
             var paste = Ui.Find<RichTextBox>(f, "richTextBoxData");
             paste.Text = "see http://p/1.jpg http://p/2.jpg";
@@ -97,9 +63,9 @@ public class Issue8ModuleTests
     public void SudokuPreviewFollowsColoursFontsOptionsAndTemplate()
     {
         Ui.WorkDir();
-        using (var f = new Sudoku(Status()))
+        using (var f = new Sudoku(Ui.Status()))
         {
-            Dialogs(() => Ui.Click(f, "panelSellColor_MouseClick"), color: Color.FromArgb(0x12, 0x34, 0x56));
+            Ui.PickColour(() => Ui.Click(f, "panelSellColor_MouseClick"), Color.FromArgb(0x12, 0x34, 0x56));
             Field<myColorComboBox>(f, "comboBoxBackColor").SelectedItem = "Red";
             Field<myColorComboBox>(f, "comboBoxBorderColor").SelectedItem = "Blue";
             Ui.Find<ComboBox>(f, "comboBoxSellFont").SelectedIndex = 2;
@@ -129,7 +95,7 @@ public class Issue8ModuleTests
     public void SudokuCopiesTheCodeAndWrapsItForTheBaseShop()
     {
         Ui.WorkDir();
-        using (var f = new Sudoku(Status()))
+        using (var f = new Sudoku(Ui.Status()))
         {
             Ui.Find<TextBox>(f, "textBoxPic1").Text = "http://p/1.jpg";
             string code = Copied(f);
@@ -144,14 +110,14 @@ public class Issue8ModuleTests
     public void SudokuKeepsItsFieldsOnCloseAndThroughExportAndImport()
     {
         string dir = Ui.WorkDir();
-        var f = new Sudoku(Status());
+        var f = new Sudoku(Ui.Status());
         f.Show();
         Ui.Find<TextBox>(f, "textBoxPic9").Text = "http://s/9.jpg";
         Ui.Find<TextBox>(f, "textBoxFontSize").Text = "23";
-        Dialogs(() => Ui.Click(f, "panelSellColor_MouseClick"), color: Color.FromArgb(0x65, 0x43, 0x21));
+        Ui.PickColour(() => Ui.Click(f, "panelSellColor_MouseClick"), Color.FromArgb(0x65, 0x43, 0x21));
         f.Close();
         Assert.Equal("http://s/9.jpg", new IniFile(Path.Combine(dir, "weltavik.ini")).ReadValue("九宫格", "pic9", ""));
-        using (f = new Sudoku(Status()))
+        using (f = new Sudoku(Ui.Status()))
         {
             Assert.Equal("http://s/9.jpg", Ui.Find<TextBox>(f, "textBoxPic9").Text);
             Assert.Equal("23", Ui.Find<TextBox>(f, "textBoxFontSize").Text);
@@ -160,9 +126,9 @@ public class Issue8ModuleTests
             string file = Path.Combine(dir, "sudoku-export.ini");
             File.Delete(file);
             Ui.Find<TextBox>(f, "textBoxLink3").Text = "http://s/link3";
-            Dialogs(() => Ui.Click(f, "toolStripOut_Click"), file);
+            Ui.ChooseFile(() => Ui.Click(f, "toolStripOut_Click"), file);
             Ui.Find<TextBox>(f, "textBoxLink3").Text = "changed";
-            Assert.Equal(new[] { "导入完成！" }, Dialogs(() => Ui.Click(f, "toolStripInport_Click"), file));
+            Assert.Equal(new[] { "导入完成！" }, Ui.ChooseFile(() => Ui.Click(f, "toolStripInport_Click"), file));
             Assert.Equal("http://s/link3", Ui.Find<TextBox>(f, "textBoxLink3").Text);
         }
     }
@@ -173,7 +139,7 @@ public class Issue8ModuleTests
     public void TripartiteCopiesBigPicturesToThumbnailsAndClears()
     {
         Ui.WorkDir();
-        using (var f = new Tripartite(Status()))
+        using (var f = new Tripartite(Ui.Status()))
         {
             Ui.Find<TextBox>(f, "textBoxPic12").Text = "http://t/12.jpg";
             Ui.Click(f, "labelCopyToRight_Click");
@@ -193,12 +159,12 @@ public class Issue8ModuleTests
     public void TripartitePreviewFollowsColourThumbnailsEffectEasingDurationAutoplayAndTemplate()
     {
         Ui.WorkDir();
-        using (var f = new Tripartite(Status()))
+        using (var f = new Tripartite(Ui.Status()))
         {
             Ui.Find<TextBox>(f, "textBoxLittle5").Text = "http://t/little5.jpg";
             Ui.Find<TextBox>(f, "textBoxHeight").Text = "300";
             Ui.Find<TextBox>(f, "textBoxLitHeight").Text = "40";
-            Dialogs(() => Ui.Click(f, "panelBackColor_MouseClick"), color: Color.FromArgb(0x12, 0x34, 0x56));
+            Ui.PickColour(() => Ui.Click(f, "panelBackColor_MouseClick"), Color.FromArgb(0x12, 0x34, 0x56));
             Ui.Find<ComboBox>(f, "comboBoxCartoon").SelectedIndex = 2;
             // The program's status is never "false", so every easing stays selectable.
             Assert.Empty(Ui.Messages(() => Ui.Find<ComboBox>(f, "comboBoxEasing").SelectedIndex = 9));
@@ -225,7 +191,7 @@ public class Issue8ModuleTests
     public void TripartiteLinksOpenInTheChosenWindow()
     {
         Ui.WorkDir();
-        using (var f = new Tripartite(Status()))
+        using (var f = new Tripartite(Ui.Status()))
         {
             Ui.Find<ComboBox>(f, "comboBoxNewWin").SelectedIndex = 1;
             string page = Ui.PreviewPage(() => Ui.Click(f, "btnView_Click"));
@@ -238,7 +204,7 @@ public class Issue8ModuleTests
     public void TripartiteCopiesTheCodeAndWrapsItForTheBaseShop()
     {
         Ui.WorkDir();
-        using (var f = new Tripartite(Status()))
+        using (var f = new Tripartite(Ui.Status()))
         {
             Ui.Find<TextBox>(f, "textBoxPic1").Text = "http://t/1.jpg";
             string code = Copied(f);
@@ -253,14 +219,14 @@ public class Issue8ModuleTests
     public void TripartiteKeepsItsFieldsOnCloseAndThroughExportAndImport()
     {
         string dir = Ui.WorkDir();
-        var f = new Tripartite(Status());
+        var f = new Tripartite(Ui.Status());
         f.Show();
         Ui.Find<TextBox>(f, "textBoxLittle11").Text = "http://t/little11.jpg";
         Ui.Find<TextBox>(f, "textBoxLitWidth").Text = "70";
-        Dialogs(() => Ui.Click(f, "panelBackColor_MouseClick"), color: Color.FromArgb(0x65, 0x43, 0x21));
+        Ui.PickColour(() => Ui.Click(f, "panelBackColor_MouseClick"), Color.FromArgb(0x65, 0x43, 0x21));
         f.Close();
         Assert.Equal("http://t/little11.jpg", new IniFile(Path.Combine(dir, "decorshop.ini")).ReadValue("三足鼎立", "little11", ""));
-        using (f = new Tripartite(Status()))
+        using (f = new Tripartite(Ui.Status()))
         {
             Assert.Equal("http://t/little11.jpg", Ui.Find<TextBox>(f, "textBoxLittle11").Text);
             Assert.Equal("70", Ui.Find<TextBox>(f, "textBoxLitWidth").Text);
@@ -269,9 +235,9 @@ public class Issue8ModuleTests
             string file = Path.Combine(dir, "tripartite-export.ini");
             File.Delete(file);
             Ui.Find<TextBox>(f, "textBoxLink7").Text = "http://t/link7";
-            Dialogs(() => Ui.Click(f, "toolStripOut_Click"), file);
+            Ui.ChooseFile(() => Ui.Click(f, "toolStripOut_Click"), file);
             Ui.Find<TextBox>(f, "textBoxLink7").Text = "changed";
-            Assert.Equal(new[] { "导入完成！" }, Dialogs(() => Ui.Click(f, "toolStripInport_Click"), file));
+            Assert.Equal(new[] { "导入完成！" }, Ui.ChooseFile(() => Ui.Click(f, "toolStripInport_Click"), file));
             Assert.Equal("http://t/link7", Ui.Find<TextBox>(f, "textBoxLink7").Text);
         }
     }
@@ -282,7 +248,7 @@ public class Issue8ModuleTests
     public void ChangePicAddsAndRemovesRowsAndRecomputesTheWidth()
     {
         Ui.WorkDir();
-        using (var f = new changePic(Status()))
+        using (var f = new changePic(Ui.Status()))
         {
             var count = Ui.Find<TextBox>(f, "textBoxPicNum");
             var width = Ui.Find<TextBox>(f, "textBoxPicWidth");
@@ -310,7 +276,7 @@ public class Issue8ModuleTests
     public void ChangePicClearsAllOrOneColumn()
     {
         Ui.WorkDir();
-        using (var f = new changePic(Status()))
+        using (var f = new changePic(Ui.Status()))
         {
             Func<string, string> text = name => Ui.Find<TextBox>(f, name).Text;
             foreach (string box in new[] { "textBoxPic4", "textBoxChange4", "textBoxLink4", "textBoxSell4", "textBoxPrice4" })
@@ -330,14 +296,14 @@ public class Issue8ModuleTests
     public void ChangePicPreviewFollowsColoursOptionsAndFonts()
     {
         Ui.WorkDir();
-        using (var f = new changePic(Status()))
+        using (var f = new changePic(Ui.Status()))
         {
             Ui.Find<TextBox>(f, "textBoxWidth").Text = "950";
             Ui.Find<TextBox>(f, "textBoxSell2").Text = "77";
             Ui.Find<TextBox>(f, "textBoxPrice2").Text = "88";
-            Dialogs(() => Ui.Click(f, "panelSellColor_MouseClick"), color: Color.FromArgb(0x11, 0x11, 0x11));
-            Dialogs(() => Ui.Click(f, "panelPriceColor_MouseClick"), color: Color.FromArgb(0x22, 0x22, 0x22));
-            Dialogs(() => Ui.Click(f, "btnBackColor_Click"), color: Color.FromArgb(0x33, 0x33, 0x33));
+            Ui.PickColour(() => Ui.Click(f, "panelSellColor_MouseClick"), Color.FromArgb(0x11, 0x11, 0x11));
+            Ui.PickColour(() => Ui.Click(f, "panelPriceColor_MouseClick"), Color.FromArgb(0x22, 0x22, 0x22));
+            Ui.PickColour(() => Ui.Click(f, "btnBackColor_Click"), Color.FromArgb(0x33, 0x33, 0x33));
             Ui.Find<CheckBox>(f, "checkBoxSell").Checked = true;
             Ui.Find<CheckBox>(f, "checkBoxPrice").Checked = true;
             Ui.Find<ComboBox>(f, "comboBoxSellFont").SelectedIndex = 2;
@@ -367,7 +333,7 @@ public class Issue8ModuleTests
     public void ChangePicCopiesTheCodeAndWrapsItForTheBaseShop()
     {
         Ui.WorkDir();
-        using (var f = new changePic(Status()))
+        using (var f = new changePic(Ui.Status()))
         {
             Ui.Find<TextBox>(f, "textBoxPic1").Text = "http://c/1.jpg";
             Ui.Find<TextBox>(f, "textBoxChange1").Text = "http://c/1b.jpg";
@@ -386,8 +352,8 @@ public class Issue8ModuleTests
         Ui.Click(f, "changePic_MouseLeave");
         Ui.Find<TextBox>(f, "textBoxPic10").Text = "http://c/10.jpg";
         Ui.Find<TextBox>(f, "textBoxPrice7").Text = "707";
-        Dialogs(() => Ui.Click(f, "panelSellColor_MouseClick"), color: Color.FromArgb(0x10, 0x20, 0x30));
-        Dialogs(() => Ui.Click(f, "panelPriceColor_MouseClick"), color: Color.FromArgb(0x40, 0x50, 0x60));
+        Ui.PickColour(() => Ui.Click(f, "panelSellColor_MouseClick"), Color.FromArgb(0x10, 0x20, 0x30));
+        Ui.PickColour(() => Ui.Click(f, "panelPriceColor_MouseClick"), Color.FromArgb(0x40, 0x50, 0x60));
     }
 
     static void AssertTenRows(changePic f)
@@ -403,17 +369,17 @@ public class Issue8ModuleTests
     public void ChangePicKeepsTenRowsAndTheirColoursOnCloseAndReopen()
     {
         string dir = Ui.WorkDir();
-        var f = new changePic(Status());
+        var f = new changePic(Ui.Status());
         f.Show();
         SetTenRows(f);
         f.Close();
         Assert.Equal("10", new IniFile(Path.Combine(dir, "weltavik.ini")).ReadValue("换图特效", "图片数量", ""));
-        f = new changePic(Status());
+        f = new changePic(Ui.Status());
         f.Show();
         AssertTenRows(f);
         // The next close saves the restored rows, not empty ones.
         f.Close();
-        using (f = new changePic(Status()))
+        using (f = new changePic(Ui.Status()))
         {
             AssertTenRows(f);
         }
@@ -424,16 +390,16 @@ public class Issue8ModuleTests
     {
         string file = Path.Combine(Ui.WorkDir(), "changepic-export.ini");
         File.Delete(file);
-        using (var f = new changePic(Status()))
+        using (var f = new changePic(Ui.Status()))
         {
             SetTenRows(f);
-            Dialogs(() => Ui.Click(f, "toolStripOut_Click"), file);
+            Ui.ChooseFile(() => Ui.Click(f, "toolStripOut_Click"), file);
         }
-        using (var f = new changePic(Status()))
+        using (var f = new changePic(Ui.Status()))
         {
             Ui.Find<TextBox>(f, "textBoxPicNum").Text = "3";
             Ui.Click(f, "changePic_MouseLeave");
-            Assert.Equal(new[] { "导入完成！" }, Dialogs(() => Ui.Click(f, "toolStripInport_Click"), file));
+            Assert.Equal(new[] { "导入完成！" }, Ui.ChooseFile(() => Ui.Click(f, "toolStripInport_Click"), file));
             AssertTenRows(f);
         }
     }
@@ -496,7 +462,7 @@ public class Issue8ModuleTests
     public void ChangePicL1R4SwapsTheBigPictureOnlyWhenEnabled()
     {
         Ui.WorkDir();
-        using (var f = new changePicL1R4(Status()))
+        using (var f = new changePicL1R4(Ui.Status()))
         {
             Ui.Find<TextBox>(f, "textBoxNaviPic1").Text = "http://f/big-hover.jpg";
             Ui.Find<CheckBox>(f, "checkBoxEnableBigChange").Checked = true;
@@ -526,9 +492,9 @@ public class Issue8ModuleTests
         {
             Assert.Equal("http://f/" + name + "/4b.jpg", Ui.Find<TextBox>(f, "textBoxNaviPic4").Text);
             Assert.Equal("http://f/" + name + "/link2", Ui.Find<TextBox>(f, "textBoxLink2").Text);
-            Dialogs(() => Ui.Click(f, "toolStripOut_Click"), file);
+            Ui.ChooseFile(() => Ui.Click(f, "toolStripOut_Click"), file);
             Ui.Find<TextBox>(f, "textBoxLink2").Text = "changed";
-            Assert.Single(Dialogs(() => Ui.Click(f, "toolStripInport_Click"), file));
+            Assert.Single(Ui.ChooseFile(() => Ui.Click(f, "toolStripInport_Click"), file));
             Assert.Equal("http://f/" + name + "/link2", Ui.Find<TextBox>(f, "textBoxLink2").Text);
         }
     }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using TaobaoDecoration;
@@ -12,12 +11,10 @@ using Xunit;
 /// <summary>The modules dotscreen, earth9, sides8, solid6 and solid8 (issue 9).</summary>
 public class Issue9ModuleTests
 {
-    static string Status { get { return new LicenseChecker().RegistrationStatus(); } }
-
     static Form Open(string name)
     {
         Ui.WorkDir();
-        return (Form)Activator.CreateInstance(typeof(MainForm).Assembly.GetType("TaobaoDecoration." + name), Status);
+        return (Form)Activator.CreateInstance(typeof(MainForm).Assembly.GetType("TaobaoDecoration." + name), Ui.Status());
     }
 
     static TextBox Box(Control f, string name) { return Ui.Find<TextBox>(f, name); }
@@ -27,51 +24,6 @@ public class Issue9ModuleTests
     static void Fill(Control f, string prefix, int rows, string value)
     {
         for (int i = 1; i <= rows; i++) Box(f, prefix + i).Text = value + i;
-    }
-
-    static object Private(object o, string name)
-    {
-        for (Type t = o.GetType(); t != null; t = t.BaseType)
-        {
-            var field = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
-            if (field != null) return field.GetValue(o);
-        }
-        return null;
-    }
-
-    /// <summary>Runs open, which shows a (Mono) colour dialog, and picks color in it.</summary>
-    static void PickColor(Action open, Color color)
-    {
-        Ui.Modal(open, w =>
-        {
-            var dialog = (ColorDialog)Private(w, "owner");
-            dialog.Color = color;
-            ((Button)Private(dialog, "okButton")).PerformClick();
-            return true;
-        });
-    }
-
-    /// <summary>
-    /// Runs open, which shows a (Mono) file dialog: enters path there and confirms the dialog's
-    /// own prompt about it; returns the texts of the other message boxes.
-    /// </summary>
-    static List<string> ChooseFile(Action open, string path)
-    {
-        var texts = new List<string>();
-        Ui.Modal(open, w =>
-        {
-            var dialog = Private(w, "owner") as FileDialog;
-            string text = Private(w, "msgbox_text") as string;
-            if (dialog != null)
-            {
-                ((ComboBox)Private(dialog, "fileNameComboBox")).Text = path;
-                ((Button)Private(dialog, "openSaveButton")).PerformClick();
-            }
-            else if (text != null && text.Contains(path)) Ui.AllControls(w).OfType<Button>().First().PerformClick();
-            else texts.Add(text ?? w.Text);
-            return true;
-        });
-        return texts;
     }
 
     /// <summary>
@@ -87,10 +39,10 @@ public class Issue9ModuleTests
         using (var f = Open(name))
         {
             check(f);
-            Assert.Empty(ChooseFile(() => Ui.Click(f, "toolStripOut_Click"), path));
+            Assert.Empty(Ui.ChooseFile(() => Ui.Click(f, "toolStripOut_Click"), path));
             Assert.Contains("[" + section + "]", File.ReadAllText(path));
             undo(f);
-            Assert.Equal(new[] { "导入完成！" }, ChooseFile(() => Ui.Click(f, "toolStripInport_Click"), path));
+            Assert.Equal(new[] { "导入完成！" }, Ui.ChooseFile(() => Ui.Click(f, "toolStripInport_Click"), path));
             check(f);
         }
     }
@@ -227,10 +179,10 @@ public class Issue9ModuleTests
     {
         using (var f = Open("earth9"))
         {
-            PickColor(() => Ui.Click(f, "panelBackColor_MouseClick"), Color.FromArgb(0x10, 0x20, 0x30));
-            PickColor(() => Ui.Click(f, "panelBorderColor_Click"), Color.FromArgb(0x11, 0x22, 0x33));
-            PickColor(() => Ui.Click(f, "panelFontColor_MouseClick"), Color.FromArgb(0x44, 0x55, 0x66));
-            PickColor(() => Ui.Click(f, "panelPriceColor_MouseClick"), Color.FromArgb(0x77, 0x88, 0x99));
+            Ui.PickColour(() => Ui.Click(f, "panelBackColor_MouseClick"), Color.FromArgb(0x10, 0x20, 0x30));
+            Ui.PickColour(() => Ui.Click(f, "panelBorderColor_Click"), Color.FromArgb(0x11, 0x22, 0x33));
+            Ui.PickColour(() => Ui.Click(f, "panelFontColor_MouseClick"), Color.FromArgb(0x44, 0x55, 0x66));
+            Ui.PickColour(() => Ui.Click(f, "panelPriceColor_MouseClick"), Color.FromArgb(0x77, 0x88, 0x99));
             string page = Ui.PreviewPage(() => Ui.Click(f, "btnView_Click"));
             Assert.Contains("background:#102030;", page);
             Assert.Contains("bgcolor=\"#112233\"", page);
@@ -369,8 +321,8 @@ public class Issue9ModuleTests
     {
         using (var f = Open("sides8"))
         {
-            PickColor(() => Ui.Click(f, "panelBorderColor_MouseClick"), Color.FromArgb(0x12, 0x34, 0x56));
-            PickColor(() => Ui.Click(f, "panelFontColor_MouseClick"), Color.FromArgb(0x65, 0x43, 0x21));
+            Ui.PickColour(() => Ui.Click(f, "panelBorderColor_MouseClick"), Color.FromArgb(0x12, 0x34, 0x56));
+            Ui.PickColour(() => Ui.Click(f, "panelFontColor_MouseClick"), Color.FromArgb(0x65, 0x43, 0x21));
             string page = Ui.PreviewPage(() => Ui.Click(f, "btnView_Click"));
             Assert.Contains("border-bottom:#123456 1px solid", page);
             Assert.Contains("<font color=\"#654321\">", page);

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -16,8 +15,7 @@ public class MapHotTests
     /// <summary>A MapHot as MainForm opens it, shown, with no saved settings, and its picture (1000x300) on disk.</summary>
     static MapHot Open(out string png)
     {
-        string dir = Ui.WorkDir();
-        File.Delete(Path.Combine(dir, "weltavik.ini"));
+        string dir = Ui.FreshWorkDir();
         png = Path.Combine(dir, "map.png");
         using (var bmp = new Bitmap(1000, 300)) bmp.Save(png, ImageFormat.Png);
         var form = new MapHot(new LicenseChecker().RegistrationStatus());
@@ -52,29 +50,6 @@ public class MapHotTests
 
     static string Text(Form form, string name) { return form.Controls.Find(name, true).Single().Text; }
 
-    /// <summary>Runs open, answering its file dialog with file (and yes to "create it?"); returns the other messages.</summary>
-    static List<string> PickFile(Action open, string file)
-    {
-        var texts = new List<string>();
-        Ui.Modal(open, f =>
-        {
-            var buttons = Ui.AllControls(f).OfType<Button>().ToList();
-            var ok = buttons.FirstOrDefault(b => b.Text == "Open" || b.Text == "Save");
-            if (ok != null) Ui.AllControls(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
-            else if (f.Text == "Save") ok = buttons.First(b => b.Text == "OK");
-            if (ok != null) { ok.PerformClick(); return false; }
-            texts.Add((string)f.GetType().GetField("msgbox_text", Private).GetValue(f));
-            return true;
-        });
-        return texts;
-    }
-
-    static string Copy(Form form)
-    {
-        Assert.Equal(new[] { "亲，已自动复制到剪贴板~" }, Ui.Messages(() => Ui.Click(form, "buttonFSGetCode_Click")));
-        return Clipboard.GetText();
-    }
-
     [Fact]
     public void PictureOpensFromTheDialogOrTheLastPathAndClearingRemovesItWithAllSpots()
     {
@@ -82,7 +57,7 @@ public class MapHotTests
         using (var form = Open(out png))
         {
             var pic = Pic(form);
-            PickFile(() => Ui.Click(form, "btnOpen_Click"), png);
+            Ui.ChooseFile(() => Ui.Click(form, "btnOpen_Click"), png);
             Assert.Equal(new Size(1000, 300), pic.Image.Size);
             Assert.Equal(new[] { "1000", "300", png }, new[] { Text(form, "textBoxPicWidth"), Text(form, "textBoxPicHeight"), Text(form, "textBoxPath") });
 
@@ -182,7 +157,7 @@ public class MapHotTests
             Drag(pic, 200, 20, 300, 70);
             Ui.Find<TextBox>(form, "link2").Text = "http://shop.example/2";
             Ui.Find<TextBox>(form, "mou1").Text = "first";
-            string code = Copy(form);
+            string code = Ui.Copy(form);
             Assert.Contains("coords=\"10,20,110,70\" href=\"http://shop.example\" title=\"first\"", code);
             Assert.Contains("coords=\"200,20,300,70\" href=\"http://shop.example/2\" title=\"淘宝装修助手\"", code);
 
@@ -200,28 +175,28 @@ public class MapHotTests
         {
             Assert.Equal(new[] { "亲,请输入\"网络图片地址\" (将您图片传到图片空间获得的图片链接)" }, Ui.Messages(() => Ui.Click(form, "buttonFSGetCode_Click")));
             Ui.Find<TextBox>(form, "textBoxUrl").Text = "http://img.example/map.png";
-            string code = Copy(form);
+            string code = Ui.Copy(form);
             Assert.Contains("<img src=\"http://img.example/map.png\" usemap=\"#weltavik-taobao-com-", code);
             Assert.Contains("<div class=\"footer-more-trigger\" style=\"width:1000px;height:300px;", code);
             Assert.DoesNotContain("J_TWidget", code);
 
             Ui.Find<RadioButton>(form, "radioBtnTmall").Checked = true;
-            code = Copy(form);
+            code = Ui.Copy(form);
             Assert.Contains("<div class=\"sn-simple-logo\" style=\"width:1000px;", code);
             Assert.DoesNotContain("J_TWidget", code);
 
             Ui.Find<RadioButton>(form, "radioBtnBaseShop").Checked = true;
-            code = Copy(form);
+            code = Ui.Copy(form);
             Assert.Contains("style=\"height: 300px;\"", code);
             Assert.Contains("left: -200px; top: 0px;", code);
 
             Ui.Find<CheckBox>(form, "checkBoxRemGap").Checked = true;
-            code = Copy(form);
+            code = Ui.Copy(form);
             Assert.Contains("style=\"height: 290px;\"", code);
             Assert.Contains("left: -200px; top: -10px;", code);
 
             Ui.Find<RadioButton>(form, "radioBtnCShop").Checked = true;
-            code = Copy(form);
+            code = Ui.Copy(form);
             Assert.Contains("style=\"height: 290px;\"", code);
             Assert.Contains("left: 0px; top: -10px;", code);
         }
@@ -292,14 +267,14 @@ public class MapHotTests
             Drag(Pic(form), 10, 20, 110, 70);
             Drag(Pic(form), 200, 20, 300, 70);
             Ui.Find<TextBox>(form, "link2").Text = "http://shop.example/2";
-            Assert.Empty(PickFile(() => Ui.Click(form, "toolStripOut_Click"), file));
+            Assert.Empty(Ui.ChooseFile(() => Ui.Click(form, "toolStripOut_Click"), file));
             Assert.Contains("link2=http://shop.example/2", File.ReadAllText(file));
 
             Ui.Find<TextBox>(form, "link2").Text = "http://changed.example";
-            Assert.Equal(new[] { "导入完成！" }, PickFile(() => Ui.Click(form, "toolStripInport_Click"), file));
+            Assert.Equal(new[] { "导入完成！" }, Ui.ChooseFile(() => Ui.Click(form, "toolStripInport_Click"), file));
             Assert.Equal(2, Pic(form).Controls.OfType<Button>().Count());
             Assert.Equal("http://shop.example/2", Text(form, "link2"));
-            Assert.Contains("href=\"http://shop.example/2\"", Copy(form));
+            Assert.Contains("href=\"http://shop.example/2\"", Ui.Copy(form));
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -54,6 +55,20 @@ static class Ui
         finally { timer.Stop(); timer.Dispose(); }
     }
 
+    /// <summary>The registration status that MainForm hands to the modules it opens.</summary>
+    public static string Status()
+    {
+        return new LicenseChecker().RegistrationStatus();
+    }
+
+    /// <summary>The working directory, without the settings (weltavik.ini) that earlier tests autosaved.</summary>
+    public static string FreshWorkDir()
+    {
+        string dir = WorkDir();
+        File.Delete(Path.Combine(dir, "weltavik.ini"));
+        return dir;
+    }
+
     /// <summary>Runs open and returns the texts of the message boxes it showed, closing them.</summary>
     public static List<string> Messages(Action open)
     {
@@ -65,6 +80,45 @@ static class Ui
             return true;
         });
         return texts;
+    }
+
+    /// <summary>Runs open, entering path in its (Mono) file dialog and confirming the prompt about it; returns the other messages.</summary>
+    public static List<string> ChooseFile(Action open, string path)
+    {
+        var texts = new List<string>();
+        Modal(open, w =>
+        {
+            var dialog = Private(w, "owner") as FileDialog;
+            string text = Private(w, "msgbox_text") as string;
+            if (dialog != null)
+            {
+                ((ComboBox)Private(dialog, "fileNameComboBox")).Text = path;
+                ((Button)Private(dialog, "openSaveButton")).PerformClick();
+            }
+            else if (text != null && text.Contains(path)) AllControls(w).OfType<Button>().First().PerformClick();
+            else texts.Add(text ?? w.Text);
+            return true;
+        });
+        return texts;
+    }
+
+    /// <summary>Runs open, which shows a (Mono) colour dialog, and picks colour in it.</summary>
+    public static void PickColour(Action open, Color colour)
+    {
+        Modal(open, w =>
+        {
+            var dialog = (ColorDialog)Private(w, "owner");
+            dialog.Color = colour;
+            ((Button)Private(dialog, "okButton")).PerformClick();
+            return true;
+        });
+    }
+
+    /// <summary>Runs the form's copy handler, which must say it copied; returns the clipboard afterwards.</summary>
+    public static string Copy(Form form, string handler = "buttonFSGetCode_Click")
+    {
+        Assert.Equal(new[] { "亲，已自动复制到剪贴板~" }, Messages(() => Click(form, handler)));
+        return Clipboard.GetText();
     }
 
     /// <summary>
@@ -141,6 +195,17 @@ static class Ui
             : type == typeof(MouseEventArgs) ? new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)
             : System.Runtime.Serialization.FormatterServices.GetUninitializedObject(type);
         m.Invoke(form, p.Length == 0 ? new object[0] : new[] { form, args });
+    }
+
+    /// <summary>The private field name of o, declared by its type or a base type; null where there is none.</summary>
+    static object Private(object o, string name)
+    {
+        for (Type t = o.GetType(); t != null; t = t.BaseType)
+        {
+            var field = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
+            if (field != null) return field.GetValue(o);
+        }
+        return null;
     }
 
     /// <summary>The control named name anywhere on the form.</summary>
