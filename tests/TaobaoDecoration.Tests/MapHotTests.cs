@@ -16,7 +16,7 @@ public class MapHotTests
     static MapHot Open(out string png)
     {
         string dir = Ui.FreshWorkDir();
-        png = Path.Combine(dir, "map.png");
+        png = Path.Combine(Directory.CreateDirectory(Path.Combine(dir, "pictures")).FullName, "map.png");
         using (var bmp = new Bitmap(1000, 300)) bmp.Save(png, ImageFormat.Png);
         var form = new MapHot(new LicenseChecker().RegistrationStatus());
         form.Show();
@@ -240,7 +240,7 @@ public class MapHotTests
         string dir = Ui.WorkDir(), png;
         using (var form = OpenWithPicture())
         {
-            Ui.Find<TextBox>(form, "textBoxPath").Text = png = Path.Combine(dir, "map.png");
+            Ui.Find<TextBox>(form, "textBoxPath").Text = png = Path.Combine(dir, "pictures", "map.png");
             Drag(Pic(form), 10, 20, 110, 70);
             Drag(Pic(form), 200, 20, 300, 70);
             Ui.Find<TextBox>(form, "link2").Text = "http://shop.example/2";

@@ -85,6 +85,9 @@ static class Ui
     /// <summary>Runs open, entering path in its (Mono) file dialog and confirming the prompt about it; returns the other messages.</summary>
     public static List<string> ChooseFile(Action open, string path)
     {
+        // Mono's dialog opens in the folder it showed last and makes thumbnails of the pictures
+        // there on a thread that deadlocks with an early Open; the work folder holds no pictures.
+        typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue").Invoke(null, new object[] { "FileDialog", "LastFolder", WorkDir() });
         var texts = new List<string>();
         Modal(open, w =>
         {
