@@ -292,35 +292,35 @@ namespace TaobaoDecoration
                 + "px;display:block;opacity:1;z-index:9;\">  <div class=\"" + shopClass
                 + "\" style=\"padding:0px;border:0px solid rgb(0,0,0);left:-50%;width:" + textBoxWidth.Text
                 + "px;height:" + textBoxHeight.Text
-                + "px;\">  <div class=\"J_TWidget\" data-widget-config=\"{'contentCls': 'BannerContentCss3-bg','navCls': 'BannerNavCss3','effect': 'scrollx','easing': '" + easingList[comboBoxEasing.SelectedIndex]
+                + "px;\">  <div class=\"J_TWidget\" data-widget-config=\"{'contentCls': 'BannerContentCss3-bg','navCls': 'BannerNavCss3','effect': '" + divCartoon[comboBoxCartoon.SelectedIndex] + "','easing': '" + easingList[comboBoxEasing.SelectedIndex]
                 + "','prevBtnCls':'prev','nextBtnCls':'next','autoplay': " + autoplay
                 + ",'viewSize':[" + textBoxWidth.Text
-                + "],'circular': true,'interval':" + this.textBoxInterval.Text
+                + "],'circular': true,'duration':" + textBoxEasingTime.Text + ",'interval':" + this.textBoxInterval.Text
                 + "}\" data-widget-type=\"Carousel\">  <div class=\"J_TWidget\" data-widget-config=\"{'contentCls': 'BannerContentCss3','navCls': 'BannerNavCss3','effect': 'scrolly','easing': '" + easingList[comboBoxEasing.SelectedIndex]
                 + "','prevBtnCls':'prev','nextBtnCls':'next','autoplay': " + autoplay
-                + ",'viewSize':[510],'circular': true,'interval':" + textBoxInterval.Text
+                + ",'viewSize':[510],'circular': true,'duration':" + textBoxEasingTime.Text + ",'interval':" + textBoxInterval.Text
                 + "}\" data-widget-type=\"Carousel\">  <div class=\"J_TWidget\" data-widget-config=\"{'contentCls': 'BannerContentCss3-text','navCls': 'BannerNavCss3','effect': 'scrolly','easing': '" + easingList[comboBoxEasing.SelectedIndex]
                 + "','prevBtnCls':'prev','nextBtnCls':'next','autoplay': " + autoplay
-                + ",'viewSize':[210],'circular': true,'interval':" + textBoxInterval.Text
+                + ",'viewSize':[210],'circular': true,'duration':" + textBoxEasingTime.Text + ",'interval':" + textBoxInterval.Text
                 + "}\" data-widget-type=\"Carousel\">  <div style=\"margin:0px;padding:0px;width:" + textBoxWidth.Text
                 + "px;height:" + textBoxHeight.Text
                 + "px;overflow:hidden;position:relative;\"> <ul class=\"BannerContentCss3-bg\" style=\"margin:0px;padding:0px;width:999999px;height:" + textBoxHeight.Text
                 + "px;background-color:black;left:-3840px;\">  <li class=\"-_-switchable-panel-internal667\" style=\"margin:0px;padding:0px;width:" + textBoxWidth.Text
                 + "px;height:" + textBoxHeight.Text
                 + "px;display:block;float:left;\"><a href=\"" + textBoxLink1.Text
-                + "\" style=\"margin:0px;padding:0px;\" target=\"_blank\"><img border=\"0\" height=\"" + textBoxHeight.Text
+                + "\" style=\"margin:0px;padding:0px;\" target=\"" + linkOpen[comboBoxNewWin.SelectedIndex] + "\"><img border=\"0\" height=\"" + textBoxHeight.Text
                 + "\" src=\"" + textBoxPic1.Text
                 + "\" style=\"opacity:0.4;\" width=\"" + textBoxWidth.Text
                 + "\"/> </a></li> <li class=\"-_-switchable-panel-internal667\" style=\"margin:0px;padding:0px;width:" + textBoxWidth.Text
                 + "px;height:" + textBoxHeight.Text
                 + "px;display:block;float:left;\"><a href=\"" + textBoxLink2.Text
-                + "\" style=\"margin:0px;padding:0px;\" target=\"_blank\"> <img border=\"0\" height=\"" + textBoxHeight.Text
+                + "\" style=\"margin:0px;padding:0px;\" target=\"" + linkOpen[comboBoxNewWin.SelectedIndex] + "\"> <img border=\"0\" height=\"" + textBoxHeight.Text
                 + "\" src=\"http://a.tbcdn.cn/s.gif\" data-ks-lazyload=\"" + textBoxPic2.Text
                 + "\" style=\"opacity:0.4;\" width=\"" + textBoxWidth.Text
                 + "\"/> </a></li> <li class=\"-_-switchable-panel-internal667\" style=\"margin:0px;padding:0px;width:" + textBoxWidth.Text
                 + "px;height:" + textBoxHeight.Text
                 + "px;display:block;float:left;\"><a href=\"" + textBoxLink3.Text
-                + "\" style=\"margin:0px;padding:0px;\" target=\"_blank\"> <img border=\"0\" height=\"" + textBoxHeight.Text
+                + "\" style=\"margin:0px;padding:0px;\" target=\"" + linkOpen[comboBoxNewWin.SelectedIndex] + "\"> <img border=\"0\" height=\"" + textBoxHeight.Text
                 + "\" src=\"http://a.tbcdn.cn/s.gif\" data-ks-lazyload=\"" + textBoxPic3.Text
                 + "\" style=\"opacity:0.4;\" width=\"" + textBoxWidth.Text
                 + "\"/> </a></li></ul> </div> <div class=\"" + shopClass
@@ -333,11 +333,11 @@ namespace TaobaoDecoration
                 + "</p></li>  <li class=\"-_-switchable-panel-internal674\" style=\"margin:0px;padding:0px;width:210px;height:270px;color:rgb(200,164,255);font-size:15px;display:block;\"><p style=\"text-align:left;padding-bottom:25px;\">" + richTextBox2.Text
                 + "</p></li>  <li class=\"-_-switchable-panel-internal674\" style=\"margin:0px;padding:0px;width:210px;height:270px;color:rgb(255,246,0);font-size:15px;display:block;\"><p style=\"text-align:left;padding-bottom:25px;\">" + richTextBox3.Text
                 + "</p></li>  </ul></div>  </div>   <div style=\"margin:0px;width:570px;height:525px;overflow:hidden;padding-top:70px;padding-left:75px;float:left;\"> <div style=\"padding:0px;border:5px solid rgb(255,255,255);width:450px;height:450px;overflow:hidden;margin-top:0px;float:left;box-shadow:2px 5px 25px rgba(4,0,0,0.9);transform:rotate(-15deg);position:relative;\">  <ul class=\"BannerContentCss3\" style=\"margin:0px;padding:0px;width:450px;height:450px;top:-900px;\">  <li class=\"-_-switchable-panel-internal671\" style=\"margin:0px;padding:0px;width:450px;height:450px;display:block;\"><a href=\"" + textBoxLink1.Text
-                + "\" style=\"margin:0px;padding:0px;\" target=\"_blank\"> <img border=\"0\" height=\"450\" src=\"http://a.tbcdn.cn/s.gif\" data-ks-lazyload=\"" + textBoxLitPic1.Text
+                + "\" style=\"margin:0px;padding:0px;\" target=\"" + linkOpen[comboBoxNewWin.SelectedIndex] + "\"> <img border=\"0\" height=\"450\" src=\"http://a.tbcdn.cn/s.gif\" data-ks-lazyload=\"" + textBoxLitPic1.Text
                 + "\" width=\"450\"/> </a></li>  <li class=\"-_-switchable-panel-internal671\" style=\"margin:0px;padding:0px;width:450px;height:450px;display:block;\"><a href=\"" + textBoxLink2.Text
-                + "\" style=\"margin:0px;padding:0px;\" target=\"_blank\"> <img border=\"0\" height=\"450\" src=\"http://a.tbcdn.cn/s.gif\" data-ks-lazyload=\"" + textBoxLitPic2.Text
+                + "\" style=\"margin:0px;padding:0px;\" target=\"" + linkOpen[comboBoxNewWin.SelectedIndex] + "\"> <img border=\"0\" height=\"450\" src=\"http://a.tbcdn.cn/s.gif\" data-ks-lazyload=\"" + textBoxLitPic2.Text
                 + "\" width=\"450\"/> </a></li>   <li class=\"-_-switchable-panel-internal671\" style=\"margin:0px;padding:0px;width:450px;height:450px;display:block;\"><a href=\"" + textBoxLink3.Text
-                + "\" style=\"margin:0px;padding:0px;\" target=\"_blank\"> <img border=\"0\" height=\"450\" src=\"http://a.tbcdn.cn/s.gif\" data-ks-lazyload=\"" + textBoxLitPic3.Text
+                + "\" style=\"margin:0px;padding:0px;\" target=\"" + linkOpen[comboBoxNewWin.SelectedIndex] + "\"> <img border=\"0\" height=\"450\" src=\"http://a.tbcdn.cn/s.gif\" data-ks-lazyload=\"" + textBoxLitPic3.Text
                 + "\" width=\"450\"/> </a></li> </ul></div></div>  <div style=\"margin:0px;padding:0px;width:150px;height:" + textBoxHeight.Text
                 + "px;float:left;\">  <ul class=\"BannerNavCss3\" style=\"margin:0px;padding:0px;width:150px;height:" + textBoxHeight.Text
                 + "px;float:left;\">  <li class=\"" + Banner
