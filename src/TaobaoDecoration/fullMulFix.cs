@@ -16,6 +16,11 @@ namespace TaobaoDecoration
         /// </summary>
         private const int heightOffset = 10;
 
+        /// <summary>
+        /// Index-aligned with comboBoxNewWin: 0 opens in a new window, 1 in the same one.
+        /// </summary>
+        private string[] linkTargets = { "_blank", "_self" };
+
         private string isUpToDate = "false";
 
         string userConfigPath = Directory.GetCurrentDirectory() + "\\weltavik.ini";
@@ -94,7 +99,7 @@ namespace TaobaoDecoration
                 "<table background=\"" + textBoxFixPic.Text + "\" border=\"0\" cellpadding=\"0\" cellspacing=\"0\" class=\"\" height=\"" + textBoxHeight.Text + "\" style=\"background-attachment: fixed;\" width=\"" + textBoxWidth.Text + "\">" +
                 "\t\t\t\t<tbody>" +
                 "\t\t\t\t\t<tr>" +
-                "\t\t\t\t\t\t<td>      <a href=\"" + textBoxLink.Text + "\" style=\"width:" + textBoxWidth.Text + "px;height:" + textBoxHeight.Text + "px;display:block;\">" +
+                "\t\t\t\t\t\t<td>      <a href=\"" + textBoxLink.Text + "\" target=\"" + linkTargets[comboBoxNewWin.SelectedIndex] + "\" style=\"width:" + textBoxWidth.Text + "px;height:" + textBoxHeight.Text + "px;display:block;\">" +
                 "\r\n              <img  src=\"" + textBoxPic.Text + "\" width=\"" + textBoxWidth.Text + "px\" height=\"" + textBoxHeight.Text + "px\" border=\"0\" /></a>\r\n</td></tr></tbody></table>" +
                 "        </div>" +
                 "\r\n    </div>" +
