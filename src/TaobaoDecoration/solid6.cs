@@ -81,6 +81,9 @@ namespace TaobaoDecoration
         private string naviHtml = "";
         private string contentHtml = "";
         private int pictureCount = 8;
+        // Parallel the items of comboBoxCartoon and comboBoxEasing, so a selected index maps to the entry at the same position.
+        private string[] effects = new string[] { "scrollx", "fade" };
+        private string[] easings = new string[] { "easeOutStrong", "easeInStrong", "easeBothStrong", "elasticIn", "elasticOut", "backIn", "backOut", "bounceIn", "bounceOut", "bounceBoth", "easeIn", "easeOut", "easeBoth", "easeNone" };
 
         [DebuggerNonUserCode]
         protected override void Dispose(bool disposing)
@@ -949,7 +952,7 @@ namespace TaobaoDecoration
             // or 978). The large picture sits 570 or 610 wide, shifted up 430 px and right 192 px
             // so it overlays the space between the two thumbnail columns: 192 + 570 = 762, which
             // stays inside 950.
-            this.generatedHtml = "<div class=\"J_TWidget\" data-widget-config=\"{'png':true,'png_bg':true}\" data-widget-type=\"Compatible\" style=\"width:" + str5 + "px;" + str4 + "height:500px;overflow:hidden;\"> <div class=\"J_TWidget\" data-widget-config=\"{'effect': 'fade','autoplay': 'true','circular': true,'navCls': '" + str + "','contentCls': '" + str2 + "'}\" data-widget-type=\"Tabs\"><div class=\"" + str + "\" style=\"margin:0px auto;width:" + str6 + "px;\"> " + this.naviHtml + "</div><div class=\"" + str2 + "\" style=\"position:relative;width:" + str7 + "px;height:430px;clear:both;top:-430px;left:192px;\">" + this.contentHtml + "</div></div></div>";
+            this.generatedHtml = "<div class=\"J_TWidget\" data-widget-config=\"{'png':true,'png_bg':true}\" data-widget-type=\"Compatible\" style=\"width:" + str5 + "px;" + str4 + "height:500px;overflow:hidden;\"> <div class=\"J_TWidget\" data-widget-config=\"{'effect': '" + this.effects[this.comboBoxCartoon.SelectedIndex] + "','easing': '" + this.easings[this.comboBoxEasing.SelectedIndex] + "','duration': " + this.textBoxEasingTime.Text + ",'autoplay': 'true','circular': true,'navCls': '" + str + "','contentCls': '" + str2 + "'}\" data-widget-type=\"Tabs\"><div class=\"" + str + "\" style=\"margin:0px auto;width:" + str6 + "px;\"> " + this.naviHtml + "</div><div class=\"" + str2 + "\" style=\"position:relative;width:" + str7 + "px;height:430px;clear:both;top:-430px;left:192px;\">" + this.contentHtml + "</div></div></div>";
         }
 
         private void radioBtnBaseShop_CheckedChanged(object sender, EventArgs e)
