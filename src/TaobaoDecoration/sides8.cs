@@ -665,6 +665,20 @@ namespace TaobaoDecoration
         }
 
         /// <summary>
+        /// Copies each row's picture address into the navigation picture box of the same row.
+        /// </summary>
+        private void labelCopyToRight_Click(object sender, EventArgs e)
+        {
+            for (int i = 1; i <= 8; i++)
+            {
+                GroupBox group = i <= 4 ? this.groupBoxLeft : this.groupBoxRight;
+                Control[] rTextBoxPic = group.Controls.Find("textBoxPic" + i.ToString(), false);
+                Control[] rTextBoxNaviPic = group.Controls.Find("textBoxNaviPic" + i.ToString(), false);
+                if (rTextBoxPic.Length > 0 && rTextBoxNaviPic.Length > 0) rTextBoxNaviPic[0].Text = rTextBoxPic[0].Text;
+            }
+        }
+
+        /// <summary>
         /// Unlike copying, preview has no licence gate and no lazy-image or base-shop conversion.
         /// </summary>
         private void btnView_Click(object sender, EventArgs e)
@@ -1013,6 +1027,7 @@ namespace TaobaoDecoration
             this.labelCopyToRight.Size = new System.Drawing.Size(17, 12);
             this.labelCopyToRight.TabIndex = 55;
             this.labelCopyToRight.Text = "→";
+            this.labelCopyToRight.Click += new System.EventHandler(this.labelCopyToRight_Click);
             // 
             // label2
             // 
