@@ -272,6 +272,23 @@ public class Issue5ModuleTests
     }
 
     [Fact]
+    public void FullGorgeousCodeTakesTheChosenTargetEffectAndDuration()
+    {
+        Ui.WorkDir();
+        var f = new fullGorgeous(Ui.Status());
+        Ui.Find<ComboBox>(f, "comboBoxNewWin").SelectedIndex = 1;
+        Ui.Find<ComboBox>(f, "comboBoxCartoon").SelectedIndex = 0;
+        Set(f, "textBoxEasingTime", "0.9");
+        foreach (string code in new[] { Page(f), Ui.Copy(f, "buttonFSGetCode_Click") })
+        {
+            Assert.Equal(6, code.Split(new[] { "target=\"_self\"" }, StringSplitOptions.None).Length - 1);
+            Assert.Contains("'contentCls': 'BannerContentCss3-bg','navCls': 'BannerNavCss3','effect': 'fade'", code);
+            Assert.Contains("'contentCls': 'BannerContentCss3','navCls': 'BannerNavCss3','effect': 'scrolly'", code);
+            Assert.Equal(3, code.Split(new[] { "'duration':0.9," }, StringSplitOptions.None).Length - 1);
+        }
+    }
+
+    [Fact]
     public void FullGorgeousKeepsItsFieldsInTincalIniAndExportedFiles()
     {
         string file = Path.Combine(Ui.WorkDir(), "gorgeous-export.ini");
@@ -322,6 +339,17 @@ public class Issue5ModuleTests
         Assert.Contains("[多背景固定]", File.ReadAllText(Path.Combine(Ui.WorkDir(), "weltavik.ini")));
         Ui.Click(f, "buttonClear_Click");
         Assert.Equal(new[] { "", "", "" }, new[] { Text(f, "textBoxPic"), Text(f, "textBoxFixPic"), Text(f, "textBoxLink") });
+    }
+
+    [Fact]
+    public void FullMulFixLinkOpensInTheChosenWindow()
+    {
+        Ui.WorkDir();
+        var f = new fullMulFix(Ui.Status());
+        Set(f, "textBoxLink", "http://item.test/1");
+        Assert.Contains("href=\"http://item.test/1\" target=\"_blank\"", Ui.Copy(f, "buttonFSGetCode_Click"));
+        Ui.Find<ComboBox>(f, "comboBoxNewWin").SelectedIndex = 1;
+        Assert.Contains("href=\"http://item.test/1\" target=\"_self\"", Page(f));
     }
 
     // ---- singleFull ----

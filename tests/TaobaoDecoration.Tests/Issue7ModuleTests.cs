@@ -281,6 +281,24 @@ public class Issue7ModuleTests
     }
 
     [Fact]
+    public void PopHoriSoldCountAndPriceTakeTheChosenFonts()
+    {
+        Ui.FreshWorkDir();
+        using (var form = new PopHori(Ui.Status()))
+        {
+            Ui.Find<ComboBox>(form, "comboBoxSellFont").SelectedIndex = 4;
+            Ui.Find<ComboBox>(form, "comboBoxPriceFont").SelectedIndex = 11;
+            Ui.Find<TextBox>(form, "textBoxPrice1").Text = "99";
+            string page = Ui.PreviewPage(() => Ui.Click(form, "btnView_Click"));
+            Assert.Contains("text-align:center;font-family:隶书; color:", page);
+            Assert.Contains("font-family:impact,arial;line-height:50px;\">￥99</div>", page);
+            Assert.Contains("font-family:microsoft yahei;\">", page);
+            Assert.Equal(new[] { Copied }, Ui.Messages(() => Ui.Click(form, "buttonFSGetCode_Click")));
+            Assert.Contains("font-family:impact,arial;line-height:50px;", Clipboard.GetText());
+        }
+    }
+
+    [Fact]
     public void PopHoriCopiesTheCodeWrappedForTheBaseShop()
     {
         Ui.FreshWorkDir();

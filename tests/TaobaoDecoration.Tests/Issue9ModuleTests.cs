@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using TaobaoDecoration;
@@ -364,6 +365,18 @@ public class Issue9ModuleTests
     }
 
     [Fact]
+    public void Sides8ArrowCopiesPicturesIntoTheNavigationColumn()
+    {
+        using (var f = Open("sides8"))
+        {
+            Fill(f, "textBoxPic", 8, "http://img.test/p");
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Ui.Find<Label>(f, "labelCopyToRight"), new object[] { EventArgs.Empty });
+            Assert.Equal("http://img.test/p1", Box(f, "textBoxNaviPic1").Text);
+            Assert.Equal("http://img.test/p8", Box(f, "textBoxNaviPic8").Text);
+        }
+    }
+
+    [Fact]
     public void Sides8KeepsItsFields()
     {
         KeepsFields("sides8", "weltavik.ini", "左右相当",
@@ -464,6 +477,21 @@ public class Issue9ModuleTests
             page = Ui.PreviewPage(() => Ui.Click(f, "btnView_Click"));
             Assert.Contains("style=\"width:990px;", page);
             Assert.Contains("style=\"width:" + big990 + "px;height:430px;\"", page);
+        }
+    }
+
+    [Theory]
+    [InlineData("solid6", "'effect': 'scrollx'")]
+    [InlineData("solid8", "'effect': 'fade'")]
+    public void SolidTabsTakeTheChosenEffectEasingAndDuration(string name, string effect)
+    {
+        using (var f = Open(name))
+        {
+            Ui.Find<ComboBox>(f, "comboBoxEasing").SelectedIndex = 7;
+            Box(f, "textBoxEasingTime").Text = "0.8";
+            string tabs = effect + ",'easing': 'bounceIn','duration': 0.8,'autoplay'";
+            Assert.Contains(tabs, Ui.PreviewPage(() => Ui.Click(f, "btnView_Click")));
+            Assert.Contains(tabs, Copy(f, "亲，已自动复制到剪贴板~"));
         }
     }
 
