@@ -23,7 +23,7 @@ public class CellModuleTests
     {
         using (var form = Open())
         {
-            string page = Ui.PreviewPage(() => Ui.Click(form, "btnPreview_Click"));
+            string page = Ui.Preview(form, "btnPreview_Click");
             Assert.Contains("<a href=\"http://shop.example/a\" target=\"_blank\"><img src=\"http://img.example/1.jpg\" width=\"180\" height=\"180\" alt=\"first\"", page);
             Assert.Contains("src=\"http://img.example/3.jpg\"", page);
             Assert.DoesNotContain("empty-cell", page);

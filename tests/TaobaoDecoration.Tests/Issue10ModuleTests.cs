@@ -26,15 +26,6 @@ public class Issue10ModuleTests
         return dir;
     }
 
-    static string Preview(Form form)
-    {
-        return Ui.PreviewPage(() => Ui.Click(form, "btnView_Click"));
-    }
-
-    static string Text(Form form, string name) => Ui.Find<Control>(form, name).Text;
-
-    static void Set(Form form, string name, string text) => Ui.Find<Control>(form, name).Text = text;
-
     // ---- naviCSS ----
 
     [Fact]
@@ -123,7 +114,7 @@ public class Issue10ModuleTests
 
                 Assert.Empty(Ui.Messages(() => picture.Text = server + "nav.png"));
                 Assert.Equal(new Size(7, 5), Ui.Find<Button>(form, "btnNavi2").BackgroundImage.Size);
-                Assert.Equal(new[] { "图片加载失败，是否图片地址错误？" }, Ui.Messages(() => Set(form, "textBoxSndPic", server + "missing.png")));
+                Assert.Equal(new[] { "图片加载失败，是否图片地址错误？" }, Ui.Messages(() => Ui.Set(form, "textBoxSndPic", server + "missing.png")));
                 Assert.Null(Ui.Find<Button>(form, "btnSnd1").BackgroundImage);
                 Assert.StartsWith(".skin-box-bd{background:url(" + server + "nav.png);}", Ui.Copy(form, "btnCSS_Click"));
 
@@ -148,7 +139,7 @@ public class Issue10ModuleTests
         {
             form.Show();
             Ui.PickColour(() => Ui.Click(form, "panelNaviBd_MouseClick"), Color.DarkGoldenrod);
-            Assert.Equal("#b8860b", Text(form, "textBoxTeach"));
+            Assert.Equal("#b8860b", Ui.Text(form, "textBoxTeach"));
             Assert.Contains(" .skin-box-bd .menu-list .menu{background:#b8860b;", Ui.Copy(form, "btnCSS_Click"));
             form.Close();
         }
@@ -180,7 +171,7 @@ public class Issue10ModuleTests
         {
             form.Show();
             Ui.PickColour(() => Ui.Click(form, "panelAllTitle_MouseClick"), green);
-            Set(form, "textBoxFirPicMou", "http://img.example/hover.png");
+            Ui.Set(form, "textBoxFirPicMou", "http://img.example/hover.png");
             form.Close();
         }
         Assert.Contains("[导航CSS]", File.ReadAllText(Path.Combine(dir, "weltavik.ini")));
@@ -188,17 +179,17 @@ public class Issue10ModuleTests
         {
             Assert.Equal(green.ToArgb(), Ui.Find<Panel>(form, "panelAllTitle").BackColor.ToArgb());
             Assert.Equal(green.ToArgb(), Ui.Find<Button>(form, "btnAllCat").ForeColor.ToArgb());
-            Assert.Equal("http://img.example/hover.png", Text(form, "textBoxFirPicMou"));
+            Assert.Equal("http://img.example/hover.png", Ui.Text(form, "textBoxFirPicMou"));
 
             string file = Path.Combine(dir, "navi-export.ini");
             File.Delete(file);
             Ui.ChooseFile(() => Ui.Click(form, "toolStripOut_Click"), file);
             Assert.Contains("[导航CSS]", File.ReadAllText(file));
             Ui.PickColour(() => Ui.Click(form, "panelAllTitle_MouseClick"), Color.FromArgb(1, 1, 1));
-            Set(form, "textBoxFirPicMou", "");
+            Ui.Set(form, "textBoxFirPicMou", "");
             Assert.Equal(new[] { "导入完成！" }, Ui.ChooseFile(() => Ui.Click(form, "toolStripInport_Click"), file));
             Assert.Equal(green.ToArgb(), Ui.Find<Button>(form, "btnAllCat").ForeColor.ToArgb());
-            Assert.Equal("http://img.example/hover.png", Text(form, "textBoxFirPicMou"));
+            Assert.Equal("http://img.example/hover.png", Ui.Text(form, "textBoxFirPicMou"));
         }
     }
 
@@ -212,18 +203,18 @@ public class Issue10ModuleTests
         {
             Ui.Click(form, "buttonAdd_Click");
             Ui.Click(form, "buttonAdd_Click");
-            Assert.Equal("6", Text(form, "textBoxPicNum"));
-            Set(form, "textBoxMouse6", "第六");
-            Assert.Contains(">第六</A></li>", Preview(form));
+            Assert.Equal("6", Ui.Text(form, "textBoxPicNum"));
+            Ui.Set(form, "textBoxMouse6", "第六");
+            Assert.Contains(">第六</A></li>", Ui.Preview(form));
             for (int i = 0; i < 4; i++) Ui.Click(form, "buttonSub_Click");
             Assert.Equal(new[] { "轮播数目不能小于2!" }, Ui.Messages(() => Ui.Click(form, "buttonSub_Click")));
-            Assert.Equal(2, Regex.Matches(Preview(form), "<li style=").Count);
-            Set(form, "textBoxPicNum", "4");
+            Assert.Equal(2, Regex.Matches(Ui.Preview(form), "<li style=").Count);
+            Ui.Set(form, "textBoxPicNum", "4");
             Ui.Click(form, "textNavi_MouseLeave");
-            Assert.Equal(4, Regex.Matches(Preview(form), "<li style=").Count);
-            Set(form, "textBoxPicNum", "7");
+            Assert.Equal(4, Regex.Matches(Ui.Preview(form), "<li style=").Count);
+            Ui.Set(form, "textBoxPicNum", "7");
             Assert.Equal(new[] { "数值超过范围！" }, Ui.Messages(() => Ui.Click(form, "textNavi_MouseLeave")));
-            Assert.Equal("4", Text(form, "textBoxPicNum"));
+            Assert.Equal("4", Ui.Text(form, "textBoxPicNum"));
         }
     }
 
@@ -233,14 +224,14 @@ public class Issue10ModuleTests
         Fresh();
         using (var form = new textNavi(Ui.Status()))
         {
-            Set(form, "textBoxWidth", "750");
-            Set(form, "textBoxHeight", "300");
-            Set(form, "textBoxTop", "200");
-            Set(form, "textBoxEasingTime", "2");
+            Ui.Set(form, "textBoxWidth", "750");
+            Ui.Set(form, "textBoxHeight", "300");
+            Ui.Set(form, "textBoxTop", "200");
+            Ui.Set(form, "textBoxEasingTime", "2");
             Ui.Find<ComboBox>(form, "comboBoxCartoon").SelectedIndex = 2;
             // The status MainForm passes is never "false", so the easing list is not limited.
             Assert.Empty(Ui.Messages(() => Ui.Find<ComboBox>(form, "comboBoxEasing").SelectedIndex = 10));
-            string page = Preview(form);
+            string page = Ui.Preview(form);
             Assert.Contains("<img style=\"WIDTH: 750px; HEIGHT: 300px\"", page);
             Assert.Contains("WIDTH: 149px;", page);
             Assert.Contains("top:200px;", page);
@@ -256,7 +247,7 @@ public class Issue10ModuleTests
         using (var form = new textNavi(Ui.Status()))
         {
             Ui.Find<ComboBox>(form, "comboBoxNewWin").SelectedIndex = 1;
-            Assert.Contains("href=\"http://item.example/item.htm?id=1001\" target=_self >", Preview(form));
+            Assert.Contains("href=\"http://item.example/item.htm?id=1001\" target=_self >", Ui.Preview(form));
         }
     }
 
@@ -266,9 +257,9 @@ public class Issue10ModuleTests
         Fresh();
         using (var form = new textNavi(Ui.Status()))
         {
-            Assert.Contains("'autoplay':true,", Preview(form));
+            Assert.Contains("'autoplay':true,", Ui.Preview(form));
             Ui.Find<CheckBox>(form, "checkBoxAutoPlay").Checked = false;
-            Assert.Contains("'autoplay':false,", Preview(form));
+            Assert.Contains("'autoplay':false,", Ui.Preview(form));
         }
     }
 
@@ -281,7 +272,7 @@ public class Issue10ModuleTests
             Ui.PickColour(() => Ui.Click(form, "panelBackColor_MouseClick"), Color.FromArgb(0x12, 0x34, 0x56));
             Ui.PickColour(() => Ui.Click(form, "panelTextColor_MouseClick"), Color.FromArgb(0x65, 0x43, 0x21));
             Assert.Equal(Color.FromArgb(0x12, 0x34, 0x56).ToArgb(), Ui.Find<Panel>(form, "panelBackColor").BackColor.ToArgb());
-            string page = Preview(form);
+            string page = Ui.Preview(form);
             Assert.Equal(5, Regex.Matches(page, "BACKGROUND:#123456; FLOAT: left;").Count);
             Assert.Equal(5, Regex.Matches(page, "COLOR: #654321; TEXT-INDENT").Count);
         }
@@ -293,10 +284,10 @@ public class Issue10ModuleTests
         Fresh();
         using (var form = new textNavi(Ui.Status()))
         {
-            string tmall = Preview(form);
+            string tmall = Ui.Preview(form);
             Assert.Contains("sn-simple-logo\" style=\"Z-INDEX: 99; FILTER: progid:DXImageTransform.Microsoft.Alpha(opacity=70); ;", tmall);
             Ui.Find<RadioButton>(form, "radioBtnCShop").Checked = true;
-            Assert.Contains("footer-more-trigger\" style=\"Z-INDEX: 99; FILTER: progid:DXImageTransform.Microsoft.Alpha(opacity=70); left: -15px;", Preview(form));
+            Assert.Contains("footer-more-trigger\" style=\"Z-INDEX: 99; FILTER: progid:DXImageTransform.Microsoft.Alpha(opacity=70); left: -15px;", Ui.Preview(form));
             Ui.Find<RadioButton>(form, "radioBtnBaseShop").Checked = true;
             string basic = Ui.Copy(form, "buttonFSGetCode_Click");
             Assert.Matches("^<div class=\"J_TWidget\" data-widget-config=\"\\{'effect': 'fade', 'circular': true ,'contentCls':'decor\\d{14}fu'\\}\" data-widget-type=\"Tabs\"> \r\n<div class=\"decor\\d{14}fu\" style=\"height: 440px;\">", basic);
@@ -310,7 +301,7 @@ public class Issue10ModuleTests
         Fresh();
         using (var form = new textNavi(Ui.Status()))
         {
-            string page = Preview(form);
+            string page = Ui.Preview(form);
             Assert.Contains("950px", page);
             Assert.Contains("data-ks-lazyload=\"http://img.example/imgextra/banner1.jpg\"", page);
             Assert.Equal(5, Regex.Matches(page, ">淘宝装修助手</A></li>").Count);
@@ -335,14 +326,14 @@ public class Issue10ModuleTests
         Fresh();
         using (var form = new textNavi(Ui.Status()))
         {
-            Func<string, IEnumerable<string>> column = name => Enumerable.Range(1, 5).Select(i => Text(form, name + i));
+            Func<string, IEnumerable<string>> column = name => Enumerable.Range(1, 5).Select(i => Ui.Text(form, name + i));
             Ui.Click(form, "labelClearPic_Click");
             Assert.All(column("textBoxPic"), t => Assert.Equal("", t));
             Assert.All(column("textBoxLink"), t => Assert.NotEqual("", t));
             Ui.Click(form, "labelClearLink_Click");
             Assert.All(column("textBoxLink"), t => Assert.Equal("", t));
             Assert.All(column("textBoxMouse"), t => Assert.NotEqual("", t));
-            Set(form, "textBoxPic3", "http://img.example/3.jpg");
+            Ui.Set(form, "textBoxPic3", "http://img.example/3.jpg");
             Ui.Click(form, "buttonClear_Click");
             Assert.All(column("textBoxPic").Concat(column("textBoxMouse")), t => Assert.Equal("", t));
         }
@@ -356,29 +347,29 @@ public class Issue10ModuleTests
         {
             form.Show();
             Ui.Click(form, "buttonAdd_Click");
-            Set(form, "textBoxPic6", "http://img.example/six.jpg");
-            Set(form, "textBoxMouse1", "首页");
-            Set(form, "textBoxWidth", "800");
+            Ui.Set(form, "textBoxPic6", "http://img.example/six.jpg");
+            Ui.Set(form, "textBoxMouse1", "首页");
+            Ui.Set(form, "textBoxWidth", "800");
             Ui.PickColour(() => Ui.Click(form, "panelBackColor_MouseClick"), Color.FromArgb(0x12, 0x34, 0x56));
             form.Close();
         }
         Assert.Contains("[TextNavi]", File.ReadAllText(Path.Combine(dir, "weltavik.ini")));
         using (var form = new textNavi(Ui.Status()))
         {
-            Assert.Equal("6", Text(form, "textBoxPicNum"));
-            Assert.Equal("http://img.example/six.jpg", Text(form, "textBoxPic6"));
-            Assert.Equal("首页", Text(form, "textBoxMouse1"));
-            Assert.Equal("800", Text(form, "textBoxWidth"));
+            Assert.Equal("6", Ui.Text(form, "textBoxPicNum"));
+            Assert.Equal("http://img.example/six.jpg", Ui.Text(form, "textBoxPic6"));
+            Assert.Equal("首页", Ui.Text(form, "textBoxMouse1"));
+            Assert.Equal("800", Ui.Text(form, "textBoxWidth"));
             Assert.Equal(Color.FromArgb(0x12, 0x34, 0x56).ToArgb(), Ui.Find<Panel>(form, "panelBackColor").BackColor.ToArgb());
 
             string file = Path.Combine(dir, "textnavi-export.ini");
             File.Delete(file);
             Ui.ChooseFile(() => Ui.Click(form, "toolStripOut_Click"), file);
-            Set(form, "textBoxMouse1", "x");
-            Set(form, "textBoxWidth", "700");
+            Ui.Set(form, "textBoxMouse1", "x");
+            Ui.Set(form, "textBoxWidth", "700");
             Assert.Equal(new[] { "导入完成！" }, Ui.ChooseFile(() => Ui.Click(form, "toolStripInport_Click"), file));
-            Assert.Equal("首页", Text(form, "textBoxMouse1"));
-            Assert.Equal("800", Text(form, "textBoxWidth"));
+            Assert.Equal("首页", Ui.Text(form, "textBoxMouse1"));
+            Assert.Equal("800", Ui.Text(form, "textBoxWidth"));
         }
     }
 
@@ -390,11 +381,11 @@ public class Issue10ModuleTests
         Fresh();
         using (var form = new onlineHuman(Ui.Status()))
         {
-            Set(form, "textBoxWW2", "小二");
-            Set(form, "textBoxName1", "阿朱");
-            Set(form, "textBoxAfterName3", "阿紫");
-            Set(form, "textBoxSuggName1", "阿碧");
-            string page = Preview(form);
+            Ui.Set(form, "textBoxWW2", "小二");
+            Ui.Set(form, "textBoxName1", "阿朱");
+            Ui.Set(form, "textBoxAfterName3", "阿紫");
+            Ui.Set(form, "textBoxSuggName1", "阿碧");
+            string page = Ui.Preview(form);
             Assert.Equal(10, Regex.Matches(page, "realonline\\.aw").Count);
             Assert.Equal(3, Regex.Matches(page, "uid=%E5%B0%8F%E4%BA%8C&").Count);
             int pre = page.IndexOf(">阿朱</a>"), after = page.IndexOf(">阿紫</a>"), advice = page.IndexOf(">阿碧</a>");
@@ -409,12 +400,12 @@ public class Issue10ModuleTests
         Fresh();
         using (var form = new onlineHuman(Ui.Status()))
         {
-            Assert.Contains("<div style=\"width:950px;\">  <div style=\"height:99px;\">", Preview(form));
+            Assert.Contains("<div style=\"width:950px;\">  <div style=\"height:99px;\">", Ui.Preview(form));
             Ui.Find<ComboBox>(form, "cbBorder").SelectedIndex = 2;
             Ui.Find<CheckBox>(form, "cBShowBackPic").Checked = true;
-            Set(form, "tBBackPic", "http://img.example/back.jpg");
-            Set(form, "textBoxWidth", "990");
-            string page = Preview(form);
+            Ui.Set(form, "tBBackPic", "http://img.example/back.jpg");
+            Ui.Set(form, "textBoxWidth", "990");
+            string page = Ui.Preview(form);
             Assert.Contains("<div style=\"width:990px;\">  <div style=\"height:99px;border:solid 1px #0033FF;background-image:url(http://img.example/back.jpg);\">", page);
             Assert.Contains("float:right;width:850px;", page);
             Assert.Contains("margin:9px 5px 0px 5px;", page);
@@ -428,11 +419,11 @@ public class Issue10ModuleTests
         using (var form = new onlineHuman(Ui.Status()))
         {
             Ui.PickColour(() => Ui.Click(form, "panelPre_MouseClick"), Color.FromArgb(0x12, 0x34, 0x56));
-            Assert.Equal("#123456", Text(form, "textBoxPreBack"));
-            Set(form, "textBoxAdviceBack", "#654321");
+            Assert.Equal("#123456", Ui.Text(form, "textBoxPreBack"));
+            Ui.Set(form, "textBoxAdviceBack", "#654321");
             Ui.Click(form, "textBoxAdviceBack_MouseLeave");
             Assert.Equal(Color.FromArgb(0x65, 0x43, 0x21).ToArgb(), Ui.Find<Panel>(form, "panelAdvice").BackColor.ToArgb());
-            string page = Preview(form);
+            string page = Ui.Preview(form);
             Assert.Matches("background-color:#123456;color:#FFFFFF;\">\\s+售前客服", page);
             Assert.Matches("background-color:#0033FF;color:#FFFFFF;\">\\s+售后客服", page);
             Assert.Matches("background-color:#654321;color:#FFFFFF;\">\\s+投述建议", page);
@@ -458,15 +449,15 @@ public class Issue10ModuleTests
         using (var form = new onlineHuman(Ui.Status()))
         {
             Ui.Click(form, "buttonClear_Click");
-            Assert.All(Enumerable.Range(1, 6), i => Assert.Equal("", Text(form, "textBoxBg" + i)));
-            Assert.Equal("周星星", Text(form, "textBoxName1"));
-            Assert.NotEqual("", Text(form, "textBoxAfterBg1"));
-            Set(form, "textBoxBg2", "http://img.example/2.jpg");
+            Assert.All(Enumerable.Range(1, 6), i => Assert.Equal("", Ui.Text(form, "textBoxBg" + i)));
+            Assert.Equal("周星星", Ui.Text(form, "textBoxName1"));
+            Assert.NotEqual("", Ui.Text(form, "textBoxAfterBg1"));
+            Ui.Set(form, "textBoxBg2", "http://img.example/2.jpg");
             Ui.Click(form, "labelClearPic_Click");
-            Assert.Equal("", Text(form, "textBoxBg2"));
+            Assert.Equal("", Ui.Text(form, "textBoxBg2"));
             Ui.Click(form, "labelClearAfterBg_Click");
-            Assert.All(Enumerable.Range(1, 3), i => Assert.Equal("", Text(form, "textBoxAfterBg" + i)));
-            Assert.NotEqual("", Text(form, "textBoxSuggBg1"));
+            Assert.All(Enumerable.Range(1, 3), i => Assert.Equal("", Ui.Text(form, "textBoxAfterBg" + i)));
+            Assert.NotEqual("", Ui.Text(form, "textBoxSuggBg1"));
         }
     }
 
@@ -477,9 +468,9 @@ public class Issue10ModuleTests
         using (var form = new onlineHuman(Ui.Status()))
         {
             form.Show();
-            Set(form, "textBoxName2", "小龙女");
-            Set(form, "textBoxSuggWW1", "kefu9");
-            Set(form, "textBoxAfterBack", "#112233");
+            Ui.Set(form, "textBoxName2", "小龙女");
+            Ui.Set(form, "textBoxSuggWW1", "kefu9");
+            Ui.Set(form, "textBoxAfterBack", "#112233");
             Ui.Find<ComboBox>(form, "cbBorder").SelectedIndex = 2;
             Ui.Find<RadioButton>(form, "radioBtnBaseShop").Checked = true;
             form.Close();
@@ -487,8 +478,8 @@ public class Issue10ModuleTests
         Assert.Contains("[真人客服]", File.ReadAllText(Path.Combine(dir, "weltavik.ini")));
         using (var form = new onlineHuman(Ui.Status()))
         {
-            Assert.Equal("小龙女", Text(form, "textBoxName2"));
-            Assert.Equal("kefu9", Text(form, "textBoxSuggWW1"));
+            Assert.Equal("小龙女", Ui.Text(form, "textBoxName2"));
+            Assert.Equal("kefu9", Ui.Text(form, "textBoxSuggWW1"));
             Assert.Equal(Color.FromArgb(0x11, 0x22, 0x33).ToArgb(), Ui.Find<Panel>(form, "panelAfter").BackColor.ToArgb());
             Assert.Equal(2, Ui.Find<ComboBox>(form, "cbBorder").SelectedIndex);
             Assert.True(Ui.Find<RadioButton>(form, "radioBtnBaseShop").Checked);
@@ -496,10 +487,10 @@ public class Issue10ModuleTests
             string file = Path.Combine(dir, "human-export.ini");
             File.Delete(file);
             Ui.ChooseFile(() => Ui.Click(form, "toolStripOut_Click"), file);
-            Set(form, "textBoxName2", "x");
+            Ui.Set(form, "textBoxName2", "x");
             Ui.Find<ComboBox>(form, "cbBorder").SelectedIndex = 0;
             Assert.Equal(new[] { "导入完成！" }, Ui.ChooseFile(() => Ui.Click(form, "toolStripInport_Click"), file));
-            Assert.Equal("小龙女", Text(form, "textBoxName2"));
+            Assert.Equal("小龙女", Ui.Text(form, "textBoxName2"));
             Assert.Equal(2, Ui.Find<ComboBox>(form, "cbBorder").SelectedIndex);
         }
     }
@@ -514,15 +505,15 @@ public class Issue10ModuleTests
         {
             for (int i = 0; i < 8; i++) Ui.Click(form, "buttonAdd_Click");
             Ui.Click(form, "buttonAdd_Click");
-            Assert.Equal("10", Text(form, "textBoxPicNum"));
-            Set(form, "textBoxPic10", "http://img.example/ten.jpg");
+            Assert.Equal("10", Ui.Text(form, "textBoxPicNum"));
+            Ui.Set(form, "textBoxPic10", "http://img.example/ten.jpg");
             Assert.Contains("data-ks-lazyload=\"http://img.example/ten.jpg\"", Ui.Copy(form, "buttonFSGetCode_Click"));
             for (int i = 0; i < 8; i++) Ui.Click(form, "buttonSub_Click");
             Assert.Equal(new[] { "轮播数目不能小于2!" }, Ui.Messages(() => Ui.Click(form, "buttonSub_Click")));
             Assert.Equal(2, Regex.Matches(Ui.Copy(form, "buttonFSGetCode_Click"), "data-ks-lazyload").Count);
-            Set(form, "textBoxPicNum", "5");
+            Ui.Set(form, "textBoxPicNum", "5");
             Ui.Click(form, "picShop_MouseLeave");
-            Set(form, "textBoxPic5", "http://img.example/five.jpg");
+            Ui.Set(form, "textBoxPic5", "http://img.example/five.jpg");
             Assert.Contains("five.jpg", Ui.Copy(form, "buttonFSGetCode_Click"));
         }
     }
@@ -533,15 +524,15 @@ public class Issue10ModuleTests
         Fresh();
         using (var form = new picShop(Ui.Status()))
         {
-            Set(form, "textBoxHeight", "200");
+            Ui.Set(form, "textBoxHeight", "200");
             Assert.Equal(new[] { "店招，请不要大于150px" }, Ui.Messages(() => Ui.Click(form, "textBoxHeight_MouseLeave")));
-            Assert.Equal("150", Text(form, "textBoxHeight"));
-            Set(form, "textBoxWidth", "80");
-            Set(form, "textBoxTop", "30");
-            Set(form, "textBoxLeft", "100");
-            Set(form, "textBoxAllWidth", "990");
-            Set(form, "textBoxShopMark", "http://img.example/sign.jpg");
-            Set(form, "textBoxMouse2", "新品");
+            Assert.Equal("150", Ui.Text(form, "textBoxHeight"));
+            Ui.Set(form, "textBoxWidth", "80");
+            Ui.Set(form, "textBoxTop", "30");
+            Ui.Set(form, "textBoxLeft", "100");
+            Ui.Set(form, "textBoxAllWidth", "990");
+            Ui.Set(form, "textBoxShopMark", "http://img.example/sign.jpg");
+            Ui.Set(form, "textBoxMouse2", "新品");
             Ui.Find<CheckBox>(form, "checkBoxEnableText").Checked = true;
             string code = Ui.Copy(form, "buttonFSGetCode_Click");
             Assert.StartsWith("<div style=\"width:990px; height:150px; background-image: url(http://img.example/sign.jpg);\"> \r\n<div style = \"padding-top:30px;\">", code);
@@ -558,12 +549,12 @@ public class Issue10ModuleTests
         Fresh();
         using (var form = new picShop(Ui.Status()))
         {
-            string page = Preview(form);
+            string page = Ui.Preview(form);
             Assert.Contains("950px", page);
             Assert.Contains("data-title=\"店铺招牌\"", page);
             Assert.Contains("<div class=\"banner-box\"><div style=\"width:950px; height:150px;", page);
-            Set(form, "textBoxAllWidth", "990");
-            page = Preview(form);
+            Ui.Set(form, "textBoxAllWidth", "990");
+            page = Ui.Preview(form);
             Assert.Contains("990px", page);
             Assert.Contains("<div class=\"banner-box\"><div style=\"width:990px; height:150px;", page);
         }
@@ -575,13 +566,13 @@ public class Issue10ModuleTests
         Fresh();
         using (var form = new picShop(Ui.Status()))
         {
-            Func<string, IEnumerable<string>> column = name => Enumerable.Range(1, 3).Select(i => Text(form, name + i));
+            Func<string, IEnumerable<string>> column = name => Enumerable.Range(1, 3).Select(i => Ui.Text(form, name + i));
             Ui.Click(form, "labelClearPic_Click");
             Assert.All(column("textBoxPic"), t => Assert.Equal("", t));
             Assert.All(column("textBoxLink"), t => Assert.NotEqual("", t));
             Ui.Click(form, "labelClearLink_Click");
             Assert.All(column("textBoxLink"), t => Assert.Equal("", t));
-            Set(form, "textBoxPic1", "http://img.example/1.jpg");
+            Ui.Set(form, "textBoxPic1", "http://img.example/1.jpg");
             Ui.Click(form, "buttonClear_Click");
             Assert.All(column("textBoxPic").Concat(column("textBoxMouse")), t => Assert.Equal("", t));
         }
@@ -595,22 +586,22 @@ public class Issue10ModuleTests
         {
             form.Show();
             Ui.Click(form, "buttonAdd_Click");
-            Set(form, "textBoxPic4", "http://img.example/four.jpg");
-            Set(form, "textBoxWidth", "70");
-            Set(form, "textBoxTop", "40");
-            Set(form, "textBoxLeft", "120");
-            Set(form, "textBoxShopMark", "http://img.example/sign.jpg");
+            Ui.Set(form, "textBoxPic4", "http://img.example/four.jpg");
+            Ui.Set(form, "textBoxWidth", "70");
+            Ui.Set(form, "textBoxTop", "40");
+            Ui.Set(form, "textBoxLeft", "120");
+            Ui.Set(form, "textBoxShopMark", "http://img.example/sign.jpg");
             form.Close();
         }
         Assert.Contains("[PicShop]", File.ReadAllText(Path.Combine(dir, "tincal.ini")));
         using (var form = new picShop(Ui.Status()))
         {
-            Assert.Equal("4", Text(form, "textBoxPicNum"));
-            Assert.Equal("http://img.example/four.jpg", Text(form, "textBoxPic4"));
-            Assert.Equal("70", Text(form, "textBoxWidth"));
-            Assert.Equal("40", Text(form, "textBoxTop"));
-            Assert.Equal("120", Text(form, "textBoxLeft"));
-            Assert.Equal("http://img.example/sign.jpg", Text(form, "textBoxShopMark"));
+            Assert.Equal("4", Ui.Text(form, "textBoxPicNum"));
+            Assert.Equal("http://img.example/four.jpg", Ui.Text(form, "textBoxPic4"));
+            Assert.Equal("70", Ui.Text(form, "textBoxWidth"));
+            Assert.Equal("40", Ui.Text(form, "textBoxTop"));
+            Assert.Equal("120", Ui.Text(form, "textBoxLeft"));
+            Assert.Equal("http://img.example/sign.jpg", Ui.Text(form, "textBoxShopMark"));
         }
     }
 
@@ -622,12 +613,12 @@ public class Issue10ModuleTests
         Fresh();
         using (var form = new redAccordion(Ui.Status()))
         {
-            Set(form, "textBoxSlogan", "夏日特卖");
-            Set(form, "textBoxTheme5", "压轴");
-            Set(form, "textBoxTitle2", "连衣裙");
-            Set(form, "textBoxPrice4", "88");
-            Set(form, "textBoxLink1", "http://item.example/1");
-            string page = Preview(form);
+            Ui.Set(form, "textBoxSlogan", "夏日特卖");
+            Ui.Set(form, "textBoxTheme5", "压轴");
+            Ui.Set(form, "textBoxTitle2", "连衣裙");
+            Ui.Set(form, "textBoxPrice4", "88");
+            Ui.Set(form, "textBoxLink1", "http://item.example/1");
+            string page = Ui.Preview(form);
             Assert.Contains("<strong>夏日特卖</strong>", page);
             Assert.Equal(5, Regex.Matches(page, ">TOP\\d</TD>").Count);
             Assert.Contains("<DIV class=\"biaoti ks-active\"><DIV class=ks-icon><TABLE height=30 cellSpacing=0 cellPadding=0 width=180 align=center><TBODY><TR><TD align=middle width=60>TOP1</TD>", page);
@@ -635,8 +626,8 @@ public class Issue10ModuleTests
             Assert.Contains(">连衣裙</font>", page);
             Assert.Contains(">88</span>", page);
             Assert.Contains("<A href=\"http://item.example/1\" target=_blank>", page);
-            Set(form, "textBoxPic3", "");
-            Assert.DoesNotContain(">TOP3</TD>", Preview(form));
+            Ui.Set(form, "textBoxPic3", "");
+            Assert.DoesNotContain(">TOP3</TD>", Ui.Preview(form));
         }
     }
 
@@ -650,7 +641,7 @@ public class Issue10ModuleTests
             Ui.PickColour(() => Ui.Click(form, "panelTitleColor_MouseClick"), Color.FromArgb(0x23, 0x45, 0x67));
             Ui.PickColour(() => Ui.Click(form, "panelFontColor_MouseClick"), Color.FromArgb(0x34, 0x56, 0x78));
             Assert.Equal(Color.FromArgb(0x34, 0x56, 0x78).ToArgb(), Ui.Find<Panel>(form, "panelFontColor").BackColor.ToArgb());
-            string page = Preview(form);
+            string page = Ui.Preview(form);
             Assert.Equal(5, Regex.Matches(page, "COLOR: #123456\">666</span>").Count);
             Assert.Equal(5, Regex.Matches(page, "color: #234567\">特价商品").Count);
             Assert.Contains("color=#345678><strong>淘宝装修助手</strong>", page);
@@ -676,7 +667,7 @@ public class Issue10ModuleTests
         Fresh();
         using (var form = new redAccordion(Ui.Status()))
         {
-            Func<string, IEnumerable<string>> column = name => Enumerable.Range(1, 5).Select(i => Text(form, name + i));
+            Func<string, IEnumerable<string>> column = name => Enumerable.Range(1, 5).Select(i => Ui.Text(form, name + i));
             Ui.Click(form, "labelClearPic_Click");
             Assert.All(column("textBoxPic"), t => Assert.Equal("", t));
             Assert.All(column("textBoxLink"), t => Assert.NotEqual("", t));
@@ -685,7 +676,7 @@ public class Issue10ModuleTests
             Assert.All(column("textBoxTitle"), t => Assert.NotEqual("", t));
             Ui.Click(form, "buttonClear_Click");
             Assert.All(column("textBoxTheme").Concat(column("textBoxTitle")).Concat(column("textBoxPrice")), t => Assert.Equal("", t));
-            Assert.Equal("淘宝装修助手", Text(form, "textBoxSlogan"));
+            Assert.Equal("淘宝装修助手", Ui.Text(form, "textBoxSlogan"));
         }
     }
 
@@ -696,17 +687,17 @@ public class Issue10ModuleTests
         using (var form = new redAccordion(Ui.Status()))
         {
             form.Show();
-            Set(form, "textBoxTitle2", "新标题");
-            Set(form, "textBoxPrice5", "99");
-            Set(form, "textBoxPic1", "http://img.example/1.jpg");
+            Ui.Set(form, "textBoxTitle2", "新标题");
+            Ui.Set(form, "textBoxPrice5", "99");
+            Ui.Set(form, "textBoxPic1", "http://img.example/1.jpg");
             form.Close();
         }
         Assert.Contains("[红色手风琴]", File.ReadAllText(Path.Combine(dir, "weltavik.ini")));
         using (var form = new redAccordion(Ui.Status()))
         {
-            Assert.Equal("新标题", Text(form, "textBoxTitle2"));
-            Assert.Equal("99", Text(form, "textBoxPrice5"));
-            Assert.Equal("http://img.example/1.jpg", Text(form, "textBoxPic1"));
+            Assert.Equal("新标题", Ui.Text(form, "textBoxTitle2"));
+            Assert.Equal("99", Ui.Text(form, "textBoxPrice5"));
+            Assert.Equal("http://img.example/1.jpg", Ui.Text(form, "textBoxPic1"));
         }
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using TaobaoDecoration;
@@ -10,29 +9,9 @@ using Xunit;
 
 public class Issue11ModuleTests
 {
-    static object Call(object form, string method, params object[] args)
-    {
-        return form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
-    }
-
-    static string Text(Form form, string name)
-    {
-        return Ui.Find<Control>(form, name).Text;
-    }
-
-    static void Set(Form form, string name, string text)
-    {
-        Ui.Find<Control>(form, name).Text = text;
-    }
-
     static int Rows(Form form)
     {
         return Ui.AllControls(form).Count(c => Regex.IsMatch(c.Name, @"^textBoxPic\d+$"));
-    }
-
-    static string Preview(Form form)
-    {
-        return Ui.PreviewPage(() => Ui.Click(form, "btnView_Click"));
     }
 
     // horiShutter
@@ -45,13 +24,13 @@ public class Issue11ModuleTests
         {
             Ui.Click(form, "buttonAdd_Click");
             Assert.Equal(4, Rows(form));
-            Set(form, "textBoxPicNum", "9");
+            Ui.Set(form, "textBoxPicNum", "9");
             Assert.Empty(Ui.Messages(() => Ui.Click(form, "horiShutter_MouseLeave")));
             Assert.Equal(9, Rows(form));
-            Set(form, "textBoxPicNum", "11");
+            Ui.Set(form, "textBoxPicNum", "11");
             Assert.Equal(new[] { "数值超过范围！" }, Ui.Messages(() => Ui.Click(form, "horiShutter_MouseLeave")));
-            Assert.Equal("9", Text(form, "textBoxPicNum"));
-            Set(form, "textBoxPicNum", "2");
+            Assert.Equal("9", Ui.Text(form, "textBoxPicNum"));
+            Ui.Set(form, "textBoxPicNum", "2");
             Ui.Click(form, "horiShutter_MouseLeave");
             Assert.Equal(2, Rows(form));
             Assert.Equal(new[] { "轮播数目不能小于2!" }, Ui.Messages(() => Ui.Click(form, "buttonSub_Click")));
@@ -79,12 +58,12 @@ public class Issue11ModuleTests
         using (var form = new horiShutter(Ui.Status()))
         {
             Ui.Click(form, "buttonAdd_Click");
-            Set(form, "textBoxLink1", "http://shop.example/1");
-            Set(form, "textBoxLink3", "http://shop.example/3");
+            Ui.Set(form, "textBoxLink1", "http://shop.example/1");
+            Ui.Set(form, "textBoxLink3", "http://shop.example/3");
             Ui.Click(form, "labelCopyUp2_Click");
-            Call(form, "labelCopyUp_click", Ui.Find<Label>(form, "labelCopyUp4"), EventArgs.Empty);
-            Assert.Equal("http://shop.example/1", Text(form, "textBoxLink2"));
-            Assert.Equal("http://shop.example/3", Text(form, "textBoxLink4"));
+            Ui.Call(form, "labelCopyUp_click", Ui.Find<Label>(form, "labelCopyUp4"), EventArgs.Empty);
+            Assert.Equal("http://shop.example/1", Ui.Text(form, "textBoxLink2"));
+            Assert.Equal("http://shop.example/3", Ui.Text(form, "textBoxLink4"));
         }
     }
 
@@ -95,13 +74,13 @@ public class Issue11ModuleTests
         using (var form = new horiShutter(Ui.Status()))
         {
             Ui.Click(form, "buttonAdd_Click");
-            Set(form, "textBoxPic4", "http://img.example/4.jpg");
-            Set(form, "textBoxTheme4", "第四");
-            Set(form, "textBoxWidth", "990");
-            Set(form, "textBoxHeight", "300");
+            Ui.Set(form, "textBoxPic4", "http://img.example/4.jpg");
+            Ui.Set(form, "textBoxTheme4", "第四");
+            Ui.Set(form, "textBoxWidth", "990");
+            Ui.Set(form, "textBoxHeight", "300");
             Ui.Click(form, "textBoxWidth_MouseLeave");
-            Assert.Equal("862", Text(form, "textBoxBestPicWidth"));
-            string page = Preview(form);
+            Assert.Equal("862", Ui.Text(form, "textBoxBestPicWidth"));
+            string page = Ui.Preview(form);
             Assert.Equal(4, Regex.Matches(page, "data-ks-lazyload=").Count);
             Assert.Contains("data-ks-lazyload=\"http://img.example/4.jpg\"", page);
             Assert.Contains(">第四</a>", page);
@@ -140,7 +119,7 @@ public class Issue11ModuleTests
         using (var form = new horiShutter(Ui.Status()))
         {
             Ui.Click(form, "buttonAdd_Click");
-            Set(form, "textBoxPic4", "http://img.example/4.jpg");
+            Ui.Set(form, "textBoxPic4", "http://img.example/4.jpg");
             Ui.Click(form, "buttonClear_Click");
             Assert.All(Ui.AllControls(form).Where(c => Regex.IsMatch(c.Name, @"^textBox(Pic|Link|Theme)\d+$")), c => Assert.Equal("", c.Text));
         }
@@ -154,31 +133,31 @@ public class Issue11ModuleTests
         using (var form = new horiShutter(Ui.Status()))
         {
             form.Show();
-            Set(form, "textBoxPicNum", "8");
+            Ui.Set(form, "textBoxPicNum", "8");
             Ui.Click(form, "horiShutter_MouseLeave");
-            Set(form, "textBoxPic8", "http://img.example/8.jpg");
-            Set(form, "textBoxLink8", "http://shop.example/8");
-            Set(form, "textBoxTheme8", "第八");
-            Set(form, "textBoxWidth", "900");
-            Set(form, "textBoxHeight", "420");
-            Call(form, "SaveDecoration", exported);
+            Ui.Set(form, "textBoxPic8", "http://img.example/8.jpg");
+            Ui.Set(form, "textBoxLink8", "http://shop.example/8");
+            Ui.Set(form, "textBoxTheme8", "第八");
+            Ui.Set(form, "textBoxWidth", "900");
+            Ui.Set(form, "textBoxHeight", "420");
+            Ui.Call(form, "SaveDecoration", exported);
             form.Close();
         }
         Assert.Contains("[梦幻百叶窗]", File.ReadAllText(exported));
         Action<Form> check = form =>
         {
             Assert.Equal(8, Rows(form));
-            Assert.Equal("http://img.example/8.jpg", Text(form, "textBoxPic8"));
-            Assert.Equal("http://shop.example/8", Text(form, "textBoxLink8"));
-            Assert.Equal("第八", Text(form, "textBoxTheme8"));
-            Assert.Equal("900", Text(form, "textBoxWidth"));
-            Assert.Equal("420", Text(form, "textBoxHeight"));
+            Assert.Equal("http://img.example/8.jpg", Ui.Text(form, "textBoxPic8"));
+            Assert.Equal("http://shop.example/8", Ui.Text(form, "textBoxLink8"));
+            Assert.Equal("第八", Ui.Text(form, "textBoxTheme8"));
+            Assert.Equal("900", Ui.Text(form, "textBoxWidth"));
+            Assert.Equal("420", Ui.Text(form, "textBoxHeight"));
         };
         using (var form = new horiShutter(Ui.Status())) check(form);
         Ui.FreshWorkDir();
         using (var form = new horiShutter(Ui.Status()))
         {
-            Call(form, "LoadDecoration", exported);
+            Ui.Call(form, "LoadDecoration", exported);
             check(form);
         }
     }
@@ -194,11 +173,11 @@ public class Issue11ModuleTests
             for (int i = 5; i < 8; i++) Ui.Click(form, "buttonAdd_Click");
             Assert.Equal(8, Rows(form));
             Assert.Equal(new[] { "亲，该版本最多支持8组，请升级其它版本" }, Ui.Messages(() => Ui.Click(form, "buttonAdd_Click")));
-            Assert.Equal("8", Text(form, "textBoxPicNum"));
+            Assert.Equal("8", Ui.Text(form, "textBoxPicNum"));
             for (int i = 8; i > 2; i--) Ui.Click(form, "buttonSub_Click");
             Assert.Equal(new[] { "轮播数目不能小于2!" }, Ui.Messages(() => Ui.Click(form, "buttonSub_Click")));
             Assert.Equal(2, Rows(form));
-            Assert.Equal("2", Text(form, "textBoxPicNum"));
+            Assert.Equal("2", Ui.Text(form, "textBoxPicNum"));
         }
     }
 
@@ -208,21 +187,21 @@ public class Issue11ModuleTests
         Ui.FreshWorkDir();
         using (var form = new fiveVS(Ui.Status()))
         {
-            Set(form, "textBoxPic1", "http://img.example/left1.jpg");
-            Set(form, "textBoxLink1", "http://shop.example/left1");
-            Set(form, "textBoxRPic1", "http://img.example/right1.jpg");
-            Set(form, "textBoxRLink1", "http://shop.example/right1");
-            Set(form, "textBoxTheme1", "主题一");
-            Set(form, "textBoxUp", "http://img.example/up.gif");
-            Set(form, "textBoxHeight", "380");
-            string page = Preview(form);
+            Ui.Set(form, "textBoxPic1", "http://img.example/left1.jpg");
+            Ui.Set(form, "textBoxLink1", "http://shop.example/left1");
+            Ui.Set(form, "textBoxRPic1", "http://img.example/right1.jpg");
+            Ui.Set(form, "textBoxRLink1", "http://shop.example/right1");
+            Ui.Set(form, "textBoxTheme1", "主题一");
+            Ui.Set(form, "textBoxUp", "http://img.example/up.gif");
+            Ui.Set(form, "textBoxHeight", "380");
+            string page = Ui.Preview(form);
             Assert.Contains("<a href=\"http://shop.example/left1\" target=\"_blank\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"http://img.example/left1.jpg\" width=\"405px\" height=\"380px\">", page);
             Assert.Contains("<a href=\"http://shop.example/right1\" target=\"_blank\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"http://img.example/right1.jpg\"", page);
             Assert.Contains(">主题一</font>", page);
             Assert.Contains("data-ks-lazyload=\"http://img.example/up.gif\" width=\"135px\"", page);
             Assert.Contains("#CCCCCC 1px solid;width:948px", page);
             Ui.Find<CheckBox>(form, "cbBorder").Checked = false;
-            page = Preview(form);
+            page = Ui.Preview(form);
             Assert.Contains("#CCCCCC 0px solid;width:948px", page);
         }
     }
@@ -233,8 +212,8 @@ public class Issue11ModuleTests
         Ui.FreshWorkDir();
         using (var form = new fiveVS(Ui.Status()))
         {
-            Set(form, "textBoxDown", "http://img.example/down.png");
-            string page = Preview(form);
+            Ui.Set(form, "textBoxDown", "http://img.example/down.png");
+            string page = Ui.Preview(form);
             int nav = page.IndexOf("class=\"listnav listnav2\"");
             int down = page.IndexOf("data-ks-lazyload=\"http://img.example/down.png\" width=\"135px\" height=\"98px\"");
             Assert.True(nav > 0 && down > nav && down < page.IndexOf("class=\"listmain2\""));
@@ -251,7 +230,7 @@ public class Issue11ModuleTests
             Ui.PickColour(() => Ui.Click(form, "buttonbColor_Click"), Color.FromArgb(0x65, 0x43, 0x21));
             Assert.Equal(Color.FromArgb(0x12, 0x34, 0x56).ToArgb(), Ui.Find<TextBox>(form, "textBoxTheme5").ForeColor.ToArgb());
             Assert.Equal(Color.FromArgb(0x65, 0x43, 0x21).ToArgb(), Ui.Find<TextBox>(form, "textBoxTheme5").BackColor.ToArgb());
-            string page = Preview(form);
+            string page = Ui.Preview(form);
             Assert.Contains("background-color:#654321; \"><a><font color=\"#123456\">", page);
         }
     }
@@ -263,11 +242,11 @@ public class Issue11ModuleTests
         using (var form = new fiveVS(Ui.Status()))
         {
             Ui.Click(form, "buttonClearPicAdd_Click");
-            Assert.Equal("", Text(form, "textBoxPic5"));
-            Assert.NotEqual("", Text(form, "textBoxRPic5"));
+            Assert.Equal("", Ui.Text(form, "textBoxPic5"));
+            Assert.NotEqual("", Ui.Text(form, "textBoxRPic5"));
             Ui.Click(form, "buttonClearRPic_Click");
-            Assert.Equal("", Text(form, "textBoxRPic5"));
-            Assert.NotEqual("", Text(form, "textBoxLink5"));
+            Assert.Equal("", Ui.Text(form, "textBoxRPic5"));
+            Assert.NotEqual("", Ui.Text(form, "textBoxLink5"));
             Ui.Click(form, "buttonClear_Click");
             Assert.All(Ui.AllControls(form).Where(c => Regex.IsMatch(c.Name, @"^textBox(Pic|Link|Theme|RPic|RLink)\d+$")), c => Assert.Equal("", c.Text));
         }
@@ -298,31 +277,31 @@ public class Issue11ModuleTests
         {
             form.Show();
             for (int i = 5; i < 7; i++) Ui.Click(form, "buttonAdd_Click");
-            Set(form, "textBoxPic7", "http://img.example/l7.jpg");
-            Set(form, "textBoxLink7", "http://shop.example/l7");
-            Set(form, "textBoxTheme7", "第七");
-            Set(form, "textBoxRPic7", "http://img.example/r7.jpg");
-            Set(form, "textBoxRLink7", "http://shop.example/r7");
-            Set(form, "textBoxHeight", "360");
-            Call(form, "out_ini", exported);
+            Ui.Set(form, "textBoxPic7", "http://img.example/l7.jpg");
+            Ui.Set(form, "textBoxLink7", "http://shop.example/l7");
+            Ui.Set(form, "textBoxTheme7", "第七");
+            Ui.Set(form, "textBoxRPic7", "http://img.example/r7.jpg");
+            Ui.Set(form, "textBoxRLink7", "http://shop.example/r7");
+            Ui.Set(form, "textBoxHeight", "360");
+            Ui.Call(form, "out_ini", exported);
             form.Close();
         }
         Assert.Contains("[VSPlay]", File.ReadAllText(exported));
         Action<Form> check = form =>
         {
             Assert.Equal(7, Rows(form));
-            Assert.Equal("http://img.example/l7.jpg", Text(form, "textBoxPic7"));
-            Assert.Equal("http://shop.example/l7", Text(form, "textBoxLink7"));
-            Assert.Equal("第七", Text(form, "textBoxTheme7"));
-            Assert.Equal("http://img.example/r7.jpg", Text(form, "textBoxRPic7"));
-            Assert.Equal("http://shop.example/r7", Text(form, "textBoxRLink7"));
-            Assert.Equal("360", Text(form, "textBoxHeight"));
+            Assert.Equal("http://img.example/l7.jpg", Ui.Text(form, "textBoxPic7"));
+            Assert.Equal("http://shop.example/l7", Ui.Text(form, "textBoxLink7"));
+            Assert.Equal("第七", Ui.Text(form, "textBoxTheme7"));
+            Assert.Equal("http://img.example/r7.jpg", Ui.Text(form, "textBoxRPic7"));
+            Assert.Equal("http://shop.example/r7", Ui.Text(form, "textBoxRLink7"));
+            Assert.Equal("360", Ui.Text(form, "textBoxHeight"));
         };
         using (var form = new fiveVS(Ui.Status())) check(form);
         Ui.FreshWorkDir();
         using (var form = new fiveVS(Ui.Status()))
         {
-            Call(form, "ini", exported);
+            Ui.Call(form, "ini", exported);
             check(form);
         }
     }
@@ -335,15 +314,15 @@ public class Issue11ModuleTests
         Ui.FreshWorkDir();
         using (var form = new brokenEffect(Ui.Status()))
         {
-            Set(form, "textBoxPic1", "http://img.example/torn.jpg");
-            Set(form, "textBoxLink", "http://shop.example/torn");
-            Set(form, "textBoxWidth", "800");
-            Set(form, "textBoxHeight", "300");
-            Set(form, "textBoxInterval", "5");
-            Set(form, "textBoxEasingTime", "0.2");
+            Ui.Set(form, "textBoxPic1", "http://img.example/torn.jpg");
+            Ui.Set(form, "textBoxLink", "http://shop.example/torn");
+            Ui.Set(form, "textBoxWidth", "800");
+            Ui.Set(form, "textBoxHeight", "300");
+            Ui.Set(form, "textBoxInterval", "5");
+            Ui.Set(form, "textBoxEasingTime", "0.2");
             Ui.Find<ComboBox>(form, "comboBoxCartoon").SelectedIndex = 2;
             Assert.Empty(Ui.Messages(() => Ui.Find<ComboBox>(form, "comboBoxEasing").SelectedIndex = 10));
-            string page = Preview(form);
+            string page = Ui.Preview(form);
             Assert.Equal(10, Regex.Matches(page, "data-widget-type=\"Slide\"").Count);
             Assert.Contains("background-image:url(http://img.example/torn.jpg);width:80px;height:300px;", page);
             Assert.Contains("background-position:-720px 0px;", page);
@@ -359,9 +338,9 @@ public class Issue11ModuleTests
         Ui.FreshWorkDir();
         using (var form = new brokenEffect(Ui.Status()))
         {
-            Set(form, "textBoxWidth", "1200");
+            Ui.Set(form, "textBoxWidth", "1200");
             Ui.Click(form, "textBoxWidth_MouseLeave");
-            Assert.Equal("990", Text(form, "textBoxWidth"));
+            Assert.Equal("990", Ui.Text(form, "textBoxWidth"));
         }
     }
 
@@ -371,9 +350,9 @@ public class Issue11ModuleTests
         Ui.FreshWorkDir();
         using (var form = new brokenEffect(Ui.Status()))
         {
-            Assert.Contains("<a href=\"http://decoshop.example/item.htm?&id=1\" style=\"display:block;width:95px;height:400px;\" target=\"_blank\">", Preview(form));
+            Assert.Contains("<a href=\"http://decoshop.example/item.htm?&id=1\" style=\"display:block;width:95px;height:400px;\" target=\"_blank\">", Ui.Preview(form));
             Ui.Find<ComboBox>(form, "comboBoxNewWin").SelectedIndex = 1;
-            Assert.Contains("<a href=\"http://decoshop.example/item.htm?&id=1\" style=\"display:block;width:95px;height:400px;\" target=\"_self\">", Preview(form));
+            Assert.Contains("<a href=\"http://decoshop.example/item.htm?&id=1\" style=\"display:block;width:95px;height:400px;\" target=\"_self\">", Ui.Preview(form));
         }
     }
 
@@ -383,9 +362,9 @@ public class Issue11ModuleTests
         Ui.FreshWorkDir();
         using (var form = new brokenEffect(Ui.Status()))
         {
-            Assert.Equal(10, Regex.Matches(Preview(form), "'autoplay':true,").Count);
+            Assert.Equal(10, Regex.Matches(Ui.Preview(form), "'autoplay':true,").Count);
             Ui.Find<CheckBox>(form, "checkBoxAutoPlay").Checked = false;
-            Assert.Equal(10, Regex.Matches(Preview(form), "'autoplay':false,").Count);
+            Assert.Equal(10, Regex.Matches(Ui.Preview(form), "'autoplay':false,").Count);
         }
     }
 
@@ -411,8 +390,8 @@ public class Issue11ModuleTests
         using (var form = new brokenEffect(Ui.Status()))
         {
             Ui.Click(form, "buttonClear_Click");
-            Assert.Equal("", Text(form, "textBoxPic1"));
-            Assert.Equal("", Text(form, "textBoxLink"));
+            Assert.Equal("", Ui.Text(form, "textBoxPic1"));
+            Assert.Equal("", Ui.Text(form, "textBoxLink"));
         }
     }
 
@@ -423,22 +402,22 @@ public class Issue11ModuleTests
         using (var form = new brokenEffect(Ui.Status()))
         {
             form.Show();
-            Set(form, "textBoxPic1", "http://img.example/kept.jpg");
-            Set(form, "textBoxLink", "http://shop.example/kept");
-            Set(form, "textBoxWidth", "700");
-            Set(form, "textBoxHeight", "350");
-            Set(form, "textBoxInterval", "4");
+            Ui.Set(form, "textBoxPic1", "http://img.example/kept.jpg");
+            Ui.Set(form, "textBoxLink", "http://shop.example/kept");
+            Ui.Set(form, "textBoxWidth", "700");
+            Ui.Set(form, "textBoxHeight", "350");
+            Ui.Set(form, "textBoxInterval", "4");
             Ui.Find<ComboBox>(form, "comboBoxEasing").SelectedIndex = 8;
             Ui.Find<ComboBox>(form, "comboBoxCartoon").SelectedIndex = 0;
             form.Close();
         }
         using (var form = new brokenEffect(Ui.Status()))
         {
-            Assert.Equal("http://img.example/kept.jpg", Text(form, "textBoxPic1"));
-            Assert.Equal("http://shop.example/kept", Text(form, "textBoxLink"));
-            Assert.Equal("700", Text(form, "textBoxWidth"));
-            Assert.Equal("350", Text(form, "textBoxHeight"));
-            Assert.Equal("4", Text(form, "textBoxInterval"));
+            Assert.Equal("http://img.example/kept.jpg", Ui.Text(form, "textBoxPic1"));
+            Assert.Equal("http://shop.example/kept", Ui.Text(form, "textBoxLink"));
+            Assert.Equal("700", Ui.Text(form, "textBoxWidth"));
+            Assert.Equal("350", Ui.Text(form, "textBoxHeight"));
+            Assert.Equal("4", Ui.Text(form, "textBoxInterval"));
             Assert.Equal(8, Ui.Find<ComboBox>(form, "comboBoxEasing").SelectedIndex);
             Assert.Equal(0, Ui.Find<ComboBox>(form, "comboBoxCartoon").SelectedIndex);
         }
@@ -451,7 +430,7 @@ public class Issue11ModuleTests
     {
         using (var form = new fixBackground())
         {
-            Set(form, "textBoxPic1", "http://img.example/bg.jpg");
+            Ui.Set(form, "textBoxPic1", "http://img.example/bg.jpg");
             Assert.Equal("body{background-image:url(http://img.example/bg.jpg);background-repeat:no-repeat;background-position:center;background-attachment:fixed;}", Ui.Copy(form));
             Ui.Find<ComboBox>(form, "cmbFixStyle").SelectedIndex = 1;
             Assert.EndsWith("background-attachment:scroll;}", Ui.Copy(form));

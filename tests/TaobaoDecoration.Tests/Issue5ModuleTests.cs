@@ -9,25 +9,6 @@ using Xunit;
 
 public class Issue5ModuleTests
 {
-    static object Call(object form, string method, params object[] args)
-    {
-        return form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
-    }
-
-    static void Set(Control form, params string[] nameValues)
-    {
-        for (int i = 0; i < nameValues.Length; i += 2) Ui.Find<Control>(form, nameValues[i]).Text = nameValues[i + 1];
-    }
-
-    static string Text(Control form, string name) { return Ui.Find<Control>(form, name).Text; }
-
-    static bool Has(Control form, string name) { return form.Controls.Find(name, true).Length > 0; }
-
-    static string Page(Form form)
-    {
-        return Ui.PreviewPage(() => Ui.Click(form, "btnView_Click"));
-    }
-
     /// <summary>Closes a shown form so that it autosaves, and opens a new one as MainForm does.</summary>
     static T Reopen<T>(T form) where T : Form
     {
@@ -74,16 +55,16 @@ public class Issue5ModuleTests
         var num = Ui.Find<TextBox>(f, "textBoxPicNum");
         num.Text = "2";
         Ui.Click(f, "fullscreen_MouseLeave");
-        Assert.False(Has(f, "textBoxPic3"));
+        Assert.False(Ui.Has(f, "textBoxPic3"));
         Assert.Equal(new[] { "轮播数目不能小于2!" }, Ui.Messages(() => Ui.Click(f, "buttonSub_Click")));
         Ui.Click(f, "buttonAdd_Click");
-        Assert.True(Has(f, "textBoxMouse3") && num.Text == "3");
+        Assert.True(Ui.Has(f, "textBoxMouse3") && num.Text == "3");
         num.Text = "10";
         Ui.Click(f, "fullscreen_MouseLeave");
         Ui.Click(f, "buttonAdd_Click");
-        Assert.True(Has(f, "textBoxPic10") && Has(f, "textBoxLink10") && !Has(f, "textBoxPic11") && num.Text == "10");
+        Assert.True(Ui.Has(f, "textBoxPic10") && Ui.Has(f, "textBoxLink10") && !Ui.Has(f, "textBoxPic11") && num.Text == "10");
         Ui.Click(f, "buttonSub_Click");
-        Assert.True(!Has(f, "textBoxLink10") && !Has(f, "textBoxMouse10") && num.Text == "9");
+        Assert.True(!Ui.Has(f, "textBoxLink10") && !Ui.Has(f, "textBoxMouse10") && num.Text == "9");
         num.Text = "11";
         Assert.Equal(new[] { "亲，该版本最大只支持10张！" }, Ui.Messages(() => Ui.Click(f, "fullscreen_MouseLeave")));
         Assert.Equal("9", num.Text);
@@ -94,16 +75,16 @@ public class Issue5ModuleTests
     {
         Ui.WorkDir();
         var f = new fullscreen(Ui.Status());
-        Set(f, "textBoxPicNum", "3");
+        Ui.Set(f, "textBoxPicNum", "3");
         Ui.Click(f, "fullscreen_MouseLeave");
-        Set(f, "richTextBoxData", "pics: http://img.test/1.jpg http://img.test/2.jpg");
+        Ui.Set(f, "richTextBoxData", "pics: http://img.test/1.jpg http://img.test/2.jpg");
         Assert.Equal(new[] { "亲，解析到2条数据！" }, Ui.Messages(() => Ui.Click(f, "linkLabelToPic_LinkClicked")));
-        Assert.Equal("http://img.test/1.jpg", Text(f, "textBoxPic1").Trim());
-        Assert.Equal("http://img.test/2.jpg", Text(f, "textBoxPic2"));
-        Set(f, "richTextBoxData", "http://item.test/1 http://item.test/2 http://item.test/3 http://item.test/4");
+        Assert.Equal("http://img.test/1.jpg", Ui.Text(f, "textBoxPic1").Trim());
+        Assert.Equal("http://img.test/2.jpg", Ui.Text(f, "textBoxPic2"));
+        Ui.Set(f, "richTextBoxData", "http://item.test/1 http://item.test/2 http://item.test/3 http://item.test/4");
         Assert.Equal(new[] { "亲，解析到3条数据！" }, Ui.Messages(() => Ui.Click(f, "linkLabelToLink_LinkClicked")));
-        Assert.Equal("http://item.test/3", Text(f, "textBoxLink3").Trim());
-        Assert.Equal("http://img.test/2.jpg", Text(f, "textBoxPic2"));
+        Assert.Equal("http://item.test/3", Ui.Text(f, "textBoxLink3").Trim());
+        Assert.Equal("http://img.test/2.jpg", Ui.Text(f, "textBoxPic2"));
     }
 
     [Fact]
@@ -111,14 +92,14 @@ public class Issue5ModuleTests
     {
         Ui.WorkDir();
         var f = new fullscreen(Ui.Status());
-        Set(f, "textBoxPic1", "p", "textBoxLink1", "l", "textBoxMouse1", "m", "richTextBoxData", "x");
+        Ui.Set(f, "textBoxPic1", "p", "textBoxLink1", "l", "textBoxMouse1", "m", "richTextBoxData", "x");
         Ui.Click(f, "labelClearPic_Click");
-        Assert.Equal(new[] { "", "l" }, new[] { Text(f, "textBoxPic1"), Text(f, "textBoxLink1") });
+        Assert.Equal(new[] { "", "l" }, new[] { Ui.Text(f, "textBoxPic1"), Ui.Text(f, "textBoxLink1") });
         Ui.Click(f, "labelClearLink_Click");
-        Assert.Equal(new[] { "", "m", "x" }, new[] { Text(f, "textBoxLink1"), Text(f, "textBoxMouse1"), Text(f, "richTextBoxData") });
+        Assert.Equal(new[] { "", "m", "x" }, new[] { Ui.Text(f, "textBoxLink1"), Ui.Text(f, "textBoxMouse1"), Ui.Text(f, "richTextBoxData") });
         Ui.Click(f, "labelClearRichBox_Click");
         Ui.Click(f, "buttonClear_Click");
-        Assert.Equal(new[] { "", "" }, new[] { Text(f, "textBoxMouse1"), Text(f, "richTextBoxData") });
+        Assert.Equal(new[] { "", "" }, new[] { Ui.Text(f, "textBoxMouse1"), Ui.Text(f, "richTextBoxData") });
     }
 
     [Fact]
@@ -126,15 +107,15 @@ public class Issue5ModuleTests
     {
         Ui.WorkDir();
         var f = new fullscreen(Ui.Status());
-        Set(f, "textBoxParency", "0.5", "textBoxLeft", "http://img.test/left.png");
-        string page = Page(f);
+        Ui.Set(f, "textBoxParency", "0.5", "textBoxLeft", "http://img.test/left.png");
+        string page = Ui.Preview(f);
         Assert.Contains("class=\"prev\" style=\"font-size:100px;cursor:pointer;opacity:0.5;", page);
         Assert.Contains("http://img.test/left.png", page);
-        Set(f, "textBoxParency", "2");
-        Assert.Equal("1", Text(f, "textBoxParency"));
+        Ui.Set(f, "textBoxParency", "2");
+        Assert.Equal("1", Ui.Text(f, "textBoxParency"));
         Ui.Find<CheckBox>(f, "checkBoxEnableNavi").Checked = false;
         Assert.False(Ui.Find<GroupBox>(f, "groupBoxNaviSet").Enabled);
-        Assert.DoesNotContain("class=\"prev\"", Page(f));
+        Assert.DoesNotContain("class=\"prev\"", Ui.Preview(f));
     }
 
     [Fact]
@@ -142,16 +123,16 @@ public class Issue5ModuleTests
     {
         Ui.WorkDir();
         var f = new fullscreen(Ui.Status());
-        Set(f, "textBoxPicNum", "2");
+        Ui.Set(f, "textBoxPicNum", "2");
         Ui.Click(f, "fullscreen_MouseLeave");
-        Set(f, "textBoxPic1", "http://img.test/1.jpg", "textBoxLink1", "http://item.test/1",
+        Ui.Set(f, "textBoxPic1", "http://img.test/1.jpg", "textBoxLink1", "http://item.test/1",
             "textBoxPic2", "http://img.test/2.jpg", "textBoxLink2", "http://item.test/2", "textBoxWidth", "1200");
-        string page = Page(f);
+        string page = Ui.Preview(f);
         Assert.Contains("href=\"http://item.test/2\"", page);
         Assert.Contains("src=\"http://img.test/1.jpg\" width=\"1200px\"", page);
         Assert.Contains("950px", page);
         Ui.Find<RadioButton>(f, "radioBtnTmall").Checked = true;
-        page = Page(f);
+        page = Ui.Preview(f);
         Assert.Contains("990px", page);
         Assert.Contains("sn-simple-logo", page);
     }
@@ -161,8 +142,8 @@ public class Issue5ModuleTests
     {
         Ui.WorkDir();
         var f = new fullscreen(Ui.Status());
-        Set(f, "textBoxPic1", "http://img.test/1.jpg", "textBoxMouse1", "first", "textBoxPic2", "http://img.test/2.jpg", "textBoxMouse2", "second");
-        string page = Page(f);
+        Ui.Set(f, "textBoxPic1", "http://img.test/1.jpg", "textBoxMouse1", "first", "textBoxPic2", "http://img.test/2.jpg", "textBoxMouse2", "second");
+        string page = Ui.Preview(f);
         Assert.Contains("title=\"first\"", page);
         Assert.Contains("title=\"second\"", page);
     }
@@ -172,9 +153,9 @@ public class Issue5ModuleTests
     {
         Ui.WorkDir();
         var f = new fullscreen(Ui.Status());
-        Set(f, "textBoxPic1", "http://img.test/1.jpg", "textBoxPic2", "");
+        Ui.Set(f, "textBoxPic1", "http://img.test/1.jpg", "textBoxPic2", "");
         Assert.Equal(new[] { "亲，请输入图片地址后再生成代码." }, Ui.Messages(() => Ui.Click(f, "buttonFSGetCode_Click")));
-        Set(f, "textBoxPic2", "http://img.test/2.jpg", "textBoxHeight", "300");
+        Ui.Set(f, "textBoxPic2", "http://img.test/2.jpg", "textBoxHeight", "300");
         Ui.Find<RadioButton>(f, "radioBtnBaseShop").Checked = true;
         string code = Ui.Copy(f, "buttonFSGetCode_Click");
         Assert.Contains("src=\"http://img.test/2.jpg\"", code);
@@ -187,21 +168,21 @@ public class Issue5ModuleTests
     {
         string file = Path.Combine(Ui.WorkDir(), "fullscreen-export.ini");
         var f = new fullscreen(Ui.Status());
-        Set(f, "textBoxPicNum", "4");
+        Ui.Set(f, "textBoxPicNum", "4");
         Ui.Click(f, "fullscreen_MouseLeave");
-        Set(f, "textBoxPic4", "http://img.test/4.jpg", "textBoxLink4", "http://item.test/4", "textBoxMouse4", "four", "textBoxWidth", "1300");
+        Ui.Set(f, "textBoxPic4", "http://img.test/4.jpg", "textBoxLink4", "http://item.test/4", "textBoxMouse4", "four", "textBoxWidth", "1300");
         f = Reopen(f);
         Assert.Equal(new[] { "4", "http://img.test/4.jpg", "http://item.test/4", "four", "1300" },
-            new[] { Text(f, "textBoxPicNum"), Text(f, "textBoxPic4"), Text(f, "textBoxLink4"), Text(f, "textBoxMouse4"), Text(f, "textBoxWidth") });
+            new[] { Ui.Text(f, "textBoxPicNum"), Ui.Text(f, "textBoxPic4"), Ui.Text(f, "textBoxLink4"), Ui.Text(f, "textBoxMouse4"), Ui.Text(f, "textBoxWidth") });
         Assert.Contains("[FullScreen]", File.ReadAllText(Path.Combine(Ui.WorkDir(), "weltavik.ini")));
-        Set(f, "textBoxPic4", "http://img.test/exported.jpg", "textBoxHeight", "350");
+        Ui.Set(f, "textBoxPic4", "http://img.test/exported.jpg", "textBoxHeight", "350");
         File.Delete(file);
-        Call(f, "ExportIni", file);
+        Ui.Call(f, "ExportIni", file);
         var g = new fullscreen(Ui.Status());
-        Set(g, "textBoxPicNum", "2");
+        Ui.Set(g, "textBoxPicNum", "2");
         Ui.Click(g, "fullscreen_MouseLeave");
-        Call(g, "ImportIni", file);
-        Assert.Equal(new[] { "4", "http://img.test/exported.jpg", "350" }, new[] { Text(g, "textBoxPicNum"), Text(g, "textBoxPic4"), Text(g, "textBoxHeight") });
+        Ui.Call(g, "ImportIni", file);
+        Assert.Equal(new[] { "4", "http://img.test/exported.jpg", "350" }, new[] { Ui.Text(g, "textBoxPicNum"), Ui.Text(g, "textBoxPic4"), Ui.Text(g, "textBoxHeight") });
     }
 
     [Fact]
@@ -213,7 +194,7 @@ public class Issue5ModuleTests
         WithWrongRegCode(() =>
         {
             var f = new fullscreen(Ui.Status());
-            Call(f, "ExportIni", file);
+            Ui.Call(f, "ExportIni", file);
             f.Show();
             f.Close();
         });
@@ -228,20 +209,20 @@ public class Issue5ModuleTests
     {
         Ui.WorkDir();
         var f = new fullGorgeous(Ui.Status());
-        Set(f, "richTextBoxData", "http://item.test/1 http://item.test/2");
+        Ui.Set(f, "richTextBoxData", "http://item.test/1 http://item.test/2");
         Assert.Equal(new[] { "亲，解析到2条数据！" }, Ui.Messages(() => Ui.Click(f, "linkLabelToLink_LinkClicked")));
-        Assert.Equal("http://item.test/2", Text(f, "textBoxLink2"));
-        Set(f, "richTextBoxData", "http://img.test/1.jpg");
+        Assert.Equal("http://item.test/2", Ui.Text(f, "textBoxLink2"));
+        Ui.Set(f, "richTextBoxData", "http://img.test/1.jpg");
         Assert.Equal(new[] { "亲，解析到1条数据！" }, Ui.Messages(() => Ui.Click(f, "linkLabelToPic_LinkClicked")));
-        Assert.Equal("http://img.test/1.jpg", Text(f, "textBoxPic1"));
+        Assert.Equal("http://img.test/1.jpg", Ui.Text(f, "textBoxPic1"));
         Ui.Click(f, "labelClearPic_Click");
-        Assert.Equal(new[] { "", "http://item.test/1" }, new[] { Text(f, "textBoxPic1"), Text(f, "textBoxLink1").Trim() });
+        Assert.Equal(new[] { "", "http://item.test/1" }, new[] { Ui.Text(f, "textBoxPic1"), Ui.Text(f, "textBoxLink1").Trim() });
         Ui.Click(f, "labelClearLink_Click");
         Ui.Click(f, "labelClearRichBox_Click");
-        Assert.Equal(new[] { "", "" }, new[] { Text(f, "textBoxLink1"), Text(f, "richTextBoxData") });
-        Set(f, "textBoxLitPic2", "small", "richTextBox3", "words");
+        Assert.Equal(new[] { "", "" }, new[] { Ui.Text(f, "textBoxLink1"), Ui.Text(f, "richTextBoxData") });
+        Ui.Set(f, "textBoxLitPic2", "small", "richTextBox3", "words");
         Ui.Click(f, "buttonClear_Click");
-        Assert.Equal(new[] { "", "" }, new[] { Text(f, "textBoxLitPic2"), Text(f, "richTextBox3") });
+        Assert.Equal(new[] { "", "" }, new[] { Ui.Text(f, "textBoxLitPic2"), Ui.Text(f, "richTextBox3") });
     }
 
     [Fact]
@@ -249,9 +230,9 @@ public class Issue5ModuleTests
     {
         Ui.WorkDir();
         var f = new fullGorgeous(Ui.Status());
-        Set(f, "textBoxPic1", "http://img.test/1.jpg", "textBoxPic2", "http://img.test/2.jpg", "textBoxLink3", "http://item.test/3",
+        Ui.Set(f, "textBoxPic1", "http://img.test/1.jpg", "textBoxPic2", "http://img.test/2.jpg", "textBoxLink3", "http://item.test/3",
             "textBoxLitPic2", "http://img.test/small2.jpg", "richTextBox1", "first words", "textBoxHeight", "500");
-        string page = Page(f);
+        string page = Ui.Preview(f);
         foreach (string s in new[] { "src=\"http://img.test/1.jpg\"", "data-ks-lazyload=\"http://img.test/small2.jpg\"", "href=\"http://item.test/3\"", "first words" })
             Assert.Contains(s, page);
         Ui.Find<RadioButton>(f, "radioBtnBaseShop").Checked = true;
@@ -265,8 +246,8 @@ public class Issue5ModuleTests
     {
         Ui.WorkDir();
         var f = new fullGorgeous(Ui.Status());
-        Set(f, "textBoxTri1", "MY SHOP");
-        string page = Page(f);
+        Ui.Set(f, "textBoxTri1", "MY SHOP");
+        string page = Ui.Preview(f);
         Assert.DoesNotContain("DESIGN BY", page);
         Assert.Equal(6, page.Split(new[] { "MY SHOP</span>" }, StringSplitOptions.None).Length - 1);
     }
@@ -278,8 +259,8 @@ public class Issue5ModuleTests
         var f = new fullGorgeous(Ui.Status());
         Ui.Find<ComboBox>(f, "comboBoxNewWin").SelectedIndex = 1;
         Ui.Find<ComboBox>(f, "comboBoxCartoon").SelectedIndex = 0;
-        Set(f, "textBoxEasingTime", "0.9");
-        foreach (string code in new[] { Page(f), Ui.Copy(f, "buttonFSGetCode_Click") })
+        Ui.Set(f, "textBoxEasingTime", "0.9");
+        foreach (string code in new[] { Ui.Preview(f), Ui.Copy(f, "buttonFSGetCode_Click") })
         {
             Assert.Equal(6, code.Split(new[] { "target=\"_self\"" }, StringSplitOptions.None).Length - 1);
             Assert.Contains("'contentCls': 'BannerContentCss3-bg','navCls': 'BannerNavCss3','effect': 'fade'", code);
@@ -293,17 +274,17 @@ public class Issue5ModuleTests
     {
         string file = Path.Combine(Ui.WorkDir(), "gorgeous-export.ini");
         var f = new fullGorgeous(Ui.Status());
-        Set(f, "textBoxPic3", "http://img.test/kept.jpg", "textBoxTri2", "kept");
+        Ui.Set(f, "textBoxPic3", "http://img.test/kept.jpg", "textBoxTri2", "kept");
         f = Reopen(f);
-        Assert.Equal(new[] { "http://img.test/kept.jpg", "kept" }, new[] { Text(f, "textBoxPic3"), Text(f, "textBoxTri2") });
+        Assert.Equal(new[] { "http://img.test/kept.jpg", "kept" }, new[] { Ui.Text(f, "textBoxPic3"), Ui.Text(f, "textBoxTri2") });
         Assert.Contains("[华丽轮播]", File.ReadAllText(Path.Combine(Ui.WorkDir(), "tincal.ini")));
-        Set(f, "textBoxLink1", "http://item.test/exported");
+        Ui.Set(f, "textBoxLink1", "http://item.test/exported");
         File.Delete(file);
-        Call(f, "ExportFile", file);
+        Ui.Call(f, "ExportFile", file);
         var g = new fullGorgeous(Ui.Status());
-        Set(g, "textBoxLink1", "other");
-        Call(g, "ExportCarousel", file);
-        Assert.Equal("http://item.test/exported", Text(g, "textBoxLink1"));
+        Ui.Set(g, "textBoxLink1", "other");
+        Ui.Call(g, "ExportCarousel", file);
+        Assert.Equal("http://item.test/exported", Ui.Text(g, "textBoxLink1"));
     }
 
     [Fact]
@@ -313,7 +294,7 @@ public class Issue5ModuleTests
         var f = new fullGorgeous(Ui.Status());
         WithWrongRegCode(() =>
         {
-            Assert.False((bool)Call(f, "RegisterValidation"));
+            Assert.False((bool)Ui.Call(f, "RegisterValidation"));
             Assert.Equal("invalid", Registry.CurrentUser.OpenSubKey(RegPath).GetValue(LicenseChecker.ProductEdition));
         });
     }
@@ -325,8 +306,8 @@ public class Issue5ModuleTests
     {
         Ui.WorkDir();
         var f = new fullMulFix(Ui.Status());
-        Set(f, "textBoxPic", "http://img.test/top.png", "textBoxFixPic", "http://img.test/fixed.jpg", "textBoxLink", "http://item.test/1", "textBoxHeight", "400");
-        string page = Page(f);
+        Ui.Set(f, "textBoxPic", "http://img.test/top.png", "textBoxFixPic", "http://img.test/fixed.jpg", "textBoxLink", "http://item.test/1", "textBoxHeight", "400");
+        string page = Ui.Preview(f);
         Assert.Contains("<table background=\"http://img.test/fixed.jpg\"", page);
         Assert.Contains("src=\"http://img.test/top.png\"", page);
         Ui.Find<RadioButton>(f, "radioBtnBaseShop").Checked = true;
@@ -335,10 +316,10 @@ public class Issue5ModuleTests
         Assert.Contains("style=\"height: 390px;\"", code);
         Assert.Contains("href=\"http://item.test/1\"", code);
         f = Reopen(f);
-        Assert.Equal(new[] { "http://img.test/top.png", "http://img.test/fixed.jpg" }, new[] { Text(f, "textBoxPic"), Text(f, "textBoxFixPic") });
+        Assert.Equal(new[] { "http://img.test/top.png", "http://img.test/fixed.jpg" }, new[] { Ui.Text(f, "textBoxPic"), Ui.Text(f, "textBoxFixPic") });
         Assert.Contains("[多背景固定]", File.ReadAllText(Path.Combine(Ui.WorkDir(), "weltavik.ini")));
         Ui.Click(f, "buttonClear_Click");
-        Assert.Equal(new[] { "", "", "" }, new[] { Text(f, "textBoxPic"), Text(f, "textBoxFixPic"), Text(f, "textBoxLink") });
+        Assert.Equal(new[] { "", "", "" }, new[] { Ui.Text(f, "textBoxPic"), Ui.Text(f, "textBoxFixPic"), Ui.Text(f, "textBoxLink") });
     }
 
     [Fact]
@@ -346,10 +327,10 @@ public class Issue5ModuleTests
     {
         Ui.WorkDir();
         var f = new fullMulFix(Ui.Status());
-        Set(f, "textBoxLink", "http://item.test/1");
+        Ui.Set(f, "textBoxLink", "http://item.test/1");
         Assert.Contains("href=\"http://item.test/1\" target=\"_blank\"", Ui.Copy(f, "buttonFSGetCode_Click"));
         Ui.Find<ComboBox>(f, "comboBoxNewWin").SelectedIndex = 1;
-        Assert.Contains("href=\"http://item.test/1\" target=\"_self\"", Page(f));
+        Assert.Contains("href=\"http://item.test/1\" target=\"_self\"", Ui.Preview(f));
     }
 
     // ---- singleFull ----
@@ -359,16 +340,16 @@ public class Issue5ModuleTests
     {
         Ui.WorkDir();
         var f = new singleFull(Ui.Status());
-        Set(f, "textBoxLink", "http://item.test/1", "textBoxTitle", "hover");
+        Ui.Set(f, "textBoxLink", "http://item.test/1", "textBoxTitle", "hover");
         Ui.Find<ComboBox>(f, "comboBoxNewWin").SelectedIndex = 1;
         Ui.Find<CheckBox>(f, "checkBoxEnableTitle").Checked = true;
-        string page = Page(f);
+        string page = Ui.Preview(f);
         Assert.Contains("href=\"http://item.test/1\" target=\"_self\"", page);
         Assert.Contains("title=\"hover\"", page);
         Ui.Find<CheckBox>(f, "checkBoxEnableLink").Checked = false;
         Ui.Find<CheckBox>(f, "checkBoxEnableTitle").Checked = false;
         Assert.False(Ui.Find<ComboBox>(f, "comboBoxNewWin").Enabled);
-        page = Page(f);
+        page = Ui.Preview(f);
         Assert.DoesNotContain("http://item.test/1", page);
         Assert.DoesNotContain("title=\"hover\"", page);
     }
@@ -378,8 +359,8 @@ public class Issue5ModuleTests
     {
         Ui.WorkDir();
         var f = new singleFull(Ui.Status());
-        Set(f, "textBoxPic", "http://img.test/one.jpg", "textBoxWidth", "1600", "textBoxHeight", "300");
-        string page = Page(f);
+        Ui.Set(f, "textBoxPic", "http://img.test/one.jpg", "textBoxWidth", "1600", "textBoxHeight", "300");
+        string page = Ui.Preview(f);
         Assert.Contains("src=\"http://img.test/one.jpg\" width=\"1600px\" height=\"300px\"", page);
         Assert.Contains("left:-800px;", page);
         Ui.Find<RadioButton>(f, "radioBtnBaseShop").Checked = true;
@@ -387,10 +368,10 @@ public class Issue5ModuleTests
         Assert.Contains("style=\"height: 290px;\"", code);
         Assert.Contains("http://img.test/one.jpg", code);
         f = Reopen(f);
-        Assert.Equal(new[] { "http://img.test/one.jpg", "1600", "300" }, new[] { Text(f, "textBoxPic"), Text(f, "textBoxWidth"), Text(f, "textBoxHeight") });
+        Assert.Equal(new[] { "http://img.test/one.jpg", "1600", "300" }, new[] { Ui.Text(f, "textBoxPic"), Ui.Text(f, "textBoxWidth"), Ui.Text(f, "textBoxHeight") });
         Assert.Contains("[单图全屏]", File.ReadAllText(Path.Combine(Ui.WorkDir(), "tincal.ini")));
         Ui.Click(f, "buttonClear_Click");
-        Assert.Equal(new[] { "", "" }, new[] { Text(f, "textBoxPic"), Text(f, "textBoxLink") });
+        Assert.Equal(new[] { "", "" }, new[] { Ui.Text(f, "textBoxPic"), Ui.Text(f, "textBoxLink") });
     }
 
     // ---- fullFocus ----
@@ -400,7 +381,7 @@ public class Issue5ModuleTests
         Ui.WorkDir();
         var f = new fullFocus(Ui.Status());
         for (int i = 1; i <= 5; i++)
-            Set(f, "textBoxPic" + i, "http://img.test/" + i + ".jpg", "textBoxLink" + i, "http://item.test/" + i, "textBoxMouse" + i, "hover" + i);
+            Ui.Set(f, "textBoxPic" + i, "http://img.test/" + i + ".jpg", "textBoxLink" + i, "http://item.test/" + i, "textBoxMouse" + i, "hover" + i);
         return f;
     }
 
@@ -408,37 +389,37 @@ public class Issue5ModuleTests
     public void FullFocusPasteBoxFillsTheColumnsAndClears()
     {
         var f = FocusWithFiveRows();
-        Set(f, "richTextBoxData", "http://img.test/a.jpg http://img.test/b.jpg");
+        Ui.Set(f, "richTextBoxData", "http://img.test/a.jpg http://img.test/b.jpg");
         Assert.Equal(new[] { "亲，解析到2条数据！" }, Ui.Messages(() => Ui.Click(f, "linkLabelToPic_LinkClicked")));
-        Assert.Equal(new[] { "http://img.test/a.jpg", "http://img.test/b.jpg" }, new[] { Text(f, "textBoxPic1").Trim(), Text(f, "textBoxPic2") });
-        Set(f, "richTextBoxData", "no links");
+        Assert.Equal(new[] { "http://img.test/a.jpg", "http://img.test/b.jpg" }, new[] { Ui.Text(f, "textBoxPic1").Trim(), Ui.Text(f, "textBoxPic2") });
+        Ui.Set(f, "richTextBoxData", "no links");
         Assert.Equal(new[] { "无链接内容，请检查！" }, Ui.Messages(() => Ui.Click(f, "linkLabelToLink_LinkClicked")));
         Ui.Click(f, "labelClearPic_Click");
-        Assert.Equal(new[] { "", "http://item.test/5" }, new[] { Text(f, "textBoxPic5"), Text(f, "textBoxLink5") });
+        Assert.Equal(new[] { "", "http://item.test/5" }, new[] { Ui.Text(f, "textBoxPic5"), Ui.Text(f, "textBoxLink5") });
         Ui.Click(f, "labelClearLink_Click");
         Ui.Click(f, "labelClearRichBox_Click");
-        Assert.Equal(new[] { "", "", "hover5" }, new[] { Text(f, "textBoxLink5"), Text(f, "richTextBoxData"), Text(f, "textBoxMouse5") });
+        Assert.Equal(new[] { "", "", "hover5" }, new[] { Ui.Text(f, "textBoxLink5"), Ui.Text(f, "richTextBoxData"), Ui.Text(f, "textBoxMouse5") });
         Ui.Click(f, "buttonClear_Click");
-        Assert.Equal("", Text(f, "textBoxMouse5"));
+        Assert.Equal("", Ui.Text(f, "textBoxMouse5"));
     }
 
     [Fact]
     public void FullFocusMarksRepeatedPicturesRed()
     {
         var f = FocusWithFiveRows();
-        Set(f, "textBoxPic4", "http://img.test/2.jpg");
-        Page(f);
+        Ui.Set(f, "textBoxPic4", "http://img.test/2.jpg");
+        Ui.Preview(f);
         Assert.Equal(new[] { Color.Red, Color.Red }, new[] { Ui.Find<TextBox>(f, "textBoxPic2").BackColor, Ui.Find<TextBox>(f, "textBoxPic4").BackColor });
         Assert.NotEqual(Color.Red, Ui.Find<TextBox>(f, "textBoxPic1").BackColor);
-        Assert.Equal("提示：有重复，已标红显示~", Text(f, "labelCheckRepeat"));
+        Assert.Equal("提示：有重复，已标红显示~", Ui.Text(f, "labelCheckRepeat"));
     }
 
     [Fact]
     public void FullFocusPreviewsAndCopiesTheSlides()
     {
         var f = FocusWithFiveRows();
-        Set(f, "textBoxBgPic", "http://img.test/bg.jpg", "textBoxNaviPic", "http://img.test/nav.png");
-        string page = Page(f);
+        Ui.Set(f, "textBoxBgPic", "http://img.test/bg.jpg", "textBoxNaviPic", "http://img.test/nav.png");
+        string page = Ui.Preview(f);
         Assert.Contains("background=\"http://img.test/bg.jpg\"", page);
         Assert.Contains("data-ks-lazyload=\"http://img.test/5.jpg\"", page);
         Assert.Contains("url(http://img.test/nav.png)", page);
@@ -452,7 +433,7 @@ public class Issue5ModuleTests
     {
         var f = FocusWithFiveRows();
         Ui.Find<ComboBox>(f, "comboBoxNewWin").SelectedIndex = 1;
-        string page = Page(f);
+        string page = Ui.Preview(f);
         Assert.Contains("target=\"_self\" title=\"hover1\" href=\"http://item.test/1\"", page);
         Assert.Contains("title=\"hover5\"", page);
         Assert.DoesNotContain("target=\"_blank\"", page);
@@ -463,20 +444,20 @@ public class Issue5ModuleTests
     {
         var f = FocusWithFiveRows();
         string file = Path.Combine(Ui.WorkDir(), "focus-export.ini");
-        Set(f, "textBoxMouse3", "focus-kept", "textBoxEasingTime", "0.8");
+        Ui.Set(f, "textBoxMouse3", "focus-kept", "textBoxEasingTime", "0.8");
         Ui.Find<ComboBox>(f, "comboBoxNewWin").SelectedIndex = 1;
         f = Reopen(f);
-        Assert.Equal(new[] { "http://img.test/3.jpg", "focus-kept", "0.8" }, new[] { Text(f, "textBoxPic3"), Text(f, "textBoxMouse3"), Text(f, "textBoxEasingTime") });
+        Assert.Equal(new[] { "http://img.test/3.jpg", "focus-kept", "0.8" }, new[] { Ui.Text(f, "textBoxPic3"), Ui.Text(f, "textBoxMouse3"), Ui.Text(f, "textBoxEasingTime") });
         Assert.Equal(1, Ui.Find<ComboBox>(f, "comboBoxNewWin").SelectedIndex);
         string ini = File.ReadAllText(Path.Combine(Ui.WorkDir(), "weltavik.ini"));
         Assert.DoesNotContain("focus-kept", Section(ini, "FullScreen") + Section(ini, "多背景固定"));
-        Set(f, "textBoxBgPic", "http://img.test/exported-bg.jpg");
+        Ui.Set(f, "textBoxBgPic", "http://img.test/exported-bg.jpg");
         File.Delete(file);
-        Call(f, "SaveConfig", file);
+        Ui.Call(f, "SaveConfig", file);
         var g = new fullFocus(Ui.Status());
-        Set(g, "textBoxBgPic", "other");
-        Call(g, "LoadConfig", file);
-        Assert.Equal("http://img.test/exported-bg.jpg", Text(g, "textBoxBgPic"));
+        Ui.Set(g, "textBoxBgPic", "other");
+        Ui.Call(g, "LoadConfig", file);
+        Assert.Equal("http://img.test/exported-bg.jpg", Ui.Text(g, "textBoxBgPic"));
     }
 
     static string Section(string ini, string name)
@@ -494,8 +475,8 @@ public class Issue5ModuleTests
     {
         Ui.WorkDir();
         var f = new groupBuy(Ui.Status());
-        Set(f, "textBoxTitle", "今日特价", "textBoxPriceNow", "99", "textBoxPic", "http://img.test/deal.jpg", "textBoxBuyLink", "http://item.test/buy");
-        string page = Page(f);
+        Ui.Set(f, "textBoxTitle", "今日特价", "textBoxPriceNow", "99", "textBoxPic", "http://img.test/deal.jpg", "textBoxBuyLink", "http://item.test/buy");
+        string page = Ui.Preview(f);
         Assert.Contains("今日特价</td>", page);
         Assert.Contains("￥99</td>", page);
         Assert.Contains("src=\"http://img.test/deal.jpg\"", page);

@@ -58,7 +58,7 @@ public class Issue6ModuleTests
 
     static string Preview(Form f)
     {
-        return Ui.PreviewPage(() => Ui.Click(f, f is FullDot ? "buttonView3_Click" : "btnView_Click"));
+        return Ui.Preview(f, f is FullDot ? "buttonView3_Click" : "btnView_Click");
     }
 
     [Theory]

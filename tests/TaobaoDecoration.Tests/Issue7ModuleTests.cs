@@ -36,8 +36,6 @@ public class Issue7ModuleTests
         }
     }
 
-    static bool Has(Form form, string name) { return form.Controls.Find(name, true).Length > 0; }
-
     // MultiPlay
 
     [Fact]
@@ -49,27 +47,27 @@ public class Issue7ModuleTests
             var num = Ui.Find<TextBox>(form, "textBoxPicNum");
             Ui.Click(form, "buttonAdd_Click");
             Assert.Equal("5", num.Text);
-            Assert.True(Has(form, "textBoxPrice5"));
+            Assert.True(Ui.Has(form, "textBoxPrice5"));
             Assert.Equal("185", Ui.Find<TextBox>(form, "textBoxPicWidth").Text);
             num.Text = "10";
             Ui.Click(form, "MultiPlay_MouseLeave");
-            Assert.True(Has(form, "textBoxPic10"));
+            Assert.True(Ui.Has(form, "textBoxPic10"));
             Assert.Equal(new[] { "亲,不建议再增加了." }, Ui.Messages(() => Ui.Click(form, "buttonAdd_Click")));
             num.Text = "2";
             Ui.Click(form, "MultiPlay_MouseLeave");
-            Assert.False(Has(form, "textBoxPic3"));
+            Assert.False(Ui.Has(form, "textBoxPic3"));
             Assert.Equal(new[] { "亲,数目不能小于2!" }, Ui.Messages(() => Ui.Click(form, "buttonSub_Click")));
             num.Text = "11";
             Assert.Equal(new[] { "亲，数值超过范围！" }, Ui.Messages(() => Ui.Click(form, "MultiPlay_MouseLeave")));
             Assert.Equal("2", num.Text);
 
             for (int i = 0; i < 6; i++) Ui.Click(form, "btn2Add_Click");
-            Assert.True(Has(form, "textBox2Link10"));
+            Assert.True(Ui.Has(form, "textBox2Link10"));
             Assert.Equal(new[] { "亲，该版本不能在增加了." }, Ui.Messages(() => Ui.Click(form, "btn2Add_Click")));
             Ui.Click(form, "btn3Sub_Click");
             Ui.Click(form, "btn3Sub_Click");
             Assert.Equal("2", Ui.Find<TextBox>(form, "textBox3PicNum").Text);
-            Assert.False(Has(form, "textBox3Pic3"));
+            Assert.False(Ui.Has(form, "textBox3Pic3"));
             Assert.Equal(new[] { "亲,数目不能小于2!" }, Ui.Messages(() => Ui.Click(form, "btn3Sub_Click")));
         }
     }
@@ -85,12 +83,12 @@ public class Issue7ModuleTests
             Ui.Find<TextBox>(form, "textBox2Pic1").Text = "http://img.example/two.jpg";
             Ui.Find<CheckBox>(form, "checkBoxSrc1").Checked = false;
             Assert.Equal(new[] { "tabPage2", "tabPage3" }, tabs.TabPages.Cast<TabPage>().Select(p => p.Name));
-            string page = Ui.PreviewPage(() => Ui.Click(form, "btnView_Click"));
+            string page = Ui.Preview(form);
             Assert.DoesNotContain("one.jpg", page);
             Assert.Contains("two.jpg", page);
             Ui.Find<CheckBox>(form, "checkBoxSrc1").Checked = true;
             Assert.Equal(new[] { "tabPage2", "tabPage3", "tabPage1" }, tabs.TabPages.Cast<TabPage>().Select(p => p.Name));
-            Assert.Contains("one.jpg", Ui.PreviewPage(() => Ui.Click(form, "btnView_Click")));
+            Assert.Contains("one.jpg", Ui.Preview(form));
         }
     }
 
@@ -139,7 +137,7 @@ public class Issue7ModuleTests
             Assert.True(Ui.Find<RadioButton>(form, "radioBtnCshop").Checked);
             Ui.PickColour(() => Ui.Click(form, "btnBackColor_Click"), Color.FromArgb(0x12, 0x34, 0x56));
             Assert.Equal(Color.FromArgb(0x12, 0x34, 0x56).ToArgb(), Ui.Find<Button>(form, "btnBackColor").BackColor.ToArgb());
-            string page = Ui.PreviewPage(() => Ui.Click(form, "btnView_Click"));
+            string page = Ui.Preview(form);
             Assert.Contains("footer-more-trigger", page);
             Assert.Contains("width:950px;background-color:#123456;", page);
             Assert.Contains("data-ks-lazyload=\"http://img.example/imgextra/sample-2.jpg \"", page);
@@ -197,7 +195,7 @@ public class Issue7ModuleTests
             var boxes = WallBoxes(form);
             Assert.Equal(54, boxes.Count);
             foreach (var box in boxes) box.Text = "http://img.example/" + box.Name;
-            string page = Ui.PreviewPage(() => Ui.Click(form, "btnView_Click"));
+            string page = Ui.Preview(form);
             Assert.All(boxes, box => Assert.Contains("\"http://img.example/" + box.Name + "\"", page));
         }
     }
@@ -245,16 +243,16 @@ public class Issue7ModuleTests
             var num = Ui.Find<TextBox>(form, "textBoxPicNum");
             var picWidth = Ui.Find<TextBox>(form, "textBoxPicWidth");
             Ui.Click(form, "buttonAdd_Click");
-            Assert.True(Has(form, "textBoxIntro4"));
+            Assert.True(Ui.Has(form, "textBoxIntro4"));
             Assert.Equal("233", picWidth.Text);
             num.Text = "6";
             Ui.Click(form, "PopHori_MouseLeave");
             Ui.Click(form, "buttonAdd_Click");
-            Assert.True(Has(form, "textBoxPrice6"));
-            Assert.False(Has(form, "textBoxPic7"));
+            Assert.True(Ui.Has(form, "textBoxPrice6"));
+            Assert.False(Ui.Has(form, "textBoxPic7"));
             num.Text = "2";
             Ui.Click(form, "PopHori_MouseLeave");
-            Assert.False(Has(form, "textBoxSell3"));
+            Assert.False(Ui.Has(form, "textBoxSell3"));
             Assert.Equal(new[] { "亲,数目不能小于2!" }, Ui.Messages(() => Ui.Click(form, "buttonSub_Click")));
             Ui.Find<TextBox>(form, "textBoxWidth").Text = "750";
             Ui.Click(form, "textBoxWidth_MouseLeave");
@@ -272,7 +270,7 @@ public class Issue7ModuleTests
             Ui.PickColour(() => Ui.Click(form, "panelPriceColor_MouseClick"), Color.FromArgb(0x22, 0x22, 0x22));
             Ui.PickColour(() => Ui.Click(form, "btnBackColor_Click"), Color.FromArgb(0x33, 0x33, 0x33));
             Ui.Find<TextBox>(form, "textBoxIntro2").Text = "intro two";
-            string page = Ui.PreviewPage(() => Ui.Click(form, "btnView_Click"));
+            string page = Ui.Preview(form);
             Assert.Contains("background-color:#333333", page);
             Assert.Contains("color:#111111; font-size:22px; line-height:40px;\">尊贵系列</div>", page);
             Assert.Contains("color:#222222;float:left; font-size:18px;line-height:50px;font-family:microsoft yahei;\">intro two</div>", page);
@@ -289,7 +287,7 @@ public class Issue7ModuleTests
             Ui.Find<ComboBox>(form, "comboBoxSellFont").SelectedIndex = 4;
             Ui.Find<ComboBox>(form, "comboBoxPriceFont").SelectedIndex = 11;
             Ui.Find<TextBox>(form, "textBoxPrice1").Text = "99";
-            string page = Ui.PreviewPage(() => Ui.Click(form, "btnView_Click"));
+            string page = Ui.Preview(form);
             Assert.Contains("text-align:center;font-family:隶书; color:", page);
             Assert.Contains("font-family:impact,arial;line-height:50px;\">￥99</div>", page);
             Assert.Contains("font-family:microsoft yahei;\">", page);
@@ -363,7 +361,7 @@ public class Issue7ModuleTests
         using (var form = new PopHori(Ui.Status()))
         {
             Assert.Equal("246", Ui.Find<TextBox>(form, "textBoxPicWidth").Text);
-            Assert.Contains("width=\"246\"", Ui.PreviewPage(() => Ui.Click(form, "btnView_Click")));
+            Assert.Contains("width=\"246\"", Ui.Preview(form));
         }
     }
 
@@ -377,16 +375,16 @@ public class Issue7ModuleTests
         {
             var num = Ui.Find<TextBox>(form, "textBoxPicNum");
             Ui.Click(form, "buttonAdd_Click");
-            Assert.True(Has(form, "textBoxLittle4"));
+            Assert.True(Ui.Has(form, "textBoxLittle4"));
             Assert.Equal("235", Ui.Find<TextBox>(form, "textBoxLitWidth").Text);
             num.Text = "10";
             Ui.Click(form, "carouselscreen_MouseLeave");
             Ui.Click(form, "buttonAdd_Click");
-            Assert.True(Has(form, "textBoxMouse10"));
-            Assert.False(Has(form, "textBoxPic11"));
+            Assert.True(Ui.Has(form, "textBoxMouse10"));
+            Assert.False(Ui.Has(form, "textBoxPic11"));
             num.Text = "2";
             Ui.Click(form, "carouselscreen_MouseLeave");
-            Assert.False(Has(form, "textBoxLink3"));
+            Assert.False(Ui.Has(form, "textBoxLink3"));
             Assert.Equal(new[] { "轮播数目不能小于2!" }, Ui.Messages(() => Ui.Click(form, "buttonSub_Click")));
             num.Text = "x";
             Assert.Equal(new[] { "输入格式错误" }, Ui.Messages(() => Ui.Click(form, "carouselscreen_MouseLeave")));
@@ -440,7 +438,7 @@ public class Issue7ModuleTests
             var easing = Ui.Find<ComboBox>(form, "comboBoxEasing");
             Assert.Empty(Ui.Messages(() => easing.SelectedIndex = 10));
             Assert.Equal(10, easing.SelectedIndex);
-            string page = Ui.PreviewPage(() => Ui.Click(form, "btnView_Click"));
+            string page = Ui.Preview(form);
             Assert.Contains("'easing': 'easeIn'", page);
             Assert.Contains("data-ks-lazyload=\"http://img.example/imgextra/sample3.jpg\"", page);
             Assert.Equal(new[] { Copied }, Ui.Messages(() => Ui.Click(form, "buttonFSGetCode_Click")));
@@ -493,7 +491,7 @@ public class Issue7ModuleTests
         using (var form = new carouselscreen(Ui.Status()))
         {
             Ui.Find<ComboBox>(form, "comboBoxNewWin").SelectedIndex = 1;
-            Assert.Contains("target=\"_self\" href=\"http://shop.example \"", Ui.PreviewPage(() => Ui.Click(form, "btnView_Click")));
+            Assert.Contains("target=\"_self\" href=\"http://shop.example \"", Ui.Preview(form));
         }
     }
 }

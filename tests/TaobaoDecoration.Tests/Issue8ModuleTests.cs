@@ -72,7 +72,7 @@ public class Issue8ModuleTests
             Ui.Find<TextBox>(f, "textBoxFontSize").Text = "21";
             Ui.Find<CheckBox>(f, "checkBoxCenter").Checked = true;
             Ui.Find<TextBox>(f, "textBoxPic3").Text = "http://p/3.jpg";
-            string page = Ui.PreviewPage(() => Ui.Click(f, "btnView_Click"));
+            string page = Ui.Preview(f);
             Assert.Contains("data-ks-lazyload=\"http://p/3.jpg\"", page);
             Assert.Contains("font-size:21px;color:#123456;font-family:微软雅黑\"><center>", page);
             Assert.Contains("background-color:#ff0000", page);
@@ -83,7 +83,7 @@ public class Issue8ModuleTests
             Ui.Find<CheckBox>(f, "checkBoxSell").Checked = false;
             Ui.Find<CheckBox>(f, "checkBoxPrice").Checked = false;
             Ui.Find<RadioButton>(f, "radioBtnTmall").Checked = true;
-            page = Ui.PreviewPage(() => Ui.Click(f, "btnView_Click"));
+            page = Ui.Preview(f);
             Assert.DoesNotContain("一口价", page);
             Assert.DoesNotContain("font-size:21px", page);
             Assert.Contains("width:460px;height:495px", page);
@@ -170,7 +170,7 @@ public class Issue8ModuleTests
             Assert.Empty(Ui.Messages(() => Ui.Find<ComboBox>(f, "comboBoxEasing").SelectedIndex = 9));
             Ui.Find<TextBox>(f, "textBoxEasingTime").Text = "1.5";
             Ui.Find<CheckBox>(f, "checkBoxAutoPlay").Checked = false;
-            string page = Ui.PreviewPage(() => Ui.Click(f, "btnView_Click"));
+            string page = Ui.Preview(f);
             Assert.Contains("'effect': 'scrolly','easing':'bounceBoth'", page);
             Assert.Contains("'autoplay':false,'circular': true ,'duration':1.5}", page);
             Assert.Contains("background-color:#123456", page);
@@ -179,7 +179,7 @@ public class Issue8ModuleTests
 
             Ui.Find<CheckBox>(f, "checkBoxEnableLit").Checked = false;
             Ui.Find<RadioButton>(f, "radioBtnTmall").Checked = true;
-            page = Ui.PreviewPage(() => Ui.Click(f, "btnView_Click"));
+            page = Ui.Preview(f);
             Assert.DoesNotContain("http://t/little5.jpg", page);
             Assert.Contains("<ul  class=\"nav\"><li>&nbsp;</li>", page);
             Assert.Contains("<div style=\"width:990px;height:300px;\">", page);
@@ -194,7 +194,7 @@ public class Issue8ModuleTests
         using (var f = new Tripartite(Ui.Status()))
         {
             Ui.Find<ComboBox>(f, "comboBoxNewWin").SelectedIndex = 1;
-            string page = Ui.PreviewPage(() => Ui.Click(f, "btnView_Click"));
+            string page = Ui.Preview(f);
             Assert.Equal(12, page.Split(new[] { "target=\"_self\"" }, StringSplitOptions.None).Length - 1);
             Assert.DoesNotContain("target=\"_blank\"", page);
         }
@@ -308,7 +308,7 @@ public class Issue8ModuleTests
             Ui.Find<CheckBox>(f, "checkBoxPrice").Checked = true;
             Ui.Find<ComboBox>(f, "comboBoxSellFont").SelectedIndex = 2;
             Ui.Find<ComboBox>(f, "comboBoxPriceFont").SelectedIndex = 6;
-            string page = Ui.PreviewPage(() => Ui.Click(f, "btnView_Click"));
+            string page = Ui.Preview(f);
             Assert.Contains("color:#111111;font-family:微软雅黑;\">已售: <strong>77 </strong>", page);
             Assert.Contains("color:#222222;font-family:arial;\">RMB:88</span>", page);
             Assert.Contains("bgcolor=\"#333333\"", page);
@@ -321,7 +321,7 @@ public class Issue8ModuleTests
             Ui.Find<CheckBox>(f, "checkBoxShare").Checked = false;
             Ui.Find<CheckBox>(f, "checkBoxLike").Checked = false;
             Ui.Find<TextBox>(f, "textBoxWidth").Text = "990";
-            page = Ui.PreviewPage(() => Ui.Click(f, "btnView_Click"));
+            page = Ui.Preview(f);
             foreach (string part in new[] { "已售", "RMB:", "data-sharebtn", "data-like" })
                 Assert.DoesNotContain(part, page);
             Assert.Contains("width=\"990\"", page);
@@ -444,7 +444,7 @@ public class Issue8ModuleTests
             Assert.True(Ui.Find<RadioButton>(f, "radioBtnBaseShop").Visible);
             Ui.Find<TextBox>(f, "textBoxPic3").Text = "http://f/3.jpg";
             Ui.Find<TextBox>(f, "textBoxNaviPic3").Text = "http://f/3b.jpg";
-            string page = Ui.PreviewPage(() => Ui.Click(f, "btnView_Click"));
+            string page = Ui.Preview(f);
             Assert.Contains("data-ks-lazyload=\"http://f/3.jpg\"", page);
             Assert.Contains("data-ks-lazyload=\"http://f/3b.jpg\"", page);
             Assert.Contains("width=\"950\"", page);
@@ -466,9 +466,9 @@ public class Issue8ModuleTests
         {
             Ui.Find<TextBox>(f, "textBoxNaviPic1").Text = "http://f/big-hover.jpg";
             Ui.Find<CheckBox>(f, "checkBoxEnableBigChange").Checked = true;
-            Assert.Contains("http://f/big-hover.jpg", Ui.PreviewPage(() => Ui.Click(f, "btnView_Click")));
+            Assert.Contains("http://f/big-hover.jpg", Ui.Preview(f));
             Ui.Find<CheckBox>(f, "checkBoxEnableBigChange").Checked = false;
-            Assert.DoesNotContain("http://f/big-hover.jpg", Ui.PreviewPage(() => Ui.Click(f, "btnView_Click")));
+            Assert.DoesNotContain("http://f/big-hover.jpg", Ui.Preview(f));
         }
     }
 

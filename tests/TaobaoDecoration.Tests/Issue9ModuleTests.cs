@@ -20,8 +20,6 @@ public class Issue9ModuleTests
 
     static TextBox Box(Control f, string name) { return Ui.Find<TextBox>(f, name); }
 
-    static bool Has(Control f, string name) { return f.Controls.Find(name, true).Length > 0; }
-
     static void Fill(Control f, string prefix, int rows, string value)
     {
         for (int i = 1; i <= rows; i++) Box(f, prefix + i).Text = value + i;
@@ -73,9 +71,9 @@ public class Issue9ModuleTests
             Assert.Equal(new[] { "轮播数目不能小于2!" }, Ui.Messages(() => Ui.Click(f, "buttonSub_Click")));
             for (int i = 0; i < 6; i++) Ui.Click(f, "buttonAdd_Click");
             Assert.Equal("6", Box(f, "textBoxPicNum").Text);
-            Assert.True(Has(f, "textBoxPic6") && Has(f, "textBoxLink6") && Has(f, "textBoxMouse6") && !Has(f, "textBoxPic7"));
+            Assert.True(Ui.Has(f, "textBoxPic6") && Ui.Has(f, "textBoxLink6") && Ui.Has(f, "textBoxMouse6") && !Ui.Has(f, "textBoxPic7"));
             Assert.Empty(SetCount(f, "3", "dotscreen_MouseLeave"));
-            Assert.True(Has(f, "textBoxMouse3") && !Has(f, "textBoxPic4") && !Has(f, "textBoxMouse4"));
+            Assert.True(Ui.Has(f, "textBoxMouse3") && !Ui.Has(f, "textBoxPic4") && !Ui.Has(f, "textBoxMouse4"));
             Assert.Equal(new[] { "数值超过范围！" }, SetCount(f, "7", "dotscreen_MouseLeave"));
             Assert.Equal("3", Box(f, "textBoxPicNum").Text);
         }
@@ -115,7 +113,7 @@ public class Issue9ModuleTests
         {
             Box(f, "textBoxPic1").Text = "http://img.test/dot1.jpg";
             Box(f, "textBoxLink1").Text = "http://item.test/dot1";
-            string page = Ui.PreviewPage(() => Ui.Click(f, "btnView_Click"));
+            string page = Ui.Preview(f);
             Assert.Contains("data-ks-lazyload=\" http://img.test/dot1.jpg\"", page);
             Assert.Contains("href=\" http://item.test/dot1 \" target=\"_blank\"", page);
             Assert.Contains("data-widget-type=\"Carousel\"", page);
@@ -156,9 +154,9 @@ public class Issue9ModuleTests
             Assert.Equal(new[] { "轮播数目不能小于2!" }, Ui.Messages(() => Ui.Click(f, "buttonSub_Click")));
             for (int i = 0; i < 10; i++) Ui.Click(f, "buttonAdd_Click");
             Assert.Equal("10", Box(f, "textBoxPicNum").Text);
-            Assert.True(Has(f, "textBoxPic10") && Has(f, "textBoxID10") && Has(f, "textBoxPrice10") && !Has(f, "textBoxPic11"));
+            Assert.True(Ui.Has(f, "textBoxPic10") && Ui.Has(f, "textBoxID10") && Ui.Has(f, "textBoxPrice10") && !Ui.Has(f, "textBoxPic11"));
             Assert.Empty(SetCount(f, "5", "earth9_MouseLeave"));
-            Assert.True(Has(f, "textBoxNO5") && !Has(f, "textBoxPic6") && !Has(f, "textBoxID6"));
+            Assert.True(Ui.Has(f, "textBoxNO5") && !Ui.Has(f, "textBoxPic6") && !Ui.Has(f, "textBoxID6"));
             Assert.Equal(new[] { "数值超过范围！" }, SetCount(f, "11", "earth9_MouseLeave"));
             Assert.Equal("5", Box(f, "textBoxPicNum").Text);
         }
@@ -184,7 +182,7 @@ public class Issue9ModuleTests
             Ui.PickColour(() => Ui.Click(f, "panelBorderColor_Click"), Color.FromArgb(0x11, 0x22, 0x33));
             Ui.PickColour(() => Ui.Click(f, "panelFontColor_MouseClick"), Color.FromArgb(0x44, 0x55, 0x66));
             Ui.PickColour(() => Ui.Click(f, "panelPriceColor_MouseClick"), Color.FromArgb(0x77, 0x88, 0x99));
-            string page = Ui.PreviewPage(() => Ui.Click(f, "btnView_Click"));
+            string page = Ui.Preview(f);
             Assert.Contains("background:#102030;", page);
             Assert.Contains("bgcolor=\"#112233\"", page);
             Assert.Contains("border-top:#112233 2px solid", page);
@@ -217,7 +215,7 @@ public class Issue9ModuleTests
             Box(f, "textBoxPic1").Text = "http://img.test/e1.jpg";
             Box(f, "textBoxPrice1").Text = "123.45";
             Box(f, "textBoxID1").Text = "4242";
-            string page = Ui.PreviewPage(() => Ui.Click(f, "btnView_Click"));
+            string page = Ui.Preview(f);
             Assert.Contains("data-ks-lazyload=\"http://img.test/e1.jpg\"", page);
             Assert.Contains(">123.45</span>", page);
             Assert.Contains("add_collection.htm?id=4242&", page);
@@ -285,7 +283,7 @@ public class Issue9ModuleTests
             Box(f, "textBoxPic1").Text = Box(f, "textBoxLittle1").Text = "http://img.test/e1.jpg";
             Box(f, "textBoxLink1").Text = "http://item.test/e1";
             Ui.Find<ComboBox>(f, "comboBoxNewWin").SelectedIndex = 1;
-            string page = Ui.PreviewPage(() => Ui.Click(f, "btnView_Click"));
+            string page = Ui.Preview(f);
             Assert.Contains("<a href=\"http://item.test/e1\" target=\"_self\"><span", page);
             Assert.Contains("<a href=\"http://item.test/e1\" target=\"_self\"> \r\n   <img", page);
         }
@@ -304,7 +302,7 @@ public class Issue9ModuleTests
             Fill(f, "textBoxSell", 8, "名称");
             Fill(f, "textBoxPrice", 8, "9.");
             Ui.Find<RadioButton>(f, "radioBtnTmall").Checked = true;
-            string page = Ui.PreviewPage(() => Ui.Click(f, "btnView_Click"));
+            string page = Ui.Preview(f);
             for (int i = 1; i <= 8; i++)
             {
                 Assert.Contains("data-ks-lazyload=\"http://img.test/big" + i + "\"", page);
@@ -324,7 +322,7 @@ public class Issue9ModuleTests
         {
             Ui.PickColour(() => Ui.Click(f, "panelBorderColor_MouseClick"), Color.FromArgb(0x12, 0x34, 0x56));
             Ui.PickColour(() => Ui.Click(f, "panelFontColor_MouseClick"), Color.FromArgb(0x65, 0x43, 0x21));
-            string page = Ui.PreviewPage(() => Ui.Click(f, "btnView_Click"));
+            string page = Ui.Preview(f);
             Assert.Contains("border-bottom:#123456 1px solid", page);
             Assert.Contains("<font color=\"#654321\">", page);
         }
@@ -401,7 +399,7 @@ public class Issue9ModuleTests
             Fill(f, "textBoxPic", rows, "http://img.test/big");
             Fill(f, "textBoxNaviPic", rows, "http://img.test/nav");
             Fill(f, "textBoxLink", rows, "http://item.test/r");
-            string page = Ui.PreviewPage(() => Ui.Click(f, "btnView_Click"));
+            string page = Ui.Preview(f);
             for (int i = 1; i <= rows; i++)
             {
                 Assert.Contains("data-ks-lazyload=\"http://img.test/big" + i + "\"", page);
@@ -435,9 +433,9 @@ public class Issue9ModuleTests
             Box(f, "textBoxBackPic").Text = "http://img.test/bg.jpg";
             var enabled = Ui.Find<CheckBox>(f, "checkBoxBackPic");
             enabled.Checked = true;
-            Assert.Contains("background:url(http://img.test/bg.jpg);", Ui.PreviewPage(() => Ui.Click(f, "btnView_Click")));
+            Assert.Contains("background:url(http://img.test/bg.jpg);", Ui.Preview(f));
             enabled.Checked = false;
-            Assert.DoesNotContain("http://img.test/bg.jpg", Ui.PreviewPage(() => Ui.Click(f, "btnView_Click")));
+            Assert.DoesNotContain("http://img.test/bg.jpg", Ui.Preview(f));
         }
     }
 
@@ -469,12 +467,12 @@ public class Issue9ModuleTests
     {
         using (var f = Open(name))
         {
-            string page = Ui.PreviewPage(() => Ui.Click(f, "btnView_Click"));
+            string page = Ui.Preview(f);
             Assert.Contains("style=\"width:950px;", page);
             Assert.Contains("style=\"width:" + big950 + "px;height:430px;\"", page);
             Ui.Find<RadioButton>(f, "radioBtnTmall").Checked = true;
             Assert.Equal("(尺寸: 990*500)", Ui.Find<Label>(f, "label1BgSize").Text);
-            page = Ui.PreviewPage(() => Ui.Click(f, "btnView_Click"));
+            page = Ui.Preview(f);
             Assert.Contains("style=\"width:990px;", page);
             Assert.Contains("style=\"width:" + big990 + "px;height:430px;\"", page);
         }
@@ -490,7 +488,7 @@ public class Issue9ModuleTests
             Ui.Find<ComboBox>(f, "comboBoxEasing").SelectedIndex = 7;
             Box(f, "textBoxEasingTime").Text = "0.8";
             string tabs = effect + ",'easing': 'bounceIn','duration': 0.8,'autoplay'";
-            Assert.Contains(tabs, Ui.PreviewPage(() => Ui.Click(f, "btnView_Click")));
+            Assert.Contains(tabs, Ui.Preview(f));
             Assert.Contains(tabs, Copy(f, "亲，已自动复制到剪贴板~"));
         }
     }
@@ -547,7 +545,7 @@ public class Issue9ModuleTests
         {
             Box(f, "textBoxPic2").Text = "http://img.test/big2";
             Box(f, "textBoxNaviPic2").Text = "http://img.test/nav2";
-            string page = Ui.PreviewPage(() => Ui.Click(f, "btnView_Click"));
+            string page = Ui.Preview(f);
             Assert.Contains("data-ks-lazyload=\"http://img.test/nav2\" style=\"width:160px;height:120px;\"", page);
             Assert.Contains("data-ks-lazyload=\"http://img.test/big2\" style=\"width:570px;height:430px;\"", page);
         }
@@ -559,7 +557,7 @@ public class Issue9ModuleTests
         using (var f = Open("solid8"))
         {
             Box(f, "textBoxLink1").Text = "http://item.test/first";
-            string page = Ui.PreviewPage(() => Ui.Click(f, "btnView_Click"));
+            string page = Ui.Preview(f);
             Assert.Single(Regex.Matches(page, "<div style=\"display:block;\">").Cast<Match>());
             Assert.Contains("<div style=\"display:block;\"><a href=\"http://item.test/first\"", page);
         }

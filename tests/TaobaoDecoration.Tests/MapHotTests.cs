@@ -226,11 +226,11 @@ public class MapHotTests
             Assert.Equal(new[] { "亲,请输入网络图片地址!" }, Ui.Messages(() => Ui.Click(form, "btnView_Click")));
             Ui.Find<TextBox>(form, "textBoxUrl").Text = "http://img.example/map.png";
             Drag(Pic(form), 10, 20, 110, 70);
-            string page = Ui.PreviewPage(() => Ui.Click(form, "btnView_Click"));
+            string page = Ui.Preview(form);
             Assert.Contains("<area shape=\"rect\" coords=\"10,20,110,70\" href=\"http://shop.example\"", page);
             Assert.Contains("950px", page);
             Ui.Find<RadioButton>(form, "radioBtnTmall").Checked = true;
-            Assert.Contains("990px", Ui.PreviewPage(() => Ui.Click(form, "btnView_Click")));
+            Assert.Contains("990px", Ui.Preview(form));
         }
     }
 

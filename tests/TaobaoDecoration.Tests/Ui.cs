@@ -187,6 +187,28 @@ static class Ui
         return File.Exists(log) ? File.ReadAllLines(log) : new string[0];
     }
 
+    /// <summary>Runs the form's preview handler and returns the page it wrote.</summary>
+    public static string Preview(Form form, string handler = "btnView_Click")
+    {
+        return PreviewPage(() => Click(form, handler));
+    }
+
+    /// <summary>Calls the form's private method with args and returns its result.</summary>
+    public static object Call(object form, string method, params object[] args)
+    {
+        return form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
+    }
+
+    /// <summary>Types each value into the control named before it.</summary>
+    public static void Set(Control form, params string[] nameValues)
+    {
+        for (int i = 0; i < nameValues.Length; i += 2) Find<Control>(form, nameValues[i]).Text = nameValues[i + 1];
+    }
+
+    public static string Text(Control form, string name) { return Find<Control>(form, name).Text; }
+
+    public static bool Has(Control form, string name) { return form.Controls.Find(name, true).Length > 0; }
+
     /// <summary>Calls the form's handler (a private method taking sender and event args).</summary>
     public static void Click(object form, string handler)
     {
