@@ -978,10 +978,12 @@ namespace TaobaoDecoration
         {
             IniFile Iniset = new IniFile(fileNamePath);
             Iniset.WriteInt("横向弹出", "图片数量", picNum);
-            // Width and height must hold integers here, or the parse throws before anything after
-            // it is written.
-            Iniset.WriteInt("横向弹出", "Width", int.Parse(textBoxWidth.Text));
-            Iniset.WriteInt("横向弹出", "Height", int.Parse(textBoxHeight.Text));
+            // A width or height that is not an integer is not written, and the rest is still saved.
+            int sizeTemp;
+            if (int.TryParse(textBoxWidth.Text, out sizeTemp))
+                Iniset.WriteInt("横向弹出", "Width", sizeTemp);
+            if (int.TryParse(textBoxHeight.Text, out sizeTemp))
+                Iniset.WriteInt("横向弹出", "Height", sizeTemp);
             Iniset.WriteInt("横向弹出", "sellFont", this.comboBoxSellFont.SelectedIndex);
             Iniset.WriteInt("横向弹出", "priceFont", this.comboBoxPriceFont.SelectedIndex);
             Iniset.WriteValue("横向弹出", "sellColor", this.cstr);//设置颜色
@@ -996,21 +998,20 @@ namespace TaobaoDecoration
                 Control[] searchPriceControls = panelPic.Controls.Find("textBoxPrice" + j.ToString(), false);
                 if (searchPicControls.Length > 0)
                 {
-                    // Empty fields are not written. A value already in the file for that key stays
-                    // there.
-                    if (searchPicControls[0].Text != "") Iniset.WriteValue("横向弹出", "pic" + j.ToString(), searchPicControls[0].Text);
+                    // Empty fields are written empty, so a cleared field does not come back.
+                    Iniset.WriteValue("横向弹出", "pic" + j.ToString(), searchPicControls[0].Text);
                 }
                 if (searchLinkControls.Length > 0)
                 {
-                    if (searchLinkControls[0].Text != "") Iniset.WriteValue("横向弹出", "link" + j.ToString(), searchLinkControls[0].Text);
+                    Iniset.WriteValue("横向弹出", "link" + j.ToString(), searchLinkControls[0].Text);
                 }
                 if (searchChangeControls.Length > 0)
                 {
-                    if (searchChangeControls[0].Text != "") Iniset.WriteValue("横向弹出", "Sell" + j.ToString(), searchChangeControls[0].Text);
+                    Iniset.WriteValue("横向弹出", "Sell" + j.ToString(), searchChangeControls[0].Text);
                 }
                 if (searchPriceControls.Length > 0)
                 {
-                    if (searchPriceControls[0].Text != "") Iniset.WriteValue("横向弹出", "Price" + j.ToString(), searchPriceControls[0].Text);
+                    Iniset.WriteValue("横向弹出", "Price" + j.ToString(), searchPriceControls[0].Text);
                 }
             }
         } 
@@ -1062,13 +1063,14 @@ namespace TaobaoDecoration
         {
             if (checkBoxSell.Checked || checkBoxPrice.Checked)
             {
-                if (int.Parse(textBoxHeight.Text) <= int.Parse(textBoxPicHeight.Text))
+                int heightTemp, picHeightTemp;
+                if (int.TryParse(textBoxHeight.Text, out heightTemp) && int.TryParse(textBoxPicHeight.Text, out picHeightTemp) && heightTemp <= picHeightTemp)
                 {
                     // When a caption or price is shown, the container must be taller than the
                     // pictures. If it is not, it becomes picture height + 40. For example, a
                     // picture height of 335 gives 375. The default of 345 is already taller, so it
                     // stays.
-                    textBoxHeight.Text = (int.Parse(textBoxPicHeight.Text) + 40).ToString();
+                    textBoxHeight.Text = (picHeightTemp + 40).ToString();
                 }
             }
             GetPopupChangeCode();
@@ -1347,6 +1349,8 @@ namespace TaobaoDecoration
 
         private void textBoxWidth_MouseLeave(object sender, EventArgs e)
         {
+            int widthTemp;
+            if (!int.TryParse(textBoxWidth.Text, out widthTemp)) return;
             CalcPicWidth(picNum);
         }
 
