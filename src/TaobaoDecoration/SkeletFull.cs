@@ -428,6 +428,7 @@ namespace TaobaoDecoration
 			checkBoxAutoPlay.TabIndex = 10;
 			checkBoxAutoPlay.Text = "自动轮播";
 			checkBoxAutoPlay.UseVisualStyleBackColor = true;
+			comboBoxNewWin.DropDownStyle = ComboBoxStyle.DropDownList;
 			comboBoxNewWin.FormattingEnabled = true;
 			comboBoxNewWin.Items.AddRange(new object[2]
 			{
@@ -444,6 +445,7 @@ namespace TaobaoDecoration
 			label7.Size = new Size(83, 12);
 			label7.TabIndex = 4;
 			label7.Text = "链接打开方式:";
+			comboBoxCartoon.DropDownStyle = ComboBoxStyle.DropDownList;
 			comboBoxCartoon.FormattingEnabled = true;
 			comboBoxCartoon.Items.AddRange(new object[4]
 			{
@@ -506,6 +508,7 @@ namespace TaobaoDecoration
 			textBoxEasingTime.Size = new Size(58, 21);
 			textBoxEasingTime.TabIndex = 40;
 			textBoxEasingTime.Text = "0.5";
+			comboBoxEasing.DropDownStyle = ComboBoxStyle.DropDownList;
 			comboBoxEasing.FormattingEnabled = true;
 			comboBoxEasing.Items.AddRange(new object[14]
 			{
@@ -1159,13 +1162,22 @@ namespace TaobaoDecoration
 		private void SaveConfig(string path)
 		{
 			IniFile config = new IniFile(path);
-			// int.Parse throws on non-numeric width, height or offset, which aborts the save
-			// partway through. Empty row fields are not written, so stale keys from an earlier
-			// save survive.
+			// A non-numeric width, height or offset is not written, and the rest is still
+			// saved. Empty row fields are written empty, so a cleared field does not come back.
 			config.WriteInt("SkeletFull", "图片数量", picCount);
-			config.WriteInt("SkeletFull", "Width", int.Parse(textBoxWidth.Text));
-			config.WriteInt("SkeletFull", "Height", int.Parse(textBoxHeight.Text));
-			config.WriteInt("SkeletFull", "TopOffset", int.Parse(textBoxSmallTop.Text));
+			int value;
+			if (int.TryParse(textBoxWidth.Text, out value))
+			{
+				config.WriteInt("SkeletFull", "Width", value);
+			}
+			if (int.TryParse(textBoxHeight.Text, out value))
+			{
+				config.WriteInt("SkeletFull", "Height", value);
+			}
+			if (int.TryParse(textBoxSmallTop.Text, out value))
+			{
+				config.WriteInt("SkeletFull", "TopOffset", value);
+			}
 			config.WriteValue("SkeletFull", "导航左", textBoxLeft.Text);
 			config.WriteValue("SkeletFull", "导航右", textBoxRight.Text);
 			config.WriteBool("SkeletFull", "Tmall", radioBtnTmall.Checked);
@@ -1175,19 +1187,19 @@ namespace TaobaoDecoration
 				Control[] array2 = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
 				Control[] array3 = panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
 				Control[] array4 = panelPic.Controls.Find("textBoxPicSmall" + i.ToString(), false);
-				if (array.Length > 0 && array[0].Text != "")
+				if (array.Length > 0)
 				{
 					config.WriteValue("SkeletFull", "pic" + i.ToString(), array[0].Text);
 				}
-				if (array2.Length > 0 && array2[0].Text != "")
+				if (array2.Length > 0)
 				{
 					config.WriteValue("SkeletFull", "link" + i.ToString(), array2[0].Text);
 				}
-				if (array3.Length > 0 && array3[0].Text != "")
+				if (array3.Length > 0)
 				{
 					config.WriteValue("SkeletFull", "mouse" + i.ToString(), array3[0].Text);
 				}
-				if (array4.Length > 0 && array4[0].Text != "")
+				if (array4.Length > 0)
 				{
 					config.WriteValue("SkeletFull", "smallpic" + i.ToString(), array4[0].Text);
 				}
@@ -1292,7 +1304,7 @@ namespace TaobaoDecoration
 			BuildItemsHtml();
 			// Half the difference between a 950px page column and the carousel width. With width
 			// 1920 this gives (950-1920)/2 = -485, a negative offset. int.Parse throws if the
-			// width box is not a whole number.
+			// width box is not a whole number, and the click handlers report it.
 			leftOffset = ((950 - int.Parse(textBoxWidth.Text)) / 2).ToString();
 			// Class names carry the current time to the second, so each generated block gets
 			// selectors distinct from earlier blocks pasted into the same page. Two builds within
@@ -1363,7 +1375,15 @@ namespace TaobaoDecoration
 			// The first two picture boxes must both be filled. Later rows may be empty.
 			if (!(textBoxPic1.Text == "") && !(textBoxPic2.Text == ""))
 			{
-				BuildCode();
+				try
+				{
+					BuildCode();
+				}
+				catch (FormatException)
+				{
+					MessageBox.Show("输入格式错误");
+					return;
+				}
 				try
 				{
 					// Clipboard.SetText throws when another process holds the clipboard open. That
@@ -1618,7 +1638,15 @@ namespace TaobaoDecoration
 
 		private void btnView_Click(object sender, EventArgs e)
 		{
-			BuildCode();
+			try
+			{
+				BuildCode();
+			}
+			catch (FormatException)
+			{
+				MessageBox.Show("输入格式错误");
+				return;
+			}
 			if (radioBtnTmall.Checked)
 			{
 				new Preview(previewCode, "tmall").ShowDialog();
