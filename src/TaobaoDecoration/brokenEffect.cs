@@ -118,14 +118,15 @@ namespace TaobaoDecoration
         /// </summary>
         private void saveParameter()
         {
-            // int.Parse throws on empty or non-numeric text, and this runs while the form is
+            // Empty or non-numeric text is not written, because this runs while the form is
             // closing.
             string sysPath = Directory.GetCurrentDirectory() + "\\weltavik.ini";
             IniFile c1 = new IniFile(sysPath);
+            int n;
 
-            c1.WriteInt("撕碎效果", "Width", int.Parse(this.textBoxWidth.Text));
-            c1.WriteInt("撕碎效果", "Height", int.Parse(this.textBoxHeight.Text));
-            c1.WriteInt("撕碎效果", "Interval", int.Parse(this.textBoxInterval.Text));
+            if (int.TryParse(this.textBoxWidth.Text, out n)) c1.WriteInt("撕碎效果", "Width", n);
+            if (int.TryParse(this.textBoxHeight.Text, out n)) c1.WriteInt("撕碎效果", "Height", n);
+            if (int.TryParse(this.textBoxInterval.Text, out n)) c1.WriteInt("撕碎效果", "Interval", n);
 
             c1.WriteInt("撕碎效果", "Easing", comboBoxEasing.SelectedIndex);
             c1.WriteInt("撕碎效果", "Cartoon", this.comboBoxCartoon.SelectedIndex);
@@ -269,7 +270,16 @@ namespace TaobaoDecoration
             }
             else
             {
-                string returnStr = this.getMyCode();
+                string returnStr;
+                try
+                {
+                    returnStr = this.getMyCode();
+                }
+                catch (Exception ee)
+                {
+                    MessageBox.Show(ee.Message.ToString());
+                    return;
+                }
 
                 // This conversion is applied to the code before the optional tab wrapping.
                 returnStr = new PageHelper().ConvertLazyImages(returnStr);
@@ -322,7 +332,16 @@ namespace TaobaoDecoration
         /// <param name="e"></param>
         private void btnView_Click(object sender, EventArgs e)
         {
-            string previewStr = this.getMyCode();
+            string previewStr;
+            try
+            {
+                previewStr = this.getMyCode();
+            }
+            catch (Exception ee)
+            {
+                MessageBox.Show(ee.Message.ToString());
+                return;
+            }
             // Widths above 950 are previewed in "tmall" mode, matching the rule that C shops allow
             // up to 950 and Tmall up to 990.
             if (int.Parse(this.textBoxWidth.Text) > 950)
@@ -526,6 +545,7 @@ namespace TaobaoDecoration
             // 
             // comboBoxEasing
             // 
+            this.comboBoxEasing.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxEasing.FormattingEnabled = true;
             this.comboBoxEasing.Items.AddRange(new object[] {
             "先快后慢-(强)",
@@ -575,6 +595,7 @@ namespace TaobaoDecoration
             // 
             // comboBoxNewWin
             // 
+            this.comboBoxNewWin.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxNewWin.FormattingEnabled = true;
             this.comboBoxNewWin.Items.AddRange(new object[] {
             "新窗口",
@@ -595,6 +616,7 @@ namespace TaobaoDecoration
             // 
             // comboBoxCartoon
             // 
+            this.comboBoxCartoon.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxCartoon.FormattingEnabled = true;
             this.comboBoxCartoon.Items.AddRange(new object[] {
             "淡隐淡现",
