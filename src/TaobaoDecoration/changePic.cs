@@ -1276,12 +1276,16 @@ namespace TaobaoDecoration
         {
             IniFile writerTextBoxValue = new IniFile(saveFileName);
             writerTextBoxValue.WriteInt("换图特效", "图片数量", oldPicNumber);
-            // int.Parse throws FormatException if any size box holds non-numeric text. Keys before
-            // the failing one are already written.
-            writerTextBoxValue.WriteInt("换图特效", "Width", int.Parse(textBoxWidth.Text));
-            writerTextBoxValue.WriteInt("换图特效", "Height", int.Parse(textBoxHeight.Text));
-            writerTextBoxValue.WriteInt("换图特效", "picWidth", int.Parse(textBoxPicWidth.Text));
-            writerTextBoxValue.WriteInt("换图特效", "picHeight", int.Parse(textBoxPicHeight.Text));
+            // A size box that does not hold an integer is not written, and the rest is still saved.
+            int size;
+            if (int.TryParse(textBoxWidth.Text, out size))
+                writerTextBoxValue.WriteInt("换图特效", "Width", size);
+            if (int.TryParse(textBoxHeight.Text, out size))
+                writerTextBoxValue.WriteInt("换图特效", "Height", size);
+            if (int.TryParse(textBoxPicWidth.Text, out size))
+                writerTextBoxValue.WriteInt("换图特效", "picWidth", size);
+            if (int.TryParse(textBoxPicHeight.Text, out size))
+                writerTextBoxValue.WriteInt("换图特效", "picHeight", size);
             writerTextBoxValue.WriteInt("换图特效", "sellFont", comboBoxSellFont.SelectedIndex);
             writerTextBoxValue.WriteInt("换图特效", "priceFont", comboBoxPriceFont.SelectedIndex);
             writerTextBoxValue.WriteValue("换图特效", "sellColor", this.sellFontColor);
@@ -1295,17 +1299,17 @@ namespace TaobaoDecoration
                 Control[] ctrChange = panelPic.Controls.Find("textBoxChange" + i.ToString(), false);
                 Control[] sellName = panelPic.Controls.Find("textBoxSell" + i.ToString(), false);
                 Control[] priceName = panelPic.Controls.Find("textBoxPrice" + i.ToString(), false);
-                // Empty fields are skipped, not written as blanks. A later read therefore leaves
-                // those boxes unchanged.
-                if (ctrPic.Length > 0 && ctrPic[0].Text != "")
+                // Empty fields are written as blanks, so an old value does not come back. A later
+                // read leaves those boxes unchanged.
+                if (ctrPic.Length > 0)
                     writerTextBoxValue.WriteValue("换图特效", "pic" + i.ToString(), ctrPic[0].Text);
-                if (ctrLink.Length > 0 && ctrLink[0].Text != "")
+                if (ctrLink.Length > 0)
                     writerTextBoxValue.WriteValue("换图特效", "link" + i.ToString(), ctrLink[0].Text);
-                if (ctrChange.Length > 0 && ctrChange[0].Text != "")
+                if (ctrChange.Length > 0)
                     writerTextBoxValue.WriteValue("换图特效", "Change" + i.ToString(), ctrChange[0].Text);
-                if (sellName.Length > 0 && sellName[0].Text != "")
+                if (sellName.Length > 0)
                     writerTextBoxValue.WriteValue("换图特效", "Sell" + i.ToString(), sellName[0].Text);
-                if (priceName.Length > 0 && priceName[0].Text != "")
+                if (priceName.Length > 0)
                     writerTextBoxValue.WriteValue("换图特效", "Price" + i.ToString(), priceName[0].Text);
             }
         }
@@ -1531,7 +1535,15 @@ namespace TaobaoDecoration
                 MessageBox.Show("亲，请输入图片地址后再生成代码.");
                 return;
             }
-            SetImgCtrSize();
+            try
+            {
+                SetImgCtrSize();
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("亲，输入格式错误");
+                return;
+            }
             // The base-shop option passes the finished markup through PageHelper.BuildTabWidget
             // with the total height. It must run after SetImgCtrSize has filled AllDIV.
             if (this.radioBtnBaseShop.Checked) {
@@ -1757,7 +1769,11 @@ namespace TaobaoDecoration
 
         private void textBoxWidth_MouseLeave(object sender, EventArgs e)
         {
-            AutoCalculateImgWidth(oldPicNumber);
+            try
+            {
+                AutoCalculateImgWidth(oldPicNumber);
+            }
+            catch (FormatException) { }
         }
 
         private void labelClearPic_Click(object sender, EventArgs e)
@@ -1782,7 +1798,15 @@ namespace TaobaoDecoration
 
         private void btnView_Click(object sender, EventArgs e)
         {
-            SetImgCtrSize();
+            try
+            {
+                SetImgCtrSize();
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("亲，输入格式错误");
+                return;
+            }
             // Widths above 950 open the preview in "tmall" mode.
             if (int.Parse(textBoxWidth.Text) > 950)
             {
