@@ -313,6 +313,7 @@ namespace TaobaoDecoration
             // 
             // comboBoxEasing
             // 
+            this.comboBoxEasing.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxEasing.FormattingEnabled = true;
             this.comboBoxEasing.Items.AddRange(new object[] {
             "先快后慢-(强)",
@@ -362,6 +363,7 @@ namespace TaobaoDecoration
             // 
             // comboBoxNewWin
             // 
+            this.comboBoxNewWin.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxNewWin.FormattingEnabled = true;
             this.comboBoxNewWin.Items.AddRange(new object[] {
             "新窗口",
@@ -382,6 +384,7 @@ namespace TaobaoDecoration
             // 
             // comboBoxCartoon
             // 
+            this.comboBoxCartoon.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxCartoon.FormattingEnabled = true;
             this.comboBoxCartoon.Items.AddRange(new object[] {
             "淡隐淡现",
@@ -982,10 +985,12 @@ namespace TaobaoDecoration
            // The same writer serves both manual export and the autosave on close.
            IniFile initIniFile = new IniFile(outpath);
            initIniFile.WriteInt("DotScreen", "图片数量", PicNum);
-           // int.Parse throws FormatException on a non-numeric width or height, and it does so
-           // before any row is written.
-           initIniFile.WriteInt("DotScreen", "Width",int.Parse(textBoxWidth.Text));
-           initIniFile.WriteInt("DotScreen", "Height",int.Parse(textBoxHeight.Text));
+           // A non-numeric width or height is not written, and the rows are still written.
+           int size;
+           if (int.TryParse(textBoxWidth.Text, out size))
+               initIniFile.WriteInt("DotScreen", "Width", size);
+           if (int.TryParse(textBoxHeight.Text, out size))
+               initIniFile.WriteInt("DotScreen", "Height", size);
             for (int i = 1; i <= PicNum; i++)
             {
                 Control[] picindex = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
@@ -993,26 +998,16 @@ namespace TaobaoDecoration
                Control[] mouseindex = panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
                 if (picindex.Length > 0)
                 {
-                    // Empty fields are not written, and import treats missing keys as "keep
-                    // current", so the two stay consistent.
-                    if(picindex[0].Text!="")
-                    {
-                       initIniFile.WriteValue("DotScreen", "pic"+i.ToString(),picindex[0].Text);
-                    }
+                    // Empty fields are written empty, so a cleared field does not come back.
+                    initIniFile.WriteValue("DotScreen", "pic"+i.ToString(),picindex[0].Text);
                 }
                 if (linkindex.Length > 0)
                 {
-                    if (linkindex[0].Text != "")
-                    {
-                        initIniFile.WriteValue("DotScreen", "link" + i.ToString(), linkindex[0].Text);
-                    }
+                    initIniFile.WriteValue("DotScreen", "link" + i.ToString(), linkindex[0].Text);
                 }
                 if (mouseindex.Length > 0)
                 {
-                    if (mouseindex[0].Text != "")
-                    {
-                        initIniFile.WriteValue("DotScreen", "mouse" + i.ToString(), mouseindex[0].Text);
-                    }
+                    initIniFile.WriteValue("DotScreen", "mouse" + i.ToString(), mouseindex[0].Text);
                 }
 
             }
@@ -1163,13 +1158,14 @@ namespace TaobaoDecoration
             // Both helpers must run first because their fields are spliced into the result. Width
             // 880 gives width_screen (950-880)/2 = 35. The dot bar width is 26*PicNum-8, so 3
             // pictures give 70px. The class names carry a timestamp to the second, so two codes
-            // generated within one second share the same names. int.Parse throws on a non-numeric
-            // width.
+            // generated within one second share the same names. A non-numeric width leaves
+            // width_screen empty.
             data_check();
             data2_get();
             //footer-more-trigger  --亮点默认类
             //1.计算出效果图片的位置： 显示880
-            width_screen = (950 - int.Parse(textBoxWidth.Text)) / 2+"";
+            int widthValue;
+            width_screen = int.TryParse(textBoxWidth.Text, out widthValue) ? (950 - widthValue) / 2 + "" : "";
             //2.生成于页面不重合的区域
             unique_code = "carousel" + DateTime.Now.ToString("yyyyMMddHHmmss")+"content";
             //3.按钮不重合
