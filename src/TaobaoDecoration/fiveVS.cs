@@ -193,8 +193,8 @@ namespace TaobaoDecoration
 
         /// <summary>
         /// Writes the current rows and the height under the "VSPlay" section. Only indexes
-        /// 1..PicNum are written, and empty boxes write no key, so keys already in the file for
-        /// those fields or for higher rows are left untouched.
+        /// 1..PicNum are written, empty boxes as empty values, so keys already in the file for
+        /// higher rows are left untouched.
         /// </summary>
         private void out_ini(string fileName)
         {
@@ -214,38 +214,23 @@ namespace TaobaoDecoration
                 Control[] textBoxRLink = panelPic.Controls.Find("textBoxRLink" + i.ToString(), false);
                 if (textBoxPic.Length > 0)
                 {
-                    if (textBoxPic[0].Text != "")
-                    {
-                        iniFile.WriteValue("VSPlay", "pic" + i.ToString(), textBoxPic[0].Text);
-                    }
+                    iniFile.WriteValue("VSPlay", "pic" + i.ToString(), textBoxPic[0].Text);
                 }
                 if (textBoxLink.Length > 0)
                 {
-                    if (textBoxLink[0].Text != "")
-                    {
-                        iniFile.WriteValue("VSPlay", "link" + i.ToString(), textBoxLink[0].Text);
-                    }
+                    iniFile.WriteValue("VSPlay", "link" + i.ToString(), textBoxLink[0].Text);
                 }
                 if (textBoxTheme.Length > 0)
                 {
-                    if (textBoxTheme[0].Text != "")
-                    {
-                        iniFile.WriteValue("VSPlay", "theme" + i.ToString(), textBoxTheme[0].Text);
-                    }
+                    iniFile.WriteValue("VSPlay", "theme" + i.ToString(), textBoxTheme[0].Text);
                 }
                 if (textBoxRtPic.Length > 0)
                 {
-                    if (textBoxRtPic[0].Text != "")
-                    {
-                        iniFile.WriteValue("VSPlay", "rpic" + i.ToString(), textBoxRtPic[0].Text);
-                    }
+                    iniFile.WriteValue("VSPlay", "rpic" + i.ToString(), textBoxRtPic[0].Text);
                 }
                 if (textBoxRLink.Length > 0)
                 {
-                    if (textBoxRLink[0].Text != "")
-                    {
-                        iniFile.WriteValue("VSPlay", "rlink" + i.ToString(), textBoxRLink[0].Text);
-                    }
+                    iniFile.WriteValue("VSPlay", "rlink" + i.ToString(), textBoxRLink[0].Text);
                 }
             }
         }
