@@ -156,7 +156,16 @@ namespace TaobaoDecoration
                 else
                 {
 
-                    string html = ObtainHtmlTaobao();
+                    string html;
+                    try
+                    {
+                        html = ObtainHtmlTaobao();
+                    }
+                    catch (FormatException)
+                    {
+                        MessageBox.Show("请输入有效的宽度和高度.", "错误");
+                        return;
+                    }
 
                     try
                     {
@@ -188,7 +197,15 @@ namespace TaobaoDecoration
         {
             // Called only for its side effect of refreshing the preview HTML; the returned string
             // is not used.
-            ObtainHtmlTaobao();
+            try
+            {
+                ObtainHtmlTaobao();
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("请输入有效的宽度和高度.", "错误");
+                return;
+            }
 
             if (radioBtnTmall.Checked)
             {
