@@ -197,10 +197,13 @@ namespace TaobaoDecoration
         {
             IniFile inif = new IniFile(full_save_path);
             inif.WriteInt("FullScreen", "图片数量", FullPicNum);
-            // Width and height must parse as integers, or int.Parse throws before anything else is
-            // written.
-            inif.WriteInt("FullScreen", "Width", int.Parse(textBoxWidth.Text));
-            inif.WriteInt("FullScreen", "Height", int.Parse(textBoxHeight.Text));
+            // Width and height are written only when they parse as integers; otherwise the stored
+            // value stays as it was.
+            int tmpSize;
+            if (int.TryParse(textBoxWidth.Text, out tmpSize))
+                inif.WriteInt("FullScreen", "Width", tmpSize);
+            if (int.TryParse(textBoxHeight.Text, out tmpSize))
+                inif.WriteInt("FullScreen", "Height", tmpSize);
             inif.WriteValue("FullScreen", "导航左", textBoxLeft.Text);
             inif.WriteValue("FullScreen", "导航右", textBoxRight.Text);
             inif.WriteBool("FullScreen", "Tmall", radioBtnTmall.Checked);
@@ -224,20 +227,16 @@ namespace TaobaoDecoration
                 Control[] cM = panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
                 if (cT.Length > 0)
                 {
-                    // Empty boxes are skipped. Any value already stored under that key in the file
-                    // stays as it was.
-                    if (cT[0].Text!="")
-                        inif.WriteValue("FullScreen", "pic" + i.ToString(), cT[0].Text);
+                    // Empty boxes are written empty, so a cleared field does not come back.
+                    inif.WriteValue("FullScreen", "pic" + i.ToString(), cT[0].Text);
                 }
                 if (cL.Length > 0)
                 {
-                    if (cL[0].Text != "")
-                        inif.WriteValue("FullScreen", "link" + i.ToString(), cL[0].Text);
+                    inif.WriteValue("FullScreen", "link" + i.ToString(), cL[0].Text);
                 }
                 if (cM.Length > 0)
                 {
-                    if (cM[0].Text != "")
-                        inif.WriteValue("FullScreen", "mouse" + i.ToString(), cM[0].Text);
+                    inif.WriteValue("FullScreen", "mouse" + i.ToString(), cM[0].Text);
                 }
             }
         }
@@ -308,7 +307,7 @@ namespace TaobaoDecoration
             // The banner is centred on a 950px-wide area, so the left offset is half of whatever
             // is left over. Integer division truncates toward zero: a width of 1920 gives (950 -
             // 1920) / 2 = -485. A width of 950 gives 0. A non-numeric width makes int.Parse throw
-            // here.
+            // here, and the click handlers report it.
             strMarginLeft = ((950 - int.Parse(textBoxWidth.Text)) / 2).ToString();
 
             //生成ID ：按当前时间生成
@@ -440,7 +439,15 @@ preview+   //网页头部代码
             //检查必要的位置是否已经填写
             if (textBoxPic1.Text != "" && textBoxPic2.Text != "")
             {
-                GenAllFullScreen();
+                try
+                {
+                    GenAllFullScreen();
+                }
+                catch (FormatException)
+                {
+                    MessageBox.Show("输入格式错误");
+                    return;
+                }
                 try
                 {
                     // Clipboard.SetText throws when another process holds the clipboard. That
@@ -754,7 +761,15 @@ preview+   //网页头部代码
             {
                 bindMAC();
             }
-            GenAllFullScreen();
+            try
+            {
+                GenAllFullScreen();
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("输入格式错误");
+                return;
+            }
             if (radioBtnTmall.Checked)
             {
                 Preview fmr = new Preview(strCode, "tmall");
