@@ -210,10 +210,11 @@ namespace TaobaoDecoration
         private void btnView_Click(object sender, EventArgs e)
         {
             string code = this.BuildCode();
-            // int.Parse throws on a non-numeric total width, and no handler surrounds it. Widths
+            // A non-numeric total width is treated like a width of 950 or less. Widths
             // above 950 are previewed with the "tmalllogo" mode, and anything else with the other
             // Preview constructor.
-            if (int.Parse(this.textBoxAllWidth.Text) > 950)
+            int allWidth;
+            if (int.TryParse(this.textBoxAllWidth.Text, out allWidth) && (allWidth > 950))
             {
                 new Preview(code, "tmalllogo").ShowDialog();
             }
@@ -647,8 +648,8 @@ namespace TaobaoDecoration
         }
 
         /// <summary>
-        /// Closing always writes the ini file, whether or not the copy is registered. int.Parse in
-        /// SaveSettings throws if a size or offset box is not a whole number.
+        /// Closing always writes the ini file, whether or not the copy is registered. A size or
+        /// offset box that is not a whole number is not written by SaveSettings.
         /// </summary>
         private void picShop_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -779,10 +780,11 @@ namespace TaobaoDecoration
             string cMDLine = Directory.GetCurrentDirectory() + @"\tincal.ini";
             IniFile class2 = new IniFile(cMDLine);
             class2.WriteInt("PicShop", "图片数量", this.picNum);
-            class2.WriteInt("PicShop", "Width", int.Parse(this.textBoxWidth.Text));
-            class2.WriteInt("PicShop", "Height", int.Parse(this.textBoxHeight.Text));
-            class2.WriteInt("PicShop", "Top", int.Parse(this.textBoxTop.Text));
-            class2.WriteInt("PicShop", "Left", int.Parse(this.textBoxLeft.Text));
+            int value;
+            if (int.TryParse(this.textBoxWidth.Text, out value)) class2.WriteInt("PicShop", "Width", value);
+            if (int.TryParse(this.textBoxHeight.Text, out value)) class2.WriteInt("PicShop", "Height", value);
+            if (int.TryParse(this.textBoxTop.Text, out value)) class2.WriteInt("PicShop", "Top", value);
+            if (int.TryParse(this.textBoxLeft.Text, out value)) class2.WriteInt("PicShop", "Left", value);
             class2.WriteValue("PicShop", "ShopMark", this.textBoxShopMark.Text);
             // Only non-empty boxes are written. A cleared box leaves its old ini value in place,
             // and LoadSettings will bring that value back.
@@ -791,15 +793,15 @@ namespace TaobaoDecoration
                 Control[] controlArray = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
                 Control[] controlArray2 = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
                 Control[] controlArray3 = this.panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
-                if ((controlArray.Length > 0) && (controlArray[0].Text != ""))
+                if (controlArray.Length > 0)
                 {
                     class2.WriteValue("PicShop", "pic" + i.ToString(), controlArray[0].Text);
                 }
-                if ((controlArray2.Length > 0) && (controlArray2[0].Text != ""))
+                if (controlArray2.Length > 0)
                 {
                     class2.WriteValue("PicShop", "link" + i.ToString(), controlArray2[0].Text);
                 }
-                if ((controlArray3.Length > 0) && (controlArray3[0].Text != ""))
+                if (controlArray3.Length > 0)
                 {
                     class2.WriteValue("PicShop", "mouse" + i.ToString(), controlArray3[0].Text);
                 }
