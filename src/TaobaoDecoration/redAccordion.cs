@@ -176,25 +176,24 @@ namespace TaobaoDecoration
                 Control[] themeCon = panelPic.Controls.Find("textBoxTheme" + i, false);
                 Control[] titleCon = panelPic.Controls.Find("textBoxTitle" + i, false);
                 Control[] priceCon = panelPic.Controls.Find("textBoxPrice" + i, false);
-                // Empty boxes are skipped. A key written by an earlier save keeps its old value,
-                // and the next load restores it.
-                if (picCon.Length > 0 && picCon[0].Text != "")
+                // Empty boxes are written empty, so the next load does not restore an old value.
+                if (picCon.Length > 0)
                 {
                     ini.WriteValue("红色手风琴", "pic" + i, picCon[0].Text);
                 }
-                if (linkCon.Length > 0 && linkCon[0].Text != "")
+                if (linkCon.Length > 0)
                 {
                     ini.WriteValue("红色手风琴", "link" + i, linkCon[0].Text);
                 }
-                if (themeCon.Length > 0 && themeCon[0].Text != "")
+                if (themeCon.Length > 0)
                 {
                     ini.WriteValue("红色手风琴", "Theme" + i, themeCon[0].Text);
                 }
-                if (titleCon.Length > 0 && titleCon[0].Text != "")
+                if (titleCon.Length > 0)
                 {
                     ini.WriteValue("红色手风琴", "Title" + i, titleCon[0].Text);
                 }
-                if (priceCon.Length > 0 && priceCon[0].Text != "")
+                if (priceCon.Length > 0)
                 {
                     ini.WriteValue("红色手风琴", "Price" + i, priceCon[0].Text);
                 }
@@ -207,10 +206,16 @@ namespace TaobaoDecoration
             string activeClass = "";
             string display = "block";//显示
             string tableHight = "40";
-            // These strip values apply to every row but the last. Row PIC_COUNT overwrites them,
-            // and since it is the final row, no later row sees the change.
+            // These strip values apply to every row but the last one with a picture. That row
+            // overwrites them, and since no later row is emitted, none sees the change.
             string bgiPic = "http://img03.taobaocdn.com/imgextra/i3/T2SzRBXa8XXXXXXXXX-31125926.gif";
             string elseInfo = "<TABLE height=25 cellSpacing=0 cellPadding=0 width=190><TBODY><TR><TD background=http://img01.taobaocdn.com/imgextra/i1/T2UzRBXa4XXXXXXXXX-31125926.gif></TD></TR></TBODY></TABLE></DIV><ul></ul>";
+            int lastRow = 0;
+            for (int j = 1; j <= picCount; ++j)
+            {
+                Control[] lastCon = panelPic.Controls.Find("textBoxPic" + j, false);
+                if (lastCon.Length > 0 && lastCon[0].Text != "") { lastRow = j; }
+            }
             for (int i = 1; i <= picCount; ++i) //循环写数据 
             {
                 Control[] picCon = panelPic.Controls.Find("textBoxPic" + i, false);
@@ -223,7 +228,7 @@ namespace TaobaoDecoration
                 if(i==1 ) { activeClass = "ks-active";  display = "block"; }else{display = "none"; activeClass="";}
                 // The last row gets a 25-high closing strip, and the spacer table plus empty ul
                 // that separate rows are dropped.
-                if(i==PIC_COUNT ) { tableHight = "25";  bgiPic = "http://img01.taobaocdn.com/imgextra/i1/T2UzRBXa4XXXXXXXXX-31125926.gif"; 
+                if(i==lastRow ) { tableHight = "25";  bgiPic = "http://img01.taobaocdn.com/imgextra/i1/T2UzRBXa4XXXXXXXXX-31125926.gif"; 
                 
                 elseInfo = "";
                 }
