@@ -86,7 +86,7 @@ namespace TaobaoDecoration
             // Negative half the width, e.g. 1920 gives -960. The outer div starts at left:50%, so
             // this offset centres the banner on the page. The division is integer division, so an
             // odd width such as 1921 also gives -960. Empty or non-numeric width text makes
-            // int.Parse throw, and nothing here catches it.
+            // int.Parse throw, and the click handlers catch it.
             Rleft = (-int.Parse(textBoxWidth.Text) / 2).ToString();
             string enableTitle = "";
             if (checkBoxEnableTitle.Checked)
@@ -163,7 +163,16 @@ namespace TaobaoDecoration
                 }
                 return;
             }
-            string htCode=getCode();
+            string htCode;
+            try
+            {
+                htCode = getCode();
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("请输入数字格式的宽度和高度.", "错误");
+                return;
+            }
             // Clipboard.SetText throws while another program holds the clipboard, and the catch
             // turns that into a message.
             try
@@ -192,7 +201,15 @@ namespace TaobaoDecoration
            // This call is made for its side effect of refreshing htmlCode. The preview always
            // shows the bare banner, even when the base shop option would add a wrapper to the
            // copied code.
-           getCode();
+           try
+           {
+               getCode();
+           }
+           catch (FormatException)
+           {
+               MessageBox.Show("请输入数字格式的宽度和高度.", "错误");
+               return;
+           }
            if (radioBtnTmall.Checked)//天猫装修预览
            {
               Preview view = new Preview(htmlCode,"tmall");
@@ -300,6 +317,7 @@ namespace TaobaoDecoration
             // 
             // comboBoxNewWin
             // 
+            this.comboBoxNewWin.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxNewWin.FormattingEnabled = true;
             this.comboBoxNewWin.Items.AddRange(new object[] {
             "新窗口",
