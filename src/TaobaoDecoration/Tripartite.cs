@@ -436,6 +436,7 @@ namespace TaobaoDecoration
             // 
             // comboBoxEasing
             // 
+            this.comboBoxEasing.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxEasing.FormattingEnabled = true;
             this.comboBoxEasing.Items.AddRange(new object[] {
             "先快后慢-(强)",
@@ -494,6 +495,7 @@ namespace TaobaoDecoration
             // 
             // comboBoxNewWin
             // 
+            this.comboBoxNewWin.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxNewWin.FormattingEnabled = true;
             this.comboBoxNewWin.Items.AddRange(new object[] {
             "新窗口",
@@ -514,6 +516,7 @@ namespace TaobaoDecoration
             // 
             // comboBoxCartoon
             // 
+            this.comboBoxCartoon.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxCartoon.FormattingEnabled = true;
             this.comboBoxCartoon.Items.AddRange(new object[] {
             "淡隐淡现",
@@ -1501,12 +1504,17 @@ namespace TaobaoDecoration
 			// it back.
 			ini.WriteInt("三足鼎立", "图片数量", limitPageCount );
 			
-			// int.Parse throws FormatException on non-integer text. Because this method also runs
-			// when the form closes, a bad value stops the save at this point.
-			ini.WriteInt("三足鼎立", "SmallWidth", int.Parse(textBoxLitWidth.Text) );
-			ini.WriteInt("三足鼎立", "SmallHeight", int.Parse(textBoxLitHeight.Text) );
-			ini.WriteInt("三足鼎立", "SmallOff", int.Parse(textBoxLitPicOff.Text) );
-			ini.WriteInt("三足鼎立", "Height", int.Parse(textBoxHeight.Text) );
+			// Non-integer text is not written, and the rest of the save goes on. This method also
+			// runs when the form closes.
+			int size;
+			if (int.TryParse(textBoxLitWidth.Text, out size))
+				ini.WriteInt("三足鼎立", "SmallWidth", size );
+			if (int.TryParse(textBoxLitHeight.Text, out size))
+				ini.WriteInt("三足鼎立", "SmallHeight", size );
+			if (int.TryParse(textBoxLitPicOff.Text, out size))
+				ini.WriteInt("三足鼎立", "SmallOff", size );
+			if (int.TryParse(textBoxHeight.Text, out size))
+				ini.WriteInt("三足鼎立", "Height", size );
 			
 			ini.WriteValue("三足鼎立", "backColor", backColor );
 			for (int i = 1; i <= limitPageCount; i++) 
@@ -1517,27 +1525,18 @@ namespace TaobaoDecoration
 				arrControlLittle = panelPic.Controls.Find("textBoxLittle" + i.ToString(), false);
 				if (arrText.Length > 0) 
 				{
-					// Empty boxes are skipped, so an old value for that key stays in the file.
-					// Reading the file later brings it back, because empty keys do not overwrite.
-					if( arrText[0].Text != "" ) 
-					{
-						ini.WriteValue("三足鼎立", "pic" + i.ToString(),arrText[0].Text);
-					}
+					// Empty boxes are written as empty values. Reading the file later leaves an
+					// empty key's box as it is.
+					ini.WriteValue("三足鼎立", "pic" + i.ToString(),arrText[0].Text);
 						
 				}
 				if (arrControlLittle.Length > 0) 
 				{
-					if( arrControlLittle[0].Text != "" ) 
-					{
-						ini.WriteValue("三足鼎立", "little" + i.ToString(),arrControlLittle[0].Text);
-					}
+					ini.WriteValue("三足鼎立", "little" + i.ToString(),arrControlLittle[0].Text);
 				}
 				if (arrControlLink.Length > 0) 
 				{
-					if( arrControlLink[0].Text != "" ) 
-					{
-						ini.WriteValue("三足鼎立", "link"+i.ToString(),arrControlLink[0].Text);
-					}
+					ini.WriteValue("三足鼎立", "link"+i.ToString(),arrControlLink[0].Text);
 				}
 			}
 		}
@@ -1575,7 +1574,8 @@ namespace TaobaoDecoration
 			
 			// Half the gap goes on each side of a thumbnail. Integer division means an odd gap
 			// loses a pixel: 10 gives 5 and 5, and 11 also gives 5 and 5. int.Parse throws
-			// FormatException if the box does not hold a whole number.
+			// FormatException if the box does not hold a whole number, and the click handlers
+			// catch it.
 			offPicAndo = (int.Parse(textBoxLitPicOff.Text) / 2)+"" ;   // 浮点数非法错误修正 +""
 			
 				string autoPlay = "true";
@@ -1682,7 +1682,15 @@ namespace TaobaoDecoration
 				}	
 				return;
 			}
-			createAddUrl();
+			try
+			{
+				createAddUrl();
+			}
+			catch (FormatException)
+			{
+				MessageBox.Show("输入格式错误");
+				return;
+			}
 			PageHelper Y = new PageHelper();
 			// Only the copied code goes through ConvertLazyImages. The preview receives addUrl
 			// straight from createAddUrl.
@@ -1866,7 +1874,15 @@ namespace TaobaoDecoration
 		/// </summary>
 		void btnView_Click(object sender, EventArgs e)
 		{
-			createAddUrl();
+			try
+			{
+				createAddUrl();
+			}
+			catch (FormatException)
+			{
+				MessageBox.Show("输入格式错误");
+				return;
+			}
 			if(radioBtnTmall.Checked){
 				Preview ys = new Preview(addUrl,"tmall");
 				ys.ShowDialog();
