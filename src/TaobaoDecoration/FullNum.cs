@@ -311,16 +311,18 @@ namespace TaobaoDecoration
             }
         }
         /// <summary>
-        /// Width and Height must parse as integers, or int.Parse throws a FormatException before
-        /// anything else is written. Empty per-row fields are skipped rather than written as empty
-        /// values.
+        /// Width and Height are written only when they parse as integers, and the rest is still
+        /// written. Empty per-row fields are written as empty values.
         /// </summary>
         private void SaveConfig(string path)
         {
             IniFile ini = new IniFile(path);
             ini.WriteInt("FullNum", "图片数量", this.picCount);
-            ini.WriteInt("FullNum", "Width", int.Parse(this.textBoxWidth.Text));
-            ini.WriteInt("FullNum", "Height", int.Parse(this.textBoxHeight.Text));
+            int size;
+            if (int.TryParse(this.textBoxWidth.Text, out size))
+                ini.WriteInt("FullNum", "Width", size);
+            if (int.TryParse(this.textBoxHeight.Text, out size))
+                ini.WriteInt("FullNum", "Height", size);
             ini.WriteValue("FullNum", "导航左", this.textBoxLeft.Text);
             ini.WriteValue("FullNum", "导航右", this.textBoxRight.Text);
             ini.WriteBool("FullNum", "Tmall", this.radioBtnTmall.Checked);
@@ -330,19 +332,19 @@ namespace TaobaoDecoration
                 Control[] array2 = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
                 Control[] array3 = this.panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
                 Control[] array4 = this.panelPic.Controls.Find("textBoxPicSmall" + i.ToString(), false);
-                if (array.Length > 0 && array[0].Text != "")
+                if (array.Length > 0)
                 {
                     ini.WriteValue("FullNum", "pic" + i.ToString(), array[0].Text);
                 }
-                if (array2.Length > 0 && array2[0].Text != "")
+                if (array2.Length > 0)
                 {
                     ini.WriteValue("FullNum", "link" + i.ToString(), array2[0].Text);
                 }
-                if (array3.Length > 0 && array3[0].Text != "")
+                if (array3.Length > 0)
                 {
                     ini.WriteValue("FullNum", "mouse" + i.ToString(), array3[0].Text);
                 }
-                if (array4.Length > 0 && array4[0].Text != "")
+                if (array4.Length > 0)
                 {
                     ini.WriteValue("FullNum", "smallpic" + i.ToString(), array4[0].Text);
                 }
@@ -494,7 +496,8 @@ namespace TaobaoDecoration
         }
         /// <summary>
         /// Assembles the full HTML into code and previewCode. It needs numeric width and height, or
-        /// int.Parse throws. The easing time is inserted as typed, as the duration value.
+        /// int.Parse throws, and the click handlers catch it. The easing time is inserted as typed,
+        /// as the duration value.
         /// </summary>
         private void BuildCode()
         {
@@ -651,7 +654,15 @@ namespace TaobaoDecoration
             }
             if (!(this.textBoxPic1.Text == "") && !(this.textBoxPic2.Text == ""))
             {
-                this.BuildCode();
+                try
+                {
+                    this.BuildCode();
+                }
+                catch (FormatException)
+                {
+                    MessageBox.Show("输入格式错误");
+                    return;
+                }
                 PageHelper encoder = new PageHelper();
                 // The lazy-image conversion always runs. The base-shop tab wrapper is applied
                 // after it, and only for that radio choice.
@@ -901,7 +912,15 @@ namespace TaobaoDecoration
         /// </summary>
         private void btnView_Click(object sender, EventArgs e)
         {
-            this.BuildCode();
+            try
+            {
+                this.BuildCode();
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("输入格式错误");
+                return;
+            }
             if (this.radioBtnTmall.Checked)
             {
                 Preview preview = new Preview(this.previewCode, "tmall");
@@ -1265,6 +1284,7 @@ namespace TaobaoDecoration
             // 
             // comboBoxNewWin
             // 
+            this.comboBoxNewWin.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxNewWin.FormattingEnabled = true;
             this.comboBoxNewWin.Items.AddRange(new object[] {
             "新窗口",
@@ -1285,6 +1305,7 @@ namespace TaobaoDecoration
             // 
             // comboBoxCartoon
             // 
+            this.comboBoxCartoon.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxCartoon.FormattingEnabled = true;
             this.comboBoxCartoon.Items.AddRange(new object[] {
             "淡隐淡现",
@@ -1372,6 +1393,7 @@ namespace TaobaoDecoration
             // 
             // comboBoxEasing
             // 
+            this.comboBoxEasing.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxEasing.FormattingEnabled = true;
             this.comboBoxEasing.Items.AddRange(new object[] {
             "先快后慢-(强)",
