@@ -229,12 +229,15 @@ namespace TaobaoDecoration
         //导出到INI文件
         private void FSWriteINI(string pathDate)
         {
-            // Width and height go through int.Parse, so non-numeric text in either box throws
-            // before any per-row key is written.
+            // Width and height are written only when they parse as integers; the per-row keys
+            // are written either way.
             IniFile saoBaoIni = new IniFile(pathDate);
             saoBaoIni.WriteInt("FullRect", "图片数量", iPicNum);
-            saoBaoIni.WriteInt("FullRect", "Width", int.Parse(textBoxWidth.Text));
-            saoBaoIni.WriteInt("FullRect", "Height", int.Parse(textBoxHeight.Text));
+            int iSize;
+            if (int.TryParse(textBoxWidth.Text, out iSize))
+                saoBaoIni.WriteInt("FullRect", "Width", iSize);
+            if (int.TryParse(textBoxHeight.Text, out iSize))
+                saoBaoIni.WriteInt("FullRect", "Height", iSize);
             saoBaoIni.WriteValue("FullRect", "导航左", textBoxLeft.Text);
             saoBaoIni.WriteValue("FullRect", "导航右", textBoxRight.Text);
             saoBaoIni.WriteBool("FullRect", "Tmall", radioBtnTmall.Checked);
@@ -245,21 +248,21 @@ namespace TaobaoDecoration
                 Control[] textBoxMouseBorrow = panelPic.Controls.Find("textBoxMouse" + i, false);
                 Control[] textBoxSmallBorrow;
                 textBoxSmallBorrow = panelPic.Controls.Find("textBoxPicSmall" + i, false);
-                // Empty fields are skipped, so a value already in the file for that key stays
-                // there after saving.
-                if (textBoxPicBorrow.Length > 0 && textBoxPicBorrow[0].Text != "")
+                // Empty fields are written as empty values, so a cleared field does not keep its
+                // old value in the file.
+                if (textBoxPicBorrow.Length > 0)
                 {
                     saoBaoIni.WriteValue("FullRect", "pic" + i, textBoxPicBorrow[0].Text);
                 }
-                if (textBoxLinkBorrow.Length > 0 && textBoxLinkBorrow[0].Text != "")
+                if (textBoxLinkBorrow.Length > 0)
                 {
                     saoBaoIni.WriteValue("FullRect", "link" + i, textBoxLinkBorrow[0].Text);
                 }
-                if (textBoxMouseBorrow.Length > 0 && textBoxMouseBorrow[0].Text != "")
+                if (textBoxMouseBorrow.Length > 0)
                 {
                     saoBaoIni.WriteValue("FullRect", "mouse" + i, textBoxMouseBorrow[0].Text);
                 }
-                if (textBoxSmallBorrow.Length > 0 && textBoxSmallBorrow[0].Text != "")
+                if (textBoxSmallBorrow.Length > 0)
                 {
                     saoBaoIni.WriteValue("FullRect", "smallpic" + i, textBoxSmallBorrow[0].Text);
                 }
@@ -417,7 +420,7 @@ namespace TaobaoDecoration
             // The dot strip sits 38px above the bottom edge: a height of 450 gives top 412.
             string strTabH = (int.Parse(textBoxHeight.Text) - 38).ToString();
             // The strip starts 30px left of the centre: a width of 1920 gives left 930. int.Parse
-            // throws on non-numeric width or height text, and nothing here catches it.
+            // throws on non-numeric width or height text, and the click handlers catch it.
             string strTabL = (int.Parse(textBoxWidth.Text) / 2 - 30).ToString();
             string strTabsBox = strNavID;
             string strNWClass = "";
@@ -475,7 +478,15 @@ namespace TaobaoDecoration
             // empty later rows are dropped in getPicList.
             if (textBoxPic1.Text != "" && textBoxPic2.Text != "")
             {
-                getAllCode();
+                try
+                {
+                    getAllCode();
+                }
+                catch (FormatException)
+                {
+                    MessageBox.Show("输入格式错误");
+                    return;
+                }
                 //C店基础版需另行转换代码
                 if (radioBtnBaseShop.Checked)
                 {
@@ -727,7 +738,15 @@ namespace TaobaoDecoration
 
         private void btnView_Click(object sender, EventArgs e)
         {
-            getAllCode();
+            try
+            {
+                getAllCode();
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("输入格式错误");
+                return;
+            }
             // The Tmall flag changes how Preview is constructed; the same code string is passed
             // either way.
             if (radioBtnTmall.Checked)
@@ -1124,6 +1143,7 @@ namespace TaobaoDecoration
             // 
             // comboBoxNewWin
             // 
+            this.comboBoxNewWin.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxNewWin.FormattingEnabled = true;
             this.comboBoxNewWin.Items.AddRange(new object[] {
             "新窗口",
@@ -1144,6 +1164,7 @@ namespace TaobaoDecoration
             // 
             // comboBoxCartoon
             // 
+            this.comboBoxCartoon.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxCartoon.FormattingEnabled = true;
             this.comboBoxCartoon.Items.AddRange(new object[] {
             "淡隐淡现",
@@ -1689,6 +1710,7 @@ namespace TaobaoDecoration
             // 
             // comboBoxEasing
             // 
+            this.comboBoxEasing.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxEasing.FormattingEnabled = true;
             this.comboBoxEasing.Items.AddRange(new object[] {
             "先快后慢-(强)",
