@@ -346,30 +346,29 @@ namespace TaobaoDecoration
                 control6 = this.tabPage1.Controls.Find("textBoxPrice" + i.ToString(), false);
                 Control[] control5 = this.tabPage1.Controls.Find("textBoxNav" + i.ToString(), false);
 
-                // Empty fields are not written, so a key saved earlier keeps its old value in the
-                // file after the field is cleared.
-                if ((control.Length > 0) && (control[0].Text != ""))
+                // Empty fields are written as empty values, so a cleared field stays cleared.
+                if (control.Length > 0)
                 {
                     ini.WriteValue("九宫格", "pic" + i.ToString(), control[0].Text);
                 }
 
-                if ((control7.Length > 0) && (control7[0].Text != ""))
+                if (control7.Length > 0)
                 {
                     ini.WriteValue("九宫格", "link" + i.ToString(), control7[0].Text);
                 }
 
-                if ((control8.Length > 0) && (control8[0].Text != ""))
+                if (control8.Length > 0)
                 {
                     ini.WriteValue("九宫格", "sell" + i.ToString(), control8[0].Text);
                 }
 
-                if ((control6.Length > 0) && (control6[0].Text != ""))
+                if (control6.Length > 0)
                 {
                     ini.WriteValue("九宫格", "price" + i.ToString(), control6[0].Text);
                 }
 
 
-                if ((control5.Length > 0) && (control5[0].Text != ""))
+                if (control5.Length > 0)
                 {
                     ini.WriteValue("九宫格", "nav" + i.ToString(), control5[0].Text);
                 }
