@@ -334,25 +334,24 @@ namespace TaobaoDecoration
                 Control[] rTextBoxSell = this.groupBoxLeft.Controls.Find("textBoxSell" + i.ToString(), false);
                 Control[] rTextBoxPrice = this.groupBoxLeft.Controls.Find("textBoxPrice" + i.ToString(), false);
 
-                // Empty boxes are not written. Whatever the file already holds for that key stays
-                // there and is read back next time.
-                if (rTextBoxPic.Length > 0 && rTextBoxPic[0].Text != "")
+                // Empty boxes are written as empty values, so a cleared field stays cleared.
+                if (rTextBoxPic.Length > 0)
                 {
                     rw.WriteValue("左右相当", "pic" + i.ToString(), rTextBoxPic[0].Text);
                 }
-                if (rTextBoxLink.Length > 0 && rTextBoxLink[0].Text != "")
+                if (rTextBoxLink.Length > 0)
                 {
                     rw.WriteValue("左右相当", "link" + i.ToString(), rTextBoxLink[0].Text);
                 }
-                if (rTextBoxNaviPic.Length > 0 && rTextBoxNaviPic[0].Text != "")
+                if (rTextBoxNaviPic.Length > 0)
                 {
                     rw.WriteValue("左右相当", "NaviPic" + i.ToString(), rTextBoxNaviPic[0].Text);
                 }
-                if (rTextBoxSell.Length > 0 && rTextBoxSell[0].Text != "")
+                if (rTextBoxSell.Length > 0)
                 {
                     rw.WriteValue("左右相当", "Sell" + i.ToString(), rTextBoxSell[0].Text);
                 }
-                if (rTextBoxPrice.Length > 0 && rTextBoxPrice[0].Text != "")
+                if (rTextBoxPrice.Length > 0)
                 {
                     rw.WriteValue("左右相当", "Price" + i.ToString(), rTextBoxPrice[0].Text);
                 }
@@ -366,23 +365,23 @@ namespace TaobaoDecoration
                 Control[] rTextBoxSell = this.groupBoxRight.Controls.Find("textBoxSell" + i.ToString(), false);
                 Control[] rTextBoxPrice = this.groupBoxRight.Controls.Find("textBoxPrice" + i.ToString(), false);
 
-                if (rTextBoxPic.Length > 0 && rTextBoxPic[0].Text != "")
+                if (rTextBoxPic.Length > 0)
                 {
                     rw.WriteValue("左右相当", "pic" + i.ToString(), rTextBoxPic[0].Text);
                 }
-                if (rTextBoxLink.Length > 0 && rTextBoxLink[0].Text != "")
+                if (rTextBoxLink.Length > 0)
                 {
                     rw.WriteValue("左右相当", "link" + i.ToString(), rTextBoxLink[0].Text);
                 }
-                if (rTextBoxNaviPic.Length > 0 && rTextBoxNaviPic[0].Text != "")
+                if (rTextBoxNaviPic.Length > 0)
                 {
                     rw.WriteValue("左右相当", "NaviPic" + i.ToString(), rTextBoxNaviPic[0].Text);
                 }
-                if (rTextBoxSell.Length > 0 && rTextBoxSell[0].Text != "")
+                if (rTextBoxSell.Length > 0)
                 {
                     rw.WriteValue("左右相当", "Sell" + i.ToString(), rTextBoxSell[0].Text);
                 }
-                if (rTextBoxPrice.Length > 0 && rTextBoxPrice[0].Text != "")
+                if (rTextBoxPrice.Length > 0)
                 {
                     rw.WriteValue("左右相当", "Price" + i.ToString(), rTextBoxPrice[0].Text);
                 }
@@ -599,8 +598,7 @@ namespace TaobaoDecoration
         }
 
         /// <summary>
-        /// Saves on every close to the working-directory file. Because empty boxes are skipped,
-        /// clearing fields does not remove their old values from that file.
+        /// Saves on every close to the working-directory file.
         /// </summary>
         private void sides8_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -1441,6 +1439,7 @@ namespace TaobaoDecoration
             // 
             // comboBoxCartoon
             // 
+            this.comboBoxCartoon.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxCartoon.FormattingEnabled = true;
             this.comboBoxCartoon.Items.AddRange(new object[] {
             "上下滚动",
@@ -1576,6 +1575,7 @@ namespace TaobaoDecoration
             // 
             // comboBoxEasing
             // 
+            this.comboBoxEasing.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxEasing.FormattingEnabled = true;
             this.comboBoxEasing.Items.AddRange(new object[] {
             "先快后慢-(强)",
