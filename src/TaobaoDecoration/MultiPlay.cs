@@ -363,18 +363,26 @@ namespace TaobaoDecoration
             // Keys must stay the same as those read in read_config: "pic"/"link"/"Sell"/"Price" +
             // i for screen 1, and "panel2…" / "panel3…" for screens 2 and 3.
             myconfig.WriteInt("多图轮播", "图片数量", ldr_num);
-            // Int32.Parse throws on empty or non-numeric text, so a bad size field stops the save
-            // partway through.
-            myconfig.WriteInt("多图轮播", "Width", Int32.Parse(textBoxWidth.Text));
-            myconfig.WriteInt("多图轮播", "Height", Int32.Parse(textBoxHeight.Text));
-            myconfig.WriteInt("多图轮播", "1屏高度", Int32.Parse(textBoxPicHeight.Text));
-            myconfig.WriteInt("多图轮播", "1屏宽度", Int32.Parse(textBoxPicWidth.Text));
+            // Empty or non-numeric size text is not written, and the rest of the save goes on.
+            Int32 size;
+            if (Int32.TryParse(textBoxWidth.Text, out size))
+                myconfig.WriteInt("多图轮播", "Width", size);
+            if (Int32.TryParse(textBoxHeight.Text, out size))
+                myconfig.WriteInt("多图轮播", "Height", size);
+            if (Int32.TryParse(textBoxPicHeight.Text, out size))
+                myconfig.WriteInt("多图轮播", "1屏高度", size);
+            if (Int32.TryParse(textBoxPicWidth.Text, out size))
+                myconfig.WriteInt("多图轮播", "1屏宽度", size);
 
-            myconfig.WriteInt("多图轮播", "2屏高度", Int32.Parse(textBox2PicHeight.Text));
-            myconfig.WriteInt("多图轮播", "2屏宽度", Int32.Parse(textBox2PicWidth.Text));
+            if (Int32.TryParse(textBox2PicHeight.Text, out size))
+                myconfig.WriteInt("多图轮播", "2屏高度", size);
+            if (Int32.TryParse(textBox2PicWidth.Text, out size))
+                myconfig.WriteInt("多图轮播", "2屏宽度", size);
 
-            myconfig.WriteInt("多图轮播", "3屏高度", Int32.Parse(textBox3PicHeight.Text));
-            myconfig.WriteInt("多图轮播", "3屏宽度", Int32.Parse(textBox3PicWidth.Text));
+            if (Int32.TryParse(textBox3PicHeight.Text, out size))
+                myconfig.WriteInt("多图轮播", "3屏高度", size);
+            if (Int32.TryParse(textBox3PicWidth.Text, out size))
+                myconfig.WriteInt("多图轮播", "3屏宽度", size);
 
 
             // Keys above the current count are not removed. They stay in the file but are not read
@@ -387,33 +395,20 @@ namespace TaobaoDecoration
                 Control[] MulPrice = tabPage1.Controls.Find("textBoxPrice" + i, false);
                 if (MulImg.Length > 0)
                 {
-                    // Empty boxes are skipped, so an older non-empty value for the same key stays
-                    // in the file.
-                    if (!MulImg[0].Text.Equals(""))
-                    {
-                        myconfig.WriteValue("多图轮播", "pic" + i, MulImg[0].Text);
-                    }
+                    // Empty boxes are written as empty values, so a cleared field stays cleared.
+                    myconfig.WriteValue("多图轮播", "pic" + i, MulImg[0].Text);
                 }
                 if (MulUrl.Length > 0)
                 {
-                    if (!MulUrl[0].Text.Equals(""))
-                    {
-                        myconfig.WriteValue("多图轮播", "link" + i, MulUrl[0].Text);
-                    }
+                    myconfig.WriteValue("多图轮播", "link" + i, MulUrl[0].Text);
                 }
                 if (MulSell.Length > 0)
                 {
-                    if (!MulSell[0].Text.Equals(""))
-                    {
-                        myconfig.WriteValue("多图轮播", "Sell" + i, MulSell[0].Text);
-                    }
+                    myconfig.WriteValue("多图轮播", "Sell" + i, MulSell[0].Text);
                 }
                 if (MulPrice.Length > 0)
                 {
-                    if (!MulPrice[0].Text.Equals(""))
-                    {
-                        myconfig.WriteValue("多图轮播", "Price" + i, MulPrice[0].Text);
-                    }
+                    myconfig.WriteValue("多图轮播", "Price" + i, MulPrice[0].Text);
                 }
             }
             myconfig.WriteInt("多图轮播", "图片数量2", ldr_num2);
@@ -425,31 +420,19 @@ namespace TaobaoDecoration
                 Control[] MulPrice = tabPage2.Controls.Find("textBox2Price" + i, false);
                 if (MulImg.Length > 0)
                 {
-                    if (!MulImg[0].Text.Equals(""))
-                    {
-                        myconfig.WriteValue("多图轮播", "panel2pic" + i, MulImg[0].Text);
-                    }
+                    myconfig.WriteValue("多图轮播", "panel2pic" + i, MulImg[0].Text);
                 }
                 if (MulUrl.Length > 0)
                 {
-                    if (!MulUrl[0].Text.Equals(""))
-                    {
-                        myconfig.WriteValue("多图轮播", "panel2link" + i, MulUrl[0].Text);
-                    }
+                    myconfig.WriteValue("多图轮播", "panel2link" + i, MulUrl[0].Text);
                 }
                 if (MulSell.Length > 0)
                 {
-                    if (!MulSell[0].Text.Equals(""))
-                    {
-                        myconfig.WriteValue("多图轮播", "panel2Sell" + i, MulSell[0].Text);
-                    }
+                    myconfig.WriteValue("多图轮播", "panel2Sell" + i, MulSell[0].Text);
                 }
                 if (MulPrice.Length > 0)
                 {
-                    if (!MulPrice[0].Text.Equals(""))
-                    {
-                        myconfig.WriteValue("多图轮播", "panel2Price" + i, MulPrice[0].Text);
-                    }
+                    myconfig.WriteValue("多图轮播", "panel2Price" + i, MulPrice[0].Text);
                 }
             }
 
@@ -462,31 +445,19 @@ namespace TaobaoDecoration
                 Control[] MulPrice = tabPage3.Controls.Find("textBox3Price" + i, false);
                 if (MulImg.Length > 0)
                 {
-                    if (!MulImg[0].Text.Equals(""))
-                    {
-                        myconfig.WriteValue("多图轮播", "panel3pic" + i, MulImg[0].Text);
-                    }
+                    myconfig.WriteValue("多图轮播", "panel3pic" + i, MulImg[0].Text);
                 }
                 if (MulUrl.Length > 0)
                 {
-                    if (!MulUrl[0].Text.Equals(""))
-                    {
-                        myconfig.WriteValue("多图轮播", "panel3link" + i, MulUrl[0].Text);
-                    }
+                    myconfig.WriteValue("多图轮播", "panel3link" + i, MulUrl[0].Text);
                 }
                 if (MulSell.Length > 0)
                 {
-                    if (!MulSell[0].Text.Equals(""))
-                    {
-                        myconfig.WriteValue("多图轮播", "panel3Sell" + i, MulSell[0].Text);
-                    }
+                    myconfig.WriteValue("多图轮播", "panel3Sell" + i, MulSell[0].Text);
                 }
                 if (MulPrice.Length > 0)
                 {
-                    if (!MulPrice[0].Text.Equals(""))
-                    {
-                        myconfig.WriteValue("多图轮播", "panel3Price" + i, MulPrice[0].Text);
-                    }
+                    myconfig.WriteValue("多图轮播", "panel3Price" + i, MulPrice[0].Text);
                 }
 
             }
@@ -676,7 +647,11 @@ namespace TaobaoDecoration
         {
             // Recomputes only the screen 1 picture width. Screens 2 and 3 keep their width until
             // their row count changes.
-            add_ScaleImage_SetWidth(ldr_num);
+            try
+            {
+                add_ScaleImage_SetWidth(ldr_num);
+            }
+            catch (FormatException) { }
         }
         #region  获取每个图片的宽度
         private void add_ScaleImage2_SetWidth(int jlen)
@@ -881,7 +856,15 @@ namespace TaobaoDecoration
             // other screens are not checked.
             if (textBoxPic1.Text != "" && textBoxPic2.Text != "")
             {
-                preview_btn_click();
+                try
+                {
+                    preview_btn_click();
+                }
+                catch (FormatException)
+                {
+                    MessageBox.Show("亲，输入格式错误");
+                    return;
+                }
                 PageHelper shopCode = new PageHelper();
                 // The lazy-load conversion is applied to the whole page snippet before the
                 // optional base-shop wrapping.
@@ -891,7 +874,15 @@ namespace TaobaoDecoration
                 if (radioBtnBaseShop.Checked)
                 {
                     PageHelper textCode = new PageHelper();
-                    fileUrl = textCode.BuildTabWidget(fileUrl, textBoxHeight.Text);
+                    try
+                    {
+                        fileUrl = textCode.BuildTabWidget(fileUrl, textBoxHeight.Text);
+                    }
+                    catch (FormatException)
+                    {
+                        MessageBox.Show("亲，输入格式错误");
+                        return;
+                    }
                 }
 
                 try
@@ -1146,8 +1137,7 @@ namespace TaobaoDecoration
         #region    程序关闭时的操作
         private void MultiPlay_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Settings are written on every close. An invalid size field throws from write_config
-            // at this point.
+            // Settings are written on every close.
             write_config(iniPath);
             // The owner receives OK however the window was closed.
             this.DialogResult = DialogResult.OK;
@@ -1172,7 +1162,15 @@ namespace TaobaoDecoration
 
         private void btnView_Click(object sender, EventArgs e)
         {
-            preview_btn_click();
+            try
+            {
+                preview_btn_click();
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("亲，输入格式错误");
+                return;
+            }
             if (radioBtnTmall.Checked)
             {
                 // The second argument chooses the preview mode for the 990 template. Otherwise the
