@@ -231,6 +231,7 @@ namespace TaobaoDecoration
             // 
             // comboBoxCartoon
             // 
+            this.comboBoxCartoon.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxCartoon.FormattingEnabled = true;
             this.comboBoxCartoon.Items.AddRange(new object[] {
             "淡隐淡现",
