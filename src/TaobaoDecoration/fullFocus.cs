@@ -754,6 +754,7 @@ namespace TaobaoDecoration
 			this.textBoxEasingTime.Size = new System.Drawing.Size(58, 21);
 			this.textBoxEasingTime.TabIndex = 40;
 			this.textBoxEasingTime.Text = "0.5";
+			this.comboBoxEasing.DropDownStyle = ComboBoxStyle.DropDownList;
 			this.comboBoxEasing.FormattingEnabled = true;
 			this.comboBoxEasing.Items.AddRange(new object[]
 			{
@@ -802,6 +803,7 @@ namespace TaobaoDecoration
 			this.label14.Size = new System.Drawing.Size(83, 12);
 			this.label14.TabIndex = 3;
 			this.label14.Text = "左右导航小图:";
+			this.comboBoxNewWin.DropDownStyle = ComboBoxStyle.DropDownList;
 			this.comboBoxNewWin.FormattingEnabled = true;
 			this.comboBoxNewWin.Items.AddRange(new object[]
 			{
