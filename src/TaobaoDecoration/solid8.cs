@@ -601,6 +601,7 @@ namespace TaobaoDecoration
             this.textBoxEasingTime.Size = new System.Drawing.Size(58, 21);
             this.textBoxEasingTime.TabIndex = 40;
             this.textBoxEasingTime.Text = "1.5";
+            this.comboBoxEasing.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxEasing.FormattingEnabled = true;
             this.comboBoxEasing.Items.AddRange(new object[]
             {
@@ -866,17 +867,17 @@ namespace TaobaoDecoration
                 Control[] array = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
                 Control[] array2 = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
                 Control[] array3 = this.panelPic.Controls.Find("textBoxNaviPic" + i.ToString(), false);
-                // Empty boxes are not written. A key already in the file keeps its old value, and
-                // LoadConfig then restores it on the next load.
-                if (array.Length > 0 && array[0].Text != "")
+                // Empty boxes are written as empty values, which LoadConfig treats like missing
+                // keys.
+                if (array.Length > 0)
                 {
                     ini.WriteValue("八图立体", "pic" + i.ToString(), array[0].Text);
                 }
-                if (array2.Length > 0 && array2[0].Text != "")
+                if (array2.Length > 0)
                 {
                     ini.WriteValue("八图立体", "link" + i.ToString(), array2[0].Text);
                 }
-                if (array3.Length > 0 && array3[0].Text != "")
+                if (array3.Length > 0)
                 {
                     ini.WriteValue("八图立体", "NaviPic" + i.ToString(), array3[0].Text);
                 }
