@@ -188,6 +188,7 @@ namespace TaobaoDecoration
             this.btnView.Text = "预览";
             this.btnView.UseVisualStyleBackColor = true;
             this.btnView.Click += new EventHandler(this.btnView_Click);
+            this.comboBoxCartoon.DropDownStyle = ComboBoxStyle.DropDownList;
             this.comboBoxCartoon.FormattingEnabled = true;
             this.comboBoxCartoon.Items.AddRange(new object[] { "水平滚动", "淡隐淡现" });
             this.comboBoxCartoon.Location = new Point(0x20b, 0x35);
@@ -247,6 +248,7 @@ namespace TaobaoDecoration
             this.textBoxEasingTime.Size = new Size(0x3a, 0x15);
             this.textBoxEasingTime.TabIndex = 40;
             this.textBoxEasingTime.Text = "1.5";
+            this.comboBoxEasing.DropDownStyle = ComboBoxStyle.DropDownList;
             this.comboBoxEasing.FormattingEnabled = true;
             this.comboBoxEasing.Items.AddRange(new object[] { "先快后慢-(强)", "先慢后快-(强)", "弹性效果", "抖动→变幻", "变幻→抖动", "起步→跑", "跑过头→返回", "弹跳→变幻", "变幻→弹跳", "抖动→弹跳", "先慢后快-(弱)", "先快后慢-(弱)", "普通滚动", "最原始均速" });
             this.comboBoxEasing.Location = new Point(0x62, 50);
@@ -840,17 +842,17 @@ namespace TaobaoDecoration
                 Control[] controlArray = this.panelPic.Controls.Find("textBoxPic" + Convert.ToString(i), false);
                 Control[] controlArray2 = this.panelPic.Controls.Find("textBoxLink" + Convert.ToString(i), false);
                 Control[] controlArray3 = this.panelPic.Controls.Find("textBoxNaviPic" + Convert.ToString(i), false);
-                // Empty boxes are not written, so an older value for that key stays in the file
-                // and comes back on the next load.
-                if ((controlArray.Length > 0) && (controlArray[0].Text != ""))
+                // Empty boxes are written as empty values, which LoadConfig treats like missing
+                // keys.
+                if (controlArray.Length > 0)
                 {
                     ini.WriteValue("六图立体", "pic" + Convert.ToString(i), controlArray[0].Text);
                 }
-                if ((controlArray2.Length > 0) && (controlArray2[0].Text != ""))
+                if (controlArray2.Length > 0)
                 {
                     ini.WriteValue("六图立体", "link" + Convert.ToString(i), controlArray2[0].Text);
                 }
-                if ((controlArray3.Length > 0) && (controlArray3[0].Text != ""))
+                if (controlArray3.Length > 0)
                 {
                     ini.WriteValue("六图立体", "NaviPic" + Convert.ToString(i), controlArray3[0].Text);
                 }
