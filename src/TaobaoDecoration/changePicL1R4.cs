@@ -242,8 +242,7 @@ namespace TaobaoDecoration
         }
 
         /// <summary>
-        /// Empty boxes are not written. A value already in the file for that key stays there, so
-        /// clearing a box does not clear it in the file.
+        /// Empty boxes are written as empty values, which LoadConfig treats like missing keys.
         /// </summary>
         private void SaveConfig(string path)
         {
@@ -254,15 +253,15 @@ namespace TaobaoDecoration
                 Control[] picBoxes = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
                 Control[] linkBoxes = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
                 Control[] naviBoxes = this.panelPic.Controls.Find("textBoxNaviPic" + i.ToString(), false);
-                if ((picBoxes.Length > 0) && (picBoxes[0].Text != ""))
+                if (picBoxes.Length > 0)
                 {
                     iniFile.WriteValue("换图翻转5", "pic" + i.ToString(), picBoxes[0].Text);
                 }
-                if ((linkBoxes.Length > 0) && (linkBoxes[0].Text != ""))
+                if (linkBoxes.Length > 0)
                 {
                     iniFile.WriteValue("换图翻转5", "link" + i.ToString(), linkBoxes[0].Text);
                 }
-                if ((naviBoxes.Length > 0) && (naviBoxes[0].Text != ""))
+                if (naviBoxes.Length > 0)
                 {
                     iniFile.WriteValue("换图翻转5", "NaviPic" + i.ToString(), naviBoxes[0].Text);
                 }
