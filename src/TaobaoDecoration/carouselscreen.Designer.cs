@@ -201,6 +201,7 @@ namespace TaobaoDecoration
             // 
             // comboBoxEasing
             // 
+            this.comboBoxEasing.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxEasing.FormattingEnabled = true;
             this.comboBoxEasing.Items.AddRange(new object[] {
             "先快后慢-(强)",
@@ -364,6 +365,7 @@ namespace TaobaoDecoration
             // 
             // comboBoxNewWin
             // 
+            this.comboBoxNewWin.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxNewWin.FormattingEnabled = true;
             this.comboBoxNewWin.Items.AddRange(new object[] {
             "新窗口",
@@ -384,6 +386,7 @@ namespace TaobaoDecoration
             // 
             // comboBoxCartoon
             // 
+            this.comboBoxCartoon.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxCartoon.FormattingEnabled = true;
             this.comboBoxCartoon.Items.AddRange(new object[] {
             "淡隐淡现",

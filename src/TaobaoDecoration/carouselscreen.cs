@@ -261,15 +261,23 @@ namespace TaobaoDecoration
         {
             IniFile iniFile = new IniFile(filePath);
             iniFile.WriteInt("Skeletonize", "图片数量", picNum);
-            // Every size box must hold an integer, otherwise int.Parse throws. This also runs from
-            // FormClosing.
-            iniFile.WriteInt("Skeletonize", "Width", int.Parse(textBoxWidth.Text));
-            iniFile.WriteInt("Skeletonize", "Height", int.Parse(textBoxHeight.Text));
-            iniFile.WriteInt("Skeletonize", "SmallWidth", int.Parse(textBoxLitWidth.Text));
-            iniFile.WriteInt("Skeletonize", "SmallHeight", int.Parse(textBoxLitHeight.Text));
-            iniFile.WriteInt("Skeletonize", "SmallTop", int.Parse(textBoxLitTop.Text));
-            iniFile.WriteInt("Skeletonize", "SmallLeft", int.Parse(textBoxLitLeft.Text));
-            iniFile.WriteInt("Skeletonize", "SmallOff", int.Parse(textBoxLitPicOff.Text));
+            // A size box that does not hold an integer is not written, and the rows are still
+            // written. This also runs from FormClosing.
+            int size;
+            if (int.TryParse(textBoxWidth.Text, out size))
+                iniFile.WriteInt("Skeletonize", "Width", size);
+            if (int.TryParse(textBoxHeight.Text, out size))
+                iniFile.WriteInt("Skeletonize", "Height", size);
+            if (int.TryParse(textBoxLitWidth.Text, out size))
+                iniFile.WriteInt("Skeletonize", "SmallWidth", size);
+            if (int.TryParse(textBoxLitHeight.Text, out size))
+                iniFile.WriteInt("Skeletonize", "SmallHeight", size);
+            if (int.TryParse(textBoxLitTop.Text, out size))
+                iniFile.WriteInt("Skeletonize", "SmallTop", size);
+            if (int.TryParse(textBoxLitLeft.Text, out size))
+                iniFile.WriteInt("Skeletonize", "SmallLeft", size);
+            if (int.TryParse(textBoxLitPicOff.Text, out size))
+                iniFile.WriteInt("Skeletonize", "SmallOff", size);
 
             for (int i = 1; i <= picNum; i++)
             {
@@ -281,23 +289,24 @@ namespace TaobaoDecoration
 
                 Control[] mouseBoxs = this.panelPic.Controls.Find("textBoxMouse" + i, false);
 
-                // Empty boxes are skipped, so no key is written for them.
-                if (picBoxs.Length > 0 && picBoxs[0].Text != "")
+                // Empty boxes are written as empty values, which ImportDatas treats like missing
+                // keys.
+                if (picBoxs.Length > 0)
                 {
                     iniFile.WriteValue("Skeletonize", "pic" + i, picBoxs[0].Text);
                 }
 
-                if (littlePicBoxs.Length > 0 && littlePicBoxs[0].Text != "")
+                if (littlePicBoxs.Length > 0)
                 {
                     iniFile.WriteValue("Skeletonize", "little" + i, littlePicBoxs[0].Text);
                 }
 
-                if (linkBoxs.Length > 0 && linkBoxs[0].Text != "")
+                if (linkBoxs.Length > 0)
                 {
                     iniFile.WriteValue("Skeletonize", "link" + i, linkBoxs[0].Text);
                 }
 
-                if (mouseBoxs.Length > 0 && mouseBoxs[0].Text != "")
+                if (mouseBoxs.Length > 0)
                 {
                     iniFile.WriteValue("Skeletonize", "mouse" + i, mouseBoxs[0].Text);
                 }
@@ -354,8 +363,8 @@ namespace TaobaoDecoration
                 }
                 if (picBoxs.Length > 0 && picBoxs[0].Text != "")
                 {
-                    // The li size goes through int.Parse and throws on non-integer text, while the
-                    // img size uses the raw text.
+                    // The li size goes through int.Parse and throws on non-integer text, which the
+                    // click handlers catch, while the img size uses the raw text.
                     data2 = data2 + " <li style=\"float:left;width:" + int.Parse(textBoxLitWidth.Text).ToString() +
                         "px;height:" + int.Parse(textBoxLitHeight.Text).ToString() + "px; " + x + "\"><a target=\" " + targets[comboBoxNewWin.SelectedIndex] + " \">" +
                           " <img style=\"float:none;margin:0px;width:" + textBoxLitWidth.Text + "px;height:" + textBoxLitHeight.Text + "px; \" data-ks-lazyload=\" " + picBoxs[0].Text + "\"></a></li> ";
@@ -461,7 +470,15 @@ namespace TaobaoDecoration
                     return;
                 }
             }
-            GetFinalCode();
+            try
+            {
+                GetFinalCode();
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("输入格式错误");
+                return;
+            }
                            PageHelper myct = new PageHelper();
 
                            // Only the copied code goes through this conversion. The preview
@@ -821,7 +838,15 @@ namespace TaobaoDecoration
 
         private void btnView_Click(object sender, EventArgs e)
         {
-            GetFinalCode();
+            try
+            {
+                GetFinalCode();
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("输入格式错误");
+                return;
+            }
             Preview preview = new Preview(footDiv);
             preview.ShowDialog();
         }
