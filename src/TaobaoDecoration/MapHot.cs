@@ -110,8 +110,7 @@ namespace TaobaoDecoration
                 return;
             }
             string path1 = openFileDialog1.FileName;
-            // The file is deleted first because SaveData skips empty link and hover texts, so
-            // their old keys would otherwise remain in the file and come back on the next import.
+            // The file is deleted first, so no keys from an earlier export remain in it.
             System.IO.File.Delete(path1);//如果空间中存在了该文件 先删除
             SaveData(path1);
         }
@@ -226,8 +225,12 @@ namespace TaobaoDecoration
             ini.WriteInt("全屏热点", "热点数", textBoxMapNum);
             ini.WriteValue("全屏热点", "openPath", textBoxPath.Text);
             ini.WriteValue("全屏热点", "url", textBoxUrl.Text);
-            ini.WriteValue("全屏热点", "picWidth", textBoxPicWidth.Text);
-            ini.WriteValue("全屏热点", "picHeight", textBoxPicHeight.Text);
+            // A size that is not a whole number is not written, since loading parses it.
+            int size;
+            if (int.TryParse(textBoxPicWidth.Text, out size))
+                ini.WriteValue("全屏热点", "picWidth", textBoxPicWidth.Text);
+            if (int.TryParse(textBoxPicHeight.Text, out size))
+                ini.WriteValue("全屏热点", "picHeight", textBoxPicHeight.Text);
             // Only controls found by name are written. A missing control writes nothing for that
             // number.
             for (int i = 1; i <= textBoxMapNum; i++)
@@ -235,11 +238,11 @@ namespace TaobaoDecoration
                 Control[] tbLink = panelSet.Controls.Find("link" + i.ToString(), false);
                 Control[] tbMou = panelSet.Controls.Find("mou" + i.ToString(), false);
                 Control[] pcMap = pictureBox1.Controls.Find("map" + i.ToString(), false);
-                if (tbLink.Length > 0 && tbLink[0].Text != "")
+                if (tbLink.Length > 0)
                 {
                     ini.WriteValue("全屏热点", "link" + i.ToString(), tbLink[0].Text);
                 }
-                if (tbMou.Length > 0 && tbMou[0].Text != "")
+                if (tbMou.Length > 0)
                 {
                     ini.WriteValue("全屏热点", "mou" + i.ToString(), tbMou[0].Text);
                 }
@@ -667,7 +670,15 @@ namespace TaobaoDecoration
 
             // GetCode must run before the wrappers below, because they put the current url inside
             // them.
-            GetCode();
+            try
+            {
+                GetCode();
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("输入格式错误");
+                return;
+            }
 
             //导航 C模式代码 head高度为0
             string top = "0";
@@ -686,7 +697,8 @@ namespace TaobaoDecoration
             }
 
             //以文件形式 C模式
-            if (radioBtnBaseShop.Checked && int.Parse(textBoxPicHeight.Text) > 150)
+            int heightValue;
+            if (radioBtnBaseShop.Checked && int.TryParse(textBoxPicHeight.Text, out heightValue) && heightValue > 150)
             {
                 string chartFtype = "weltavik" + DateTime.Now.ToString("yyyyMMddHHmmss") + "fu";
                 url =
@@ -697,7 +709,7 @@ namespace TaobaoDecoration
             }
 
             //以文件形式 C模式
-            if (checkBoxRemGap.Checked &&!radioBtnBaseShop.Checked && int.Parse(textBoxPicHeight.Text) > 150)
+            if (checkBoxRemGap.Checked &&!radioBtnBaseShop.Checked && int.TryParse(textBoxPicHeight.Text, out heightValue) && heightValue > 150)
             {
                 string chartFtype = "weltavik" + DateTime.Now.ToString("yyyyMMddHHmmss") + "fu";
                 url =
@@ -764,7 +776,15 @@ namespace TaobaoDecoration
                 return;
             }
 
-            GetCode();
+            try
+            {
+                GetCode();
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("输入格式错误");
+                return;
+            }
 
             //调用打开预览的窗口
             if (radioBtnTmall.Checked)
