@@ -249,7 +249,7 @@ namespace TaobaoDecoration
             // Horizontal offset that centres the banner on a 950px-wide page area. With the
             // default width of 1920 this is (950 - 1920) / 2 = -485. Integer division drops the
             // half pixel for odd differences. int.Parse throws if the width box is empty or not a
-            // number.
+            // number, and the click handlers catch it.
             this.marginLeft = (950 - int.Parse(textBoxWidth.Text)) / 2 + "";
 
             // The ids carry the current time to the second, so snippets generated in different
@@ -374,7 +374,7 @@ namespace TaobaoDecoration
                 string cutScroll = "tincal" + DateTime.Now.ToString("yyyyMMddHHmmss") + "fu";
                 // The wrapper is 10px shorter than the banner and the inner block is shifted up by
                 // 10px. For the default height of 600 the wrapper is 590px. int.Parse throws on a
-                // non-numeric height.
+                // non-numeric height, and the click handlers catch it.
                 string autoScroll = (int.Parse(textBoxHeight.Text) - 10).ToString();
                 this.resultCode = "<div class=\"J_TWidget\" data-widget-config=\"{'effect': 'fade', 'circular': true ,'contentCls':'"
                     + cutScroll 
@@ -439,7 +439,15 @@ namespace TaobaoDecoration
             }
             else
             {
-                this.GetCode();
+                try
+                {
+                    this.GetCode();
+                }
+                catch (FormatException)
+                {
+                    MessageBox.Show("输入格式错误");
+                    return;
+                }
                 // Clipboard.SetText throws when another process holds the clipboard, which is
                 // reported instead of crashing the form.
                 try
@@ -598,7 +606,15 @@ namespace TaobaoDecoration
             {
                 RegisterValidation();
             }
-            this.GetCode();
+            try
+            {
+                this.GetCode();
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("输入格式错误");
+                return;
+            }
             // Tmall previews pass the "tmallIE9" mode. Other shop kinds use the boolean overload.
             if (radioBtnTmall.Checked == true)
             {
