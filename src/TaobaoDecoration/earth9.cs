@@ -468,6 +468,7 @@ namespace TaobaoDecoration
             // 
             // comboBoxEasing
             // 
+            this.comboBoxEasing.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxEasing.FormattingEnabled = true;
             this.comboBoxEasing.Items.AddRange(new object[] {
             "先快后慢-(强)",
@@ -553,6 +554,7 @@ namespace TaobaoDecoration
             // 
             // comboBoxNewWin
             // 
+            this.comboBoxNewWin.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxNewWin.FormattingEnabled = true;
             this.comboBoxNewWin.Items.AddRange(new object[] {
             "新窗口",
@@ -573,6 +575,7 @@ namespace TaobaoDecoration
             // 
             // comboBoxCartoon
             // 
+            this.comboBoxCartoon.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxCartoon.FormattingEnabled = true;
             this.comboBoxCartoon.Items.AddRange(new object[] {
             "淡隐淡现",
@@ -2061,11 +2064,15 @@ namespace TaobaoDecoration
             // The row count is written first so that loadConfig can rebuild the grid before it
             // reads the per-row keys.
             toIniFile.WriteInt("earth9", "图片数量", jtNum);
-            // These parse the text boxes directly, so non-numeric input throws here, and this also
-            // runs when the form closes.
-            toIniFile.WriteInt("earth9", "SmallWidth", int.Parse(textBoxLitWidth.Text));
-            toIniFile.WriteInt("earth9", "SmallHeight", int.Parse(textBoxLitHeight.Text));
-            toIniFile.WriteInt("earth9", "SmallOff", int.Parse(textBoxLitPicOff.Text));
+            // A size box that is not a whole number is not written, and the rest is still saved;
+            // this also runs when the form closes.
+            int nSize;
+            if (int.TryParse(textBoxLitWidth.Text, out nSize))
+                toIniFile.WriteInt("earth9", "SmallWidth", nSize);
+            if (int.TryParse(textBoxLitHeight.Text, out nSize))
+                toIniFile.WriteInt("earth9", "SmallHeight", nSize);
+            if (int.TryParse(textBoxLitPicOff.Text, out nSize))
+                toIniFile.WriteInt("earth9", "SmallOff", nSize);
 
             toIniFile.WriteValue("earth9", "backColor", backgroundC);
             toIniFile.WriteValue("earth9", "borderColor", borderC);
@@ -2082,33 +2089,32 @@ namespace TaobaoDecoration
                 Control[] bigNO = panelPic.Controls.Find("textBoxNO" + i.ToString(), false);
                 Control[] bigID = panelPic.Controls.Find("textBoxID" + i.ToString(), false);
 
-                // Empty fields are skipped rather than written as blanks. A key left in an
-                // existing file from an earlier save keeps its old value.
-                if (bigPic.Length > 0 && bigPic[0].Text != "")
+                // Empty fields are written as blanks, which loadConfig treats as missing.
+                if (bigPic.Length > 0)
                 {
                     toIniFile.WriteValue("earth9", "pic" + i.ToString(), bigPic[0].Text);
                 }
-                if (litPic.Length > 0 && litPic[0].Text != "")
+                if (litPic.Length > 0)
                 {
                     toIniFile.WriteValue("earth9", "little" + i.ToString(), litPic[0].Text);
                 }
-                if (bigLink.Length > 0 && bigLink[0].Text != "")
+                if (bigLink.Length > 0)
                 {
                     toIniFile.WriteValue("earth9", "link" + i.ToString(), bigLink[0].Text);
                 }
-                if (bigTitle.Length > 0 && bigTitle[0].Text != "")
+                if (bigTitle.Length > 0)
                 {
                     toIniFile.WriteValue("earth9", "Title" + i.ToString(), bigTitle[0].Text);
                 }
-                if (priceMony.Length > 0 && priceMony[0].Text != "")
+                if (priceMony.Length > 0)
                 {
                     toIniFile.WriteValue("earth9", "Price" + i.ToString(), priceMony[0].Text);
                 }
-                if (bigNO.Length > 0 && bigNO[0].Text != "")
+                if (bigNO.Length > 0)
                 {
                     toIniFile.WriteValue("earth9", "NO" + i.ToString(), bigNO[0].Text);
                 }
-                if (bigID.Length > 0 && bigID[0].Text != "")
+                if (bigID.Length > 0)
                 {
                     toIniFile.WriteValue("earth9", "ID" + i.ToString(), bigID[0].Text);
                 }
@@ -2398,7 +2404,15 @@ namespace TaobaoDecoration
                 return;
             }
 
-            configAll();  //配置代码
+            try
+            {
+                configAll();  //配置代码
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("输入格式错误");
+                return;
+            }
 
 
             PageHelper hot = new PageHelper();
@@ -2823,7 +2837,15 @@ namespace TaobaoDecoration
         {
             // The code is rebuilt from the current fields before previewing. The preview skips the
             // registration checks and the lazy-image post-processing.
-            this.configAll();
+            try
+            {
+                this.configAll();
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("输入格式错误");
+                return;
+            }
 
             if (this.radioBtnNewShop.Checked == true)
             {
