@@ -314,10 +314,13 @@ namespace TaobaoDecoration
             // before it fills them.
             ini.WriteInt("FullDot", "图片数量", FormMinCountPic);
 
-           // Width and height go through int.Parse, so non-numeric text throws a FormatException.
-           // This happens both on export and when the form closes.
-           ini.WriteInt("FullDot", "Width", int.Parse(textBoxWidth.Text));
-            ini.WriteInt("FullDot", "Height", int.Parse(textBoxHeight.Text));
+           // Width and height are written only when they parse as integers, both on export and
+           // when the form closes.
+            int size;
+            if (int.TryParse(textBoxWidth.Text, out size))
+                ini.WriteInt("FullDot", "Width", size);
+            if (int.TryParse(textBoxHeight.Text, out size))
+                ini.WriteInt("FullDot", "Height", size);
 
             //透明度可以不写
             
@@ -335,21 +338,21 @@ namespace TaobaoDecoration
 				Control[] links = panelPic.Controls.Find("textBoxLink" + Convert.ToString(i), false);
 				Control[] mouses = panelPic.Controls.Find("textBoxMouse" + Convert.ToString(i), false);
                 Control[] smallpics = panelPic.Controls.Find("textBoxPicSmall" + Convert.ToString(i), false);
-				// Empty fields are skipped rather than written. On a later import the old value of
-				// that key stays in the file, and the current text stays on screen.
-				if ((pics.Length > 0)&&(pics[0].Text!=""))
+				// Empty fields are written as empty values. On a later import readConfigFile treats
+				// them as missing, and the current text stays on screen.
+				if (pics.Length > 0)
 				{
                    ini.WriteValue("FullDot", "pic" + Convert.ToString(i), pics[0].Text);
 				}
-				if ((links.Length > 0)&&(links[0].Text!=""))
+				if (links.Length > 0)
 				{
                     ini.WriteValue("FullDot", "link" + Convert.ToString(i), links[0].Text);
 				}
-				if ((mouses.Length > 0)&&(mouses[0].Text!=""))
+				if (mouses.Length > 0)
 				{
                     ini.WriteValue("FullDot", "mouse" + Convert.ToString(i), mouses[0].Text);
 				}
-                if ((smallpics.Length > 0) && (smallpics[0].Text != ""))
+                if (smallpics.Length > 0)
                 {
                     ini.WriteValue("FullDot", "smallpic" + Convert.ToString(i), smallpics[0].Text);
                 }
@@ -599,7 +602,15 @@ namespace TaobaoDecoration
 			
 
 			//获取代码
-			GetPicCode2();
+			try
+			{
+				GetPicCode2();
+			}
+			catch (FormatException)
+			{
+				MessageBox.Show("输入格式错误");
+				return;
+			}
 
 
             
@@ -899,7 +910,15 @@ namespace TaobaoDecoration
 		private void buttonView3_Click(object sender, System.EventArgs e)
 		{
 			//生成预览代码
-			GetPicCode2();
+			try
+			{
+				GetPicCode2();
+			}
+			catch (FormatException)
+			{
+				MessageBox.Show("输入格式错误");
+				return;
+			}
 
 			//预览弹出
 			if (radioBtnTmall.Checked)
@@ -1377,6 +1396,7 @@ namespace TaobaoDecoration
 			// 
 			// comboBoxNewWin
 			// 
+			this.comboBoxNewWin.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.comboBoxNewWin.FormattingEnabled = true;
 			this.comboBoxNewWin.Items.AddRange(new object[] {
 			"新窗口",
@@ -1397,6 +1417,7 @@ namespace TaobaoDecoration
 			// 
 			// comboBoxCartoon
 			// 
+			this.comboBoxCartoon.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.comboBoxCartoon.FormattingEnabled = true;
 			this.comboBoxCartoon.Items.AddRange(new object[] {
 			"淡隐淡现",
@@ -1963,6 +1984,7 @@ namespace TaobaoDecoration
 			// 
 			// comboBoxEasing
 			// 
+			this.comboBoxEasing.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.comboBoxEasing.FormattingEnabled = true;
 			this.comboBoxEasing.Items.AddRange(new object[] {
 			"先快后慢-(强)",
