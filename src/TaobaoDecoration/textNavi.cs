@@ -287,6 +287,7 @@ namespace TaobaoDecoration
             // 
             // comboBoxEasing
             // 
+            this.comboBoxEasing.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxEasing.FormattingEnabled = true;
             this.comboBoxEasing.Items.AddRange(new object[] {
             "先快后慢-(强)",
@@ -351,6 +352,7 @@ namespace TaobaoDecoration
             // 
             // comboBoxNewWin
             // 
+            this.comboBoxNewWin.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxNewWin.FormattingEnabled = true;
             this.comboBoxNewWin.Items.AddRange(new object[] {
             "新窗口",
@@ -371,6 +373,7 @@ namespace TaobaoDecoration
             // 
             // comboBoxCartoon
             // 
+            this.comboBoxCartoon.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxCartoon.FormattingEnabled = true;
             this.comboBoxCartoon.Items.AddRange(new object[] {
             "淡隐淡现",
@@ -1096,8 +1099,11 @@ namespace TaobaoDecoration
             IniFile iniFile = new IniFile(path);
 
             iniFile.WriteInt("TextNavi", "图片数量", this.picNum);
-            iniFile.WriteInt("TextNavi", "Width", int.Parse(this.textBoxWidth.Text));
-            iniFile.WriteInt("TextNavi", "Height", int.Parse(this.textBoxHeight.Text));
+            int size;
+            if (int.TryParse(this.textBoxWidth.Text, out size))
+                iniFile.WriteInt("TextNavi", "Width", size);
+            if (int.TryParse(this.textBoxHeight.Text, out size))
+                iniFile.WriteInt("TextNavi", "Height", size);
 
             iniFile.WriteValue("TextNavi", "backColor", this.backColor);
             iniFile.WriteValue("TextNavi", "textColor", this.textColor);
@@ -1107,16 +1113,16 @@ namespace TaobaoDecoration
                 Control[] pic = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
                 Control[] link = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
                 Control[] mouse = this.panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
-                if ((pic.Length > 0) && (pic[0].Text != ""))
+                if (pic.Length > 0)
                 {
                     iniFile.WriteValue("TextNavi", "pic" + i.ToString(), pic[0].Text);
                 }
-                if ((link.Length > 0) && (link[0].Text != ""))
+                if (link.Length > 0)
                 {
                     iniFile.WriteValue("TextNavi", "link" + i.ToString(), link[0].Text);
                 }
 
-                if ((mouse.Length > 0) && (mouse[0].Text != ""))
+                if (mouse.Length > 0)
                 {
                     iniFile.WriteValue("TextNavi", "mouse" + i.ToString(), mouse[0].Text);
                 }
@@ -1242,7 +1248,16 @@ namespace TaobaoDecoration
             }
                return;
            }
-            string str = getCode();
+            string str;
+            try
+            {
+                str = getCode();
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("输入格式错误");
+                return;
+            }
 
             PageHelper encoder = new PageHelper(); 
            // Lazy-loaded images are converted before the base-shop wrapping, which works on the
@@ -1474,7 +1489,16 @@ namespace TaobaoDecoration
 
         private void btnView_Click(object sender, EventArgs e)
         {
-            String str = getCode();
+            String str;
+            try
+            {
+                str = getCode();
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("输入格式错误");
+                return;
+            }
             Preview prev = new Preview(str);
             prev.ShowDialog();
         }
