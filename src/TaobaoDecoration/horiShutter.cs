@@ -167,27 +167,29 @@ namespace TaobaoDecoration
 
             iOut.WriteInt("梦幻百叶窗", "图片数量", iTimes);
             
-            // int.Parse throws if the width or height box is not a whole number, so the save stops
-            // before any picture keys are written.
-            iOut.WriteInt("梦幻百叶窗", "Width", int.Parse(textBoxWidth.Text));
-            iOut.WriteInt("梦幻百叶窗", "Height", int.Parse(textBoxHeight.Text));
+            // A width or height box that is not a whole number is not written, and the picture
+            // keys are still written.
+            int iSize;
+            if (int.TryParse(textBoxWidth.Text, out iSize))
+                iOut.WriteInt("梦幻百叶窗", "Width", iSize);
+            if (int.TryParse(textBoxHeight.Text, out iSize))
+                iOut.WriteInt("梦幻百叶窗", "Height", iSize);
 
             for (int i = 1; i <= iTimes; i++)
             {
                 Control[] textPic = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
                 Control[] textLink = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
                 Control[] textTheme = panelPic.Controls.Find("textBoxTheme" + i.ToString(), false);
-                // Empty fields are not written, so whatever value the file already holds for that
-                // key stays there.
-                if (textPic.Length > 0 && textPic[0].Text != "")
+                // Empty fields are written as empty values, which LoadDecoration treats as missing.
+                if (textPic.Length > 0)
                 {
                     iOut.WriteValue("梦幻百叶窗", "pic" + i.ToString(), textPic[0].Text);
                 }
-                if (textLink.Length > 0 && textLink[0].Text != "")
+                if (textLink.Length > 0)
                 {
                     iOut.WriteValue("梦幻百叶窗", "link" + i.ToString(), textLink[0].Text);
                 }
-                if (textTheme.Length > 0 && textTheme[0].Text != "")
+                if (textTheme.Length > 0)
                 {
                     iOut.WriteValue("梦幻百叶窗", "Theme" + i.ToString(), textTheme[0].Text);
                 }
@@ -289,7 +291,15 @@ namespace TaobaoDecoration
                 return;
             }
 
-            CompurtePicStr();
+            try
+            {
+                CompurtePicStr();
+            }
+            catch (FormatException)
+            {
+                System.Windows.Forms.MessageBox.Show("输入格式错误");
+                return;
+            }
 
             //生成代码
             PageHelper ioDo = new PageHelper();
@@ -535,7 +545,11 @@ namespace TaobaoDecoration
 
         private void textBoxWidth_MouseLeave(object sender, EventArgs e)
         {
-            checkState(iTimes);
+            try
+            {
+                checkState(iTimes);
+            }
+            catch (FormatException) { }
         }
 
         private void buttonColorFont_Click(object sender, EventArgs e)
@@ -592,7 +606,15 @@ namespace TaobaoDecoration
 
         private void btnView_Click(object sender, EventArgs e)
         {
-            this.CompurtePicStr();
+            try
+            {
+                this.CompurtePicStr();
+            }
+            catch (FormatException)
+            {
+                System.Windows.Forms.MessageBox.Show("输入格式错误");
+                return;
+            }
             // Widths over 950 open the preview in its "tmall" mode. Other widths use the default
             // preview.
             if (int.Parse(this.textBoxWidth.Text) > 950)
