@@ -628,6 +628,8 @@ public class Issue10ModuleTests
             Assert.Contains("<A href=\"http://item.example/1\" target=_blank>", page);
             Ui.Set(form, "textBoxPic3", "");
             Assert.DoesNotContain(">TOP3</TD>", Ui.Preview(form));
+            Ui.Set(form, "textBoxPic5", "");
+            Assert.Equal(2, Regex.Matches(Ui.Preview(form), "</DIV><ul></ul>").Count);
         }
     }
 

@@ -298,6 +298,14 @@ public class Issue11ModuleTests
             Assert.Equal("360", Ui.Text(form, "textBoxHeight"));
         };
         using (var form = new fiveVS(Ui.Status())) check(form);
+        using (var form = new fiveVS(Ui.Status()))
+        {
+            form.Show();
+            Ui.Set(form, "textBoxPic7", "", "textBoxTheme7", "");
+            form.Close();
+        }
+        using (var form = new fiveVS(Ui.Status()))
+            Assert.Equal(new[] { "", "" }, new[] { Ui.Text(form, "textBoxPic7"), Ui.Text(form, "textBoxTheme7") });
         Ui.FreshWorkDir();
         using (var form = new fiveVS(Ui.Status()))
         {

@@ -175,6 +175,9 @@ public class Issue5ModuleTests
         Assert.Equal(new[] { "4", "http://img.test/4.jpg", "http://item.test/4", "four", "1300" },
             new[] { Ui.Text(f, "textBoxPicNum"), Ui.Text(f, "textBoxPic4"), Ui.Text(f, "textBoxLink4"), Ui.Text(f, "textBoxMouse4"), Ui.Text(f, "textBoxWidth") });
         Assert.Contains("[FullScreen]", File.ReadAllText(Path.Combine(Ui.WorkDir(), "weltavik.ini")));
+        Ui.Set(f, "textBoxWidth", "", "textBoxPic4", "http://img.test/kept.jpg");
+        f = Reopen(f);
+        Assert.Equal(new[] { "1300", "http://img.test/kept.jpg" }, new[] { Ui.Text(f, "textBoxWidth"), Ui.Text(f, "textBoxPic4") });
         Ui.Set(f, "textBoxPic4", "http://img.test/exported.jpg", "textBoxHeight", "350");
         File.Delete(file);
         Ui.Call(f, "ExportIni", file);
@@ -363,6 +366,9 @@ public class Issue5ModuleTests
         string page = Ui.Preview(f);
         Assert.Contains("src=\"http://img.test/one.jpg\" width=\"1600px\" height=\"300px\"", page);
         Assert.Contains("left:-800px;", page);
+        Ui.Set(f, "textBoxWidth", "wide");
+        Assert.Equal(new[] { "请输入数字格式的宽度和高度." }, Ui.Messages(() => Ui.Click(f, "btnView_Click")));
+        Ui.Set(f, "textBoxWidth", "1600");
         Ui.Find<RadioButton>(f, "radioBtnBaseShop").Checked = true;
         string code = Ui.Copy(f, "buttonFSGetCode_Click");
         Assert.Contains("style=\"height: 290px;\"", code);

@@ -257,6 +257,9 @@ public class Issue7ModuleTests
             Ui.Find<TextBox>(form, "textBoxWidth").Text = "750";
             Ui.Click(form, "textBoxWidth_MouseLeave");
             Assert.Equal("372", picWidth.Text);
+            Ui.Find<TextBox>(form, "textBoxWidth").Text = "";
+            Ui.Click(form, "textBoxWidth_MouseLeave");
+            Assert.Equal("372", picWidth.Text);
         }
     }
 

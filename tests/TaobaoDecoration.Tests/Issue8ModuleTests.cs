@@ -269,6 +269,9 @@ public class Issue8ModuleTests
             Assert.Empty(f.Controls.Find("textBoxPic10", true));
             Assert.Single(f.Controls.Find("textBoxPic9", true));
             Assert.Equal(((950 - 40) / 9).ToString(), width.Text);
+            Ui.Find<TextBox>(f, "textBoxWidth").Text = "";
+            Ui.Click(f, "textBoxWidth_MouseLeave");
+            Assert.Equal(((950 - 40) / 9).ToString(), width.Text);
         }
     }
 
