@@ -7,7 +7,7 @@ using Microsoft.Win32;
 using TaobaoDecoration;
 using Xunit;
 
-public class Issue5ModuleTests
+public class FullScreenModuleTests
 {
     /// <summary>Closes a shown form so that it autosaves, and opens a new one as MainForm does.</summary>
     static T Reopen<T>(T form) where T : Form

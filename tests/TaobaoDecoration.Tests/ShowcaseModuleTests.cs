@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using TaobaoDecoration;
 using Xunit;
 
-public class Issue7ModuleTests
+public class ShowcaseModuleTests
 {
     const string Copied = "亲，已自动复制到剪贴板~";
 

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using TaobaoDecoration;
 using Xunit;
 
-public class Issue11ModuleTests
+public class EffectModuleTests
 {
     static int Rows(Form form)
     {

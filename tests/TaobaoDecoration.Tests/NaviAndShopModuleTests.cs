@@ -13,8 +13,8 @@ using System.Windows.Forms;
 using TaobaoDecoration;
 using Xunit;
 
-/// <summary>naviCSS, textNavi, onlineHuman, picShop and redAccordion (issue 10).</summary>
-public class Issue10ModuleTests
+/// <summary>naviCSS, textNavi, onlineHuman, picShop and redAccordion.</summary>
+public class NaviAndShopModuleTests
 {
     /// <summary>The working directory, without what these modules saved in earlier tests.</summary>
     static string Fresh()

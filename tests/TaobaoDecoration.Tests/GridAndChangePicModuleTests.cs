@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using TaobaoDecoration;
 using Xunit;
 
-public class Issue8ModuleTests
+public class GridAndChangePicModuleTests
 {
     static Form Flip(string name) => name == "changePicL1R4" ? new changePicL1R4(Ui.Status()) : (Form)new changePicL1R6(Ui.Status());
 

@@ -9,8 +9,8 @@ using System.Windows.Forms;
 using TaobaoDecoration;
 using Xunit;
 
-/// <summary>The modules dotscreen, earth9, sides8, solid6 and solid8 (issue 9).</summary>
-public class Issue9ModuleTests
+/// <summary>The modules dotscreen, earth9, sides8, solid6 and solid8.</summary>
+public class SlideModuleTests
 {
     static Form Open(string name)
     {

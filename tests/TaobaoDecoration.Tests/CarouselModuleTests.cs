@@ -9,8 +9,8 @@ using System.Windows.Forms;
 using TaobaoDecoration;
 using Xunit;
 
-/// <summary>The carousel modules FullDot, FullNum, FullRect and SkeletFull (issue 6).</summary>
-public class Issue6ModuleTests
+/// <summary>The carousel modules FullDot, FullNum, FullRect and SkeletFull.</summary>
+public class CarouselModuleTests
 {
     static readonly Dictionary<string, Func<string, Form>> Forms = new Dictionary<string, Func<string, Form>>
     {
