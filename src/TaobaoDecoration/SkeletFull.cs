@@ -1047,8 +1047,6 @@ namespace TaobaoDecoration
 		private void toolStripOut_Click(object sender, EventArgs e)
 		{
 			DialogResult dialogResult;
-			SaveFileDialog saveFileDialog;
-			string fileName;
 			if (!new LicenseChecker().IsRegistered() && new LicenseChecker().RegistrationStatus() == "false")
 			{
 				dialogResult = MessageBox.Show("未注册不能使用该功能，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo);
@@ -1058,7 +1056,7 @@ namespace TaobaoDecoration
 				}
 				return;
 			}
-			saveFileDialog = new SaveFileDialog();
+			SaveFileDialog saveFileDialog = new SaveFileDialog();
 			saveFileDialog.Filter = "INI Document(*.INI)|*.INI|Text Document(*.txt)|*.txt|All Files|*.*";
 			saveFileDialog.FilterIndex = 0;
 			saveFileDialog.RestoreDirectory = true;
@@ -1068,8 +1066,7 @@ namespace TaobaoDecoration
 			{
 				return;
 			}
-			fileName = saveFileDialog.FileName;
-			SaveConfig(fileName);
+			SaveConfig(saveFileDialog.FileName);
 		}
 
 		private void LoadConfig(string path)
@@ -1077,85 +1074,85 @@ namespace TaobaoDecoration
 			IniFile config = new IniFile(path);
 			// A picture count outside 2..10, or a missing one (default 0), skips all row data.
 			// Size, offset and shop type are still read below.
-			int num = config.ReadInt("SkeletFull", "图片数量", 0);
-			if (num >= 2 && num <= 10)
+			int savedCount = config.ReadInt("SkeletFull", "图片数量", 0);
+			if (savedCount >= MinPictureCount && savedCount <= MaxPictureCount)
 			{
 				// Rows are resized before reading pic1..picN, so the Find calls below locate every
 				// row named in the file.
-				if (num - picCount >= 1)
+				if (savedCount - picCount >= 1)
 				{
-					ChangePictureCount(1, num - picCount);
+					ChangePictureCount(1, savedCount - picCount);
 				}
-				else if (picCount - num >= 1)
+				else if (picCount - savedCount >= 1)
 				{
-					ChangePictureCount(0, picCount - num);
+					ChangePictureCount(0, picCount - savedCount);
 				}
-				string text = "";
+				string value = "";
 				// Empty or missing keys leave the current text untouched rather than blanking it.
-				if ((text = config.ReadValue("SkeletFull", "导航左", "")) != "")
+				if ((value = config.ReadValue("SkeletFull", "导航左", "")) != "")
 				{
-					textBoxLeft.Text = text;
+					textBoxLeft.Text = value;
 				}
-				if ((text = config.ReadValue("SkeletFull", "导航右", "")) != "")
+				if ((value = config.ReadValue("SkeletFull", "导航右", "")) != "")
 				{
-					textBoxRight.Text = text;
+					textBoxRight.Text = value;
 				}
 				for (int i = 1; i <= picCount; i++)
 				{
-					Control[] array5 = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
-					Control[] array6 = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
-					Control[] array7 = panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
-					Control[] array8 = panelPic.Controls.Find("textBoxPicSmall" + i.ToString(), false);
-					if (array5.Length > 0)
+					Control[] picBoxes = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+					Control[] linkBoxes = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+					Control[] mouseBoxes = panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
+					Control[] smallPicBoxes = panelPic.Controls.Find("textBoxPicSmall" + i.ToString(), false);
+					if (picBoxes.Length > 0)
 					{
-						if ((text = config.ReadValue("SkeletFull", "pic" + i.ToString(), "")) != "")
+						if ((value = config.ReadValue("SkeletFull", "pic" + i.ToString(), "")) != "")
 						{
-							array5[0].Text = text;
+							picBoxes[0].Text = value;
 						}
 					}
-					if (array6.Length > 0)
+					if (linkBoxes.Length > 0)
 					{
-						if ((text = config.ReadValue("SkeletFull", "link" + i.ToString(), "")) != "")
+						if ((value = config.ReadValue("SkeletFull", "link" + i.ToString(), "")) != "")
 						{
-							array6[0].Text = text;
+							linkBoxes[0].Text = value;
 						}
 					}
-					if (array7.Length > 0)
+					if (mouseBoxes.Length > 0)
 					{
-						if ((text = config.ReadValue("SkeletFull", "mouse" + i.ToString(), "")) != "")
+						if ((value = config.ReadValue("SkeletFull", "mouse" + i.ToString(), "")) != "")
 						{
-							array7[0].Text = text;
+							mouseBoxes[0].Text = value;
 						}
 					}
-					if (array8.Length <= 0)
+					if (smallPicBoxes.Length <= 0)
 					{
 						continue;
 					}
-					if ((text = config.ReadValue("SkeletFull", "smallpic" + i.ToString(), "")) != "")
+					if ((value = config.ReadValue("SkeletFull", "smallpic" + i.ToString(), "")) != "")
 					{
-						array8[0].Text = text;
+						smallPicBoxes[0].Text = value;
 					}
 				}
 			}
-			int num2 = 0;
+			int savedNumber = 0;
 			// Zero is treated as absent, so a saved 0 width, height or offset is never restored.
-			if ((num2 = config.ReadInt("SkeletFull", "Width", 0)) != 0)
+			if ((savedNumber = config.ReadInt("SkeletFull", "Width", 0)) != 0)
 			{
-				textBoxWidth.Text = num2.ToString();
+				textBoxWidth.Text = savedNumber.ToString();
 			}
-			if ((num2 = config.ReadInt("SkeletFull", "Height", 0)) != 0)
+			if ((savedNumber = config.ReadInt("SkeletFull", "Height", 0)) != 0)
 			{
-				textBoxHeight.Text = num2.ToString();
+				textBoxHeight.Text = savedNumber.ToString();
 			}
-			if ((num2 = config.ReadInt("SkeletFull", "TopOffset", 0)) != 0)
+			if ((savedNumber = config.ReadInt("SkeletFull", "TopOffset", 0)) != 0)
 			{
-				textBoxSmallTop.Text = num2.ToString();
+				textBoxSmallTop.Text = savedNumber.ToString();
 			}
-			bool flag;
+			bool tmall;
 			// This only ever checks the Tmall option. A false value does not uncheck it.
-			if (flag = config.ReadBool("SkeletFull", "Tmall", false))
+			if (tmall = config.ReadBool("SkeletFull", "Tmall", false))
 			{
-				radioBtnTmall.Checked = flag;
+				radioBtnTmall.Checked = tmall;
 			}
 		}
 
@@ -1183,83 +1180,83 @@ namespace TaobaoDecoration
 			config.WriteBool("SkeletFull", "Tmall", radioBtnTmall.Checked);
 			for (int i = 1; i <= picCount; i++)
 			{
-				Control[] array = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
-				Control[] array2 = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
-				Control[] array3 = panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
-				Control[] array4 = panelPic.Controls.Find("textBoxPicSmall" + i.ToString(), false);
-				if (array.Length > 0)
+				Control[] picBoxes = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+				Control[] linkBoxes = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+				Control[] mouseBoxes = panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
+				Control[] smallPicBoxes = panelPic.Controls.Find("textBoxPicSmall" + i.ToString(), false);
+				if (picBoxes.Length > 0)
 				{
-					config.WriteValue("SkeletFull", "pic" + i.ToString(), array[0].Text);
+					config.WriteValue("SkeletFull", "pic" + i.ToString(), picBoxes[0].Text);
 				}
-				if (array2.Length > 0)
+				if (linkBoxes.Length > 0)
 				{
-					config.WriteValue("SkeletFull", "link" + i.ToString(), array2[0].Text);
+					config.WriteValue("SkeletFull", "link" + i.ToString(), linkBoxes[0].Text);
 				}
-				if (array3.Length > 0)
+				if (mouseBoxes.Length > 0)
 				{
-					config.WriteValue("SkeletFull", "mouse" + i.ToString(), array3[0].Text);
+					config.WriteValue("SkeletFull", "mouse" + i.ToString(), mouseBoxes[0].Text);
 				}
-				if (array4.Length > 0)
+				if (smallPicBoxes.Length > 0)
 				{
-					config.WriteValue("SkeletFull", "smallpic" + i.ToString(), array4[0].Text);
+					config.WriteValue("SkeletFull", "smallpic" + i.ToString(), smallPicBoxes[0].Text);
 				}
 			}
 		}
 
 		private void BuildItemsHtml()
 		{
-			string[] array = new string[picCount];
-			string[] array2 = new string[picCount];
+			string[] pics = new string[picCount];
+			string[] links = new string[picCount];
 			itemsHtml = "";
 			thumbsHtml = "";
 			// Thumbnails use this attribute name. Main images always use data-ks-lazyload
 			// regardless of this choice.
-			string text = "src";
+			string thumbSrcAttribute = "src";
 			if (checkBoxBorrow.Checked)
 			{
-				text = "data-ks-lazyload";
+				thumbSrcAttribute = "data-ks-lazyload";
 			}
 			for (int i = 1; i <= picCount; i++)
 			{
-				Control[] array3 = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
-				Control[] array4 = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
-				Control[] array5 = panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
-				Control[] array6 = panelPic.Controls.Find("textBoxPicSmall" + i.ToString(), false);
-				array[i - 1] = array3[0].Text;
-				array2[i - 1] = array4[0].Text;
+				Control[] picBoxes = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+				Control[] linkBoxes = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+				Control[] mouseBoxes = panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
+				Control[] smallPicBoxes = panelPic.Controls.Find("textBoxPicSmall" + i.ToString(), false);
+				pics[i - 1] = picBoxes[0].Text;
+				links[i - 1] = linkBoxes[0].Text;
 				// Red marks from a previous duplicate check are reset here, before the comparison
 				// below recolours any matches.
-				array3[0].BackColor = (array4[0].BackColor = Color.White);
-				if (array6.Length > 0)
+				picBoxes[0].BackColor = (linkBoxes[0].BackColor = Color.White);
+				if (smallPicBoxes.Length > 0)
 				{
-					thumbsHtml = thumbsHtml + "<li style=\"display: inline;margin: 0 5px;cursor:pointer;line-height: 45px;\">  \r\n<img " + text + "=\"" + array6[0].Text + "\" width=\"115px\" height=\"36px\" border=\"0px\" style=\"vertical-align:middle;margin:5px 0;border:solid 1px " + frameColor + ";\" /></li> \r\n";
+					thumbsHtml = thumbsHtml + "<li style=\"display: inline;margin: 0 5px;cursor:pointer;line-height: 45px;\">  \r\n<img " + thumbSrcAttribute + "=\"" + smallPicBoxes[0].Text + "\" width=\"115px\" height=\"36px\" border=\"0px\" style=\"vertical-align:middle;margin:5px 0;border:solid 1px " + frameColor + ";\" /></li> \r\n";
 				}
-				string text2 = "";
+				string titleAttribute = "";
 				if (checkBoxShowTitle.Checked)
 				{
-					text2 = "title = \"" + array5[0].Text + "\"";
+					titleAttribute = "title = \"" + mouseBoxes[0].Text + "\"";
 				}
 				else
 				{
-					text2 = "";
+					titleAttribute = "";
 				}
 				// The thumbnail has already been appended by this point, so a row whose main
 				// picture or link box is missing still contributes a thumbnail.
-				if (array3.Length <= 0 || array4.Length <= 0)
+				if (picBoxes.Length <= 0 || linkBoxes.Length <= 0)
 				{
 					continue;
 				}
 				// A bare "#" link is rewritten in the text box itself, not just in the output, so
 				// the user sees the replacement.
-				if (array4[0].Text == "#")
+				if (linkBoxes[0].Text == "#")
 				{
-					array4[0].Text = "http://shop.example";
+					linkBoxes[0].Text = "http://shop.example";
 				}
 				// Rows with an empty picture address produce no slide, but their thumbnail is
 				// still emitted, so thumbnail and slide counts can differ.
-				if (array3[0].Text != "")
+				if (picBoxes[0].Text != "")
 				{
-					itemsHtml = itemsHtml + "<li style=\"width:" + textBoxWidth.Text + "px;height:" + textBoxHeight.Text + "px;padding:0px;margin:0px;\"><a target=\"" + targets[comboBoxNewWin.SelectedIndex] + "\" data-attr-replace=\"[http://shop.example ]\"   href=\"" + array4[0].Text + "\" style=\"padding:0px;margin:0px;\"><img " + text2 + " data-ks-lazyload=\"" + array3[0].Text + "\" width=\"" + textBoxWidth.Text + "px\" height=\"" + textBoxHeight.Text + "px\" border=\"0px\"></a></li> \r\n";
+					itemsHtml = itemsHtml + "<li style=\"width:" + textBoxWidth.Text + "px;height:" + textBoxHeight.Text + "px;padding:0px;margin:0px;\"><a target=\"" + targets[comboBoxNewWin.SelectedIndex] + "\" data-attr-replace=\"[http://shop.example ]\"   href=\"" + linkBoxes[0].Text + "\" style=\"padding:0px;margin:0px;\"><img " + titleAttribute + " data-ks-lazyload=\"" + picBoxes[0].Text + "\" width=\"" + textBoxWidth.Text + "px\" height=\"" + textBoxHeight.Text + "px\" border=\"0px\"></a></li> \r\n";
 				}
 			}
 			// Pairwise comparison of picture addresses and then links. The inner loop stops at the
@@ -1267,21 +1264,21 @@ namespace TaobaoDecoration
 			// the same pair.
 			for (int i = 0; i < picCount; i++)
 			{
-				for (int num = i + 1; num < picCount; num++)
+				for (int j = i + 1; j < picCount; j++)
 				{
-					if (array[i] == array[num])
+					if (pics[i] == pics[j])
 					{
-						Control[] array7 = panelPic.Controls.Find("textBoxPic" + (i + 1).ToString(), false);
-						Control[] array8 = panelPic.Controls.Find("textBoxPic" + (num + 1).ToString(), false);
-						array7[0].BackColor = (array8[0].BackColor = Color.Red);
+						Control[] firstPicBoxes = panelPic.Controls.Find("textBoxPic" + (i + 1).ToString(), false);
+						Control[] secondPicBoxes = panelPic.Controls.Find("textBoxPic" + (j + 1).ToString(), false);
+						firstPicBoxes[0].BackColor = (secondPicBoxes[0].BackColor = Color.Red);
 						labelCheckRepeat.Text = "提示：图片有重复，已标红显示~";
 						break;
 					}
-					if (array2[i] == array2[num])
+					if (links[i] == links[j])
 					{
-						Control[] array9 = panelPic.Controls.Find("textBoxLink" + (i + 1).ToString(), false);
-						Control[] array10 = panelPic.Controls.Find("textBoxLink" + (num + 1).ToString(), false);
-						array9[0].BackColor = (array10[0].BackColor = Color.Red);
+						Control[] firstLinkBoxes = panelPic.Controls.Find("textBoxLink" + (i + 1).ToString(), false);
+						Control[] secondLinkBoxes = panelPic.Controls.Find("textBoxLink" + (j + 1).ToString(), false);
+						firstLinkBoxes[0].BackColor = (secondLinkBoxes[0].BackColor = Color.Red);
 						labelCheckRepeat.Text = "提示：链接有重复，已标红显示~";
 						break;
 					}
@@ -1291,15 +1288,15 @@ namespace TaobaoDecoration
 
 		private void BuildCode()
 		{
-			string text = "true";
+			string autoPlay = "true";
 			if (!checkBoxAutoPlay.Checked)
 			{
-				text = "false";
+				autoPlay = "false";
 			}
-			string text2 = "background:url(" + textBoxLittleBPic.Text + ") repeat;";
+			string thumbBackground = "background:url(" + textBoxLittleBPic.Text + ") repeat;";
 			if (!checkBoxSmallBP.Checked)
 			{
-				text2 = "";
+				thumbBackground = "";
 			}
 			BuildItemsHtml();
 			// Half the difference between a 950px page column and the carousel width. With width
@@ -1314,39 +1311,37 @@ namespace TaobaoDecoration
 			navClass = "carousel" + DateTime.Now.ToString("yyyyMMddHHmmss") + "trigger";
 			// This uses a two-digit year format, unlike the other class names, and is the
 			// contentCls of the outer Tabs widget.
-			string text3 = "weltavik-taobao-com-" + DateTime.Now.ToString("yyMMddHHmmss") + "Tabs";
-			string text4 = "";
+			string tabsContentClass = "weltavik-taobao-com-" + DateTime.Now.ToString("yyMMddHHmmss") + "Tabs";
+			string wrapperClass = "";
 			if (radioBtnTmall.Checked)
 			{
-				text4 = "sn-simple-logo";
+				wrapperClass = "sn-simple-logo";
 			}
 			else
 			{
-				text4 = "footer-more-trigger";
+				wrapperClass = "footer-more-trigger";
 			}
-			string text5 = "";
+			string naviHtml = "";
 			if (checkBoxEnableNavi.Checked)
 			{
-				text5 = "<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'." + triggerClass + "','align':{'node':'." + triggerClass + "','offset':[-400,0],'points':['cc','cc']}}\" data-widget-type=\"Popup\" style=\"display:none;\">\r\n<div class=\"prev\" style=\"font-size:100px;cursor:pointer;opacity:" + textBoxParency.Text + ";color:#FF0000;\"><img data-ks-lazyload=\" " + textBoxLeft.Text + " \" /></div></div>\r\n<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'." + triggerClass + "','align':{'node':'." + triggerClass + "','offset':[400,0],'points':['cc','cc']}}\" data-widget-type=\"Popup\" style=\"display:none;\">\r\n<div class=\"next\" style=\"font-size:100px;cursor:pointer;opacity:" + textBoxParency.Text + ";color:#FF0000;\"><img data-ks-lazyload=\"  " + textBoxRight.Text + "  \" /></div></div>\r\n";
+				naviHtml = "<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'." + triggerClass + "','align':{'node':'." + triggerClass + "','offset':[-400,0],'points':['cc','cc']}}\" data-widget-type=\"Popup\" style=\"display:none;\">\r\n<div class=\"prev\" style=\"font-size:100px;cursor:pointer;opacity:" + textBoxParency.Text + ";color:#FF0000;\"><img data-ks-lazyload=\" " + textBoxLeft.Text + " \" /></div></div>\r\n<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'." + triggerClass + "','align':{'node':'." + triggerClass + "','offset':[400,0],'points':['cc','cc']}}\" data-widget-type=\"Popup\" style=\"display:none;\">\r\n<div class=\"next\" style=\"font-size:100px;cursor:pointer;opacity:" + textBoxParency.Text + ";color:#FF0000;\"><img data-ks-lazyload=\"  " + textBoxRight.Text + "  \" /></div></div>\r\n";
 			}
-			// The Tabs wrapper plus the two nested `text4` divs (left:50% then left:-50%) centre a
+			// The Tabs wrapper plus the two nested `wrapperClass` divs (left:50% then left:-50%) centre a
 			// wider-than-page carousel. The thumbnail strip is shifted left by half the width, so
 			// 1920 gives left:-960px. `effects` and `easings` are indexed by the combo boxes'
 			// SelectedIndex, so their entries must stay in the same order as the combo items.
-			code = "<div class=\"J_TWidget\" data-widget-config=\"{'effect': 'fade', 'circular': true ,'contentCls':'" + text3 + "'}\" data-widget-type=\"Tabs\" style=\"height:" + textBoxHeight.Text + "px;overflow:hidden;\">\r\n<div class=\"" + text3 + "\" style=\"height:" + textBoxHeight.Text + "px;\">\r\n<div class=\"" + text4 + "\" style=\"width:" + textBoxWidth.Text + "px;height:" + textBoxHeight.Text + "px;top:auto;padding:0px;border:none;left:50%;\">\r\n<div class=\"" + text4 + "\" style=\"width:" + textBoxWidth.Text + "px;height:" + textBoxHeight.Text + "px;padding:0px;border:none;left:-50%;\">\r\n<div data-widget-config=\"{'contentCls': '" + contentClass + "','navCls': '" + navClass + "','effect': '" + effects[comboBoxCartoon.SelectedIndex] + "','easing': '" + easings[comboBoxEasing.SelectedIndex] + "','prevBtnCls':'prev','nextBtnCls':'next','autoplay': " + text + ",'viewSize':[" + textBoxWidth.Text + "],'circular': true,'duration':" + textBoxEasingTime.Text + "}\" data-widget-type=\"Carousel\" class=\"J_TWidget\">\r\n" + text5 + "<div style=\"height:" + textBoxHeight.Text + "px;width:" + textBoxWidth.Text + "px;overflow:hidden;padding:0px;margin:0px;\" class=\"" + triggerClass + "\">\r\n<ul class=\"" + contentClass + "\" style=\"height:" + textBoxHeight.Text + "px;width:" + textBoxWidth.Text + "px;padding:0px;margin:0px;\">\r\n" + itemsHtml + "</ul>\r\n</div>\r\n<div class=\"" + text4 + "\" style=\"padding:0px;border:none;left:50%;\">\r\n<div class=\"" + text4 + "\" style=\"width:" + textBoxWidth.Text + "px;height:45px;padding:0px;border:none;left:" + (-int.Parse(textBoxWidth.Text) / 2).ToString() + "px;top:" + textBoxSmallTop.Text + "px;" + text2 + " \">\r\n<ul class=\"" + navClass + "\" style=\"width:" + textBoxWidth.Text + "px;height:45px;margin:0 auto;text-align: center;border:none;\">\r\n" + thumbsHtml + "</ul>  </div>  </div> \r\n</div></div></div></div>\r\n<ul class=\"ks-switchable-nav\" style=\"display:none;\"></ul>\r\n" + watermarkHtml + "</div>\r\n";
+			code = "<div class=\"J_TWidget\" data-widget-config=\"{'effect': 'fade', 'circular': true ,'contentCls':'" + tabsContentClass + "'}\" data-widget-type=\"Tabs\" style=\"height:" + textBoxHeight.Text + "px;overflow:hidden;\">\r\n<div class=\"" + tabsContentClass + "\" style=\"height:" + textBoxHeight.Text + "px;\">\r\n<div class=\"" + wrapperClass + "\" style=\"width:" + textBoxWidth.Text + "px;height:" + textBoxHeight.Text + "px;top:auto;padding:0px;border:none;left:50%;\">\r\n<div class=\"" + wrapperClass + "\" style=\"width:" + textBoxWidth.Text + "px;height:" + textBoxHeight.Text + "px;padding:0px;border:none;left:-50%;\">\r\n<div data-widget-config=\"{'contentCls': '" + contentClass + "','navCls': '" + navClass + "','effect': '" + effects[comboBoxCartoon.SelectedIndex] + "','easing': '" + easings[comboBoxEasing.SelectedIndex] + "','prevBtnCls':'prev','nextBtnCls':'next','autoplay': " + autoPlay + ",'viewSize':[" + textBoxWidth.Text + "],'circular': true,'duration':" + textBoxEasingTime.Text + "}\" data-widget-type=\"Carousel\" class=\"J_TWidget\">\r\n" + naviHtml + "<div style=\"height:" + textBoxHeight.Text + "px;width:" + textBoxWidth.Text + "px;overflow:hidden;padding:0px;margin:0px;\" class=\"" + triggerClass + "\">\r\n<ul class=\"" + contentClass + "\" style=\"height:" + textBoxHeight.Text + "px;width:" + textBoxWidth.Text + "px;padding:0px;margin:0px;\">\r\n" + itemsHtml + "</ul>\r\n</div>\r\n<div class=\"" + wrapperClass + "\" style=\"padding:0px;border:none;left:50%;\">\r\n<div class=\"" + wrapperClass + "\" style=\"width:" + textBoxWidth.Text + "px;height:45px;padding:0px;border:none;left:" + (-int.Parse(textBoxWidth.Text) / 2).ToString() + "px;top:" + textBoxSmallTop.Text + "px;" + thumbBackground + " \">\r\n<ul class=\"" + navClass + "\" style=\"width:" + textBoxWidth.Text + "px;height:45px;margin:0 auto;text-align: center;border:none;\">\r\n" + thumbsHtml + "</ul>  </div>  </div> \r\n</div></div></div></div>\r\n<ul class=\"ks-switchable-nav\" style=\"display:none;\"></ul>\r\n" + watermarkHtml + "</div>\r\n";
 			// This is captured before the base-shop wrapping, so the preview shows the unwrapped
 			// markup even when base-shop output is selected.
 			previewCode = code;
 			if (radioBtnBaseShop.Checked)
 			{
-				DateTime now = DateTime.Now;
-				string text6 = "weltavik" + now.ToString("yyyyMMddHHmmss") + "fu";
-				int num = int.Parse(textBoxHeight.Text) - 10;
-				string text7 = num.ToString();
+				string baseShopContentClass = "weltavik" + DateTime.Now.ToString("yyyyMMddHHmmss") + "fu";
+				string baseShopHeight = (int.Parse(textBoxHeight.Text) - 10).ToString();
 				// The base-shop variant wraps the full code in an extra Tabs/Carousel pair, pulled
 				// left 200px and up 10px. Its height is 10px less than the carousel, so 450 gives
 				// 440. Preview always uses `previewCode`, captured before this wrapping.
-				code = "<div class=\"J_TWidget\" data-widget-config=\"{'effect': 'fade', 'circular': true ,'contentCls':'" + text6 + "'}\" data-widget-type=\"Tabs\"> \r\n<div class=\"" + text6 + "\" style=\"height: " + text7 + "px;\"> \r\n<div class=\"J_TWidget\" data-widget-config=\"{{&#13;&#10;}\" data-widget-type=\"Carousel\" style=\"margin: 0px; padding: 0px; left: -200px; top: -10px; width: 950px; z-index: 10;\"> \r\n" + code + "</div></div></div>";
+				code = "<div class=\"J_TWidget\" data-widget-config=\"{'effect': 'fade', 'circular': true ,'contentCls':'" + baseShopContentClass + "'}\" data-widget-type=\"Tabs\"> \r\n<div class=\"" + baseShopContentClass + "\" style=\"height: " + baseShopHeight + "px;\"> \r\n<div class=\"J_TWidget\" data-widget-config=\"{{&#13;&#10;}\" data-widget-type=\"Carousel\" style=\"margin: 0px; padding: 0px; left: -200px; top: -10px; width: 950px; z-index: 10;\"> \r\n" + code + "</div></div></div>";
 			}
 		}
 
@@ -1416,36 +1411,36 @@ namespace TaobaoDecoration
 					{
 						picCount++;
 						textBoxPicNum.Text = picCount.ToString();
-						TextBox textBox2 = new TextBox();
-						textBox2.Name = "textBoxPic" + textBoxPicNum.Text;
+						TextBox picBox = new TextBox();
+						picBox.Name = "textBoxPic" + textBoxPicNum.Text;
 						// Rows step 28px down from row 1. For picCount 4 the picture box goes to
 						// 72-5+28*3 = 151.
-						textBox2.Location = new Point(textBoxPic1.Location.X, textBoxPic1.Location.Y - 5 + 28 * (picCount - 1));
-						textBox2.Size = textBoxPic1.Size;
-						Label value = new Label();
-						value.Name = "labelPicIndex" + textBoxPicNum.Text;
-						value.Location = new Point(labelPicIndex1.Location.X, labelPicIndex1.Location.Y - 10 + 28 * (picCount - 1));
-						value.Text = picCount.ToString().PadLeft(2, '0');
-						value.Size = labelPicIndex1.Size;
-						TextBox textBox3 = new TextBox();
-						textBox3.Size = textBoxLink1.Size;
-						textBox3.Name = "textBoxLink" + textBoxPicNum.Text;
-						textBox3.Location = new Point(textBoxLink1.Location.X, textBoxLink1.Location.Y - 5 + 28 * (picCount - 1));
-						TextBox textBox4 = new TextBox();
-						textBox4.Size = textBoxMouse1.Size;
-						textBox4.Name = "textBoxMouse" + textBoxPicNum.Text;
-						textBox4.Location = new Point(textBoxMouse1.Location.X, textBoxMouse1.Location.Y - 5 + 28 * (picCount - 1));
-						TextBox textBox5 = new TextBox();
-						textBox5.Name = "textBoxPicSmall" + textBoxPicNum.Text;
+						picBox.Location = new Point(textBoxPic1.Location.X, textBoxPic1.Location.Y - 5 + 28 * (picCount - 1));
+						picBox.Size = textBoxPic1.Size;
+						Label indexLabel = new Label();
+						indexLabel.Name = "labelPicIndex" + textBoxPicNum.Text;
+						indexLabel.Location = new Point(labelPicIndex1.Location.X, labelPicIndex1.Location.Y - 10 + 28 * (picCount - 1));
+						indexLabel.Text = picCount.ToString().PadLeft(2, '0');
+						indexLabel.Size = labelPicIndex1.Size;
+						TextBox linkBox = new TextBox();
+						linkBox.Size = textBoxLink1.Size;
+						linkBox.Name = "textBoxLink" + textBoxPicNum.Text;
+						linkBox.Location = new Point(textBoxLink1.Location.X, textBoxLink1.Location.Y - 5 + 28 * (picCount - 1));
+						TextBox mouseBox = new TextBox();
+						mouseBox.Size = textBoxMouse1.Size;
+						mouseBox.Name = "textBoxMouse" + textBoxPicNum.Text;
+						mouseBox.Location = new Point(textBoxMouse1.Location.X, textBoxMouse1.Location.Y - 5 + 28 * (picCount - 1));
+						TextBox smallPicBox = new TextBox();
+						smallPicBox.Name = "textBoxPicSmall" + textBoxPicNum.Text;
 						// The Y coordinate is taken from the picture column, so the thumbnail box
 						// lines up with the picture box in the same row.
-						textBox5.Location = new Point(textBoxPicSmall1.Location.X, textBoxPic1.Location.Y - 5 + 28 * (picCount - 1));
-						textBox5.Size = textBoxPicSmall1.Size;
-						panelPic.Controls.Add(value);
-						panelPic.Controls.Add(textBox2);
-						panelPic.Controls.Add(textBox3);
-						panelPic.Controls.Add(textBox4);
-						panelPic.Controls.Add(textBox5);
+						smallPicBox.Location = new Point(textBoxPicSmall1.Location.X, textBoxPic1.Location.Y - 5 + 28 * (picCount - 1));
+						smallPicBox.Size = textBoxPicSmall1.Size;
+						panelPic.Controls.Add(indexLabel);
+						panelPic.Controls.Add(picBox);
+						panelPic.Controls.Add(linkBox);
+						panelPic.Controls.Add(mouseBox);
+						panelPic.Controls.Add(smallPicBox);
 					}
 				}
 				else
@@ -1462,32 +1457,32 @@ namespace TaobaoDecoration
 								control.Dispose();
 							}
 						}
-						foreach (Control control2 in panelPic.Controls)
+						foreach (Control control in panelPic.Controls)
 						{
-							if (control2.Name == "textBoxPic" + picCount.ToString())
+							if (control.Name == "textBoxPic" + picCount.ToString())
 							{
-								panelPic.Controls.Remove(control2);
+								panelPic.Controls.Remove(control);
 							}
 						}
-						foreach (Control control3 in panelPic.Controls)
+						foreach (Control control in panelPic.Controls)
 						{
-							if (control3.Name == "textBoxLink" + picCount.ToString())
+							if (control.Name == "textBoxLink" + picCount.ToString())
 							{
-								panelPic.Controls.Remove(control3);
+								panelPic.Controls.Remove(control);
 							}
 						}
-						foreach (Control control4 in panelPic.Controls)
+						foreach (Control control in panelPic.Controls)
 						{
-							if (control4.Name == "textBoxMouse" + picCount.ToString())
+							if (control.Name == "textBoxMouse" + picCount.ToString())
 							{
-								panelPic.Controls.Remove(control4);
+								panelPic.Controls.Remove(control);
 							}
 						}
-						foreach (Control control5 in panelPic.Controls)
+						foreach (Control control in panelPic.Controls)
 						{
-							if (control5.Name == "textBoxPicSmall" + picCount.ToString())
+							if (control.Name == "textBoxPicSmall" + picCount.ToString())
 							{
-								panelPic.Controls.Remove(control5);
+								panelPic.Controls.Remove(control);
 							}
 						}
 						picCount--;
@@ -1499,7 +1494,7 @@ namespace TaobaoDecoration
 
 		private void buttonAdd_Click(object sender, EventArgs e)
 		{
-			if (picCount < 10)
+			if (picCount < MaxPictureCount)
 			{
 				ChangePictureCount(1, 1);
 			}
@@ -1507,7 +1502,7 @@ namespace TaobaoDecoration
 
 		private void buttonSub_Click(object sender, EventArgs e)
 		{
-			if (picCount <= 2)
+			if (picCount <= MinPictureCount)
 			{
 				MessageBox.Show("轮播数目不能小于2!");
 			}
@@ -1521,25 +1516,25 @@ namespace TaobaoDecoration
 		{
 			for (int i = 1; i <= picCount; i++)
 			{
-				Control[] array = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
-				Control[] array2 = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
-				Control[] array3 = panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
-				Control[] array4 = panelPic.Controls.Find("textBoxPicSmall" + i.ToString(), false);
-				if (array2.Length > 0)
+				Control[] picBoxes = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+				Control[] linkBoxes = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+				Control[] mouseBoxes = panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
+				Control[] smallPicBoxes = panelPic.Controls.Find("textBoxPicSmall" + i.ToString(), false);
+				if (linkBoxes.Length > 0)
 				{
-					array2[0].Text = "";
+					linkBoxes[0].Text = "";
 				}
-				if (array.Length > 0)
+				if (picBoxes.Length > 0)
 				{
-					array[0].Text = "";
+					picBoxes[0].Text = "";
 				}
-				if (array3.Length > 0)
+				if (mouseBoxes.Length > 0)
 				{
-					array3[0].Text = "";
+					mouseBoxes[0].Text = "";
 				}
-				if (array4.Length > 0)
+				if (smallPicBoxes.Length > 0)
 				{
-					array4[0].Text = "";
+					smallPicBoxes[0].Text = "";
 				}
 			}
 		}
@@ -1551,16 +1546,16 @@ namespace TaobaoDecoration
 				// This runs on form load and on mouse leave, syncing the row count with the typed
 				// number. Non-numeric input lands in the catch and the box reverts to the current
 				// count.
-				int num = int.Parse(textBoxPicNum.Text);
-				if (num >= 2 && num <= 10)
+				int typedCount = int.Parse(textBoxPicNum.Text);
+				if (typedCount >= MinPictureCount && typedCount <= MaxPictureCount)
 				{
-					if (num - picCount >= 1)
+					if (typedCount - picCount >= 1)
 					{
-						ChangePictureCount(1, num - picCount);
+						ChangePictureCount(1, typedCount - picCount);
 					}
-					else if (picCount - num >= 1)
+					else if (picCount - typedCount >= 1)
 					{
-						ChangePictureCount(0, picCount - num);
+						ChangePictureCount(0, picCount - typedCount);
 					}
 				}
 				else
@@ -1613,11 +1608,11 @@ namespace TaobaoDecoration
 			{
 				textBoxParency.Text = "1";
 			}
-			float num;
+			float opacity;
 			// An empty entry, one that does not parse, or one outside 0..1 is forced to 1 (fully
 			// opaque). This runs on every keystroke too, so partial input like "-" is replaced at
 			// once.
-			if (!float.TryParse(textBoxParency.Text, out num) || num > 1f || num < 0f)
+			if (!float.TryParse(textBoxParency.Text, out opacity) || opacity > 1f || opacity < 0f)
 			{
 				textBoxParency.Text = "1";
 			}
@@ -1629,8 +1624,8 @@ namespace TaobaoDecoration
 			{
 				textBoxParency.Text = "1";
 			}
-			float num;
-			if (!float.TryParse(textBoxParency.Text, out num) || num > 1f || num < 0f)
+			float opacity;
+			if (!float.TryParse(textBoxParency.Text, out opacity) || opacity > 1f || opacity < 0f)
 			{
 				textBoxParency.Text = "1";
 			}
@@ -1661,10 +1656,10 @@ namespace TaobaoDecoration
 		{
 			for (int i = 1; i <= picCount; i++)
 			{
-				Control[] array = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
-				if (array.Length > 0)
+				Control[] picBoxes = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+				if (picBoxes.Length > 0)
 				{
-					array[0].Text = "";
+					picBoxes[0].Text = "";
 				}
 			}
 		}
@@ -1673,10 +1668,10 @@ namespace TaobaoDecoration
 		{
 			for (int i = 1; i <= picCount; i++)
 			{
-				Control[] array = panelPic.Controls.Find("textBoxPicSmall" + i.ToString(), false);
-				if (array.Length > 0)
+				Control[] smallPicBoxes = panelPic.Controls.Find("textBoxPicSmall" + i.ToString(), false);
+				if (smallPicBoxes.Length > 0)
 				{
-					array[0].Text = "";
+					smallPicBoxes[0].Text = "";
 				}
 			}
 		}
@@ -1685,10 +1680,10 @@ namespace TaobaoDecoration
 		{
 			for (int i = 1; i <= picCount; i++)
 			{
-				Control[] array = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
-				if (array.Length > 0)
+				Control[] linkBoxes = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+				if (linkBoxes.Length > 0)
 				{
-					array[0].Text = "";
+					linkBoxes[0].Text = "";
 				}
 			}
 		}
@@ -1697,13 +1692,13 @@ namespace TaobaoDecoration
 		{
 			for (int i = 1; i <= picCount; i++)
 			{
-				Control[] array = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
-				Control[] array2 = panelPic.Controls.Find("textBoxPicSmall" + i.ToString(), false);
+				Control[] picBoxes = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+				Control[] smallPicBoxes = panelPic.Controls.Find("textBoxPicSmall" + i.ToString(), false);
 				// The thumbnail array is indexed without a length check. Each row always has both
 				// boxes, created together.
-				if (array.Length > 0)
+				if (picBoxes.Length > 0)
 				{
-					array2[0].Text = array[0].Text;
+					smallPicBoxes[0].Text = picBoxes[0].Text;
 				}
 			}
 		}
@@ -1713,10 +1708,9 @@ namespace TaobaoDecoration
 			ColorDialog colorDialog = new ColorDialog();
 			if (colorDialog.ShowDialog() == DialogResult.OK)
 			{
-				Color color = colorDialog.Color;
 				// This is stored as an HTML colour string, e.g. "#FF0000" or a named colour, and
 				// is used in the thumbnail border style.
-				frameColor = ColorTranslator.ToHtml(color);
+				frameColor = ColorTranslator.ToHtml(colorDialog.Color);
 			}
 		}
 
@@ -1736,27 +1730,27 @@ namespace TaobaoDecoration
 
 		private void linkLabelToPic_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			int[] array = new int[6];
-			string text = richTextBoxData.Text;
-			int num = text.IndexOf("http:");
-			if (num != -1)
+			int[] extensionPositions = new int[6];
+			string remaining = richTextBoxData.Text;
+			int start = remaining.IndexOf("http:");
+			if (start != -1)
 			{
-				text = text.Substring(num);
+				remaining = remaining.Substring(start);
 				for (int i = 1; i <= picCount; i++)
 				{
-					array[0] = text.IndexOf(".jpg");
-					array[1] = text.IndexOf(".JPG");
-					array[2] = text.IndexOf(".png");
-					array[3] = text.IndexOf(".PNG");
-					array[4] = text.IndexOf(".jpeg");
-					array[5] = text.IndexOf(".JPEG");
+					extensionPositions[0] = remaining.IndexOf(".jpg");
+					extensionPositions[1] = remaining.IndexOf(".JPG");
+					extensionPositions[2] = remaining.IndexOf(".png");
+					extensionPositions[3] = remaining.IndexOf(".PNG");
+					extensionPositions[4] = remaining.IndexOf(".jpeg");
+					extensionPositions[5] = remaining.IndexOf(".JPEG");
 					// After sorting, the -1 entries come first, so the first non-negative entry is
 					// the earliest extension found.
-					Array.Sort(array);
+					Array.Sort(extensionPositions);
 					int j;
 					for (j = 0; j < 6; j++)
 					{
-						if (array[j] != -1)
+						if (extensionPositions[j] != -1)
 						{
 							break;
 						}
@@ -1769,17 +1763,17 @@ namespace TaobaoDecoration
 					}
 					// The cut is at the extension plus 4 characters. ".jpeg" is checked
 					// case-insensitively and gets one more character.
-					int end = array[j] + 4;
-					if (text.Length >= array[j] + 5 && text.Substring(array[j], 5).ToLower() == ".jpeg")
+					int end = extensionPositions[j] + 4;
+					if (remaining.Length >= extensionPositions[j] + 5 && remaining.Substring(extensionPositions[j], 5).ToLower() == ".jpeg")
 					{
 						end++;
 					}
-					string text2 = text.Substring(0, end);
-					text = text.Substring(end);
-					Control[] array2 = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
-					if (array2.Length > 0)
+					string picAddress = remaining.Substring(0, end);
+					remaining = remaining.Substring(end);
+					Control[] picBoxes = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+					if (picBoxes.Length > 0)
 					{
-						array2[0].Text = text2;
+						picBoxes[0].Text = picAddress;
 					}
 				}
 				MessageBox.Show("亲，解析到" + picCount.ToString() + "条数据！");
@@ -1797,43 +1791,43 @@ namespace TaobaoDecoration
 
 		private void linkLabelToLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			string text = richTextBoxData.Text;
-			int num = text.IndexOf("http:");
-			if (num != -1)
+			string remaining = richTextBoxData.Text;
+			int start = remaining.IndexOf("http:");
+			if (start != -1)
 			{
-				text = text.Substring(num);
+				remaining = remaining.Substring(start);
 				int i;
 				for (i = 1; i <= picCount; i++)
 				{
-					int num2 = text.IndexOf("http:");
-					if (num2 < 0)
+					int linkStart = remaining.IndexOf("http:");
+					if (linkStart < 0)
 					{
 						return;
 					}
 					// The next "http:" is searched after the current one, so each link runs up to
 					// just before the next address. "http:/a http:/b" gives "http:/a " (trailing
 					// space kept) and then "http:/b".
-					int num3 = text.Substring(num2 + 5).IndexOf("http:");
+					int nextLinkOffset = remaining.Substring(linkStart + 5).IndexOf("http:");
 					// The last remaining address fills the current row whole, and parsing stops.
-					if (num3 < 0 && text.Length > 5)
+					if (nextLinkOffset < 0 && remaining.Length > 5)
 					{
-						Control[] array = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
-						if (array.Length > 0)
+						Control[] linkBoxes = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+						if (linkBoxes.Length > 0)
 						{
-							array[0].Text = text;
+							linkBoxes[0].Text = remaining;
 						}
 						MessageBox.Show("亲，解析到" + i.ToString() + "条数据！");
 						return;
 					}
-					string text2 = text.Substring(0, num3 + 5);
-					if (text2.Length > 5)
+					string link = remaining.Substring(0, nextLinkOffset + 5);
+					if (link.Length > 5)
 					{
-						Control[] array2 = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
-						if (array2.Length > 0)
+						Control[] linkBoxes = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+						if (linkBoxes.Length > 0)
 						{
-							array2[0].Text = text2;
+							linkBoxes[0].Text = link;
 						}
-						text = text.Substring(num3 + 5);
+						remaining = remaining.Substring(nextLinkOffset + 5);
 					}
 				}
 				MessageBox.Show("亲，解析到" + picCount.ToString() + "条数据！");
