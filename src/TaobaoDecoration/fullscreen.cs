@@ -27,17 +27,17 @@ namespace TaobaoDecoration
         /// The order of these arrays must match the combo box items in the designer, because
         /// SelectedIndex is used directly as the array index.
         /// </summary>
-        string[] CatrtoonChoice = { "fade", "scrollx", "scrolly", "none" };   //动画特效 0 1 2 3
+        string[] CartoonChoice = { "fade", "scrollx", "scrolly", "none" };   //动画特效 0 1 2 3
         string[] NewWindow = { "_blank", "_self" };      //打开方式  0  1
         string[] Easing = { "easeOutStrong", "easeInStrong", "easeBothStrong", "elasticIn", "elasticOut", "backIn", "backOut", "bounceIn", "bounceOut", "bounceBoth", "easeIn", "easeOut", "easeBoth", "easeNone" };
         //信息采集部分
         private string strFullContent = "";     //最后合成的主干语句
         private string strMarginLeft = "";      //轮播左偏移
-        private string str0 = "";
-        private string strContentIndex = "";
-        private string strContentTindex = "";
-        private string strContentUl = "";
-        private string strCode = "";            //获取最后生成的所有代码
+        private string strTriggerClass = "";
+        private string strContentClass = "";
+        private string strNavClass = "";
+        private string strCopyCode = "";
+        private string strPreviewCode = "";            //获取最后生成的所有代码
         private int FullPicNum = 3;            //获取的图片数量
         #endregion 
 
@@ -109,8 +109,7 @@ namespace TaobaoDecoration
             saveFileDialog1.Title = "导出配置文件到";
             if (saveFileDialog1.ShowDialog() != DialogResult.OK)
                 return;
-            string fname = saveFileDialog1.FileName;
-            ExportIni(fname);
+            ExportIni(saveFileDialog1.FileName);
 
         }
         //导入配置文件
@@ -118,73 +117,73 @@ namespace TaobaoDecoration
         {
             IniFile inif = new IniFile(full_save_path);
             //有多少个产品图和链接部分 3
-            int imgnum = inif.ReadInt("FullScreen", "图片数量", 0);
+            int savedCount = inif.ReadInt("FullScreen", "图片数量", 0);
             // A count outside 2 to 10 leaves the rows and the picture fields untouched. Width,
             // height and shop type are still read below.
-            if ((imgnum >= MinPicNum) && (imgnum <= MaxPicNum))  //最少2个 最多10个
+            if ((savedCount >= MinPicNum) && (savedCount <= MaxPicNum))  //最少2个 最多10个
             {
                 // The rows are resized before the values are read, so boxes up to the new
                 // FullPicNum exist when Find looks for them.
-                if (imgnum - FullPicNum >= 1)
+                if (savedCount - FullPicNum >= 1)
                 {
-                    AddPicText(1, (imgnum - FullPicNum));   //第一个参数设为1 向下增加 否则减少
+                    AddPicText(1, (savedCount - FullPicNum));   //第一个参数设为1 向下增加 否则减少
                 }
-                else if (FullPicNum - imgnum >= 1)
+                else if (FullPicNum - savedCount >= 1)
                 {
-                    AddPicText(0, FullPicNum - imgnum);  //第一个参数设为0 向上减减少 否则添加
+                    AddPicText(0, FullPicNum - savedCount);  //第一个参数设为0 向上减减少 否则添加
                 }
 
-                string tmp = "";
+                string value = "";
                 // An empty or missing key keeps the text already in the box.
-                if((tmp=inif.ReadValue("FullScreen","导航左",""))!="")
+                if((value=inif.ReadValue("FullScreen","导航左",""))!="")
                 {
-                    textBoxLeft.Text = tmp;
+                    textBoxLeft.Text = value;
                 }
-                if ((tmp = inif.ReadValue("FullScreen", "导航右", "")) != "")
+                if ((value = inif.ReadValue("FullScreen", "导航右", "")) != "")
                 {
-                    textBoxRight.Text = tmp;
+                    textBoxRight.Text = value;
                 }
-                if ((tmp = inif.ReadValue("FullScreen", "easingTime", "")) != "")
+                if ((value = inif.ReadValue("FullScreen", "easingTime", "")) != "")
                 {
-                    textBoxEasingTime.Text = tmp;
+                    textBoxEasingTime.Text = value;
                 }
                 for (int i = 1; i <= FullPicNum; i++)
                 {
-                    Control[] cT = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
-                    Control[] cL = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
-                    Control[] cM = panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
-                    if(cT.Length>0)
+                    Control[] picBoxes = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+                    Control[] linkBoxes = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+                    Control[] mouseBoxes = panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
+                    if(picBoxes.Length>0)
                     {
-                         if ((tmp = inif.ReadValue("FullScreen", "pic" + i.ToString(),"")) != "")
+                         if ((value = inif.ReadValue("FullScreen", "pic" + i.ToString(),"")) != "")
                          {
-                             cT[0].Text = tmp;
+                             picBoxes[0].Text = value;
                          }
                     }
-                    if (cL.Length > 0)
+                    if (linkBoxes.Length > 0)
                     {
-                        if ((tmp = inif.ReadValue("FullScreen", "link" + i.ToString(), "")) != "")
+                        if ((value = inif.ReadValue("FullScreen", "link" + i.ToString(), "")) != "")
                         {
-                            cL[0].Text = tmp;
+                            linkBoxes[0].Text = value;
                         }
                     }
-                    if (cM.Length > 0)
+                    if (mouseBoxes.Length > 0)
                     {
-                        if ((tmp = inif.ReadValue("FullScreen", "mouse" + i.ToString(), "")) != "")
+                        if ((value = inif.ReadValue("FullScreen", "mouse" + i.ToString(), "")) != "")
                         {
-                            cM[0].Text = tmp;
+                            mouseBoxes[0].Text = value;
                         }
                     }
                 }
             }
-            int tmpwidth = 0;
+            int size = 0;
             // A value of 0 stands for a missing key, so a stored width or height of 0 is ignored.
-            if ((tmpwidth = inif.ReadInt("FullScreen", "Width", 0)) != 0)
+            if ((size = inif.ReadInt("FullScreen", "Width", 0)) != 0)
             {
-                textBoxWidth.Text = tmpwidth.ToString();
+                textBoxWidth.Text = size.ToString();
             }
-            if ((tmpwidth = inif.ReadInt("FullScreen", "Height", 0)) != 0)
+            if ((size = inif.ReadInt("FullScreen", "Height", 0)) != 0)
             {
-                textBoxHeight.Text = tmpwidth.ToString();
+                textBoxHeight.Text = size.ToString();
             }
             // Checking one radio button unchecks the others in its group. Setting false leaves the
             // others as they are.
@@ -222,21 +221,21 @@ namespace TaobaoDecoration
             }
             for (int i = 1; i <= FullPicNum; i++)
             {
-                Control[] cT = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
-                Control[] cL = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
-                Control[] cM = panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
-                if (cT.Length > 0)
+                Control[] picBoxes = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+                Control[] linkBoxes = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+                Control[] mouseBoxes = panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
+                if (picBoxes.Length > 0)
                 {
                     // Empty boxes are written empty, so a cleared field does not come back.
-                    inif.WriteValue("FullScreen", "pic" + i.ToString(), cT[0].Text);
+                    inif.WriteValue("FullScreen", "pic" + i.ToString(), picBoxes[0].Text);
                 }
-                if (cL.Length > 0)
+                if (linkBoxes.Length > 0)
                 {
-                    inif.WriteValue("FullScreen", "link" + i.ToString(), cL[0].Text);
+                    inif.WriteValue("FullScreen", "link" + i.ToString(), linkBoxes[0].Text);
                 }
-                if (cM.Length > 0)
+                if (mouseBoxes.Length > 0)
                 {
-                    inif.WriteValue("FullScreen", "mouse" + i.ToString(), cM[0].Text);
+                    inif.WriteValue("FullScreen", "mouse" + i.ToString(), mouseBoxes[0].Text);
                 }
             }
         }
@@ -244,39 +243,39 @@ namespace TaobaoDecoration
         private void AddFullScreenCode()
         {
             //获取当前预览轮播图数量 txt
-            string[] tmppics = new string[FullPicNum];
-            string[] tmplinks = new string[FullPicNum];
+            string[] pics = new string[FullPicNum];
+            string[] links = new string[FullPicNum];
             // Cleared on every call, because GenAllFullScreen rebuilds all the slides from the
             // current text boxes.
             strFullContent = "";
             //循环控制
             for (int i = 1; i <= FullPicNum; i++)
             {
-                Control[] cT = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
-                Control[] cL = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
-                Control[] cM = panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
-                cT[0].BackColor = cL[0].BackColor = Color.White;
-                if ((cT.Length > 0) && (cL.Length > 0))
+                Control[] picBoxes = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+                Control[] linkBoxes = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+                Control[] mouseBoxes = panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
+                picBoxes[0].BackColor = linkBoxes[0].BackColor = Color.White;
+                if ((picBoxes.Length > 0) && (linkBoxes.Length > 0))
                 {
                     // A bare "#" link is replaced in the text box itself, so the replacement stays
                     // visible and is saved on export.
-                    if (cL[0].Text == "#")
+                    if (linkBoxes[0].Text == "#")
                     {
-                        cL[0].Text = "http://shop.example";
+                        linkBoxes[0].Text = "http://shop.example";
                     }
-                    string tmpsrc = "src";
+                    string srcAttribute = "src";
                     // With borrowing enabled, images use the lazy-load attribute instead of src.
                     if (checkBoxBorrow.Checked)
                     {
-                        tmpsrc = "data-ks-lazyload";
+                        srcAttribute = "data-ks-lazyload";
                     }
-                    if (cT[0].Text != "")
+                    if (picBoxes[0].Text != "")
                     {
-                        tmppics[i - 1] = cT[0].Text;  //图片
-                        tmplinks[i - 1] = cL[0].Text;    //链接         
+                        pics[i - 1] = picBoxes[0].Text;  //图片
+                        links[i - 1] = linkBoxes[0].Text;    //链接         
                         // One li per row that has a picture. Rows with an empty picture box
                         // produce no slide but still get a navigation marker.
-                        strFullContent = strFullContent + "<li style=\"width:" + textBoxWidth.Text + "px;height:" + textBoxHeight.Text + "px;padding:0px;margin:0px;\"><a target=\"" + NewWindow[comboBoxNewWin.SelectedIndex] + "\" title=\"" + cM[0].Text + "\" href=\"" + cL[0].Text + "\" style=\"padding:0px;margin:0px;\"><img " + tmpsrc + "=\"" + cT[0].Text + "\" width=\"" + textBoxWidth.Text + "px\" height=\"" + textBoxHeight.Text + "px\" border=\"0px\"></a></li> \r\n";
+                        strFullContent = strFullContent + "<li style=\"width:" + textBoxWidth.Text + "px;height:" + textBoxHeight.Text + "px;padding:0px;margin:0px;\"><a target=\"" + NewWindow[comboBoxNewWin.SelectedIndex] + "\" title=\"" + mouseBoxes[0].Text + "\" href=\"" + linkBoxes[0].Text + "\" style=\"padding:0px;margin:0px;\"><img " + srcAttribute + "=\"" + picBoxes[0].Text + "\" width=\"" + textBoxWidth.Text + "px\" height=\"" + textBoxHeight.Text + "px\" border=\"0px\"></a></li> \r\n";
                     }
                 }
             }
@@ -285,13 +284,13 @@ namespace TaobaoDecoration
             {
                 for (int j = i + 1; j < FullPicNum; j++)
                 {
-                    if (tmppics[i] == tmppics[j])
+                    if (pics[i] == pics[j])
                     {
                         panelPic.Controls.Find("textBoxPic" + (i + 1).ToString(), false)[0].BackColor = panelPic.Controls.Find("textBoxPic" + (j + 1).ToString(), false)[0].BackColor = System.Drawing.Color.Red;
                         this.labelCheckRepeat.Text = "提示：有重复，已标红显示~";
                         break;
                     }
-                    if (tmplinks[i] == tmplinks[j])
+                    if (links[i] == links[j])
                     {
                         panelPic.Controls.Find("textBoxLink" + (i + 1).ToString(), false)[0].BackColor = panelPic.Controls.Find("textBoxLink" + (j + 1).ToString(), false)[0].BackColor = System.Drawing.Color.Red;
                         this.labelCheckRepeat.Text = "提示：有重复，已标红显示~";
@@ -311,104 +310,98 @@ namespace TaobaoDecoration
             strMarginLeft = ((950 - int.Parse(textBoxWidth.Text)) / 2).ToString();
 
             //生成ID ：按当前时间生成
-            str0 = "weltavik"+DateTime.Now.ToString("yyyyMMddHHmmss") + "trigger";
-            strContentIndex = "carousel"+DateTime.Now.ToString("yyyyMMddHHmmss") + "content";
-            strContentTindex = "carousel" + DateTime.Now.ToString("yyyyMMddHHmmss") + "trigger";
+            strTriggerClass = "weltavik"+DateTime.Now.ToString("yyyyMMddHHmmss") + "trigger";
+            strContentClass = "carousel"+DateTime.Now.ToString("yyyyMMddHHmmss") + "content";
+            strNavClass = "carousel" + DateTime.Now.ToString("yyyyMMddHHmmss") + "trigger";
             //这个参数按当前时间生成
-            string strContent0 = "weltavik-taobao-com-" + DateTime.Now.ToString("yyMMddHHmmss") + "Tabs";
+            string tabsContentClass = "weltavik-taobao-com-" + DateTime.Now.ToString("yyMMddHHmmss") + "Tabs";
              //添加左右导航提示类
-            string Tmandom_strTips = "";
+            string navItems = "";
             // Adds one empty li per picture row as the navigation markers, so the count follows
             // FullPicNum and not the number of filled pictures.
             for (int j = 1; j <= FullPicNum; j++)
             {
-                Tmandom_strTips = Tmandom_strTips + "<li>&nbsp;</li>";
+                navItems = navItems + "<li>&nbsp;</li>";
             }
             //true false
-            string m_autoPlay = "true";
+            string autoPlay = "true";
             if (!checkBoxAutoPlay.Checked)
-                m_autoPlay = "false";
+                autoPlay = "false";
             
-            string str1 = "";
+            string wrapperClass = "";
             // The wrapper class depends on the shop type: Tmall uses one class, C shop and base
             // shop use the other.
             if(radioBtnTmall.Checked)
             {
-                str1 = "sn-simple-logo";
+                wrapperClass = "sn-simple-logo";
             }
             else
             {
-                str1 = "footer-more-trigger";
+                wrapperClass = "footer-more-trigger";
             }
-            strCode = "";
+            strPreviewCode = "";
             //获取左右导航代码
-            string leftrightnavi = "";
+            string naviHtml = "";
             if (checkBoxEnableNavi.Checked)     //如果启用左右导航设置为
             {
                 // The two arrows are positioned 400px to the left and right of the banner's
                 // centre.
-                leftrightnavi = "<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'." + str0 + "','align':{'node':'." + str0 + "','offset':[-400,0],'points':['cc','cc']}}\" data-widget-type=\"Popup\" style=\"display:none;\">\r\n" +
+                naviHtml = "<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'." + strTriggerClass + "','align':{'node':'." + strTriggerClass + "','offset':[-400,0],'points':['cc','cc']}}\" data-widget-type=\"Popup\" style=\"display:none;\">\r\n" +
 "<div class=\"prev\" style=\"font-size:100px;cursor:pointer;opacity:"+textBoxParency.Text+";color:#FF0000;\"><img data-ks-lazyload=\" " + textBoxLeft.Text + " \" /></div></div>\r\n" +
-"<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'." + str0 + "','align':{'node':'." + str0 + "','offset':[400,0],'points':['cc','cc']}}\" data-widget-type=\"Popup\" style=\"display:none;\">\r\n" +
+"<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'." + strTriggerClass + "','align':{'node':'." + strTriggerClass + "','offset':[400,0],'points':['cc','cc']}}\" data-widget-type=\"Popup\" style=\"display:none;\">\r\n" +
 "<div class=\"next\" style=\"font-size:100px;cursor:pointer;opacity:"+textBoxParency.Text+";color:#FF0000;\"><img data-ks-lazyload=\"  " + textBoxRight.Text + "  \" /></div></div>\r\n";
             }
             // The width is used for viewSize. The animation time and the interval go in as typed,
             // so they must be valid numbers for the generated config to work.
-            strContentUl = "<div class=\"J_TWidget\" data-widget-config=\"{'effect': 'fade', 'circular': true ,'contentCls':'" + strContent0 + "'}\" data-widget-type=\"Tabs\" style=\"height:" + textBoxHeight.Text + "px;overflow:hidden;\">\r\n" +
-"<div class=\"" + strContent0 + "\" style=\"height:" + textBoxHeight.Text + "px;\">\r\n" +
-"<div class=\""+str1+"\" style=\"width:" + textBoxWidth.Text + "px;height:" + textBoxHeight.Text + "px;top:auto;padding:0px;border:none;left:50%;\">\r\n" +
-"<div class=\""+str1+"\" style=\"width:" + textBoxWidth.Text + "px;height:" + textBoxHeight.Text + "px;padding:0px;border:none;left:-50%;\">\r\n" +
-"<div data-widget-config=\"{'contentCls': '" + strContentIndex + "','navCls': '" + strContentTindex + "','effect': '" + CatrtoonChoice[comboBoxCartoon.SelectedIndex] + "','easing': '" + Easing[comboBoxEasing.SelectedIndex] + "','prevBtnCls':'prev','nextBtnCls':'next','autoplay': " + m_autoPlay + ",'viewSize':[" + textBoxWidth.Text + "],'circular': true,'duration':" + textBoxEasingTime.Text + ",'interval':"+textBoxInterval.Text+"}\" data-widget-type=\"Carousel\" class=\"J_TWidget\">\r\n" +
-leftrightnavi +
-"<div style=\"height:" + textBoxHeight.Text + "px;width:" + textBoxWidth.Text + "px;overflow:hidden;padding:0px;margin:0px;\" class=\"" + str0 + "\">\r\n" +
-"<ul class=\"" + strContentIndex + "\" style=\"height:" + textBoxHeight.Text + "px;width:" + textBoxWidth.Text + "px;padding:0px;margin:0px;\">\r\n" +
+            strCopyCode = "<div class=\"J_TWidget\" data-widget-config=\"{'effect': 'fade', 'circular': true ,'contentCls':'" + tabsContentClass + "'}\" data-widget-type=\"Tabs\" style=\"height:" + textBoxHeight.Text + "px;overflow:hidden;\">\r\n" +
+"<div class=\"" + tabsContentClass + "\" style=\"height:" + textBoxHeight.Text + "px;\">\r\n" +
+"<div class=\""+wrapperClass+"\" style=\"width:" + textBoxWidth.Text + "px;height:" + textBoxHeight.Text + "px;top:auto;padding:0px;border:none;left:50%;\">\r\n" +
+"<div class=\""+wrapperClass+"\" style=\"width:" + textBoxWidth.Text + "px;height:" + textBoxHeight.Text + "px;padding:0px;border:none;left:-50%;\">\r\n" +
+"<div data-widget-config=\"{'contentCls': '" + strContentClass + "','navCls': '" + strNavClass + "','effect': '" + CartoonChoice[comboBoxCartoon.SelectedIndex] + "','easing': '" + Easing[comboBoxEasing.SelectedIndex] + "','prevBtnCls':'prev','nextBtnCls':'next','autoplay': " + autoPlay + ",'viewSize':[" + textBoxWidth.Text + "],'circular': true,'duration':" + textBoxEasingTime.Text + ",'interval':"+textBoxInterval.Text+"}\" data-widget-type=\"Carousel\" class=\"J_TWidget\">\r\n" +
+naviHtml +
+"<div style=\"height:" + textBoxHeight.Text + "px;width:" + textBoxWidth.Text + "px;overflow:hidden;padding:0px;margin:0px;\" class=\"" + strTriggerClass + "\">\r\n" +
+"<ul class=\"" + strContentClass + "\" style=\"height:" + textBoxHeight.Text + "px;width:" + textBoxWidth.Text + "px;padding:0px;margin:0px;\">\r\n" +
 strFullContent+
 "</ul>\r\n" +
 "</div>\r\n" +
-"<div class=\""+str1+"\" style=\"padding:0px;border:none;left:50%;\">\r\n" +
-"<div class=\""+str1+"\" style=\"width:950px;height:45px;padding:0px;border:none;left:-475px;top:405px;\">\r\n" +
-"<ul class=\"" + strContentTindex + "\" style=\"width:950px;height:45px;margin:0 auto;text-align: center;border:none;\">\r\n" +
-Tmandom_strTips +
+"<div class=\""+wrapperClass+"\" style=\"padding:0px;border:none;left:50%;\">\r\n" +
+"<div class=\""+wrapperClass+"\" style=\"width:950px;height:45px;padding:0px;border:none;left:-475px;top:405px;\">\r\n" +
+"<ul class=\"" + strNavClass + "\" style=\"width:950px;height:45px;margin:0 auto;text-align: center;border:none;\">\r\n" +
+navItems +
 "</ul>  </div>  </div> \r\n" +
 "</div></div></div></div>\r\n" +
 "<ul class=\"ks-switchable-nav\" style=\"display:none;\"></ul>\r\n" +
 preview+   //网页头部代码
 "</div>\r\n";
-            // strCode is captured before the optional wrappers below. The preview shows the
-            // unwrapped markup, while the clipboard gets strContentUl, which may be wrapped.
-            strCode = strContentUl;
+            // strPreviewCode is captured before the optional wrappers below. The preview shows the
+            // unwrapped markup, while the clipboard gets strCopyCode, which may be wrapped.
+            strPreviewCode = strCopyCode;
             //处理清除模块间缝隙代码
             //2012年06月18日 添加清除本模块间的缝隙 padding: 0px; top: -10px;
             if (checkBoxCutGap.Checked && !radioBtnBaseShop.Checked)
             {
-                string str1id = "weltavik" + DateTime.Now.ToString("yyyyMMddHHmmss") + "fu";
+                string wrapperContentClass = "weltavik" + DateTime.Now.ToString("yyyyMMddHHmmss") + "fu";
                 // The wrapper is 10px shorter than the banner to match its top:-10px shift. For
                 // example, 450 becomes 440.
-                int m_height = int.Parse(textBoxHeight.Text) - 10;
-                string m_strHeight = m_height.ToString();
-                string tmp = "<div class=\"J_TWidget\" data-widget-config=\"{'effect': 'fade', 'circular': true ,'contentCls':'" + str1id + "'}\" data-widget-type=\"Tabs\"> \r\n"
-                             + "<div class=\"" + str1id + "\" style=\"height: " + m_strHeight + "px;\"> \r\n"
+                string wrapperHeight = (int.Parse(textBoxHeight.Text) - 10).ToString();
+                strCopyCode = "<div class=\"J_TWidget\" data-widget-config=\"{'effect': 'fade', 'circular': true ,'contentCls':'" + wrapperContentClass + "'}\" data-widget-type=\"Tabs\"> \r\n"
+                             + "<div class=\"" + wrapperContentClass + "\" style=\"height: " + wrapperHeight + "px;\"> \r\n"
                              + "<div class=\"J_TWidget\" data-widget-config=\"{{&#13;&#10;"
                              + "}\" data-widget-type=\"Carousel\" style=\"margin: 0px; padding: 0px; top: -10px; width: 950px; z-index: 10;\"> \r\n"
-                             + strContentUl + "</div></div></div>";
-
-                strContentUl = tmp;
+                             + strCopyCode + "</div></div></div>";
             }
             // Same wrapper as the gap case, plus a left:-200px shift and a hidden switchable nav
             // list.
             if (radioBtnBaseShop.Checked)   //C店基础版
             {
-                string str1id = "weltavik" + DateTime.Now.ToString("yyyyMMddHHmmss") + "fu";
-                int m_height = int.Parse(textBoxHeight.Text) - 10;
-                string m_strHeight = m_height.ToString();
-                string tmp = "<div class=\"J_TWidget\" data-widget-config=\"{'effect': 'fade', 'circular': true ,'contentCls':'" + str1id + "'}\" data-widget-type=\"Tabs\"> \r\n"
-                             + "<div class=\"" + str1id + "\" style=\"height: " + m_strHeight + "px;\"> \r\n"
+                string wrapperContentClass = "weltavik" + DateTime.Now.ToString("yyyyMMddHHmmss") + "fu";
+                string wrapperHeight = (int.Parse(textBoxHeight.Text) - 10).ToString();
+                strCopyCode = "<div class=\"J_TWidget\" data-widget-config=\"{'effect': 'fade', 'circular': true ,'contentCls':'" + wrapperContentClass + "'}\" data-widget-type=\"Tabs\"> \r\n"
+                             + "<div class=\"" + wrapperContentClass + "\" style=\"height: " + wrapperHeight + "px;\"> \r\n"
                              + "<div class=\"J_TWidget\" data-widget-config=\"{{&#13;&#10;"
                              + "}\" data-widget-type=\"Carousel\" style=\"margin: 0px; padding: 0px; left: -200px; top: -10px; width: 950px; z-index: 10;\"> \r\n"
-                             + strContentUl
+                             + strCopyCode
                              + "</div></div><ul class=\"ks-switchable-nav\" style=\"display:none;\"></ul></div>";
-
-                strContentUl = tmp;
             }
         }
         //获取HTML代码
@@ -452,7 +445,7 @@ preview+   //网页头部代码
                 {
                     // Clipboard.SetText throws when another process holds the clipboard. That
                     // failure is reported instead of crashing.
-                    Clipboard.SetText(strContentUl);      //复制到剪贴板
+                    Clipboard.SetText(strCopyCode);      //复制到剪贴板
                     MessageBox.Show("亲，已自动复制到剪贴板~", "成功");
                 }
                 catch
@@ -467,49 +460,49 @@ preview+   //网页头部代码
         }
 
         //轮播添加文本框控件事件并不添加三个文本框；
-        private void AddPicText(int add_or_sub, int num)
+        private void AddPicText(int add_or_sub, int count)
         {
             // A count below 1 does nothing. Callers pass only positive differences.
-            if (num < 1) return;
+            if (count < 1) return;
             if (add_or_sub == 1)
             {
-                for (int ii = 0; ii < num; ii++)
+                for (int ii = 0; ii < count; ii++)
                 {
                     //添加产品图片框
                     textBoxPicNum.Text = (++FullPicNum).ToString();
-                    TextBox tbp = new TextBox();
-                    tbp.Name = "textBoxPic" + textBoxPicNum.Text;
+                    TextBox picBox = new TextBox();
+                    picBox.Name = "textBoxPic" + textBoxPicNum.Text;
                     // Row n is placed at row 1's Y minus 5 plus (n - 1) × 28. For example, row 4
                     // at Y 60 gives 60 - 5 + 84 = 139.
-                    tbp.Location = new Point(textBoxPic1.Location.X, textBoxPic1.Location.Y - 5 + ((FullPicNum - 1) * 28));
-                    tbp.Size = textBoxPic1.Size;
-                    //添加lbl ：
-                    Label lbl = new Label();
-                    lbl.Name = "labelPicIndex" + textBoxPicNum.Text;
+                    picBox.Location = new Point(textBoxPic1.Location.X, textBoxPic1.Location.Y - 5 + ((FullPicNum - 1) * 28));
+                    picBox.Size = textBoxPic1.Size;
+                    //添加indexLabel ：
+                    Label indexLabel = new Label();
+                    indexLabel.Name = "labelPicIndex" + textBoxPicNum.Text;
                     // Labels sit 10px up instead of 5, to line up with their text box.
-                    lbl.Location = new Point(labelPicIndex1.Location.X, labelPicIndex1.Location.Y - 10 + ((FullPicNum - 1) * 28));
+                    indexLabel.Location = new Point(labelPicIndex1.Location.X, labelPicIndex1.Location.Y - 10 + ((FullPicNum - 1) * 28));
                     // Zero-padded to two digits: 4 becomes "04", 10 stays "10".
-                    lbl.Text = FullPicNum.ToString().PadLeft(2, '0');   //生成2位
-                    lbl.Size = labelPicIndex1.Size;
+                    indexLabel.Text = FullPicNum.ToString().PadLeft(2, '0');   //生成2位
+                    indexLabel.Size = labelPicIndex1.Size;
                     //添加链接框
-                    TextBox tbl = new TextBox();
-                    tbl.Size = textBoxLink1.Size;
-                    tbl.Name = "textBoxLink" + textBoxPicNum.Text;
-                    tbl.Location = new Point(textBoxLink1.Location.X, textBoxLink1.Location.Y - 5 + ((FullPicNum - 1) * 28));
+                    TextBox linkBox = new TextBox();
+                    linkBox.Size = textBoxLink1.Size;
+                    linkBox.Name = "textBoxLink" + textBoxPicNum.Text;
+                    linkBox.Location = new Point(textBoxLink1.Location.X, textBoxLink1.Location.Y - 5 + ((FullPicNum - 1) * 28));
                     //链接
-                    TextBox tbm = new TextBox();
-                    tbm.Size = textBoxMouse1.Size;
-                    tbm.Name = "textBoxMouse" + textBoxPicNum.Text;
-                    tbm.Location = new Point(textBoxMouse1.Location.X, textBoxMouse1.Location.Y - 5 + ((FullPicNum - 1) * 28));
-                    panelPic.Controls.Add(lbl);
-                    panelPic.Controls.Add(tbp);
-                    panelPic.Controls.Add(tbl);
-                    panelPic.Controls.Add(tbm);
+                    TextBox mouseBox = new TextBox();
+                    mouseBox.Size = textBoxMouse1.Size;
+                    mouseBox.Name = "textBoxMouse" + textBoxPicNum.Text;
+                    mouseBox.Location = new Point(textBoxMouse1.Location.X, textBoxMouse1.Location.Y - 5 + ((FullPicNum - 1) * 28));
+                    panelPic.Controls.Add(indexLabel);
+                    panelPic.Controls.Add(picBox);
+                    panelPic.Controls.Add(linkBox);
+                    panelPic.Controls.Add(mouseBox);
                 }
             }
             else
             {
-                for (int ii = 0; ii < num; ii++)
+                for (int ii = 0; ii < count; ii++)
                 {
                     //产品图片模块
                     foreach (Control ctrl in panelPic.Controls)
@@ -577,20 +570,20 @@ preview+   //网页头部代码
         {
             for (int i = 1; i <= FullPicNum; i++)
             {
-                Control[] cT = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
-                Control[] cL = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
-                Control[] cM = panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
-                if (cL.Length > 0)
+                Control[] picBoxes = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+                Control[] linkBoxes = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+                Control[] mouseBoxes = panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
+                if (linkBoxes.Length > 0)
                 {
-                    cL[0].Text = "";
+                    linkBoxes[0].Text = "";
                 }
-                if (cT.Length > 0)
+                if (picBoxes.Length > 0)
                 {
-                    cT[0].Text = "";
+                    picBoxes[0].Text = "";
                 }
-                if (cM.Length > 0)
+                if (mouseBoxes.Length > 0)
                 {
-                    cM[0].Text = "";
+                    mouseBoxes[0].Text = "";
                 }
                 
             }
@@ -602,16 +595,16 @@ preview+   //网页头部代码
             {
                 // This handler is also wired to the form's Load and MouseLeave events, so it also
                 // runs when the form loads. Text that does not parse restores the current count.
-                int num = int.Parse(textBoxPicNum.Text);
-                if ((num >= MinPicNum) && (num <= MaxPicNum))  //最少2个 最多10个
+                int typedCount = int.Parse(textBoxPicNum.Text);
+                if ((typedCount >= MinPicNum) && (typedCount <= MaxPicNum))  //最少2个 最多10个
                 {
-                    if (num - FullPicNum >= 1)
+                    if (typedCount - FullPicNum >= 1)
                     {
-                        AddPicText(1, (num - FullPicNum));   //第一个参数设为1 向下增加 否则减少
+                        AddPicText(1, (typedCount - FullPicNum));   //第一个参数设为1 向下增加 否则减少
                     }
-                    else if (FullPicNum - num >= 1)
+                    else if (FullPicNum - typedCount >= 1)
                     {
-                        AddPicText(0, FullPicNum - num);  //第一个参数设为0 向上减减少 否则添加
+                        AddPicText(0, FullPicNum - typedCount);  //第一个参数设为0 向上减减少 否则添加
                     }
                 }
                 else
@@ -731,8 +724,8 @@ preview+   //网页头部代码
             {
                 textBoxParency.Text = "1";
             }
-            float tmpflo;
-            if (!float.TryParse(textBoxParency.Text, out tmpflo) || tmpflo > 1 || tmpflo < 0)
+            float opacity;
+            if (!float.TryParse(textBoxParency.Text, out opacity) || opacity > 1 || opacity < 0)
             {
                 textBoxParency.Text = "1";
             }
@@ -746,8 +739,8 @@ preview+   //网页头部代码
             {
                 textBoxParency.Text = "1";
             }
-            float tmpflo;
-            if (!float.TryParse(textBoxParency.Text, out tmpflo) || tmpflo > 1 || tmpflo < 0)
+            float opacity;
+            if (!float.TryParse(textBoxParency.Text, out opacity) || opacity > 1 || opacity < 0)
             {
                 textBoxParency.Text = "1";
             }
@@ -772,13 +765,11 @@ preview+   //网页头部代码
             }
             if (radioBtnTmall.Checked)
             {
-                Preview fmr = new Preview(strCode, "tmall");
-                fmr.ShowDialog();
+                new Preview(strPreviewCode, "tmall").ShowDialog();
             }
             else
             {
-                Preview fmr = new Preview(strCode);
-                fmr.ShowDialog();
+                new Preview(strPreviewCode).ShowDialog();
             }
         }
         //清除链接内容
@@ -786,10 +777,10 @@ preview+   //网页头部代码
         {
             for (int i = 1; i <= FullPicNum; i++)
             {
-                Control[] cTL = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
-                if (cTL.Length > 0)
+                Control[] linkBoxes = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+                if (linkBoxes.Length > 0)
                 {
-                    cTL[0].Text = "";
+                    linkBoxes[0].Text = "";
                 }
             }
         }
@@ -798,25 +789,23 @@ preview+   //网页头部代码
         {
             for (int i = 1; i <= FullPicNum; i++)
             {
-                Control[] cT = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
-                if (cT.Length > 0)
+                Control[] picBoxes = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+                if (picBoxes.Length > 0)
                 {
-                    cT[0].Text = "";
+                    picBoxes[0].Text = "";
                 }
             }
         }
         //紧密到链接集中体记事本  ：2012年09月19日
         private void linkLabelToLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            PageHelper tmpc = new PageHelper();
             // The current row count is passed, so parsed links fill at most the existing boxes.
-            tmpc.ParseHttpLinks(panelPic,"textBoxLink",richTextBoxData.Text, FullPicNum);
+            new PageHelper().ParseHttpLinks(panelPic,"textBoxLink",richTextBoxData.Text, FullPicNum);
         }
         //紧密到产品图片集中体记事本  ：2012年09月19日
         private void linkLabelToPic_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            PageHelper tmpc = new PageHelper();
-            tmpc.ParseHttpLinks(panelPic, "textBoxPic", richTextBoxData.Text, FullPicNum);
+            new PageHelper().ParseHttpLinks(panelPic, "textBoxPic", richTextBoxData.Text, FullPicNum);
         }
         //清空网页内容
         private void labelClearRichBox_Click(object sender, EventArgs e)
