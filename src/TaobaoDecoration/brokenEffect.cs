@@ -33,7 +33,7 @@ namespace TaobaoDecoration
         private string[] easing = { "easeOutStrong", "easeInStrong", "easeBothStrong", "elasticIn", "elasticOut", "backIn", "backOut", "bounceIn", "bounceOut", "bounceBoth", "easeIn", "easeOut", "easeBoth", "easeNone" };
         private string middleBoxCode = "";
         private string ul_width = "";
-        private string trigerName = "";
+        private string triggerName = "";
         private string contentName = "";
         private string triggerId = "";
 
@@ -77,39 +77,38 @@ namespace TaobaoDecoration
         {
             // The settings file is resolved against the current directory, not the executable's
             // folder, so it moves if the working directory changes.
-            string sysPath = Directory.GetCurrentDirectory() + "\\weltavik.ini";
-            IniFile c1 = new IniFile(sysPath);
-            string s = "";
-            int j = 0;
-            if ((s = c1.ReadValue("撕碎效果", "pic", "")) != "")
+            IniFile config = new IniFile(Directory.GetCurrentDirectory() + "\\weltavik.ini");
+            string value = "";
+            int number = 0;
+            if ((value = config.ReadValue("撕碎效果", "pic", "")) != "")
             {
-                this.textBoxPic1.Text = s;
+                this.textBoxPic1.Text = value;
             }
-            if ((s = c1.ReadValue("撕碎效果", "link", "")) != "")
+            if ((value = config.ReadValue("撕碎效果", "link", "")) != "")
             {
-                this.textBoxLink.Text = s;
+                this.textBoxLink.Text = value;
             }
             // A stored 0 and a missing key look the same for the numbers below. The cartoon index
             // is read with -1 for a missing key, so a saved index 0 ("fade") is restored too.
-            if ((j = c1.ReadInt("撕碎效果", "Width", 0)) != 0)
+            if ((number = config.ReadInt("撕碎效果", "Width", 0)) != 0)
             {
-                this.textBoxWidth.Text = j.ToString();
+                this.textBoxWidth.Text = number.ToString();
             }
-            if ((j = c1.ReadInt("撕碎效果", "Height", 0)) != 0)
+            if ((number = config.ReadInt("撕碎效果", "Height", 0)) != 0)
             {
-                this.textBoxHeight.Text = j.ToString();
+                this.textBoxHeight.Text = number.ToString();
             }
-            if ((j = c1.ReadInt("撕碎效果", "Interval", 0)) != 0)
+            if ((number = config.ReadInt("撕碎效果", "Interval", 0)) != 0)
             {
-                this.textBoxInterval.Text = j.ToString();
+                this.textBoxInterval.Text = number.ToString();
             }
-            if ((j = c1.ReadInt("撕碎效果", "Easing", 0)) != 0)
+            if ((number = config.ReadInt("撕碎效果", "Easing", 0)) != 0)
             {
-                this.comboBoxEasing.SelectedIndex = j;
+                this.comboBoxEasing.SelectedIndex = number;
             }
-            if ((j = c1.ReadInt("撕碎效果", "Cartoon", -1)) >= 0)
+            if ((number = config.ReadInt("撕碎效果", "Cartoon", -1)) >= 0)
             {
-                this.comboBoxCartoon.SelectedIndex = j;
+                this.comboBoxCartoon.SelectedIndex = number;
             }
         }
 
@@ -120,19 +119,18 @@ namespace TaobaoDecoration
         {
             // Empty or non-numeric text is not written, because this runs while the form is
             // closing.
-            string sysPath = Directory.GetCurrentDirectory() + "\\weltavik.ini";
-            IniFile c1 = new IniFile(sysPath);
-            int n;
+            IniFile config = new IniFile(Directory.GetCurrentDirectory() + "\\weltavik.ini");
+            int number;
 
-            if (int.TryParse(this.textBoxWidth.Text, out n)) c1.WriteInt("撕碎效果", "Width", n);
-            if (int.TryParse(this.textBoxHeight.Text, out n)) c1.WriteInt("撕碎效果", "Height", n);
-            if (int.TryParse(this.textBoxInterval.Text, out n)) c1.WriteInt("撕碎效果", "Interval", n);
+            if (int.TryParse(this.textBoxWidth.Text, out number)) config.WriteInt("撕碎效果", "Width", number);
+            if (int.TryParse(this.textBoxHeight.Text, out number)) config.WriteInt("撕碎效果", "Height", number);
+            if (int.TryParse(this.textBoxInterval.Text, out number)) config.WriteInt("撕碎效果", "Interval", number);
 
-            c1.WriteInt("撕碎效果", "Easing", comboBoxEasing.SelectedIndex);
-            c1.WriteInt("撕碎效果", "Cartoon", this.comboBoxCartoon.SelectedIndex);
+            config.WriteInt("撕碎效果", "Easing", comboBoxEasing.SelectedIndex);
+            config.WriteInt("撕碎效果", "Cartoon", this.comboBoxCartoon.SelectedIndex);
 
-             c1.WriteValue("撕碎效果", "pic", this.textBoxPic1.Text);
-             c1.WriteValue("撕碎效果", "link", this.textBoxLink.Text);
+             config.WriteValue("撕碎效果", "pic", this.textBoxPic1.Text);
+             config.WriteValue("撕碎效果", "link", this.textBoxLink.Text);
         }
 
         /// <summary>
@@ -146,9 +144,8 @@ namespace TaobaoDecoration
             // Each strip is a tenth of the width, using integer division, so any remainder is
             // dropped: a width of 955 gives 95px strips and the last 5px of the picture never
             // appears.
-            int temp5 = int.Parse(this.textBoxWidth.Text) / squares_num;
-            this.ul_width = temp5.ToString();
-            int temp3 = int.Parse(this.textBoxWidth.Text) / squares_num;
+            this.ul_width = (int.Parse(this.textBoxWidth.Text) / squares_num).ToString();
+            int stripWidth = int.Parse(this.textBoxWidth.Text) / squares_num;
             for (int i = 0; i < squares_num; i++)
             {
                 string oneLi = "<li></li>";
@@ -158,7 +155,7 @@ namespace TaobaoDecoration
                 {
                     oneLi
                     = "<li style=\"background-position:"
-                    + (-temp3 * i).ToString()
+                    + (-stripWidth * i).ToString()
                     + "px 0px;display:block;float:left;background-image:url("
                     + textBoxPic1.Text
                     + ");width:"
@@ -193,11 +190,11 @@ namespace TaobaoDecoration
                     + "','duration':'"
                     + float.Parse(this.textBoxEasingTime.Text) * (i + 2)
                     + "','pauseOnHover':false}\" data-widget-type=\"Slide\">\r\n<ul class=\"stage lst-main\" style=\"width:"
-                    + (temp3 * 2).ToString()
+                    + (stripWidth * 2).ToString()
                     + "px;height:"
                     + this.textBoxHeight.Text
                     + "px;\">\r\n<li style=\"background-position:"
-                    + (-temp3 * i).ToString()
+                    + (-stripWidth * i).ToString()
                     + "px 0px;display:block;float:left;background-image:url("
                     + textBoxPic1.Text
                     + ");width:"
@@ -229,16 +226,12 @@ namespace TaobaoDecoration
             this.getMiddleBoxCode();
             this.ul_width = ((950 - int.Parse(this.textBoxWidth.Text)) / 2).ToString();
             // The names carry the current time to the second, so they differ between runs.
-            this.trigerName = "weltavik" + System.DateTime.Now.ToString("yyyyMMddHHmmss") + "trigger";
+            this.triggerName = "weltavik" + System.DateTime.Now.ToString("yyyyMMddHHmmss") + "trigger";
             this.contentName = "carousel" + System.DateTime.Now.ToString("yyyyMMddHHmmss") + "content";
             this.triggerId =
               "carouseltincal-taobao-com-" + System.DateTime.Now.ToString("yyMMddHHmmss") + "trigger";
-            bool isAutoPlay = checkBoxAutoPlay.Checked;
 
-            string strCode =
-                "<div>" + this.middleBoxCode + "</div>\r\n"
-                ;
-            return strCode;
+            return "<div>" + this.middleBoxCode + "</div>\r\n";
         }
 
         /// <summary>
@@ -270,10 +263,10 @@ namespace TaobaoDecoration
             }
             else
             {
-                string returnStr;
+                string code;
                 try
                 {
-                    returnStr = this.getMyCode();
+                    code = this.getMyCode();
                 }
                 catch (Exception ee)
                 {
@@ -282,19 +275,19 @@ namespace TaobaoDecoration
                 }
 
                 // This conversion is applied to the code before the optional tab wrapping.
-                returnStr = new PageHelper().ConvertLazyImages(returnStr);
+                code = new PageHelper().ConvertLazyImages(code);
 
                 // The tab wrapper is only applied for the basic C shop, and it takes the picture
                 // height.
                 if (this.radioBtnBaseShop.Checked)
                 {
-                    returnStr = new PageHelper().BuildTabWidget(returnStr, this.textBoxHeight.Text);
+                    code = new PageHelper().BuildTabWidget(code, this.textBoxHeight.Text);
                 }
                 try
                 {
                     // Clipboard.SetText throws when another process holds the clipboard, and this
                     // catch turns that into a message.
-                    Clipboard.SetText(returnStr);
+                    Clipboard.SetText(code);
                     MessageBox.Show("亲，已自动复制到剪贴板~", "成功");
                 }
                 catch
@@ -346,13 +339,11 @@ namespace TaobaoDecoration
             // up to 950 and Tmall up to 990.
             if (int.Parse(this.textBoxWidth.Text) > 950)
             {
-                Preview p = new Preview(previewStr, "tmall");
-                p.ShowDialog();
+                new Preview(previewStr, "tmall").ShowDialog();
             }
             else
             {
-                Preview p = new Preview(previewStr);
-                p.ShowDialog();
+                new Preview(previewStr).ShowDialog();
             }
         }
 
