@@ -50,12 +50,12 @@ namespace TaobaoDecoration
     "easeBoth" ,"easeNone"};
 
         //轮播图片的ID;
-        string PicID = "";
-        string leftmost = "";
-        string DIVID = "";
+        string naviItems = "";
+        string slideItems = "";
+        string leftOffset = "";
         string triggerCls = "";
         string contentCls = "";
-        string triggerClsColor = "";
+        string navCls = "";
         //轮播项数量
         int picNum = 5;
 
@@ -961,7 +961,7 @@ namespace TaobaoDecoration
               toolStripSaveFlag.Visible = false;
               // Loads the last saved settings only for a registered copy. Otherwise the designer
               // defaults stay.
-              readToInput(settingPath);
+              loadSettings(settingPath);
            }
             panelBackColor.BackColor = System.Drawing.ColorTranslator.FromHtml(backColor);
             panelTextColor.BackColor = System.Drawing.ColorTranslator.FromHtml(textColor);
@@ -992,8 +992,7 @@ namespace TaobaoDecoration
                 fileDialog.FilterIndex = 1;
                 if (fileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    string filenamet = fileDialog.FileName;
-                    readToInput(filenamet);
+                    loadSettings(fileDialog.FileName);
                     MessageBox.Show("导入完成！");
                 }
             }
@@ -1023,8 +1022,7 @@ namespace TaobaoDecoration
                         {
                                 return;
                         }
-                        string oldPath = sfd.FileName;
-                     writeToInput(oldPath);
+                     saveSettings(sfd.FileName);
 
         }
         /// <summary>
@@ -1032,26 +1030,26 @@ namespace TaobaoDecoration
         /// the rows keep their current number. Empty values and zero sizes leave the current field
         /// alone, so a partial file only overwrites what it holds.
         /// </summary>
-        private void readToInput(string path)
+        private void loadSettings(string path)
         {
             IniFile iniFile = new IniFile(path);
-            int picNumt = iniFile.ReadInt("TextNavi", "图片数量", 0);
-            if (picNumt >= 2 && picNumt <= 6)
+            int savedCount = iniFile.ReadInt("TextNavi", "图片数量", 0);
+            if (savedCount >= 2 && savedCount <= 6)
             {
                 // Rows are added or removed first, so the loop below can fill every row named in
                 // the file.
-                if ((picNumt - picNum) >= 1)
+                if ((savedCount - picNum) >= 1)
                 {
-                    menuFun(1, (picNumt - picNum));
+                    changeRowCount(1, (savedCount - picNum));
                 }
-                else if ((picNum - picNumt) >= 1)
+                else if ((picNum - savedCount) >= 1)
                 {
-                    menuFun(0, (picNum - picNumt));
+                    changeRowCount(0, (picNum - savedCount));
                 }
-                string strTemp = "";
+                string value = "";
                 for (int i = 1; i <= picNum; i++)
                 {
-                    // The search covers only direct children of panelPic, which is where menuFun
+                    // The search covers only direct children of panelPic, which is where changeRowCount
                     // adds the extra rows.
                     Control[] pic = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
                     Control[] link = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
@@ -1059,41 +1057,41 @@ namespace TaobaoDecoration
 
                     if (pic.Length > 0)
                     {
-                        if ((strTemp = iniFile.ReadValue("TextNavi", "pic" + i.ToString(), "")) != "")
-                            pic[0].Text = strTemp;
+                        if ((value = iniFile.ReadValue("TextNavi", "pic" + i.ToString(), "")) != "")
+                            pic[0].Text = value;
                     }
                     if (link.Length > 0)
                     {
-                        if ((strTemp = iniFile.ReadValue("TextNavi", "link" + i.ToString(), "")) != "")
-                            link[0].Text = strTemp;
+                        if ((value = iniFile.ReadValue("TextNavi", "link" + i.ToString(), "")) != "")
+                            link[0].Text = value;
                     }
 
                     if (mouse.Length > 0)
                     {
-                        if ((strTemp = iniFile.ReadValue("TextNavi", "mouse" + i.ToString(), "")) != "")
-                            mouse[0].Text = strTemp;
+                        if ((value = iniFile.ReadValue("TextNavi", "mouse" + i.ToString(), "")) != "")
+                            mouse[0].Text = value;
                     }
                 }
 
             }
-            int i1 = 0;
-            if ((i1 = iniFile.ReadInt("TextNavi", "Width", 0)) != 0)
-                textBoxWidth.Text = i1.ToString();
+            int size = 0;
+            if ((size = iniFile.ReadInt("TextNavi", "Width", 0)) != 0)
+                textBoxWidth.Text = size.ToString();
 
-            if ((i1 = iniFile.ReadInt("TextNavi", "Height", 0)) != 0)
-                textBoxHeight.Text = i1.ToString();
+            if ((size = iniFile.ReadInt("TextNavi", "Height", 0)) != 0)
+                textBoxHeight.Text = size.ToString();
 
-            string strTemp1 = "";
+            string color = "";
             // Colours are stored only in the fields here. The panels show them only when the
             // constructor paints them afterwards.
-            if ((strTemp1 = iniFile.ReadValue("TextNavi", "backColor", "")) != "")
-                this.backColor = strTemp1;
-            if ((strTemp1 = iniFile.ReadValue("TextNavi", "textColor", "")) != "")
-                this.textColor = strTemp1;
+            if ((color = iniFile.ReadValue("TextNavi", "backColor", "")) != "")
+                this.backColor = color;
+            if ((color = iniFile.ReadValue("TextNavi", "textColor", "")) != "")
+                this.textColor = color;
 
         }
         //保存数据到INI文件
-        private void writeToInput(string path)
+        private void saveSettings(string path)
         {
 
             IniFile iniFile = new IniFile(path);
@@ -1136,7 +1134,7 @@ namespace TaobaoDecoration
         private void getPicStr()
         {
             // Reset so repeated previews or copies don't append to the previous markup.
-            leftmost = "";
+            slideItems = "";
             for (int i = 1; i <= picNum; i++)
             {
                 Control[] pic = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
@@ -1145,7 +1143,7 @@ namespace TaobaoDecoration
                 // no such check, so tab and slide counts can differ.
                 if ((pic.Length > 0) && (link.Length > 0) && (pic[0].Text != ""))
                 {
-                    leftmost = leftmost + "<P><A style=\"DISPLAY: block;\" href=\"" + link[0].Text + "\" target=" + cboxValueTarget[comboBoxNewWin.SelectedIndex] + " > \r\n" +
+                    slideItems = slideItems + "<P><A style=\"DISPLAY: block;\" href=\"" + link[0].Text + "\" target=" + cboxValueTarget[comboBoxNewWin.SelectedIndex] + " > \r\n" +
                            "<img style=\"WIDTH: " + textBoxWidth.Text + "px; HEIGHT: " + textBoxHeight.Text + "px\" data-ks-lazyload=\"" + pic[0].Text + "\"></A></P> \r\n";
                 }
             }
@@ -1154,7 +1152,7 @@ namespace TaobaoDecoration
         private void getNaviStr()
         {
 
-            PicID = "";
+            naviItems = "";
             string width = "";
             // Each tab gets an equal share of the banner width, less 1px for its right border. For
             // example 950 / 5 = 190, minus 1 gives 189px. picNum is kept within 2..6, so it never
@@ -1166,7 +1164,7 @@ namespace TaobaoDecoration
                 if (mouse.Length > 0)
                 {
 
-                    PicID = PicID + "<li style=\"BORDER-TOP-WIDTH: 0px; BORDER-RIGHT: #fff 1px solid; BORDER-LEFT-WIDTH: 0px; BACKGROUND:" + this.backColor+"; FLOAT: left; BORDER-BOTTOM-WIDTH: 0px; OVERFLOW: hidden; WIDTH: " + width + "px; CURSOR: pointer; MARGIN-RIGHT: 0px; HEIGHT: 30px\"> \r\n" +
+                    naviItems = naviItems + "<li style=\"BORDER-TOP-WIDTH: 0px; BORDER-RIGHT: #fff 1px solid; BORDER-LEFT-WIDTH: 0px; BACKGROUND:" + this.backColor+"; FLOAT: left; BORDER-BOTTOM-WIDTH: 0px; OVERFLOW: hidden; WIDTH: " + width + "px; CURSOR: pointer; MARGIN-RIGHT: 0px; HEIGHT: 30px\"> \r\n" +
                             "<A style=\"PADDING-RIGHT: 0px; DISPLAY: block; PADDING-LEFT: 0px; font-weight: 700; PADDING-BOTTOM: 0px; COLOR: "+this.textColor+"; TEXT-INDENT: 0px; PADDING-TOP: 0px; TEXT-ALIGN: center; text-decoration: none\" >"
                             + mouse[0].Text + "</A></li> \r\n";
 
@@ -1181,44 +1179,40 @@ namespace TaobaoDecoration
             getNaviStr();
             // Half of the space left against a 950px page width. For example a width of 750 gives
             // (950 - 750) / 2 = 100.
-            int leftHand = (950 - int.Parse(textBoxWidth.Text))/2;
-            DIVID = leftHand.ToString();
+            leftOffset = ((950 - int.Parse(textBoxWidth.Text))/2).ToString();
             // Class names carry the current time to the second, so two banners copied in the same
             // second get the same names.
             triggerCls = "weltavik" + DateTime.Now.ToString("yyyyMMddHHmmss") + "trigger";
             contentCls = "carousel" + DateTime.Now.ToString("yyyyMMddHHmmss") + "content";
-            triggerClsColor = "carouseltincal-example-"+DateTime.Now.ToString("yyMMddHHmmss")+"trigger";
-            string myClass = "";
-            string myStyle = "left: -15px";
+            navCls = "carouseltincal-example-"+DateTime.Now.ToString("yyMMddHHmmss")+"trigger";
+            string wrapperClass = "";
+            string navOffsetStyle = "left: -15px";
             // Tmall output uses a different class and no left offset. Both C-shop options get
             // "footer-more-trigger" with a left offset of -15px.
             if (this.radioBtnTmall.Checked)
             {
-                myClass = "sn-simple-logo";
-                myStyle = "";
+                wrapperClass = "sn-simple-logo";
+                navOffsetStyle = "";
             }
             else
             {
-                myClass = "footer-more-trigger";
+                wrapperClass = "footer-more-trigger";
             }
-            string m_autoPlay = "true";
+            string autoPlay = "true";
             if (!checkBoxAutoPlay.Checked)
-                m_autoPlay = "false";
+                autoPlay = "false";
             // Field text is put in as it stands, with no escaping. A quote in a URL or tab text
             // changes the markup.
-            string fullCode = " <DIV style=\"HEIGHT: " + this.textBoxHeight.Text + "px\">\r\n"+
+            return " <DIV style=\"HEIGHT: " + this.textBoxHeight.Text + "px\">\r\n"+
                              " <DIV class=J_TWidget data-widget-config=\"{ 'effect': 'fade', 'circular': true , 'navCls':'toseise', 'activeTriggerCls':'odslos', 'contentCls':'piaofu'}\" data-widget-type=\"Tabs\">\r\n" +
                              "<ul class=toseise style=\"DISPLAY: none\">\r\n<li class=odslos></li></ul><DIV class=piaofu>\r\n" +
                              "<DIV style=\"Z-INDEX: 99; BACKGROUND: #fff; width: "+this.textBoxWidth.Text+"px; HEIGHT: "+this.textBoxHeight.Text+"px\">\r\n" +
                             "<DIV class=\"J_TWidget slider-promo\" style=\"OVERFLOW: hidden; WIDTH: "+ this.textBoxWidth.Text +"px; HEIGHT: " + this.textBoxHeight.Text + "px\" \r\n" +
-                                " data-widget-config=\"{'easing': '"+ this.cboxValueEasing[this.comboBoxEasing.SelectedIndex] + "', 'effect':'" + this.cboxValueEffect[this.comboBoxCartoon.SelectedIndex] + "',&#13; 'autoplay':" + m_autoPlay + ", 'navCls': '" + this.triggerClsColor +
-                                "','duration':'"+this.textBoxEasingTime.Text +"'}\" data-widget-type=\"Slide\"><DIV class=ks-switchable-content>\r\n" + leftmost + "</DIV>\r\n<ul class=\"" + 
-                                this.triggerClsColor+"  "+myClass+"\" style=\"Z-INDEX: 99; FILTER: progid:DXImageTransform.Microsoft.Alpha(opacity=70); "+myStyle+";" + "WIDTH: " + this.textBoxWidth.Text + "px; BOTTOM: 0px; LINE-HEIGHT: 30px; HEIGHT: 30px; top:"+this.textBoxTop.Text+"px;\">\r\n" +
-                                   PicID + "</ul>\r\n" + "</DIV></DIV></DIV></DIV>\r\n" +
+                                " data-widget-config=\"{'easing': '"+ this.cboxValueEasing[this.comboBoxEasing.SelectedIndex] + "', 'effect':'" + this.cboxValueEffect[this.comboBoxCartoon.SelectedIndex] + "',&#13; 'autoplay':" + autoPlay + ", 'navCls': '" + this.navCls +
+                                "','duration':'"+this.textBoxEasingTime.Text +"'}\" data-widget-type=\"Slide\"><DIV class=ks-switchable-content>\r\n" + slideItems + "</DIV>\r\n<ul class=\"" + 
+                                this.navCls+"  "+wrapperClass+"\" style=\"Z-INDEX: 99; FILTER: progid:DXImageTransform.Microsoft.Alpha(opacity=70); "+navOffsetStyle+";" + "WIDTH: " + this.textBoxWidth.Text + "px; BOTTOM: 0px; LINE-HEIGHT: 30px; HEIGHT: 30px; top:"+this.textBoxTop.Text+"px;\">\r\n" +
+                                   naviItems + "</ul>\r\n" + "</DIV></DIV></DIV></DIV>\r\n" +
                     "<div data-attr-replace=\"[淘宝装修助手：http://weltavik.example]\"></div>\r\n"+"</DIV>\r\n";
-
-            return fullCode;
-
         }
 
         //按钮功能
@@ -1248,10 +1242,10 @@ namespace TaobaoDecoration
             }
                return;
            }
-            string str;
+            string code;
             try
             {
-                str = getCode();
+                code = getCode();
             }
             catch (FormatException)
             {
@@ -1259,23 +1253,21 @@ namespace TaobaoDecoration
                 return;
             }
 
-            PageHelper encoder = new PageHelper(); 
            // Lazy-loaded images are converted before the base-shop wrapping, which works on the
            // converted markup.
-           str = encoder.ConvertLazyImages(str);
+           code = new PageHelper().ConvertLazyImages(code);
 
             //加工为C店基础版
             if(this.radioBtnBaseShop.Checked)
             {
-               PageHelper jg = new PageHelper();
-               str = jg.BuildTabWidget(str, textBoxHeight.Text);
+               code = new PageHelper().BuildTabWidget(code, textBoxHeight.Text);
             }
 
             try
             {
                 // Clipboard.SetText throws when another program holds the clipboard. The catch
                 // shows that as a message.
-                System.Windows.Forms.Clipboard.SetText(str);
+                System.Windows.Forms.Clipboard.SetText(code);
                 MessageBox.Show("亲，已自动复制到剪贴板~", "成功");
 
             }
@@ -1286,80 +1278,79 @@ namespace TaobaoDecoration
         }
 
         //type:0减小数量,1增加数量 
-        private void menuFun(int type, int addnum) 
+        private void changeRowCount(int type, int count) 
         {
-            if (addnum < 1) return;
+            if (count < 1) return;
             if (type == 1)
                 //增加选项
             {
-                for (int i = 0; i < addnum; i++)
+                for (int i = 0; i < count; i++)
                 {
                     // The count goes up before the new controls are named, so their names and
                     // index take the new row number.
                     textBoxPicNum.Text =  (++picNum).ToString(); 
-                    TextBox temptextBoxAdd;
-                    temptextBoxAdd = new TextBox();
-                    temptextBoxAdd.Name = "textBoxPic" + this.textBoxPicNum.Text;
+                    TextBox picBox = new TextBox();
+                    picBox.Name = "textBoxPic" + this.textBoxPicNum.Text;
                     // Rows are 28px apart, measured from row 1. For row 4 the picture box goes at
                     // 73 - 5 + 28 * 3 = 152. The label uses -10 instead of -5.
-                    temptextBoxAdd.Location = new Point(this.textBoxPic1.Location.X, this.textBoxPic1.Location.Y-5+28 * (picNum - 1));
-                    temptextBoxAdd.Size = this.textBoxPic1.Size;
+                    picBox.Location = new Point(this.textBoxPic1.Location.X, this.textBoxPic1.Location.Y-5+28 * (picNum - 1));
+                    picBox.Size = this.textBoxPic1.Size;
 
-                    Label tempLableIDAdd = new Label();
-                    tempLableIDAdd.Name = "labelPicIndex" + this.textBoxPicNum.Text;
-                    tempLableIDAdd.Location = new Point(this.labelPicIndex1.Location.X, this.labelPicIndex1.Location.Y-10 + 28 * (picNum - 1));
+                    Label indexLabel = new Label();
+                    indexLabel.Name = "labelPicIndex" + this.textBoxPicNum.Text;
+                    indexLabel.Location = new Point(this.labelPicIndex1.Location.X, this.labelPicIndex1.Location.Y-10 + 28 * (picNum - 1));
                     // The index text is zero-padded to two digits, as in "04", to match the
                     // designer labels.
-                    tempLableIDAdd.Text = picNum.ToString().PadLeft(2, '0');
-                    tempLableIDAdd.Size = this.labelPicIndex1.Size;
+                    indexLabel.Text = picNum.ToString().PadLeft(2, '0');
+                    indexLabel.Size = this.labelPicIndex1.Size;
 
-                    TextBox temptextBoxAddtextBoxLink = new TextBox();
-                    temptextBoxAddtextBoxLink.Size = this.textBoxLink1.Size;
-                    temptextBoxAddtextBoxLink.Name = "textBoxLink" + this.textBoxPicNum.Text;
-                    temptextBoxAddtextBoxLink.Location = new Point(this.textBoxLink1.Location.X, this.textBoxLink1.Location.Y-5 + 28 * (picNum - 1));
+                    TextBox linkBox = new TextBox();
+                    linkBox.Size = this.textBoxLink1.Size;
+                    linkBox.Name = "textBoxLink" + this.textBoxPicNum.Text;
+                    linkBox.Location = new Point(this.textBoxLink1.Location.X, this.textBoxLink1.Location.Y-5 + 28 * (picNum - 1));
 
-                    TextBox temptextBoxAdd2textBoxLink = new TextBox();
-                    temptextBoxAdd2textBoxLink.Size = this.textBoxMouse1.Size;
-                    temptextBoxAdd2textBoxLink.Name = "textBoxMouse" + this.textBoxPicNum.Text;
-                    temptextBoxAdd2textBoxLink.Location = new Point(this.textBoxMouse1.Location.X, this.textBoxMouse1.Location.Y-5 + 28 * (picNum - 1));
+                    TextBox mouseBox = new TextBox();
+                    mouseBox.Size = this.textBoxMouse1.Size;
+                    mouseBox.Name = "textBoxMouse" + this.textBoxPicNum.Text;
+                    mouseBox.Location = new Point(this.textBoxMouse1.Location.X, this.textBoxMouse1.Location.Y-5 + 28 * (picNum - 1));
 
-                    this.panelPic.Controls.Add(tempLableIDAdd);
-                    this.panelPic.Controls.Add(temptextBoxAdd);
-                    this.panelPic.Controls.Add(temptextBoxAddtextBoxLink);
-                    this.panelPic.Controls.Add(temptextBoxAdd2textBoxLink);
+                    this.panelPic.Controls.Add(indexLabel);
+                    this.panelPic.Controls.Add(picBox);
+                    this.panelPic.Controls.Add(linkBox);
+                    this.panelPic.Controls.Add(mouseBox);
                 }
             }
             else     //type == 0减小数量
             {
-                for (int i = 0; i < addnum; i++)
+                for (int i = 0; i < count; i++)
                 {
-                    foreach (Control f in this.panelPic.Controls)
+                    foreach (Control control in this.panelPic.Controls)
                     {
-                        if (f.Name == ("labelPicIndex" + picNum.ToString()))
+                        if (control.Name == ("labelPicIndex" + picNum.ToString()))
                         {
-                            this.panelPic.Controls.Remove(f);
-                            f.Dispose();
+                            this.panelPic.Controls.Remove(control);
+                            control.Dispose();
                         }
                     }
-                    foreach (Control f in this.panelPic.Controls)
+                    foreach (Control control in this.panelPic.Controls)
                     {
-                        if (f.Name == ("textBoxPic" + picNum.ToString()))
+                        if (control.Name == ("textBoxPic" + picNum.ToString()))
                         {
-                            this.panelPic.Controls.Remove(f); 
+                            this.panelPic.Controls.Remove(control); 
                         }
                     }
-                    foreach (Control f in this.panelPic.Controls)
+                    foreach (Control control in this.panelPic.Controls)
                     {
-                        if (f.Name == ("textBoxLink" + picNum.ToString()))
+                        if (control.Name == ("textBoxLink" + picNum.ToString()))
                         {
-                            this.panelPic.Controls.Remove(f);
+                            this.panelPic.Controls.Remove(control);
                         }
                     }
-                     foreach (Control f in this.panelPic.Controls)
+                     foreach (Control control in this.panelPic.Controls)
                     {
-                        if (f.Name == ("textBoxMouse" + picNum.ToString()))
+                        if (control.Name == ("textBoxMouse" + picNum.ToString()))
                         {
-                            this.panelPic.Controls.Remove(f);
+                            this.panelPic.Controls.Remove(control);
                         }
                     }
                     // The highest row goes first each time round, so rows are always removed from
@@ -1377,7 +1368,7 @@ namespace TaobaoDecoration
         {
             // Six rows at most. Extra clicks are ignored without a message.
             if (picNum >= 6) return ;
-            menuFun(1, 1);
+            changeRowCount(1, 1);
 
         }
 
@@ -1387,7 +1378,7 @@ namespace TaobaoDecoration
             {
                 MessageBox.Show("轮播数目不能小于2!"); return;
             }
-            menuFun(0, 1);
+            changeRowCount(0, 1);
 
         }
 
@@ -1419,16 +1410,16 @@ namespace TaobaoDecoration
         {
             try
             {
-                int tempPicNum = int.Parse(this.textBoxPicNum.Text);
-                if (tempPicNum >= 2 && tempPicNum <= 6)
+                int typedCount = int.Parse(this.textBoxPicNum.Text);
+                if (typedCount >= 2 && typedCount <= 6)
                 {
-                    if ((tempPicNum - picNum) >= 1)
+                    if ((typedCount - picNum) >= 1)
                     {
-                        menuFun(1, (tempPicNum - picNum));
+                        changeRowCount(1, (typedCount - picNum));
                     }
-                    else if ((picNum - tempPicNum) >= 1)
+                    else if ((picNum - typedCount) >= 1)
                     {
-                        menuFun(0, (picNum - tempPicNum));
+                        changeRowCount(0, (picNum - typedCount));
                     }
                 }
                 else
@@ -1452,7 +1443,7 @@ namespace TaobaoDecoration
         //附带保存功能
         private void textNavi_FormClosing(object sender, FormClosingEventArgs e)
         {
-            writeToInput(settingPath);
+            saveSettings(settingPath);
             // The form always reports OK to the caller when it closes, after the settings are
             // saved.
             DialogResult = System.Windows.Forms.DialogResult.OK;   //关闭窗口时返回这个值
@@ -1489,18 +1480,17 @@ namespace TaobaoDecoration
 
         private void btnView_Click(object sender, EventArgs e)
         {
-            String str;
+            String code;
             try
             {
-                str = getCode();
+                code = getCode();
             }
             catch (FormatException)
             {
                 MessageBox.Show("输入格式错误");
                 return;
             }
-            Preview prev = new Preview(str);
-            prev.ShowDialog();
+            new Preview(code).ShowDialog();
         }
 
         /// <summary>
