@@ -38,25 +38,25 @@ namespace TaobaoDecoration
         /// Current row count on screen 1. It must always equal the highest index in the textBoxPicN
         /// / textBoxLinkN names on tabPage1, because every loop looks rows up by that name.
         /// </summary>
-        Int32 ldr_num = 4;
+        Int32 picNum = 4;
         /// <summary>
         /// Upper limit on rows per screen. The lower limit of 2 is hard-coded in the Sub handlers
         /// and in the range checks.
         /// </summary>
-        private const Int32 ldr_num1 = 10;
+        private const Int32 MaxPicNum = 10;
 
         private string updateSetting = "false";
         private string iniPath = Directory.GetCurrentDirectory() + "\\weltavik.ini"; //设置存储文件的位置
         private string getCode = "";
         private string backColor = "#ffffff";
-        private string fileUrl = "";
-        private string[] cartoonArry = { "fade", "scrollx", "scrolly", "none" };
+        private string pageCode = "";
+        private string[] cartoonArray = { "fade", "scrollx", "scrolly", "none" };
 
         /// <summary>
-        /// Row counts for screens 2 and 3. They follow the same naming rule as ldr_num on their own
+        /// Row counts for screens 2 and 3. They follow the same naming rule as picNum on their own
         /// tab pages.
         /// </summary>
-        private Int32 ldr_num2 = 4, ldr_num3 = 4;
+        private Int32 picNum2 = 4, picNum3 = 4;
         #region 初始化
         private void ReadAppConfig()
         {
@@ -104,18 +104,17 @@ namespace TaobaoDecoration
                 }
                 return;
             }
-            SaveFileDialog openFileDialog1 = new SaveFileDialog();
-            openFileDialog1.Filter = "INI Document(*.INI)|*.INI|Text Document(*.txt)|*.txt|All Files|*.*";
-            openFileDialog1.FilterIndex = 0;
-            openFileDialog1.RestoreDirectory = true;
-            openFileDialog1.CreatePrompt = true;
-            openFileDialog1.Title = "导出配置文件到";
-            if (openFileDialog1.ShowDialog() != DialogResult.OK)
+            SaveFileDialog saveFileDialog = new SaveFileDialog();
+            saveFileDialog.Filter = "INI Document(*.INI)|*.INI|Text Document(*.txt)|*.txt|All Files|*.*";
+            saveFileDialog.FilterIndex = 0;
+            saveFileDialog.RestoreDirectory = true;
+            saveFileDialog.CreatePrompt = true;
+            saveFileDialog.Title = "导出配置文件到";
+            if (saveFileDialog.ShowDialog() != DialogResult.OK)
             {
                 return;
             }
-            String fName = openFileDialog1.FileName;
-            write_config(fName);
+            write_config(saveFileDialog.FileName);
         }
         #endregion
 
@@ -127,64 +126,64 @@ namespace TaobaoDecoration
         /// <param name="filename"></param>
         private void read_config(String filename)
         {
-            IniFile myconfig = new IniFile(filename);
+            IniFile config = new IniFile(filename);
 
             #region 第一屏
             // 加载图片列表
-            int num = myconfig.ReadInt("多图轮播", "图片数量", 0);
-            // Counts outside 2..ldr_num1, including a missing key (read as 0), leave the rows
+            int savedCount = config.ReadInt("多图轮播", "图片数量", 0);
+            // Counts outside 2..MaxPicNum, including a missing key (read as 0), leave the rows
             // unchanged. Rows are first added or removed to match the count, so that the loop
             // below finds a box for every saved index.
-            if ((num >= 2) && (num <= ldr_num1))
+            if ((savedCount >= 2) && (savedCount <= MaxPicNum))
             {
-                if (num - ldr_num > 0)
+                if (savedCount - picNum > 0)
                 {
-                    add_ScaleImage(1, num - ldr_num);
+                    add_ScaleImage(1, savedCount - picNum);
                 }
-                else if (ldr_num - num > 0)
+                else if (picNum - savedCount > 0)
                 {
-                    add_ScaleImage(0, ldr_num - num);
+                    add_ScaleImage(0, picNum - savedCount);
                 }
-                String pathValue = "";
-                for (int i = 1; i <= ldr_num; i++)
+                String value = "";
+                for (int i = 1; i <= picNum; i++)
                 {
-                    Control[] MulImg = tabPage1.Controls.Find("textBoxPic" + i, false);
-                    Control[] MulUrl = tabPage1.Controls.Find("textBoxLink" + i, false);
-                    Control[] MulSell = tabPage1.Controls.Find("textBoxSell" + i, false);
-                    Control[] MulPrice = tabPage1.Controls.Find("textBoxPrice" + i, false);
-                    if (MulImg.Length > 0)
+                    Control[] picBoxes = tabPage1.Controls.Find("textBoxPic" + i, false);
+                    Control[] linkBoxes = tabPage1.Controls.Find("textBoxLink" + i, false);
+                    Control[] sellBoxes = tabPage1.Controls.Find("textBoxSell" + i, false);
+                    Control[] priceBoxes = tabPage1.Controls.Find("textBoxPrice" + i, false);
+                    if (picBoxes.Length > 0)
                     {
 
-                        pathValue = myconfig.ReadValue("多图轮播", "pic" + i, "");
+                        value = config.ReadValue("多图轮播", "pic" + i, "");
                         // An empty or missing value keeps the text already in the box instead of
                         // clearing it.
-                        if (!pathValue.Equals(""))
+                        if (!value.Equals(""))
                         {
-                            MulImg[0].Text = pathValue;
+                            picBoxes[0].Text = value;
                         }
                     }
-                    if (MulUrl.Length > 0)
+                    if (linkBoxes.Length > 0)
                     {
-                        pathValue = myconfig.ReadValue("多图轮播", "link" + i, "");
-                        if (!pathValue.Equals(""))
+                        value = config.ReadValue("多图轮播", "link" + i, "");
+                        if (!value.Equals(""))
                         {
-                            MulUrl[0].Text = pathValue;
+                            linkBoxes[0].Text = value;
                         }
                     }
-                    if (MulSell.Length > 0)
+                    if (sellBoxes.Length > 0)
                     {
-                        pathValue = myconfig.ReadValue("多图轮播", "Sell" + i, "");
-                        if (!pathValue.Equals(""))
+                        value = config.ReadValue("多图轮播", "Sell" + i, "");
+                        if (!value.Equals(""))
                         {
-                            MulSell[0].Text = pathValue;
+                            sellBoxes[0].Text = value;
                         }
                     }
-                    if (MulPrice.Length > 0)
+                    if (priceBoxes.Length > 0)
                     {
-                        pathValue = myconfig.ReadValue("多图轮播", "Price" + i, "");
-                        if (!pathValue.Equals(""))
+                        value = config.ReadValue("多图轮播", "Price" + i, "");
+                        if (!value.Equals(""))
                         {
-                            MulPrice[0].Text = pathValue;
+                            priceBoxes[0].Text = value;
                         }
                     }
                 }
@@ -193,54 +192,54 @@ namespace TaobaoDecoration
 
             #region  第二屏
             // 加载图片列表
-            num = myconfig.ReadInt("多图轮播", "图片数量2", 0);
-            if ((num >= 2) && (num <= ldr_num1))
+            savedCount = config.ReadInt("多图轮播", "图片数量2", 0);
+            if ((savedCount >= 2) && (savedCount <= MaxPicNum))
             {
-                if (num - ldr_num2 > 0)
+                if (savedCount - picNum2 > 0)
                 {
-                    add_ScaleImage2(1, num - ldr_num2);
+                    add_ScaleImage2(1, savedCount - picNum2);
                 }
-                else if (ldr_num2 - num > 0)
+                else if (picNum2 - savedCount > 0)
                 {
-                    add_ScaleImage2(0, ldr_num2 - num);
+                    add_ScaleImage2(0, picNum2 - savedCount);
                 }
-                String pathValue = "";
-                for (int i = 1; i <= ldr_num2; i++)
+                String value = "";
+                for (int i = 1; i <= picNum2; i++)
                 {
-                    Control[] MulImg = tabPage2.Controls.Find("textBox2Pic" + i, false);
-                    Control[] MulUrl = tabPage2.Controls.Find("textBox2Link" + i, false);
-                    Control[] MulSell = tabPage2.Controls.Find("textBox2Sell" + i, false);
-                    Control[] MulPrice = tabPage2.Controls.Find("textBox2Price" + i, false);
-                    if (MulImg.Length > 0)
+                    Control[] picBoxes = tabPage2.Controls.Find("textBox2Pic" + i, false);
+                    Control[] linkBoxes = tabPage2.Controls.Find("textBox2Link" + i, false);
+                    Control[] sellBoxes = tabPage2.Controls.Find("textBox2Sell" + i, false);
+                    Control[] priceBoxes = tabPage2.Controls.Find("textBox2Price" + i, false);
+                    if (picBoxes.Length > 0)
                     {
-                        pathValue = myconfig.ReadValue("多图轮播", "panel2pic" + i, "");
-                        if (!pathValue.Equals(""))
+                        value = config.ReadValue("多图轮播", "panel2pic" + i, "");
+                        if (!value.Equals(""))
                         {
-                            MulImg[0].Text = pathValue;
+                            picBoxes[0].Text = value;
                         }
                     }
-                    if (MulUrl.Length > 0)
+                    if (linkBoxes.Length > 0)
                     {
-                        pathValue = myconfig.ReadValue("多图轮播", "panel2link" + i, "");
-                        if (!pathValue.Equals(""))
+                        value = config.ReadValue("多图轮播", "panel2link" + i, "");
+                        if (!value.Equals(""))
                         {
-                            MulUrl[0].Text = pathValue;
+                            linkBoxes[0].Text = value;
                         }
                     }
-                    if (MulSell.Length > 0)
+                    if (sellBoxes.Length > 0)
                     {
-                        pathValue = myconfig.ReadValue("多图轮播", "panel2Sell" + i, "");
-                        if (!pathValue.Equals(""))
+                        value = config.ReadValue("多图轮播", "panel2Sell" + i, "");
+                        if (!value.Equals(""))
                         {
-                            MulSell[0].Text = pathValue;
+                            sellBoxes[0].Text = value;
                         }
                     }
-                    if (MulPrice.Length > 0)
+                    if (priceBoxes.Length > 0)
                     {
-                        pathValue = myconfig.ReadValue("多图轮播", "panel2Price" + i, "");
-                        if (!pathValue.Equals(""))
+                        value = config.ReadValue("多图轮播", "panel2Price" + i, "");
+                        if (!value.Equals(""))
                         {
-                            MulPrice[0].Text = pathValue;
+                            priceBoxes[0].Text = value;
                         }
                     }
                 }
@@ -249,107 +248,107 @@ namespace TaobaoDecoration
 
             #region 第三屏
             // 加载图片列表
-            num = myconfig.ReadInt("多图轮播", "图片数量3", 0);
-            if ((num >= 2) && (num <= ldr_num1))
+            savedCount = config.ReadInt("多图轮播", "图片数量3", 0);
+            if ((savedCount >= 2) && (savedCount <= MaxPicNum))
             {
-                if (num - ldr_num3 > 0)
+                if (savedCount - picNum3 > 0)
                 {
-                    add_ScaleImage3(1, num - ldr_num3);
+                    add_ScaleImage3(1, savedCount - picNum3);
                 }
-                else if (ldr_num3 - num > 0)
+                else if (picNum3 - savedCount > 0)
                 {
-                    add_ScaleImage3(0, ldr_num3 - num);
+                    add_ScaleImage3(0, picNum3 - savedCount);
                 }
-                String pathValue = "";
-                for (int i = 1; i <= ldr_num3; i++)
+                String value = "";
+                for (int i = 1; i <= picNum3; i++)
                 {
-                    Control[] MulImg = tabPage3.Controls.Find("textBox3Pic" + i, false);
-                    Control[] MulUrl = tabPage3.Controls.Find("textBox3Link" + i, false);
-                    Control[] MulSell = tabPage3.Controls.Find("textBox3Sell" + i, false);
-                    Control[] MulPrice = tabPage3.Controls.Find("textBox3Price" + i, false);
-                    if (MulImg.Length > 0)
+                    Control[] picBoxes = tabPage3.Controls.Find("textBox3Pic" + i, false);
+                    Control[] linkBoxes = tabPage3.Controls.Find("textBox3Link" + i, false);
+                    Control[] sellBoxes = tabPage3.Controls.Find("textBox3Sell" + i, false);
+                    Control[] priceBoxes = tabPage3.Controls.Find("textBox3Price" + i, false);
+                    if (picBoxes.Length > 0)
                     {
-                        pathValue = myconfig.ReadValue("多图轮播", "panel3pic" + i, "");
-                        if (!pathValue.Equals(""))
+                        value = config.ReadValue("多图轮播", "panel3pic" + i, "");
+                        if (!value.Equals(""))
                         {
-                            MulImg[0].Text = pathValue;
+                            picBoxes[0].Text = value;
                         }
                     }
-                    if (MulUrl.Length > 0)
+                    if (linkBoxes.Length > 0)
                     {
-                        pathValue = myconfig.ReadValue("多图轮播", "panel3link" + i, "");
-                        if (!pathValue.Equals(""))
+                        value = config.ReadValue("多图轮播", "panel3link" + i, "");
+                        if (!value.Equals(""))
                         {
-                            MulUrl[0].Text = pathValue;
+                            linkBoxes[0].Text = value;
                         }
                     }
-                    if (MulSell.Length > 0)
+                    if (sellBoxes.Length > 0)
                     {
-                        pathValue = myconfig.ReadValue("多图轮播", "panel3Sell" + i, "");
-                        if (!pathValue.Equals(""))
+                        value = config.ReadValue("多图轮播", "panel3Sell" + i, "");
+                        if (!value.Equals(""))
                         {
-                            MulSell[0].Text = pathValue;
+                            sellBoxes[0].Text = value;
                         }
                     }
-                    if (MulPrice.Length > 0)
+                    if (priceBoxes.Length > 0)
                     {
-                        pathValue = myconfig.ReadValue("多图轮播", "panel3Price" + i, "");
-                        if (!pathValue.Equals(""))
+                        value = config.ReadValue("多图轮播", "panel3Price" + i, "");
+                        if (!value.Equals(""))
                         {
-                            MulPrice[0].Text = pathValue;
+                            priceBoxes[0].Text = value;
                         }
                     }
                 }
             }
             #endregion
-            Int32 numValue = 0;
+            Int32 size = 0;
             // A stored 0, a missing key, or (depending on IniFile) an unreadable number all leave
             // the field at its current value.
-            if ((numValue = myconfig.ReadInt("多图轮播", "Width", 0)) != 0)
+            if ((size = config.ReadInt("多图轮播", "Width", 0)) != 0)
             {
-                textBoxWidth.Text = numValue.ToString();
+                textBoxWidth.Text = size.ToString();
             }
-            if ((numValue = myconfig.ReadInt("多图轮播", "Height", 0)) != 0)
+            if ((size = config.ReadInt("多图轮播", "Height", 0)) != 0)
             {
-                textBoxHeight.Text = numValue.ToString();
-            }
-
-            if ((numValue = myconfig.ReadInt("多图轮播", "1屏高度", 0)) != 0)
-            {
-                textBoxPicHeight.Text = numValue.ToString();
+                textBoxHeight.Text = size.ToString();
             }
 
-            if ((numValue = myconfig.ReadInt("多图轮播", "1屏宽度", 0)) != 0)
+            if ((size = config.ReadInt("多图轮播", "1屏高度", 0)) != 0)
             {
-                textBoxPicWidth.Text = numValue.ToString();
+                textBoxPicHeight.Text = size.ToString();
             }
 
-            if ((numValue = myconfig.ReadInt("多图轮播", "2屏高度", 0)) != 0)
+            if ((size = config.ReadInt("多图轮播", "1屏宽度", 0)) != 0)
             {
-                textBox2PicHeight.Text = numValue.ToString();
+                textBoxPicWidth.Text = size.ToString();
             }
 
-            if ((numValue = myconfig.ReadInt("多图轮播", "2屏宽度", 0)) != 0)
+            if ((size = config.ReadInt("多图轮播", "2屏高度", 0)) != 0)
             {
-                textBox2PicWidth.Text = numValue.ToString();
+                textBox2PicHeight.Text = size.ToString();
             }
 
-            if ((numValue = myconfig.ReadInt("多图轮播", "3屏高度", 0)) != 0)
+            if ((size = config.ReadInt("多图轮播", "2屏宽度", 0)) != 0)
             {
-                textBox3PicHeight.Text = numValue.ToString();
+                textBox2PicWidth.Text = size.ToString();
             }
 
-            if ((numValue = myconfig.ReadInt("多图轮播", "3屏宽度", 0)) != 0)
+            if ((size = config.ReadInt("多图轮播", "3屏高度", 0)) != 0)
             {
-                textBox3PicWidth.Text = numValue.ToString();
+                textBox3PicHeight.Text = size.ToString();
             }
 
-            String tccp = "";
+            if ((size = config.ReadInt("多图轮播", "3屏宽度", 0)) != 0)
+            {
+                textBox3PicWidth.Text = size.ToString();
+            }
+
+            String color = "";
             // An empty value keeps the current colour. The button colour is only refreshed in the
             // constructor, so importing from the menu does not update it on screen.
-            if (!(tccp = myconfig.ReadValue("多图轮播", "backColor", "")).Equals(""))
+            if (!(color = config.ReadValue("多图轮播", "backColor", "")).Equals(""))
             {
-                backColor = tccp;
+                backColor = color;
             }
         }
         #endregion
@@ -357,107 +356,107 @@ namespace TaobaoDecoration
         #region 将设置保存到指定文件中
         private void write_config(String filename)
         {
-            IniFile myconfig = new IniFile(filename);
+            IniFile config = new IniFile(filename);
             //保存图片数量
-            myconfig.WriteValue("多图轮播", "backColor", backColor);
+            config.WriteValue("多图轮播", "backColor", backColor);
             // Keys must stay the same as those read in read_config: "pic"/"link"/"Sell"/"Price" +
             // i for screen 1, and "panel2…" / "panel3…" for screens 2 and 3.
-            myconfig.WriteInt("多图轮播", "图片数量", ldr_num);
+            config.WriteInt("多图轮播", "图片数量", picNum);
             // Empty or non-numeric size text is not written, and the rest of the save goes on.
             Int32 size;
             if (Int32.TryParse(textBoxWidth.Text, out size))
-                myconfig.WriteInt("多图轮播", "Width", size);
+                config.WriteInt("多图轮播", "Width", size);
             if (Int32.TryParse(textBoxHeight.Text, out size))
-                myconfig.WriteInt("多图轮播", "Height", size);
+                config.WriteInt("多图轮播", "Height", size);
             if (Int32.TryParse(textBoxPicHeight.Text, out size))
-                myconfig.WriteInt("多图轮播", "1屏高度", size);
+                config.WriteInt("多图轮播", "1屏高度", size);
             if (Int32.TryParse(textBoxPicWidth.Text, out size))
-                myconfig.WriteInt("多图轮播", "1屏宽度", size);
+                config.WriteInt("多图轮播", "1屏宽度", size);
 
             if (Int32.TryParse(textBox2PicHeight.Text, out size))
-                myconfig.WriteInt("多图轮播", "2屏高度", size);
+                config.WriteInt("多图轮播", "2屏高度", size);
             if (Int32.TryParse(textBox2PicWidth.Text, out size))
-                myconfig.WriteInt("多图轮播", "2屏宽度", size);
+                config.WriteInt("多图轮播", "2屏宽度", size);
 
             if (Int32.TryParse(textBox3PicHeight.Text, out size))
-                myconfig.WriteInt("多图轮播", "3屏高度", size);
+                config.WriteInt("多图轮播", "3屏高度", size);
             if (Int32.TryParse(textBox3PicWidth.Text, out size))
-                myconfig.WriteInt("多图轮播", "3屏宽度", size);
+                config.WriteInt("多图轮播", "3屏宽度", size);
 
 
             // Keys above the current count are not removed. They stay in the file but are not read
             // back, because read_config only loops up to the saved count.
-            for (int i = 1; i <= ldr_num; i++)
+            for (int i = 1; i <= picNum; i++)
             {
-                Control[] MulImg = tabPage1.Controls.Find("textBoxPic" + i, false);
-                Control[] MulUrl = tabPage1.Controls.Find("textBoxLink" + i, false);
-                Control[] MulSell = tabPage1.Controls.Find("textBoxSell" + i, false);
-                Control[] MulPrice = tabPage1.Controls.Find("textBoxPrice" + i, false);
-                if (MulImg.Length > 0)
+                Control[] picBoxes = tabPage1.Controls.Find("textBoxPic" + i, false);
+                Control[] linkBoxes = tabPage1.Controls.Find("textBoxLink" + i, false);
+                Control[] sellBoxes = tabPage1.Controls.Find("textBoxSell" + i, false);
+                Control[] priceBoxes = tabPage1.Controls.Find("textBoxPrice" + i, false);
+                if (picBoxes.Length > 0)
                 {
                     // Empty boxes are written as empty values, so a cleared field stays cleared.
-                    myconfig.WriteValue("多图轮播", "pic" + i, MulImg[0].Text);
+                    config.WriteValue("多图轮播", "pic" + i, picBoxes[0].Text);
                 }
-                if (MulUrl.Length > 0)
+                if (linkBoxes.Length > 0)
                 {
-                    myconfig.WriteValue("多图轮播", "link" + i, MulUrl[0].Text);
+                    config.WriteValue("多图轮播", "link" + i, linkBoxes[0].Text);
                 }
-                if (MulSell.Length > 0)
+                if (sellBoxes.Length > 0)
                 {
-                    myconfig.WriteValue("多图轮播", "Sell" + i, MulSell[0].Text);
+                    config.WriteValue("多图轮播", "Sell" + i, sellBoxes[0].Text);
                 }
-                if (MulPrice.Length > 0)
+                if (priceBoxes.Length > 0)
                 {
-                    myconfig.WriteValue("多图轮播", "Price" + i, MulPrice[0].Text);
+                    config.WriteValue("多图轮播", "Price" + i, priceBoxes[0].Text);
                 }
             }
-            myconfig.WriteInt("多图轮播", "图片数量2", ldr_num2);
-            for (int i = 1; i <= ldr_num2; i++)
+            config.WriteInt("多图轮播", "图片数量2", picNum2);
+            for (int i = 1; i <= picNum2; i++)
             {
-                Control[] MulImg = tabPage2.Controls.Find("textBox2Pic" + i, false);
-                Control[] MulUrl = tabPage2.Controls.Find("textBox2Link" + i, false);
-                Control[] MulSell = tabPage2.Controls.Find("textBox2Sell" + i, false);
-                Control[] MulPrice = tabPage2.Controls.Find("textBox2Price" + i, false);
-                if (MulImg.Length > 0)
+                Control[] picBoxes = tabPage2.Controls.Find("textBox2Pic" + i, false);
+                Control[] linkBoxes = tabPage2.Controls.Find("textBox2Link" + i, false);
+                Control[] sellBoxes = tabPage2.Controls.Find("textBox2Sell" + i, false);
+                Control[] priceBoxes = tabPage2.Controls.Find("textBox2Price" + i, false);
+                if (picBoxes.Length > 0)
                 {
-                    myconfig.WriteValue("多图轮播", "panel2pic" + i, MulImg[0].Text);
+                    config.WriteValue("多图轮播", "panel2pic" + i, picBoxes[0].Text);
                 }
-                if (MulUrl.Length > 0)
+                if (linkBoxes.Length > 0)
                 {
-                    myconfig.WriteValue("多图轮播", "panel2link" + i, MulUrl[0].Text);
+                    config.WriteValue("多图轮播", "panel2link" + i, linkBoxes[0].Text);
                 }
-                if (MulSell.Length > 0)
+                if (sellBoxes.Length > 0)
                 {
-                    myconfig.WriteValue("多图轮播", "panel2Sell" + i, MulSell[0].Text);
+                    config.WriteValue("多图轮播", "panel2Sell" + i, sellBoxes[0].Text);
                 }
-                if (MulPrice.Length > 0)
+                if (priceBoxes.Length > 0)
                 {
-                    myconfig.WriteValue("多图轮播", "panel2Price" + i, MulPrice[0].Text);
+                    config.WriteValue("多图轮播", "panel2Price" + i, priceBoxes[0].Text);
                 }
             }
 
-            myconfig.WriteInt("多图轮播", "图片数量3", ldr_num3);
-            for (int i = 1; i <= ldr_num3; i++)
+            config.WriteInt("多图轮播", "图片数量3", picNum3);
+            for (int i = 1; i <= picNum3; i++)
             {
-                Control[] MulImg = tabPage3.Controls.Find("textBox3Pic" + i, false);
-                Control[] MulUrl = tabPage3.Controls.Find("textBox3Link" + i, false);
-                Control[] MulSell = tabPage3.Controls.Find("textBox3Sell" + i, false);
-                Control[] MulPrice = tabPage3.Controls.Find("textBox3Price" + i, false);
-                if (MulImg.Length > 0)
+                Control[] picBoxes = tabPage3.Controls.Find("textBox3Pic" + i, false);
+                Control[] linkBoxes = tabPage3.Controls.Find("textBox3Link" + i, false);
+                Control[] sellBoxes = tabPage3.Controls.Find("textBox3Sell" + i, false);
+                Control[] priceBoxes = tabPage3.Controls.Find("textBox3Price" + i, false);
+                if (picBoxes.Length > 0)
                 {
-                    myconfig.WriteValue("多图轮播", "panel3pic" + i, MulImg[0].Text);
+                    config.WriteValue("多图轮播", "panel3pic" + i, picBoxes[0].Text);
                 }
-                if (MulUrl.Length > 0)
+                if (linkBoxes.Length > 0)
                 {
-                    myconfig.WriteValue("多图轮播", "panel3link" + i, MulUrl[0].Text);
+                    config.WriteValue("多图轮播", "panel3link" + i, linkBoxes[0].Text);
                 }
-                if (MulSell.Length > 0)
+                if (sellBoxes.Length > 0)
                 {
-                    myconfig.WriteValue("多图轮播", "panel3Sell" + i, MulSell[0].Text);
+                    config.WriteValue("多图轮播", "panel3Sell" + i, sellBoxes[0].Text);
                 }
-                if (MulPrice.Length > 0)
+                if (priceBoxes.Length > 0)
                 {
-                    myconfig.WriteValue("多图轮播", "panel3Price" + i, MulPrice[0].Text);
+                    config.WriteValue("多图轮播", "panel3Price" + i, priceBoxes[0].Text);
                 }
 
             }
@@ -467,57 +466,55 @@ namespace TaobaoDecoration
         #region  生成装修代码
         private void run_html_code()
         {
-            String ccName = "weltavik";
-            DateTime time = System.DateTime.Now;
             // Each anchor gets this timestamped class plus its row number, for example
             // "weltavik20240101120000" + 3. Only screen 1 adds this class.
-            String randomclassName = ccName + time.ToString("yyyyMMddHHmmss");
+            String linkClassPrefix = "weltavik" + System.DateTime.Now.ToString("yyyyMMddHHmmss");
             getCode = "";
-            for (int i = 1; i <= ldr_num; i++)
+            for (int i = 1; i <= picNum; i++)
             {
-                Control[] sorceImg = tabPage1.Controls.Find("textBoxPic" + i, false);
-                Control[] linkUrl = tabPage1.Controls.Find("textBoxLink" + i, false);
-                Control[] imgSell = tabPage1.Controls.Find("textBoxSell" + i, false);
-                Control[] imgPrice = tabPage1.Controls.Find("textBoxPrice" + i, false);
-                if (sorceImg.Length > 0 && linkUrl.Length > 0)
+                Control[] picBoxes = tabPage1.Controls.Find("textBoxPic" + i, false);
+                Control[] linkBoxes = tabPage1.Controls.Find("textBoxLink" + i, false);
+                Control[] sellBoxes = tabPage1.Controls.Find("textBoxSell" + i, false);
+                Control[] priceBoxes = tabPage1.Controls.Find("textBoxPrice" + i, false);
+                if (picBoxes.Length > 0 && linkBoxes.Length > 0)
                 {//在图片后面增加自定义的样式<table align=\"left\">
-                    String ldrImages = "";
+                    String marginStyle = "";
                     // Every picture except the last gets a right margin equal to the picture gap,
                     // so n pictures have n - 1 gaps. This matches the width formula.
-                    if (i != ldr_num)
+                    if (i != picNum)
                     {
-                        ldrImages = "margin-right:" + textBoxPicOff.Text + "px;";
+                        marginStyle = "margin-right:" + textBoxPicOff.Text + "px;";
                     }
 
 
 
                     //价格 和 商品链接
-                    String inputSellNum = "";
-                    String inputPriceNum = "";
+                    String sellHtml = "";
+                    String priceHtml = "";
                     if (checkBoxSell.Checked)
                     {
-                        // imgSell[0] and imgPrice[0] are read without a length check. Every row
+                        // sellBoxes[0] and priceBoxes[0] are read without a length check. Every row
                         // created by add_ScaleImage adds its Sell and Price boxes together with
                         // Pic and Link.
-                        inputSellNum = "<span style=\"padding-right:20px;font-size:12px;float:right;color:#666;font-family:arial;\">已售: <strong>" + imgSell[0].Text + " </strong>件</span>";
+                        sellHtml = "<span style=\"padding-right:20px;font-size:12px;float:right;color:#666;font-family:arial;\">已售: <strong>" + sellBoxes[0].Text + " </strong>件</span>";
                     }
                     if (checkBoxPrice.Checked)
                     {
-                        inputPriceNum = "RMB:" + imgPrice[0].Text + "";
+                        priceHtml = "RMB:" + priceBoxes[0].Text + "";
                     }
 
-                    String inputCData = "";
+                    String captionHtml = "";
                     if (checkBoxPrice.Checked == true || checkBoxSell.Checked == true)
                     {
-                        inputCData = "<h3 style=\"padding-right:9px;padding-left:9px;font-weight:normal;font-size:20px;padding-bottom:0px;width:" + textBoxPicWidth.Text + "px;color:#262627;line-height:30px;padding-top:0px;font-family:impact,arial;\">" + inputSellNum + inputPriceNum + "</h3>  ";
+                        captionHtml = "<h3 style=\"padding-right:9px;padding-left:9px;font-weight:normal;font-size:20px;padding-bottom:0px;width:" + textBoxPicWidth.Text + "px;color:#262627;line-height:30px;padding-top:0px;font-family:impact,arial;\">" + sellHtml + priceHtml + "</h3>  ";
                     }
 
 
                     // A row whose picture address is empty produces no cell. That row is still
-                    // counted in ldr_num and in the width formula.
-                    if (!sorceImg[0].Text.Equals(""))
+                    // counted in picNum and in the width formula.
+                    if (!picBoxes[0].Text.Equals(""))
                     {
-                        getCode = this.getCode + "<td><div style=\"display:inline;float:left;padding-top:2px;margin-bottom:2px;overflow:hidden;width:" + textBoxPicWidth.Text + "px;" + ldrImages + "\">\r\n<h1 style=\"float:left;width:" + textBoxPicWidth.Text + "px;\"><a href=\" " + linkUrl[0].Text + " \" target=\"_blank\" class=\"" + randomclassName + i + "\" style=\"display:block;\"><img style=\"width:" + (textBoxPicWidth.Text) + "px;height:" + (textBoxPicHeight.Text) + "px;\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + sorceImg[0].Text + " \"></a></h1> " + inputCData + " </div></td> \r\n";
+                        getCode = this.getCode + "<td><div style=\"display:inline;float:left;padding-top:2px;margin-bottom:2px;overflow:hidden;width:" + textBoxPicWidth.Text + "px;" + marginStyle + "\">\r\n<h1 style=\"float:left;width:" + textBoxPicWidth.Text + "px;\"><a href=\" " + linkBoxes[0].Text + " \" target=\"_blank\" class=\"" + linkClassPrefix + i + "\" style=\"display:block;\"><img style=\"width:" + (textBoxPicWidth.Text) + "px;height:" + (textBoxPicHeight.Text) + "px;\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + picBoxes[0].Text + " \"></a></h1> " + captionHtml + " </div></td> \r\n";
                     }
                 }
             }
@@ -537,14 +534,12 @@ namespace TaobaoDecoration
             }
             run_html_code();
 
-            String html_clode = "<div  style=\"height:" + textBoxHeight.Text + "px;overflow:hidden;\">" +
+            return "<div  style=\"height:" + textBoxHeight.Text + "px;overflow:hidden;\">" +
             "       <div  style=\"padding-right:" + textBoxHoriOff.Text + "px;padding-left:" + textBoxHoriOff.Text + "px;padding-bottom:2px;overflow:hidden;width:" + (textBoxWidth.Text) + "px;background-color:" + backColor + ";\"> \r\n" +
             "       <table cellspacing=\"0\" cellpadding=\"0\" align=\"left\" border=\"0\">" +
             "        <tbody>" +
             "       <tr>" +
             getCode + "  </tr></tbody></table></div></div>  ";
-            return html_clode;
-
         }
         #endregion
 
@@ -552,40 +547,40 @@ namespace TaobaoDecoration
         private void run_html_code2()
         {
             getCode = "";
-            for (int i = 1; i <= ldr_num2; i++)
+            for (int i = 1; i <= picNum2; i++)
             {
-                Control[] sorceImg = tabPage2.Controls.Find("textBox2Pic" + i, false);
-                Control[] linkUrl = tabPage2.Controls.Find("textBox2Link" + i, false);
-                Control[] imgSell = tabPage2.Controls.Find("textBox2Sell" + i, false);
-                Control[] imgPrice = tabPage2.Controls.Find("textBox2Price" + i, false);
-                if (sorceImg.Length > 0 && linkUrl.Length > 0)
+                Control[] picBoxes = tabPage2.Controls.Find("textBox2Pic" + i, false);
+                Control[] linkBoxes = tabPage2.Controls.Find("textBox2Link" + i, false);
+                Control[] sellBoxes = tabPage2.Controls.Find("textBox2Sell" + i, false);
+                Control[] priceBoxes = tabPage2.Controls.Find("textBox2Price" + i, false);
+                if (picBoxes.Length > 0 && linkBoxes.Length > 0)
                 {//在图片后面增加自定义的样式<table align=\"left\">
-                    String ldrImages = "";
-                    if (i != ldr_num2)
+                    String marginStyle = "";
+                    if (i != picNum2)
                     {
-                        ldrImages = "margin-right:" + textBoxPicOff.Text + "px;";
+                        marginStyle = "margin-right:" + textBoxPicOff.Text + "px;";
                     }
                     //价格 和 商品链接
-                    String inputSellNum = "";
-                    String inputPriceNum = "";
+                    String sellHtml = "";
+                    String priceHtml = "";
                     if (checkBox2Sell.Checked)
                     {
-                        inputSellNum = "<span style=\"padding-right:20px;font-size:12px;float:right;color:#666;font-family:arial;\">已售: <strong>" + imgSell[0].Text + " </strong>件</span>";
+                        sellHtml = "<span style=\"padding-right:20px;font-size:12px;float:right;color:#666;font-family:arial;\">已售: <strong>" + sellBoxes[0].Text + " </strong>件</span>";
                     }
                     if (checkBox2Price.Checked)
                     {
-                        inputPriceNum = "RMB:" + imgPrice[0].Text + "";
+                        priceHtml = "RMB:" + priceBoxes[0].Text + "";
                     }
-                    String inputCData = "";
+                    String captionHtml = "";
 
                     if (checkBox2Price.Checked == true || checkBox2Sell.Checked == true)
                     {
-                        inputCData = "<h3 style=\"padding-right:9px;padding-left:9px;font-weight:normal;font-size:20px;padding-bottom:0px;width:" + textBox2PicWidth.Text + "px;color:#262627;line-height:30px;padding-top:0px;font-family:impact,arial;\">" + inputSellNum + inputPriceNum + "</h3>  ";
+                        captionHtml = "<h3 style=\"padding-right:9px;padding-left:9px;font-weight:normal;font-size:20px;padding-bottom:0px;width:" + textBox2PicWidth.Text + "px;color:#262627;line-height:30px;padding-top:0px;font-family:impact,arial;\">" + sellHtml + priceHtml + "</h3>  ";
                     }
 
-                    if (!sorceImg[0].Text.Equals(""))
+                    if (!picBoxes[0].Text.Equals(""))
                     {
-                        getCode = this.getCode + "<td><div style=\"display:inline;float:left;padding-top:2px;margin-bottom:2px;overflow:hidden;width:" + textBox2PicWidth.Text + "px;" + ldrImages + "\">\r\n<h1 style=\"float:left;width:" + textBox2PicWidth.Text + "px;\"><a href=\" " + linkUrl[0].Text + " \" target=\"_blank\" style=\"display:block;\"><img style=\"width:" + (textBox2PicWidth.Text) + "px;height:" + (textBox2PicHeight.Text) + "px;\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + sorceImg[0].Text + " \"></a></h1> " + inputCData + " </div></td> \r\n";
+                        getCode = this.getCode + "<td><div style=\"display:inline;float:left;padding-top:2px;margin-bottom:2px;overflow:hidden;width:" + textBox2PicWidth.Text + "px;" + marginStyle + "\">\r\n<h1 style=\"float:left;width:" + textBox2PicWidth.Text + "px;\"><a href=\" " + linkBoxes[0].Text + " \" target=\"_blank\" style=\"display:block;\"><img style=\"width:" + (textBox2PicWidth.Text) + "px;height:" + (textBox2PicHeight.Text) + "px;\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + picBoxes[0].Text + " \"></a></h1> " + captionHtml + " </div></td> \r\n";
                     }
                 }
             }
@@ -599,28 +594,28 @@ namespace TaobaoDecoration
                 // The row count typed by the user is applied when the mouse leaves the form or
                 // this box. Out-of-range or non-numeric input shows a message and puts the current
                 // count back.
-                int numTemp = int.Parse(textBoxPicNum.Text);
-                if (numTemp >= 2 && numTemp <= ldr_num1)
+                int typedCount = int.Parse(textBoxPicNum.Text);
+                if (typedCount >= 2 && typedCount <= MaxPicNum)
                 {
-                    if ((numTemp - ldr_num) > 0)
+                    if ((typedCount - picNum) > 0)
                     {
-                        add_ScaleImage(1, numTemp - ldr_num);
+                        add_ScaleImage(1, typedCount - picNum);
                     }
-                    else if (ldr_num - numTemp > 0)
+                    else if (picNum - typedCount > 0)
                     {
-                        add_ScaleImage(0, ldr_num - numTemp);
+                        add_ScaleImage(0, picNum - typedCount);
                     }
                 }
                 else
                 {
                     MessageBox.Show("亲，数值超过范围！");
-                    textBoxPicNum.Text = ldr_num + "";
+                    textBoxPicNum.Text = picNum + "";
                 }
             }
             catch
             {
                 MessageBox.Show("亲，输入格式错误");
-                textBoxPicNum.Text = ldr_num + "";
+                textBoxPicNum.Text = picNum + "";
             }
 
         }
@@ -634,13 +629,12 @@ namespace TaobaoDecoration
                 textBoxHeight.Text = (int.Parse(textBox2PicHeight.Text) + 40) + "";
             }
             run_html_code2();
-            String html_clode = "<div  style=\"height:" + textBoxHeight.Text + "px;overflow:hidden;\">" +
+            return "<div  style=\"height:" + textBoxHeight.Text + "px;overflow:hidden;\">" +
              "       <div  style=\"padding-right:" + textBoxHoriOff.Text + "px;padding-left:" + textBoxHoriOff.Text + "px;padding-bottom:2px;overflow:hidden;width:" + (textBoxWidth.Text) + "px;background-color:" + backColor + ";\"> \r\n" +
              "       <table cellspacing=\"0\" cellpadding=\"0\" align=\"left\" border=\"0\">" +
              "        <tbody>" +
              "       <tr>" +
              getCode + "  </tr></tbody></table></div></div>  ";
-            return html_clode;
         }
 
         private void textBoxWidth_MouseLeave(object sender, EventArgs e)
@@ -649,17 +643,17 @@ namespace TaobaoDecoration
             // their row count changes.
             try
             {
-                add_ScaleImage_SetWidth(ldr_num);
+                add_ScaleImage_SetWidth(picNum);
             }
             catch (FormatException) { }
         }
         #region  获取每个图片的宽度
-        private void add_ScaleImage2_SetWidth(int jlen)
+        private void add_ScaleImage2_SetWidth(int picCount)
         {
             // Same layout rule as add_ScaleImage_SetWidth: the total width, less the gaps between
             // pictures and the padding on both sides, is split evenly by integer division and the
             // remainder is dropped. Any non-numeric field throws FormatException.
-            textBox2PicWidth.Text = (((int.Parse(textBoxWidth.Text) - int.Parse(textBoxPicOff.Text) * (jlen - 1)) - (int.Parse(textBoxHoriOff.Text) * 2)) / jlen) + "";
+            textBox2PicWidth.Text = (((int.Parse(textBoxWidth.Text) - int.Parse(textBoxPicOff.Text) * (picCount - 1)) - (int.Parse(textBoxHoriOff.Text) * 2)) / picCount) + "";
         }
         #endregion
         #endregion
@@ -668,52 +662,52 @@ namespace TaobaoDecoration
         private void run_html_code3()
         {
             getCode = "";
-            for (int i = 1; i <= ldr_num3; i++)
+            for (int i = 1; i <= picNum3; i++)
             {
-                Control[] sorceImg = tabPage3.Controls.Find("textBox3Pic" + i, false);
-                Control[] linkUrl = tabPage3.Controls.Find("textBox3Link" + i, false);
-                Control[] imgSell = tabPage3.Controls.Find("textBox3Sell" + i, false);
-                Control[] imgPrice = tabPage3.Controls.Find("textBox3Price" + i, false);
-                if (sorceImg.Length > 0 && linkUrl.Length > 0)
+                Control[] picBoxes = tabPage3.Controls.Find("textBox3Pic" + i, false);
+                Control[] linkBoxes = tabPage3.Controls.Find("textBox3Link" + i, false);
+                Control[] sellBoxes = tabPage3.Controls.Find("textBox3Sell" + i, false);
+                Control[] priceBoxes = tabPage3.Controls.Find("textBox3Price" + i, false);
+                if (picBoxes.Length > 0 && linkBoxes.Length > 0)
                 {//在图片后面增加自定义的样式<table align=\"left\">
-                    String ldrImages = "";
-                    if (i != ldr_num3)
+                    String marginStyle = "";
+                    if (i != picNum3)
                     {
-                        ldrImages = "margin-right:" + textBoxPicOff.Text + "px;";
+                        marginStyle = "margin-right:" + textBoxPicOff.Text + "px;";
                     }
 
                     //价格 和 商品链接
-                    String inputSellNum = "";
-                    String inputPriceNum = "";
+                    String sellHtml = "";
+                    String priceHtml = "";
                     if (checkBox3Sell.Checked)
                     {
-                        inputSellNum = "<span style=\"padding-right:20px;font-size:12px;float:right;color:#666;font-family:arial;\">已售: <strong>" + imgSell[0].Text + " </strong>件</span>";
+                        sellHtml = "<span style=\"padding-right:20px;font-size:12px;float:right;color:#666;font-family:arial;\">已售: <strong>" + sellBoxes[0].Text + " </strong>件</span>";
                     }
                     if (checkBox3Price.Checked)
                     {
-                        inputPriceNum = "RMB:" + imgPrice[0].Text + "";
+                        priceHtml = "RMB:" + priceBoxes[0].Text + "";
                     }
 
-                    String inputCData = "";
+                    String captionHtml = "";
                     if (checkBox3Price.Checked == true || checkBox3Sell.Checked == true)
                     {
-                        inputCData = "<h3 style=\"padding-right:9px;padding-left:9px;font-weight:normal;font-size:20px;padding-bottom:0px;width:" + textBox3PicWidth.Text + "px;color:#262627;line-height:30px;padding-top:0px;font-family:impact,arial;\">" + inputSellNum + inputPriceNum + "</h3>  ";
+                        captionHtml = "<h3 style=\"padding-right:9px;padding-left:9px;font-weight:normal;font-size:20px;padding-bottom:0px;width:" + textBox3PicWidth.Text + "px;color:#262627;line-height:30px;padding-top:0px;font-family:impact,arial;\">" + sellHtml + priceHtml + "</h3>  ";
                     }
 
-                    if (!sorceImg[0].Text.Equals(""))
+                    if (!picBoxes[0].Text.Equals(""))
                     {
-                        getCode = this.getCode + "<td><div style=\"display:inline;float:left;padding-top:2px;margin-bottom:2px;overflow:hidden;width:" + textBox3PicWidth.Text + "px;" + ldrImages + "\">\r\n<h1 style=\"float:left;width:" + textBox3PicWidth.Text + "px;\"><a href=\" " + linkUrl[0].Text + " \" target=\"_blank\" style=\"display:block;\"><img style=\"width:" + (textBox3PicWidth.Text) + "px;height:" + (textBox3PicHeight.Text) + "px;\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + sorceImg[0].Text + " \"></a></h1> " + inputCData + " </div></td> \r\n";
+                        getCode = this.getCode + "<td><div style=\"display:inline;float:left;padding-top:2px;margin-bottom:2px;overflow:hidden;width:" + textBox3PicWidth.Text + "px;" + marginStyle + "\">\r\n<h1 style=\"float:left;width:" + textBox3PicWidth.Text + "px;\"><a href=\" " + linkBoxes[0].Text + " \" target=\"_blank\" style=\"display:block;\"><img style=\"width:" + (textBox3PicWidth.Text) + "px;height:" + (textBox3PicHeight.Text) + "px;\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + picBoxes[0].Text + " \"></a></h1> " + captionHtml + " </div></td> \r\n";
                     }
                 }
             }
         }
 
         #region  获取每个图片的宽度
-        private void add_ScaleImage3_SetWidth(int jlen)
+        private void add_ScaleImage3_SetWidth(int picCount)
         {
             // Same layout rule as add_ScaleImage_SetWidth, applied to the third screen's picture
             // width.
-            textBox3PicWidth.Text = (((int.Parse(textBoxWidth.Text) - int.Parse(textBoxPicOff.Text) * (jlen - 1)) - (int.Parse(textBoxHoriOff.Text) * 2)) / jlen) + "";
+            textBox3PicWidth.Text = (((int.Parse(textBoxWidth.Text) - int.Parse(textBoxPicOff.Text) * (picCount - 1)) - (int.Parse(textBoxHoriOff.Text) * 2)) / picCount) + "";
         }
         #endregion
 
@@ -726,13 +720,12 @@ namespace TaobaoDecoration
                 textBoxHeight.Text = (int.Parse(textBox3PicHeight.Text) + 40) + "";
             }
             run_html_code3();
-            String html_clode = "<div  style=\"height:" + textBoxHeight.Text + "px;overflow:hidden;\">" +
+            return "<div  style=\"height:" + textBoxHeight.Text + "px;overflow:hidden;\">" +
             "       <div  style=\"padding-right:" + textBoxHoriOff.Text + "px;padding-left:" + textBoxHoriOff.Text + "px;padding-bottom:2px;overflow:hidden;width:" + (textBoxWidth.Text) + "px;background-color:" + backColor + ";\"> \r\n" +
             "       <table cellspacing=\"0\" cellpadding=\"0\" align=\"left\" border=\"0\">" +
             "        <tbody>" +
             "       <tr>" +
             getCode + "  </tr></tbody></table></div></div>  ";
-            return html_clode;
         }
         #endregion
 
@@ -742,36 +735,35 @@ namespace TaobaoDecoration
         /// padding) / n, using integer division. For example, 950, a gap of 5, padding of 2 and n =
         /// 4 give (950 - 15 - 4) / 4 = 931 / 4 = 232, which is the designer default.
         /// </summary>
-        private void add_ScaleImage_SetWidth(int jlen)
+        private void add_ScaleImage_SetWidth(int picCount)
         {
-            // jlen is the picture count. The callers only pass counts of 2 or more, so the
-            // division never sees zero.
-            textBoxPicWidth.Text = (((int.Parse(textBoxWidth.Text) - int.Parse(textBoxPicOff.Text) * (jlen - 1)) - (int.Parse(textBoxHoriOff.Text) * 2)) / jlen) + "";
+            // The callers only pass picture counts of 2 or more, so the division never sees
+            // zero.
+            textBoxPicWidth.Text = (((int.Parse(textBoxWidth.Text) - int.Parse(textBoxPicOff.Text) * (picCount - 1)) - (int.Parse(textBoxHoriOff.Text) * 2)) / picCount) + "";
         }
         #endregion
 
-        private void preview_btn_click()
+        private void build_page_code()
         {
-            String MulBanner = "";
-            String MulBanner2 = "";
-            String MulBanner3 = "";
+            String screen3Html = "";
+            String screen2Html = "";
+            String screen1Html = "";
             // get_html_code runs before get_html_code2 and get_html_code3. Each of them may raise
             // the shared total height, so the later screens see the value left by the earlier
             // ones.
             if (checkBoxSrc1.Checked)
             {
-                // Screen 1 goes into MulBanner3 and screen 3 into MulBanner. They are joined as
-                // MulBanner3 + MulBanner2 + MulBanner, so the output order is still screen 1, 2,
-                // 3.
-                MulBanner3 = " <li><div><ul><li>  \r\n" + this.get_html_code() + "</li></ul></div> </li> \r\n";
+                // The screens are joined as screen1Html + screen2Html + screen3Html, so the output
+                // order is screen 1, 2, 3.
+                screen1Html = " <li><div><ul><li>  \r\n" + this.get_html_code() + "</li></ul></div> </li> \r\n";
             }
             if (checkBoxSrc2.Checked)
             {
-                MulBanner2 = " <li><div><ul><li>  \r\n" + this.get_html_code2() + "</li></ul></div> </li> \r\n";
+                screen2Html = " <li><div><ul><li>  \r\n" + this.get_html_code2() + "</li></ul></div> </li> \r\n";
             }
             if (checkBoxSrc3.Checked)
             {
-                MulBanner = " <li><div><ul><li>  \r\n" + this.get_html_code3() + "</li></ul></div> </li> \r\n";
+                screen3Html = " <li><div><ul><li>  \r\n" + this.get_html_code3() + "</li></ul></div> </li> \r\n";
             }
             String layerClass = "";
             if (radioBtnTmall.Checked) //sn-simple-logo  footer-more-trigger
@@ -782,41 +774,33 @@ namespace TaobaoDecoration
             {
                 layerClass = "footer-more-trigger";
             }
-            string ccName = "weltavik";
-            DateTime time = System.DateTime.Now;
             // These class names carry the current time down to the second, so code generated at
             // different moments gets different class names. The trigger, content and nav classes
             // below must match the names used in data-widget-config.
-            string getTriggerName = ccName + time.ToString("yyyyMMddHHmmss") + "trigger"; //列表名称
-            string ccName2 = "carousel";
-            DateTime time2 = System.DateTime.Now;
-            string contentName = ccName2 + time2.ToString("yyyyMMddHHmmss") + "content"; //Content名称
+            string triggerName = "weltavik" + System.DateTime.Now.ToString("yyyyMMddHHmmss") + "trigger"; //列表名称
+            string contentName = "carousel" + System.DateTime.Now.ToString("yyyyMMddHHmmss") + "content"; //Content名称
 
-            string ccName3 = "carousel";
-            DateTime time3 = System.DateTime.Now;
-            string navName = ccName3 + time3.ToString("yyyyMMddHHmmss") + "trigger"; //Nav名称
+            string navName = "carousel" + System.DateTime.Now.ToString("yyyyMMddHHmmss") + "trigger"; //Nav名称
 
-            string ccName4 = "weltavik-" + "taobao-com-";
-            DateTime time4 = System.DateTime.Now;
-            string tabContent = ccName4 + time4.ToString("yyMMddHHmmss") + "Tabs";
+            string tabContent = "weltavik-taobao-com-" + System.DateTime.Now.ToString("yyMMddHHmmss") + "Tabs";
 
-            String img_biddBgNav = "<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'." + getTriggerName + "','align':{'node':'." + getTriggerName + "','offset':[-400,0],'points':['cc','cc']}}\" data-widget-type=\"Popup\" style=\"display:none;\">\r\n" +
+            String arrowsHtml = "<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'." + triggerName + "','align':{'node':'." + triggerName + "','offset':[-400,0],'points':['cc','cc']}}\" data-widget-type=\"Popup\" style=\"display:none;\">\r\n" +
             "<div class=\"prev\" style=\"font-size:100px;cursor:pointer;color:#FF0000;\"><img data-ks-lazyload=\" "+textBoxLeft.Text +" \" /></div></div>\r\n" +
-            "<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'." + getTriggerName + "','align':{'node':'." + getTriggerName + "','offset':[400,0],'points':['cc','cc']}}\" data-widget-type=\"Popup\" style=\"display:none;\">\r\n" +
+            "<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'." + triggerName + "','align':{'node':'." + triggerName + "','offset':[400,0],'points':['cc','cc']}}\" data-widget-type=\"Popup\" style=\"display:none;\">\r\n" +
             "<div class=\"next\" style=\"font-size:100px;cursor:pointer;color:#FF0000;\"><img data-ks-lazyload=\"  " + textBoxRight.Text + "  \" /></div></div>\r\n";
 
-            // The result is stored in fileUrl rather than returned. buttonFSGetCode_Click and
+            // The result is stored in pageCode rather than returned. buttonFSGetCode_Click and
             // btnView_Click read it right after this call.
-            fileUrl = "<div class=\"J_TWidget\" data-widget-config=\"{'effect': 'fade', 'circular': true ,'contentCls':'" + tabContent + "'}\" data-widget-type=\"Tabs\" style=\"height:" + textBoxHeight.Text + "px;overflow:hidden;\">\r\n" +
+            pageCode = "<div class=\"J_TWidget\" data-widget-config=\"{'effect': 'fade', 'circular': true ,'contentCls':'" + tabContent + "'}\" data-widget-type=\"Tabs\" style=\"height:" + textBoxHeight.Text + "px;overflow:hidden;\">\r\n" +
            "<div class=\"" + tabContent + "\" style=\"height:" + textBoxHeight.Text + "px;\">\r\n" +
             "<div class=\"" + layerClass + "\" style=\"width:" + (textBoxWidth.Text) + "px;height:" + (textBoxHeight.Text) + "px;top:auto;padding:0px;border:none;left:50%;\">\r\n" +
             "<div class=\"" + layerClass + "\" style=\"width:" + (textBoxWidth.Text) + "px;height:" + (textBoxHeight.Text) + "px;padding:0px;border:none;left:-50%;\">\r\n" +
-            "<div data-widget-config=\"{'contentCls': '" + contentName + "','navCls': '" + navName + "','effect': '" + cartoonArry[comboBoxCartoon.SelectedIndex] + "','prevBtnCls':'prev','nextBtnCls':'next','autoplay': true,'viewSize':[" + (textBoxWidth.Text) + "],'circular': true,'interval':" + textBoxInterval.Text + "}\" data-widget-type=\"Carousel\" class=\"J_TWidget\">\r\n" +
-             img_biddBgNav +
-            "<div style=\"height:" + textBoxHeight.Text + "px;width:" + (textBoxWidth.Text) + "px;overflow:hidden;padding:0px;margin:0px;\" class=\"" + getTriggerName + "\">\r\n" +
+            "<div data-widget-config=\"{'contentCls': '" + contentName + "','navCls': '" + navName + "','effect': '" + cartoonArray[comboBoxCartoon.SelectedIndex] + "','prevBtnCls':'prev','nextBtnCls':'next','autoplay': true,'viewSize':[" + (textBoxWidth.Text) + "],'circular': true,'interval':" + textBoxInterval.Text + "}\" data-widget-type=\"Carousel\" class=\"J_TWidget\">\r\n" +
+             arrowsHtml +
+            "<div style=\"height:" + textBoxHeight.Text + "px;width:" + (textBoxWidth.Text) + "px;overflow:hidden;padding:0px;margin:0px;\" class=\"" + triggerName + "\">\r\n" +
             "<ul class=\"" + contentName + "\" style=\"height:" + textBoxHeight.Text + "px;width:" + (textBoxWidth.Text) + "px;padding:0px;margin:0px;\">\r\n" +
             //loopImg
-            MulBanner3 + MulBanner2 + MulBanner +
+            screen1Html + screen2Html + screen3Html +
             //end
             "</ul></div>\r\n" +
             "<div class=\"" + layerClass + "\" style=\"padding:0px;border:none;left:50%;\">\r\n" +
@@ -858,25 +842,23 @@ namespace TaobaoDecoration
             {
                 try
                 {
-                    preview_btn_click();
+                    build_page_code();
                 }
                 catch (FormatException)
                 {
                     MessageBox.Show("亲，输入格式错误");
                     return;
                 }
-                PageHelper shopCode = new PageHelper();
                 // The lazy-load conversion is applied to the whole page snippet before the
                 // optional base-shop wrapping.
-                fileUrl = shopCode.ConvertLazyImages(fileUrl);
+                pageCode = new PageHelper().ConvertLazyImages(pageCode);
 
                 //如果是最基础版自动设置
                 if (radioBtnBaseShop.Checked)
                 {
-                    PageHelper textCode = new PageHelper();
                     try
                     {
-                        fileUrl = textCode.BuildTabWidget(fileUrl, textBoxHeight.Text);
+                        pageCode = new PageHelper().BuildTabWidget(pageCode, textBoxHeight.Text);
                     }
                     catch (FormatException)
                     {
@@ -889,7 +871,7 @@ namespace TaobaoDecoration
                 {
                     // Clipboard.SetText throws when the clipboard is busy or the text is empty. In
                     // either case the message asks the user to clear the clipboard.
-                    Clipboard.SetText(fileUrl);
+                    Clipboard.SetText(pageCode);
                     MessageBox.Show("亲，已自动复制到剪贴板~", "成功");
                 }
                 catch (Exception e1)
@@ -905,54 +887,54 @@ namespace TaobaoDecoration
 
         #region 动态获取图片列表--第一屏
         /// <summary>
-        /// inde == 1 appends jlen rows; any other value removes jlen rows from the end. Both paths
-        /// keep ldr_num, textBoxPicNum and the control names consistent, then recompute the picture
+        /// mode == 1 appends count rows; any other value removes count rows from the end. Both paths
+        /// keep picNum, textBoxPicNum and the control names consistent, then recompute the picture
         /// width.
         /// </summary>
-        private void add_ScaleImage(int inde, int jlen)
+        private void add_ScaleImage(int mode, int count)
         {
             // 如果没有设置添加数量就退出
-            if (jlen < 1)
+            if (count < 1)
                 return;
 
             // 首先获取用户设置的数量，然后读取该数
-            if (inde == 1)
+            if (mode == 1)
             {
-                for (int i = 0; i < jlen; i++)
+                for (int i = 0; i < count; i++)
                 {
                     // 循环创建并设置文本框的各项属性 
-                    textBoxPicNum.Text = (++ldr_num) + "";
+                    textBoxPicNum.Text = (++picNum) + "";
                     TextBox pic = new TextBox();//图片
                     pic.Name = "textBoxPic" + textBoxPicNum.Text;
                     // Rows are spaced 28 px apart, counted from row 1. For example, the fifth
                     // picture box lands at Y = 118 - 5 + 28 * 4 = 225.
-                    pic.Location = new System.Drawing.Point(textBoxPic1.Location.X, (textBoxPic1.Location.Y - 5) + (28 * (ldr_num - 1)));
+                    pic.Location = new System.Drawing.Point(textBoxPic1.Location.X, (textBoxPic1.Location.Y - 5) + (28 * (picNum - 1)));
                     pic.Size = textBoxPic1.Size;
 
 
                     Label index = new Label();//排序ID
                     index.Name = "labelPicIndex" + textBoxPicNum.Text;
-                    index.Location = new System.Drawing.Point(labelPicIndex1.Location.X, (labelPicIndex1.Location.Y - 10) + (28 * (ldr_num - 1)));
+                    index.Location = new System.Drawing.Point(labelPicIndex1.Location.X, (labelPicIndex1.Location.Y - 10) + (28 * (picNum - 1)));
                     // The row number is shown with two digits, for example "05", matching the
                     // designer labels 01 to 04.
-                    index.Text = ldr_num.ToString().PadLeft(2, '0');
+                    index.Text = picNum.ToString().PadLeft(2, '0');
                     index.Size = labelPicIndex1.Size;
 
                     TextBox link = new TextBox();//链接
                     link.Size = textBoxLink1.Size;
                     link.Name = "textBoxLink" + textBoxPicNum.Text;
-                    link.Location = new System.Drawing.Point(textBoxLink1.Location.X, (textBoxLink1.Location.Y - 5) + (28 * (ldr_num - 1)));
+                    link.Location = new System.Drawing.Point(textBoxLink1.Location.X, (textBoxLink1.Location.Y - 5) + (28 * (picNum - 1)));
 
 
                     TextBox sell = new TextBox();//销量
                     sell.Size = textBoxSell1.Size;
                     sell.Name = "textBoxSell" + textBoxPicNum.Text;
-                    sell.Location = new System.Drawing.Point(textBoxSell1.Location.X, (textBoxSell1.Location.Y - 5) + (28 * (ldr_num - 1)));
+                    sell.Location = new System.Drawing.Point(textBoxSell1.Location.X, (textBoxSell1.Location.Y - 5) + (28 * (picNum - 1)));
 
                     TextBox price = new TextBox();//价格
                     price.Size = textBoxPrice1.Size;
                     price.Name = "textBoxPrice" + textBoxPicNum.Text;
-                    price.Location = new System.Drawing.Point(textBoxPrice1.Location.X, (textBoxPrice1.Location.Y - 5) + (28 * (ldr_num - 1)));
+                    price.Location = new System.Drawing.Point(textBoxPrice1.Location.X, (textBoxPrice1.Location.Y - 5) + (28 * (picNum - 1)));
 
                     // 最后将控件添加到窗体上  
                     tabPage1.Controls.Add(index);
@@ -965,14 +947,14 @@ namespace TaobaoDecoration
             else
             {
                 // 如果设定为删除项目则根据标签上的数量值来进行删除
-                for (int i = 0; i < jlen; i++)
+                for (int i = 0; i < count; i++)
                 {
                     foreach (Control idx in tabPage1.Controls)
                     {
 
                         // Only controls whose names end in the current count are removed, so rows
                         // always disappear from the bottom up.
-                        if (idx.Name == "labelPicIndex" + ldr_num)
+                        if (idx.Name == "labelPicIndex" + picNum)
                         {
                             tabPage1.Controls.Remove(idx);
                             idx.Dispose();
@@ -980,51 +962,51 @@ namespace TaobaoDecoration
                     }
                     foreach (Control pic in tabPage1.Controls)
                     {
-                        if (pic.Name == "textBoxPic" + ldr_num)
+                        if (pic.Name == "textBoxPic" + picNum)
                         {
                             tabPage1.Controls.Remove(pic);
                         }
                     }
                     foreach (Control link in tabPage1.Controls)
                     {
-                        if (link.Name == "textBoxLink" + ldr_num)
+                        if (link.Name == "textBoxLink" + picNum)
                         {
                             tabPage1.Controls.Remove(link);
                         }
                     }
                     foreach (Control sell in tabPage1.Controls)
                     {
-                        if (sell.Name == "textBoxSell" + ldr_num)
+                        if (sell.Name == "textBoxSell" + picNum)
                         {
                             tabPage1.Controls.Remove(sell);
                         }
                     }
                     foreach (Control price in tabPage1.Controls)
                     {
-                        if (price.Name == "textBoxPrice" + ldr_num)
+                        if (price.Name == "textBoxPrice" + picNum)
                         {
                             tabPage1.Controls.Remove(price);
                         }
                     }
                     // The count drops after each row's controls are removed, so the next pass
                     // targets the row above.
-                    ldr_num--;
+                    picNum--;
                 }
                 // The text box is updated once at the end. On the add path it is updated for every
                 // row, because the new names depend on it.
-                textBoxPicNum.Text = ldr_num + "";
+                textBoxPicNum.Text = picNum + "";
             }
             // Adding or removing rows always resets the picture width to the evenly split value
             // and overwrites any width the user typed.
-            add_ScaleImage_SetWidth(ldr_num);
+            add_ScaleImage_SetWidth(picNum);
         }
         #endregion
 
         #region    增加图片操作第一屏
         private void buttonAdd_Click(object sender, EventArgs e)
         {
-            // Together with buttonSub_Click, this keeps ldr_num within 2..ldr_num1.
-            if (ldr_num >= ldr_num1)
+            // Together with buttonSub_Click, this keeps picNum within 2..MaxPicNum.
+            if (picNum >= MaxPicNum)
             {
                 MessageBox.Show("亲,不建议再增加了.");
                 return;
@@ -1038,7 +1020,7 @@ namespace TaobaoDecoration
         #region    减少图片操作第一屏
         private void buttonSub_Click(object sender, EventArgs e)
         {
-            if (ldr_num <= 2)
+            if (picNum <= 2)
             {
                 MessageBox.Show("亲,数目不能小于2!");
                 return;
@@ -1051,84 +1033,84 @@ namespace TaobaoDecoration
         private void buttonClear_Click(object sender, EventArgs e)
         {
             // Only the selected tab page is cleared. Any other page falls into the screen 3 branch.
-            TabPage index = tabControl1.SelectedTab;
-            if (index == tabPage1)
+            TabPage selectedTab = tabControl1.SelectedTab;
+            if (selectedTab == tabPage1)
             {
 
 
-                for (int i = 1; i <= ldr_num; i++)
+                for (int i = 1; i <= picNum; i++)
                 {
-                    Control[] mulImg = tabPage1.Controls.Find("textBoxPic" + i, false);
-                    Control[] mulUrl = tabPage1.Controls.Find("textBoxLink" + i, false);
-                    Control[] mulTitle = tabPage1.Controls.Find("textBoxSell" + i, false);
-                    Control[] mulPrice = tabPage1.Controls.Find("textBoxPrice" + i, false);
-                    if (mulUrl.Length > 0)
+                    Control[] picBoxes = tabPage1.Controls.Find("textBoxPic" + i, false);
+                    Control[] linkBoxes = tabPage1.Controls.Find("textBoxLink" + i, false);
+                    Control[] sellBoxes = tabPage1.Controls.Find("textBoxSell" + i, false);
+                    Control[] priceBoxes = tabPage1.Controls.Find("textBoxPrice" + i, false);
+                    if (linkBoxes.Length > 0)
                     {
-                        mulUrl[0].Text = "";
+                        linkBoxes[0].Text = "";
                     }
-                    if (mulImg.Length > 0)
+                    if (picBoxes.Length > 0)
                     {
-                        mulImg[0].Text = "";
+                        picBoxes[0].Text = "";
                     }
-                    if (mulTitle.Length > 0)
+                    if (sellBoxes.Length > 0)
                     {
-                        mulTitle[0].Text = "";
+                        sellBoxes[0].Text = "";
                     }
-                    if (mulPrice.Length > 0)
+                    if (priceBoxes.Length > 0)
                     {
-                        mulPrice[0].Text = "";
+                        priceBoxes[0].Text = "";
                     }
                 }
             }
-            else if (index == tabPage2)
+            else if (selectedTab == tabPage2)
             {
-                for (int i = 1; i <= ldr_num2; i++)
+                for (int i = 1; i <= picNum2; i++)
                 {
-                    Control[] mulImg = tabPage2.Controls.Find("textBox2Pic" + i, false);
-                    Control[] mulUrl = tabPage2.Controls.Find("textBox2Link" + i, false);
-                    Control[] mulTitle = tabPage2.Controls.Find("textBox2Sell" + i, false);
-                    Control[] mulPrice = tabPage2.Controls.Find("textBox2Price" + i, false);
-                    if (mulUrl.Length > 0)
+                    Control[] picBoxes = tabPage2.Controls.Find("textBox2Pic" + i, false);
+                    Control[] linkBoxes = tabPage2.Controls.Find("textBox2Link" + i, false);
+                    Control[] sellBoxes = tabPage2.Controls.Find("textBox2Sell" + i, false);
+                    Control[] priceBoxes = tabPage2.Controls.Find("textBox2Price" + i, false);
+                    if (linkBoxes.Length > 0)
                     {
-                        mulUrl[0].Text = "";
+                        linkBoxes[0].Text = "";
                     }
-                    if (mulImg.Length > 0)
+                    if (picBoxes.Length > 0)
                     {
-                        mulImg[0].Text = "";
+                        picBoxes[0].Text = "";
                     }
-                    if (mulTitle.Length > 0)
+                    if (sellBoxes.Length > 0)
                     {
-                        mulTitle[0].Text = "";
+                        sellBoxes[0].Text = "";
                     }
-                    if (mulPrice.Length > 0)
+                    if (priceBoxes.Length > 0)
                     {
-                        mulPrice[0].Text = "";
+                        priceBoxes[0].Text = "";
                     }
                 }
             }
             else
             {
-                for (int i = 1; i <= ldr_num3; i++)
+                for (int i = 1; i <= picNum3; i++)
                 {
-                    Control[] mulImg = tabPage3.Controls.Find("textBox3Pic" + i, false);
-                    Control[] mulUrl = tabPage3.Controls.Find("textBox3Link" + i, false);
-                    Control[] mulTitle = tabPage3.Controls.Find("textBox3Sell" + i, false);
-                    Control[] mulPrice = tabPage3.Controls.Find("textBox3Price" + i, false);
-                    if (mulUrl.Length > 0)
+                    Control[] picBoxes = tabPage3.Controls.Find("textBox3Pic" + i, false);
+                    Control[] linkBoxes = tabPage3.Controls.Find("textBox3Link" + i, false);
+                    Control[] sellBoxes = tabPage3.Controls.Find("textBox3Sell" + i, false);
+                    Control[] priceBoxes = tabPage3.Controls.Find("textBox3Price" + i, false);
+                    if (linkBoxes.Length > 0)
                     {
-                        mulUrl[0].Text = "";
+                        linkBoxes[0].Text = "";
                     }
-                    if (mulImg.Length > 0)
+                    if (picBoxes.Length > 0)
                     {
-                        mulImg[0].Text = "";
+                        picBoxes[0].Text = "";
                     }
-                    if (mulTitle.Length > 0)
+                    if (sellBoxes.Length > 0)
                     {
-                        mulTitle[0].Text = "";
+                        sellBoxes[0].Text = "";
                     }
-                    if (mulPrice.Length > 0)
+                    if (priceBoxes.Length > 0)
                     {
-                        mulPrice[0].Text = "";
+                        priceBoxes[0].Text = "";
                     }
                 }
             }
@@ -1148,12 +1130,12 @@ namespace TaobaoDecoration
         private void labelClearPic_Click(object sender, EventArgs e)
         {
             // Clears only the picture addresses. Links, sales and prices stay.
-            for (int i = 1; i <= ldr_num; i++)
+            for (int i = 1; i <= picNum; i++)
             {
-                Control[] mulImg = tabPage1.Controls.Find("textBoxPic" + i, false);
-                if (mulImg.Length > 0)
+                Control[] picBoxes = tabPage1.Controls.Find("textBoxPic" + i, false);
+                if (picBoxes.Length > 0)
                 {
-                    mulImg[0].Text = "";
+                    picBoxes[0].Text = "";
                 }
             }
         }
@@ -1164,7 +1146,7 @@ namespace TaobaoDecoration
         {
             try
             {
-                preview_btn_click();
+                build_page_code();
             }
             catch (FormatException)
             {
@@ -1175,61 +1157,59 @@ namespace TaobaoDecoration
             {
                 // The second argument chooses the preview mode for the 990 template. Otherwise the
                 // default preview is used.
-                Preview preview_form = new Preview(fileUrl, "tmall");
-                preview_form.ShowDialog();
+                new Preview(pageCode, "tmall").ShowDialog();
             }
             else
             {
-                Preview preview_form = new Preview(fileUrl);
-                preview_form.ShowDialog();
+                new Preview(pageCode).ShowDialog();
             }
         }
 
         #region 动态获取图片列表--第二屏
         /// <summary>
-        /// Same add/remove rules as add_ScaleImage, using tabPage2, ldr_num2 and the "textBox2…" /
+        /// Same add/remove rules as add_ScaleImage, using tabPage2, picNum2 and the "textBox2…" /
         /// "label2PicIndex" names.
         /// </summary>
-        private void add_ScaleImage2(int inde, int jlen)
+        private void add_ScaleImage2(int mode, int count)
         {
             // 如果没有设置添加数量就退出
-            if (jlen < 1)
+            if (count < 1)
                 return;
 
             // 首先获取用户设置的数量，然后读取该数
-            if (inde == 1)
+            if (mode == 1)
             {
-                for (int i = 0; i < jlen; i++)
+                for (int i = 0; i < count; i++)
                 {
                     // 循环创建并设置文本框的各项属性 
-                    textBox2PicNum.Text = (++ldr_num2) + "";
+                    textBox2PicNum.Text = (++picNum2) + "";
                     TextBox pic = new TextBox();//图片
                     pic.Name = "textBox2Pic" + textBox2PicNum.Text;
-                    pic.Location = new System.Drawing.Point(textBox2Pic1.Location.X, (textBox2Pic1.Location.Y - 5) + (28 * (ldr_num2 - 1)));
+                    pic.Location = new System.Drawing.Point(textBox2Pic1.Location.X, (textBox2Pic1.Location.Y - 5) + (28 * (picNum2 - 1)));
                     pic.Size = textBox2Pic1.Size;
 
 
                     Label index = new Label();//排序ID
                     index.Name = "label2PicIndex" + textBox2PicNum.Text;
-                    index.Location = new System.Drawing.Point(label2PicIndex1.Location.X, (label2PicIndex1.Location.Y - 10) + (28 * (ldr_num2 - 1)));
-                    index.Text = ldr_num2.ToString().PadLeft(2, '0');
+                    index.Location = new System.Drawing.Point(label2PicIndex1.Location.X, (label2PicIndex1.Location.Y - 10) + (28 * (picNum2 - 1)));
+                    index.Text = picNum2.ToString().PadLeft(2, '0');
                     index.Size = label2PicIndex1.Size;
 
                     TextBox link = new TextBox();//链接
                     link.Size = textBox2Link1.Size;
                     link.Name = "textBox2Link" + textBox2PicNum.Text;
-                    link.Location = new System.Drawing.Point(textBox2Link1.Location.X, (textBox2Link1.Location.Y - 5) + (28 * (ldr_num2 - 1)));
+                    link.Location = new System.Drawing.Point(textBox2Link1.Location.X, (textBox2Link1.Location.Y - 5) + (28 * (picNum2 - 1)));
 
 
                     TextBox sell = new TextBox();//销量
                     sell.Size = textBox2Sell1.Size;
                     sell.Name = "textBox2Sell" + textBox2PicNum.Text;
-                    sell.Location = new System.Drawing.Point(textBox2Sell1.Location.X, (textBox2Sell1.Location.Y - 5) + (28 * (ldr_num2 - 1)));
+                    sell.Location = new System.Drawing.Point(textBox2Sell1.Location.X, (textBox2Sell1.Location.Y - 5) + (28 * (picNum2 - 1)));
 
                     TextBox price = new TextBox();//价格
                     price.Size = textBox2Price1.Size;
                     price.Name = "textBox2Price" + textBox2PicNum.Text;
-                    price.Location = new System.Drawing.Point(textBox2Price1.Location.X, (textBox2Price1.Location.Y - 5) + (28 * (ldr_num2 - 1)));
+                    price.Location = new System.Drawing.Point(textBox2Price1.Location.X, (textBox2Price1.Location.Y - 5) + (28 * (picNum2 - 1)));
 
                     // 最后将控件添加到窗体上  
                     tabPage2.Controls.Add(index);
@@ -1242,12 +1222,12 @@ namespace TaobaoDecoration
             else
             {
                 // 如果设定为删除项目则根据标签上的数量值来进行删除
-                for (int i = 0; i < jlen; i++)
+                for (int i = 0; i < count; i++)
                 {
                     foreach (Control idx in tabPage2.Controls)
                     {
 
-                        if (idx.Name == "label2PicIndex" + ldr_num2)
+                        if (idx.Name == "label2PicIndex" + picNum2)
                         {
                             tabPage2.Controls.Remove(idx);
                             idx.Dispose();
@@ -1255,42 +1235,42 @@ namespace TaobaoDecoration
                     }
                     foreach (Control pic in tabPage2.Controls)
                     {
-                        if (pic.Name == "textBox2Pic" + ldr_num2)
+                        if (pic.Name == "textBox2Pic" + picNum2)
                         {
                             tabPage2.Controls.Remove(pic);
                         }
                     }
                     foreach (Control link in tabPage2.Controls)
                     {
-                        if (link.Name == "textBox2Link" + ldr_num2)
+                        if (link.Name == "textBox2Link" + picNum2)
                         {
                             tabPage2.Controls.Remove(link);
                         }
                     }
                     foreach (Control sell in tabPage2.Controls)
                     {
-                        if (sell.Name == "textBox2Sell" + ldr_num2)
+                        if (sell.Name == "textBox2Sell" + picNum2)
                         {
                             tabPage2.Controls.Remove(sell);
                         }
                     }
                     foreach (Control price in tabPage2.Controls)
                     {
-                        if (price.Name == "textBox2Price" + ldr_num2)
+                        if (price.Name == "textBox2Price" + picNum2)
                         {
                             tabPage2.Controls.Remove(price);
                         }
                     }
-                    ldr_num2--;
+                    picNum2--;
                 }
-                textBox2PicNum.Text = ldr_num2 + "";
+                textBox2PicNum.Text = picNum2 + "";
             }
-            add_ScaleImage2_SetWidth(ldr_num2);
+            add_ScaleImage2_SetWidth(picNum2);
         }
 
         private void btn2Sub_Click(object sender, EventArgs e)
         {
-            if (ldr_num2 <= 2)
+            if (picNum2 <= 2)
             {
                 MessageBox.Show("亲,数目不能小于2!");
                 return;
@@ -1301,7 +1281,7 @@ namespace TaobaoDecoration
 
         private void btn2Add_Click(object sender, EventArgs e)
         {
-            if (ldr_num2 >= ldr_num1)
+            if (picNum2 >= MaxPicNum)
             {
                 MessageBox.Show("亲，该版本不能在增加了.");
                 return;
@@ -1311,49 +1291,49 @@ namespace TaobaoDecoration
 
         #region 动态获取图片列表--第三屏
         /// <summary>
-        /// Same add/remove rules as add_ScaleImage, using tabPage3, ldr_num3 and the "textBox3…" /
+        /// Same add/remove rules as add_ScaleImage, using tabPage3, picNum3 and the "textBox3…" /
         /// "label3PicIndex" names.
         /// </summary>
-        private void add_ScaleImage3(int inde, int jlen)
+        private void add_ScaleImage3(int mode, int count)
         {
             // 如果没有设置添加数量就退出
-            if (jlen < 1)
+            if (count < 1)
                 return;
 
             // 首先获取用户设置的数量，然后读取该数
-            if (inde == 1)
+            if (mode == 1)
             {
-                for (int i = 0; i < jlen; i++)
+                for (int i = 0; i < count; i++)
                 {
                     // 循环创建并设置文本框的各项属性 
-                    textBox3PicNum.Text = (++ldr_num3) + "";
+                    textBox3PicNum.Text = (++picNum3) + "";
                     TextBox pic = new TextBox();//图片
                     pic.Name = "textBox3Pic" + textBox3PicNum.Text;
-                    pic.Location = new System.Drawing.Point(textBox3Pic1.Location.X, (textBox3Pic1.Location.Y - 5) + (28 * (ldr_num3 - 1)));
+                    pic.Location = new System.Drawing.Point(textBox3Pic1.Location.X, (textBox3Pic1.Location.Y - 5) + (28 * (picNum3 - 1)));
                     pic.Size = textBox3Pic1.Size;
 
 
                     Label index = new Label();//排序ID
                     index.Name = "label3PicIndex" + textBox3PicNum.Text;
-                    index.Location = new System.Drawing.Point(label3PicIndex1.Location.X, (label3PicIndex1.Location.Y - 10) + (28 * (ldr_num3 - 1)));
-                    index.Text = ldr_num3.ToString().PadLeft(2, '0');
+                    index.Location = new System.Drawing.Point(label3PicIndex1.Location.X, (label3PicIndex1.Location.Y - 10) + (28 * (picNum3 - 1)));
+                    index.Text = picNum3.ToString().PadLeft(2, '0');
                     index.Size = label3PicIndex1.Size;
 
                     TextBox link = new TextBox();//链接
                     link.Size = textBox3Link1.Size;
                     link.Name = "textBox3Link" + textBox3PicNum.Text;
-                    link.Location = new System.Drawing.Point(textBox3Link1.Location.X, (textBox3Link1.Location.Y - 5) + (28 * (ldr_num3 - 1)));
+                    link.Location = new System.Drawing.Point(textBox3Link1.Location.X, (textBox3Link1.Location.Y - 5) + (28 * (picNum3 - 1)));
 
 
                     TextBox sell = new TextBox();//销量
                     sell.Size = textBox3Sell1.Size;
                     sell.Name = "textBox3Sell" + textBox3PicNum.Text;
-                    sell.Location = new System.Drawing.Point(textBox3Sell1.Location.X, (textBox3Sell1.Location.Y - 5) + (28 * (ldr_num3 - 1)));
+                    sell.Location = new System.Drawing.Point(textBox3Sell1.Location.X, (textBox3Sell1.Location.Y - 5) + (28 * (picNum3 - 1)));
 
                     TextBox price = new TextBox();//价格
                     price.Size = textBox3Price1.Size;
                     price.Name = "textBox3Price" + textBox3PicNum.Text;
-                    price.Location = new System.Drawing.Point(textBox3Price1.Location.X, (textBox3Price1.Location.Y - 5) + (28 * (ldr_num3 - 1)));
+                    price.Location = new System.Drawing.Point(textBox3Price1.Location.X, (textBox3Price1.Location.Y - 5) + (28 * (picNum3 - 1)));
 
                     // 最后将控件添加到窗体上  
                     tabPage3.Controls.Add(index);
@@ -1366,12 +1346,12 @@ namespace TaobaoDecoration
             else
             {
                 // 如果设定为删除项目则根据标签上的数量值来进行删除
-                for (int i = 0; i < jlen; i++)
+                for (int i = 0; i < count; i++)
                 {
                     foreach (Control idx in tabPage3.Controls)
                     {
 
-                        if (idx.Name == "label3PicIndex" + ldr_num3)
+                        if (idx.Name == "label3PicIndex" + picNum3)
                         {
                             tabPage3.Controls.Remove(idx);
                             idx.Dispose();
@@ -1379,42 +1359,42 @@ namespace TaobaoDecoration
                     }
                     foreach (Control pic in tabPage3.Controls)
                     {
-                        if (pic.Name == "textBox3Pic" + ldr_num3)
+                        if (pic.Name == "textBox3Pic" + picNum3)
                         {
                             tabPage3.Controls.Remove(pic);
                         }
                     }
                     foreach (Control link in tabPage3.Controls)
                     {
-                        if (link.Name == "textBox3Link" + ldr_num3)
+                        if (link.Name == "textBox3Link" + picNum3)
                         {
                             tabPage3.Controls.Remove(link);
                         }
                     }
                     foreach (Control sell in tabPage3.Controls)
                     {
-                        if (sell.Name == "textBox3Sell" + ldr_num3)
+                        if (sell.Name == "textBox3Sell" + picNum3)
                         {
                             tabPage3.Controls.Remove(sell);
                         }
                     }
                     foreach (Control price in tabPage3.Controls)
                     {
-                        if (price.Name == "textBox3Price" + ldr_num3)
+                        if (price.Name == "textBox3Price" + picNum3)
                         {
                             tabPage3.Controls.Remove(price);
                         }
                     }
-                    ldr_num3--;
+                    picNum3--;
                 }
-                textBox3PicNum.Text = ldr_num3 + "";
+                textBox3PicNum.Text = picNum3 + "";
             }
-            add_ScaleImage3_SetWidth(ldr_num3);
+            add_ScaleImage3_SetWidth(picNum3);
         }
 
         private void btn3Add_Click(object sender, EventArgs e)
         {
-            if (ldr_num3 >= ldr_num1)
+            if (picNum3 >= MaxPicNum)
             {
                 MessageBox.Show("亲，该版本不能在增加了.");
                 return;
@@ -1424,7 +1404,7 @@ namespace TaobaoDecoration
 
         private void btn3Sub_Click(object sender, EventArgs e)
         {
-            if (ldr_num3 <= 2)
+            if (picNum3 <= 2)
             {
                 MessageBox.Show("亲,数目不能小于2!");
                 return;
@@ -1438,7 +1418,7 @@ namespace TaobaoDecoration
             if (checkBoxSrc1.Checked)
             {
                 // Showing or hiding the tab also decides whether that screen is included in
-                // preview_btn_click. Setting Parent to null removes the page but keeps its
+                // build_page_code. Setting Parent to null removes the page but keeps its
                 // controls and values.
                 tabPage1.Parent = tabControl1;
             }
@@ -1475,12 +1455,12 @@ namespace TaobaoDecoration
         #region 清空列表
         private void labelClearPic2_Click(object sender, EventArgs e)
         {
-            for (int i = 1; i <= ldr_num2; i++)
+            for (int i = 1; i <= picNum2; i++)
             {
-                Control[] mulImg = tabPage2.Controls.Find("textBox2Pic" + i, false);
-                if (mulImg.Length > 0)
+                Control[] picBoxes = tabPage2.Controls.Find("textBox2Pic" + i, false);
+                if (picBoxes.Length > 0)
                 {
-                    mulImg[0].Text = "";
+                    picBoxes[0].Text = "";
                 }
             }
         }
@@ -1490,12 +1470,12 @@ namespace TaobaoDecoration
         #region 清空列表
         private void labelClearPic3_Click(object sender, EventArgs e)
         {
-            for (int i = 1; i <= ldr_num3; i++)
+            for (int i = 1; i <= picNum3; i++)
             {
-                Control[] mulImg = tabPage3.Controls.Find("textBox3Pic" + i, false);
-                if (mulImg.Length > 0)
+                Control[] picBoxes = tabPage3.Controls.Find("textBox3Pic" + i, false);
+                if (picBoxes.Length > 0)
                 {
-                    mulImg[0].Text = "";
+                    picBoxes[0].Text = "";
                 }
             }
         }
@@ -1504,16 +1484,16 @@ namespace TaobaoDecoration
 
         private void btnBackColor_Click(object sender, EventArgs e)
         {
-            ColorDialog ColorDialog1 = new ColorDialog();
+            ColorDialog colorDialog = new ColorDialog();
             //如果在颜色对话框中选择了一种颜色
-            if (ColorDialog1.ShowDialog() == DialogResult.OK)
+            if (colorDialog.ShowDialog() == DialogResult.OK)
             {
                 //获取选择的颜色
-                Color SName = ColorDialog1.Color;
+                Color color = colorDialog.Color;
 
                 //在窗体上应用选择的颜色。
-                backColor = ColorTranslator.ToHtml(SName);
-                this.btnBackColor.BackColor = SName;
+                backColor = ColorTranslator.ToHtml(color);
+                this.btnBackColor.BackColor = color;
             }
         }
 
@@ -1522,13 +1502,13 @@ namespace TaobaoDecoration
             // Changing the template resets the total width and recomputes the screen 1 picture
             // width. It fires for both the button being checked and the one being unchecked.
             textBoxWidth.Text = "990";
-            add_ScaleImage_SetWidth(ldr_num);
+            add_ScaleImage_SetWidth(picNum);
         }
 
         private void radioBtnCshop_CheckedChanged(object sender, EventArgs e)
         {
             textBoxWidth.Text = "950";
-            add_ScaleImage_SetWidth(ldr_num);
+            add_ScaleImage_SetWidth(picNum);
         }
     }
 }
