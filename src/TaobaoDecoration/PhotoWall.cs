@@ -83,10 +83,9 @@ namespace TaobaoDecoration
                 return;
             }
 
-            string fileName = saveFileDialog.FileName;
             // The chosen path is written directly. When the user cancels the dialog, nothing is
             // saved.
-            this.SaveConfig(fileName);
+            this.SaveConfig(saveFileDialog.FileName);
         }
 
         private void LoadConfig(string path)
@@ -124,7 +123,7 @@ namespace TaobaoDecoration
             // blank tiles. Row 1 anchors, tb4Pic5 and row 5 anchors have href="", so their links
             // reach the page only through the popups appended below. Per row the picture counts
             // are 4, 7, 7, 5, 3 and 1, which is 27 cells in total.
-            string text = string.Concat(new string[]
+            string html = string.Concat(new string[]
 			{
 				"<div class=\"ziyoou\">\t<table border=\"0\" cellpadding=\"0\" cellspacing=\"0\" class=\"\" width=\"950\">\t\t<tbody>\t\t\t<tr>\t\t\t\t<td style=\"padding-bottom:4px;padding-left:8px;width:130px;padding-right:4px;height:130px;padding-top:8px;\">\t\t\t\t</td>\t\t\t\t<td style=\"padding-bottom:4px;padding-left:0px;padding-right:4px;padding-top:8px;\">\t\t\t\t\t<a class=\"wallWeltavik1\" href=\"\" target=\"_blank\"><img border=\"0\" height=\"130\" src=\"",
 				tb1Pic1.Text,
@@ -222,12 +221,11 @@ namespace TaobaoDecoration
 			});
             // The table is complete at this point. Each popup added next must reuse one of the 27
             // class names above exactly.
-            string text2 = text;
             string separator = "\t\t\t\t\t\t\t\t\t\t";
             // One popup is added per linked cell, and the order follows the table. If a cell is
             // added to or removed from the table, its BuildPopup entry must change too, or that
             // cell loses its click target.
-            return text2 + "\t\t\t\t\t" + BuildPopup("wallWeltavik1", tb1Link1.Text)
+            return html + "\t\t\t\t\t" + BuildPopup("wallWeltavik1", tb1Link1.Text)
                 + separator + BuildPopup("wallWeltavik2", tb1Link2.Text)
                 + separator + BuildPopup("wallWeltavik3", tb1Link3.Text) + "</td>"
                 + separator + BuildPopup("wallWeltavik4", tb1Link4.Text) + "</td>"
@@ -277,13 +275,13 @@ namespace TaobaoDecoration
             // RegistrationStatus returns "false".
             if ((new LicenseChecker().IsRegistered() == true) && (new LicenseChecker().RegistrationStatus() != "false"))
             {
-                string text = this.BuildHtml();
+                string html = this.BuildHtml();
                 if (radioBtnBaseShop.Checked == true)
                 {
-                    PageHelper obj = new PageHelper();
+                    PageHelper pageHelper = new PageHelper();
                     // The basic-shop layout is converted with a fixed width of "750". The value in
                     // textBoxWidth is not used here.
-                    text = obj.BuildTabWidget(text, "750");
+                    html = pageHelper.BuildTabWidget(html, "750");
                 }
 
                 try
@@ -291,7 +289,7 @@ namespace TaobaoDecoration
                     // Clipboard.SetText throws when another process holds the clipboard. The catch
                     // reports this and leaves the clipboard unchanged. The text is never empty
                     // here, because the HTML template itself is non-empty.
-                    Clipboard.SetText(text);
+                    Clipboard.SetText(html);
                     MessageBox.Show("亲，已自动复制到剪贴板~", "成功");
                 }
                 catch (Exception ex)
@@ -342,8 +340,7 @@ namespace TaobaoDecoration
         {
             // Preview skips the license checks and always shows the unconverted HTML, even when
             // the basic-shop option is selected.
-            string str = this.BuildHtml();
-            Preview preview = new Preview(str);
+            Preview preview = new Preview(this.BuildHtml());
             preview.ShowDialog();
         }
     }
