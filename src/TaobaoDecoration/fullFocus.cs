@@ -286,8 +286,7 @@ namespace TaobaoDecoration
             {
                 return;
             }
-            string fileName = saveFileDialog.FileName;
-            this.SaveConfig(fileName);
+            this.SaveConfig(saveFileDialog.FileName);
         }
 
         private void LoadConfig(string path)
@@ -308,36 +307,36 @@ namespace TaobaoDecoration
         /// </summary>
         private void CheckRepeat()
         {
-            string[] array = new string[this.picCount];
-            string[] array2 = new string[this.picCount];
+            string[] picTexts = new string[this.picCount];
+            string[] linkTexts = new string[this.picCount];
             for (int k = 0; k < this.picCount; k++)
             {
                 // Find with searchAllChildren false needs the boxes to be direct children of
                 // panelPic and named textBoxPicN and textBoxLinkN, with N starting at 1.
                 Control[] pics = this.panelPic.Controls.Find("textBoxPic" + (k + 1).ToString(), false);
                 Control[] links = this.panelPic.Controls.Find("textBoxLink" + (k + 1).ToString(), false);
-                array[k] = pics.Length > 0 ? pics[0].Text : "";
-                array2[k] = links.Length > 0 ? links[0].Text : "";
+                picTexts[k] = pics.Length > 0 ? pics[0].Text : "";
+                linkTexts[k] = links.Length > 0 ? links[0].Text : "";
             }
             for (int i = 0; i < this.picCount; i++)
             {
                 for (int j = i + 1; j < this.picCount; j++)
                 {
-                    if (array[i] == array[j])
+                    if (picTexts[i] == picTexts[j])
                     {
-                        Control[] array3 = this.panelPic.Controls.Find("textBoxPic" + (i + 1).ToString(), false);
-                        Control[] array4 = this.panelPic.Controls.Find("textBoxPic" + (j + 1).ToString(), false);
-                        array3[0].BackColor = (array4[0].BackColor = Color.Red);
+                        Control[] firstPics = this.panelPic.Controls.Find("textBoxPic" + (i + 1).ToString(), false);
+                        Control[] secondPics = this.panelPic.Controls.Find("textBoxPic" + (j + 1).ToString(), false);
+                        firstPics[0].BackColor = (secondPics[0].BackColor = Color.Red);
                         this.labelCheckRepeat.Text = "提示：有重复，已标红显示~";
                         break;
                     }
                     else
                     {
-                        if (array2[i] == array2[j])
+                        if (linkTexts[i] == linkTexts[j])
                         {
-                            Control[] array5 = this.panelPic.Controls.Find("textBoxLink" + (i + 1).ToString(), false);
-                            Control[] array6 = this.panelPic.Controls.Find("textBoxLink" + (j + 1).ToString(), false);
-                            array5[0].BackColor = (array6[0].BackColor = Color.Red);
+                            Control[] firstLinks = this.panelPic.Controls.Find("textBoxLink" + (i + 1).ToString(), false);
+                            Control[] secondLinks = this.panelPic.Controls.Find("textBoxLink" + (j + 1).ToString(), false);
+                            firstLinks[0].BackColor = (secondLinks[0].BackColor = Color.Red);
                             this.labelCheckRepeat.Text = "提示：有重复，已标红显示~";
                             break;
                         }
@@ -402,10 +401,10 @@ namespace TaobaoDecoration
             if (!(this.textBoxPic1.Text == "") && !(this.textBoxPic2.Text == ""))
             {
                 this.BuildCode();
-                PageHelper encoder = new PageHelper();
+                PageHelper pageHelper = new PageHelper();
                 // The lazy-image conversion is applied only on this path. The preview gets the
                 // unconverted markup.
-                this.generatedCode = encoder.ConvertLazyImages(this.generatedCode);
+                this.generatedCode = pageHelper.ConvertLazyImages(this.generatedCode);
                 try
                 {
                     // Clipboard.SetText throws when another process holds the clipboard. The catch
@@ -427,20 +426,20 @@ namespace TaobaoDecoration
         {
             for (int i = 1; i <= this.picCount; i++)
             {
-                Control[] array = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
-                Control[] array2 = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
-                Control[] array3 = this.panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
-                if (array2.Length > 0)
+                Control[] picBoxes = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+                Control[] linkBoxes = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+                Control[] mouseBoxes = this.panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
+                if (linkBoxes.Length > 0)
                 {
-                    array2[0].Text = "";
+                    linkBoxes[0].Text = "";
                 }
-                if (array.Length > 0)
+                if (picBoxes.Length > 0)
                 {
-                    array[0].Text = "";
+                    picBoxes[0].Text = "";
                 }
-                if (array3.Length > 0)
+                if (mouseBoxes.Length > 0)
                 {
-                    array3[0].Text = "";
+                    mouseBoxes[0].Text = "";
                 }
             }
         }
@@ -486,22 +485,22 @@ namespace TaobaoDecoration
             this.BuildCode();
             if (this.radioBtnTmall.Checked)
             {
-                Preview preview = new Preview(this.generatedCode, "tmall");
-                preview.ShowDialog();
+                Preview tmallPreview = new Preview(this.generatedCode, "tmall");
+                tmallPreview.ShowDialog();
                 return;
             }
-            Preview preview2 = new Preview(this.generatedCode);
-            preview2.ShowDialog();
+            Preview preview = new Preview(this.generatedCode);
+            preview.ShowDialog();
         }
 
         private void labelClearLink_Click(object sender, EventArgs e)
         {
             for (int i = 1; i <= this.picCount; i++)
             {
-                Control[] array = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
-                if (array.Length > 0)
+                Control[] linkBoxes = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+                if (linkBoxes.Length > 0)
                 {
-                    array[0].Text = "";
+                    linkBoxes[0].Text = "";
                 }
             }
         }
@@ -510,10 +509,10 @@ namespace TaobaoDecoration
         {
             for (int i = 1; i <= this.picCount; i++)
             {
-                Control[] array = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
-                if (array.Length > 0)
+                Control[] picBoxes = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+                if (picBoxes.Length > 0)
                 {
-                    array[0].Text = "";
+                    picBoxes[0].Text = "";
                 }
             }
         }
@@ -535,42 +534,42 @@ namespace TaobaoDecoration
 
         private void ParseLinks(Panel panel, string namePrefix)
         {
-            string text = this.richTextBoxData.Text;
-            int num = text.IndexOf("http:");
-            if (num != -1)
+            string rest = this.richTextBoxData.Text;
+            int firstStart = rest.IndexOf("http:");
+            if (firstStart != -1)
             {
-                text = text.Substring(num);
+                rest = rest.Substring(firstStart);
                 for (int i = 1; i <= this.picCount; i++)
                 {
-                    int num2 = text.IndexOf("http:");
-                    if (num2 < 0)
+                    int start = rest.IndexOf("http:");
+                    if (start < 0)
                     {
                         return;
                     }
-                    // num3 is the offset of the next "http:" within the text after the current
-                    // one, so num3 + 5 is its index in text.
-                    int num3 = text.Substring(num2 + "http:".Length).IndexOf("http:");
+                    // nextOffset is the offset of the next "http:" within the text after the current
+                    // one, so nextOffset + 5 is its index in rest.
+                    int nextOffset = rest.Substring(start + "http:".Length).IndexOf("http:");
                     // With no further "http:", the whole remainder goes into box i and parsing
                     // stops with i as the count.
-                    if (num3 < 0 && text.Length > "http:".Length)
+                    if (nextOffset < 0 && rest.Length > "http:".Length)
                     {
-                        Control[] array = panel.Controls.Find(namePrefix + i.ToString(), false);
-                        if (array.Length > 0)
+                        Control[] lastBoxes = panel.Controls.Find(namePrefix + i.ToString(), false);
+                        if (lastBoxes.Length > 0)
                         {
-                            array[0].Text = text;
+                            lastBoxes[0].Text = rest;
                         }
                         MessageBox.Show("亲，解析到" + i.ToString() + "条数据！");
                         return;
                     }
-                    string text2 = text.Substring(0, num3 + "http:".Length);
-                    if (text2.Length > "http:".Length)
+                    string piece = rest.Substring(0, nextOffset + "http:".Length);
+                    if (piece.Length > "http:".Length)
                     {
-                        Control[] array2 = panel.Controls.Find(namePrefix + i.ToString(), false);
-                        if (array2.Length > 0)
+                        Control[] boxes = panel.Controls.Find(namePrefix + i.ToString(), false);
+                        if (boxes.Length > 0)
                         {
-                            array2[0].Text = text2;
+                            boxes[0].Text = piece;
                         }
-                        text = text.Substring(num3 + "http:".Length);
+                        rest = rest.Substring(nextOffset + "http:".Length);
                     }
                 }
                 // Reached only when every box got a piece. Any further text is dropped.
