@@ -221,8 +221,7 @@ namespace TaobaoDecoration
             {
                 return;
             }
-            string source = saveFileDialog.FileName;
-            this.SaveConfig(source);
+            this.SaveConfig(saveFileDialog.FileName);
         }
         /// <summary>
         /// Reads the "FullNum" section. The row count is applied first, so the Controls.Find calls
@@ -231,83 +230,83 @@ namespace TaobaoDecoration
         private void LoadConfig(string path)
         {
             IniFile ini = new IniFile(path);
-            int num = ini.ReadInt("FullNum", "图片数量", 0);
+            int savedCount = ini.ReadInt("FullNum", "图片数量", 0);
             // A count outside 2..4, or a missing count (default 0), leaves the rows, the arrow
             // images and all per-row fields untouched. Width, height and the shop flag below are
             // still read.
-            if (num >= 2 && num <= 4)
+            if (savedCount >= 2 && savedCount <= 4)
             {
-                if (num - this.picCount >= 1)
+                if (savedCount - this.picCount >= 1)
                 {
-                    this.ChangePicRows(1, num - this.picCount);
+                    this.ChangePicRows(1, savedCount - this.picCount);
                 }
-                else if (this.picCount - num >= 1)
+                else if (this.picCount - savedCount >= 1)
                 {
-                    this.ChangePicRows(0, this.picCount - num);
+                    this.ChangePicRows(0, this.picCount - savedCount);
                 }
-                string text;
+                string value;
                 // An empty value is treated as "not present" and keeps the current text. This is
                 // why a key saved as empty cannot clear a field.
-                if ((text = ini.ReadValue("FullNum", "导航左", "")) != "")
+                if ((value = ini.ReadValue("FullNum", "导航左", "")) != "")
                 {
-                    this.textBoxLeft.Text = text;
+                    this.textBoxLeft.Text = value;
                 }
-                if ((text = ini.ReadValue("FullNum", "导航右", "")) != "")
+                if ((value = ini.ReadValue("FullNum", "导航右", "")) != "")
                 {
-                    this.textBoxRight.Text = text;
+                    this.textBoxRight.Text = value;
                 }
                 for (int i = 1; i <= this.picCount; i++)
                 {
-                    Control[] array = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
-                    Control[] array2 = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
-                    Control[] array3 = this.panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
-                    Control[] array4 = this.panelPic.Controls.Find("textBoxPicSmall" + i.ToString(), false);
-                    if (array.Length > 0)
+                    Control[] picBoxes = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+                    Control[] linkBoxes = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+                    Control[] mouseBoxes = this.panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
+                    Control[] smallPicBoxes = this.panelPic.Controls.Find("textBoxPicSmall" + i.ToString(), false);
+                    if (picBoxes.Length > 0)
                     {
-                        if ((text = ini.ReadValue("FullNum", "pic" + i.ToString(), "")) != "")
+                        if ((value = ini.ReadValue("FullNum", "pic" + i.ToString(), "")) != "")
                         {
-                            array[0].Text = text;
+                            picBoxes[0].Text = value;
                         }
                     }
-                    if (array2.Length > 0)
+                    if (linkBoxes.Length > 0)
                     {
-                        if ((text = ini.ReadValue("FullNum", "link" + i.ToString(), "")) != "")
+                        if ((value = ini.ReadValue("FullNum", "link" + i.ToString(), "")) != "")
                         {
-                            array2[0].Text = text;
+                            linkBoxes[0].Text = value;
                         }
                     }
-                    if (array3.Length > 0)
+                    if (mouseBoxes.Length > 0)
                     {
-                        if ((text = ini.ReadValue("FullNum", "mouse" + i.ToString(), "")) != "")
+                        if ((value = ini.ReadValue("FullNum", "mouse" + i.ToString(), "")) != "")
                         {
-                            array3[0].Text = text;
+                            mouseBoxes[0].Text = value;
                         }
                     }
-                    if (array4.Length > 0)
+                    if (smallPicBoxes.Length > 0)
                     {
-                        if ((text = ini.ReadValue("FullNum", "smallpic" + i.ToString(), "")) != "")
+                        if ((value = ini.ReadValue("FullNum", "smallpic" + i.ToString(), "")) != "")
                         {
-                            array4[0].Text = text;
+                            smallPicBoxes[0].Text = value;
                         }
                     }
                 }
             }
-            int num2 = 0;
+            int size = 0;
             // A value of 0 means the key is absent, so the current width is kept.
-            if ((num2 = ini.ReadInt("FullNum", "Width", 0)) != 0)
+            if ((size = ini.ReadInt("FullNum", "Width", 0)) != 0)
             {
-                this.textBoxWidth.Text = num2.ToString();
+                this.textBoxWidth.Text = size.ToString();
             }
-            if ((num2 = ini.ReadInt("FullNum", "Height", 0)) != 0)
+            if ((size = ini.ReadInt("FullNum", "Height", 0)) != 0)
             {
-                this.textBoxHeight.Text = num2.ToString();
+                this.textBoxHeight.Text = size.ToString();
             }
-            bool flag;
+            bool isTmall;
             // The shop radio is only set when the stored flag is true. A stored false leaves the
             // current choice as it is.
-            if (flag = ini.ReadBool("FullNum", "Tmall", false))
+            if (isTmall = ini.ReadBool("FullNum", "Tmall", false))
             {
-                this.radioBtnTmall.Checked = flag;
+                this.radioBtnTmall.Checked = isTmall;
             }
         }
         /// <summary>
@@ -328,25 +327,25 @@ namespace TaobaoDecoration
             ini.WriteBool("FullNum", "Tmall", this.radioBtnTmall.Checked);
             for (int i = 1; i <= this.picCount; i++)
             {
-                Control[] array = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
-                Control[] array2 = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
-                Control[] array3 = this.panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
-                Control[] array4 = this.panelPic.Controls.Find("textBoxPicSmall" + i.ToString(), false);
-                if (array.Length > 0)
+                Control[] picBoxes = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+                Control[] linkBoxes = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+                Control[] mouseBoxes = this.panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
+                Control[] smallPicBoxes = this.panelPic.Controls.Find("textBoxPicSmall" + i.ToString(), false);
+                if (picBoxes.Length > 0)
                 {
-                    ini.WriteValue("FullNum", "pic" + i.ToString(), array[0].Text);
+                    ini.WriteValue("FullNum", "pic" + i.ToString(), picBoxes[0].Text);
                 }
-                if (array2.Length > 0)
+                if (linkBoxes.Length > 0)
                 {
-                    ini.WriteValue("FullNum", "link" + i.ToString(), array2[0].Text);
+                    ini.WriteValue("FullNum", "link" + i.ToString(), linkBoxes[0].Text);
                 }
-                if (array3.Length > 0)
+                if (mouseBoxes.Length > 0)
                 {
-                    ini.WriteValue("FullNum", "mouse" + i.ToString(), array3[0].Text);
+                    ini.WriteValue("FullNum", "mouse" + i.ToString(), mouseBoxes[0].Text);
                 }
-                if (array4.Length > 0)
+                if (smallPicBoxes.Length > 0)
                 {
-                    ini.WriteValue("FullNum", "smallpic" + i.ToString(), array4[0].Text);
+                    ini.WriteValue("FullNum", "smallpic" + i.ToString(), smallPicBoxes[0].Text);
                 }
             }
         }
@@ -360,55 +359,53 @@ namespace TaobaoDecoration
         {
             // The timestamp suffix makes the class names unique per generation. This keeps two
             // carousels pasted into one page from triggering each other's popups.
-            string text = "pop1" + DateTime.Now.ToString("yyMMddHHmmss");
-            string text2 = "pop2" + DateTime.Now.ToString("yyMMddHHmmss");
-            string text3 = "pop3" + DateTime.Now.ToString("yyMMddHHmmss");
-            string text4 = "pop4" + DateTime.Now.ToString("yyMMddHHmmss");
+            string popClass1 = "pop1" + DateTime.Now.ToString("yyMMddHHmmss");
+            string popClass2 = "pop2" + DateTime.Now.ToString("yyMMddHHmmss");
+            string popClass3 = "pop3" + DateTime.Now.ToString("yyMMddHHmmss");
+            string popClass4 = "pop4" + DateTime.Now.ToString("yyMMddHHmmss");
             this.navItemsHtml = string.Concat(new string[]
             {
                 "<li class=\"",
-                text,
+                popClass1,
                 "\" style=\"display:inline;float:left;cursor:pointer;\"><div style=\"width:28px;background:url(http://img.myshop.example/nav-sprite.png) no-repeat 0px -28px;height:28px;\"><span>&nbsp;</span></div><div class=\"J_TWidget\" data-widget-config=\"{'trigger':'.",
-                text,
+                popClass1,
                 "','align':{'node':'.",
-                text,
+                popClass1,
                 "','points':['cc','cc'],'offset':[0,0]}}\" data-widget-type=\"Popup\" style=\"display:none;\"><div class=\"shangyizhang\" style=\"width:28px;background:url(http://img.myshop.example/nav-sprite.png) no-repeat;height:28px;cursor:pointer;\"><span>&nbsp;</span></div></div></li>\r\n<li class=\"",
-                text2,
+                popClass2,
                 "\" style=\"display:inline;float:left;margin-left:5px;cursor:pointer;\"><div style=\"width:28px;background:url(http://img.myshop.example/nav-sprite.png) no-repeat -28px -28px;height:28px;\"><span>&nbsp;</span></div><div class=\"J_TWidget\" data-widget-config=\"{'trigger':'.",
-                text2,
+                popClass2,
                 "','align':{'node':'.",
-                text2,
+                popClass2,
                 "','points':['cc','cc'],'offset':[0,0]}}\" data-widget-type=\"Popup\" style=\"display:none;\"><div class=\"shangyizhang\" style=\"width:28px;background:url(http://img.myshop.example/nav-sprite.png) no-repeat -28px 0px;height:28px;cursor:pointer;\"><span>&nbsp;</span></div></div></li>\r\n"
             });
             // The first two items are always emitted. Items 3 and 4 are appended only when that
             // many rows exist.
             if (this.picCount >= 3)
             {
-                string text5 = this.navItemsHtml;
                 this.navItemsHtml = string.Concat(new string[]
                 {
-                    text5,
+                    this.navItemsHtml,
                     "<li class=\"",
-                    text3,
+                    popClass3,
                     "\" style=\"display:inline;float:left;margin-left:5px;cursor:pointer;\"><div style=\"width:28px;background:url(http://img.myshop.example/nav-sprite.png) no-repeat -56px -28px;height:28px;\"><span>&nbsp;</span></div><div class=\"J_TWidget\" data-widget-config=\"{'trigger':'.",
-                    text3,
+                    popClass3,
                     "','align':{'node':'.",
-                    text3,
+                    popClass3,
                     "','points':['cc','cc'],'offset':[0,0]}}\" data-widget-type=\"Popup\" style=\"display:none;\"><div class=\"shangyizhang\" style=\"width:28px;background:url(http://img.myshop.example/nav-sprite.png) no-repeat -56px 0px;height:28px;cursor:pointer;\"><span>&nbsp;</span></div></div></li>\r\n"
                 });
             }
             if (this.picCount >= 4)
             {
-                string text5 = this.navItemsHtml;
                 this.navItemsHtml = string.Concat(new string[]
                 {
-                    text5,
+                    this.navItemsHtml,
                     "<li class=\"",
-                    text4,
+                    popClass4,
                     "\" style=\"display:inline;float:left;margin-left:5px;cursor:pointer;\"><div style=\"width:28px;background:url(http://img.myshop.example/nav-sprite.png) no-repeat -84px -28px;height:28px;\"><span>&nbsp;</span></div><div class=\"J_TWidget\" data-widget-config=\"{'trigger':'.",
-                    text4,
+                    popClass4,
                     "','align':{'node':'.",
-                    text4,
+                    popClass4,
                     "','points':['cc','cc'],'offset':[0,0]}}\" data-widget-type=\"Popup\" style=\"display:none;\"><div class=\"shangyizhang\" style=\"width:28px;background:url(http://img.myshop.example/nav-sprite.png) no-repeat -84px 0px;height:28px;cursor:pointer;\"><span>&nbsp;</span></div></div></li>"
                 });
             }
@@ -419,47 +416,47 @@ namespace TaobaoDecoration
         /// </summary>
         private void BuildSlides()
         {
-            string[] array = new string[this.picCount];
-            string[] array2 = new string[this.picCount];
+            string[] picTexts = new string[this.picCount];
+            string[] linkTexts = new string[this.picCount];
             this.slidesHtml = "";
             for (int i = 1; i <= this.picCount; i++)
             {
-                Control[] array3 = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
-                Control[] array4 = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
-                Control[] array5 = this.panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
-                array[i - 1] = array3[0].Text;
-                array2[i - 1] = array4[0].Text;
+                Control[] picBoxes = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+                Control[] linkBoxes = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+                Control[] mouseBoxes = this.panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
+                picTexts[i - 1] = picBoxes[0].Text;
+                linkTexts[i - 1] = linkBoxes[0].Text;
                 // The white reset must run before the duplicate scan, so that marks from an
                 // earlier run do not linger.
-                array3[0].BackColor = (array4[0].BackColor = Color.White);
-                string text;
+                picBoxes[0].BackColor = (linkBoxes[0].BackColor = Color.White);
+                string titleAttr;
                 if (this.checkBoxShowTitle.Checked)
                 {
-                    text = "title = \"" + array5[0].Text + "\"";
+                    titleAttr = "title = \"" + mouseBoxes[0].Text + "\"";
                 }
                 else
                 {
-                    text = "";
+                    titleAttr = "";
                 }
-                if (array3.Length > 0 && array4.Length > 0)
+                if (picBoxes.Length > 0 && linkBoxes.Length > 0)
                 {
                     // A bare "#" link is written back into the textbox as the shop URL, so the
                     // user sees the value that was used.
-                    if (array4[0].Text == "#")
+                    if (linkBoxes[0].Text == "#")
                     {
-                        array4[0].Text = "http://myshop.example";
+                        linkBoxes[0].Text = "http://myshop.example";
                     }
-                    if (array3[0].Text != "")
+                    if (picBoxes[0].Text != "")
                     {
                         this.slidesHtml = string.Concat(new string[]
                         {
                             this.slidesHtml,
                             "<li><span><span><a data-attr-replace=\"[{'type':'href','desc':'http://myshop.example'}]\" href=\"",
-                            array4[0].Text,
+                            linkBoxes[0].Text,
                             "\" target=\"" + this.targets[this.comboBoxNewWin.SelectedIndex] + "\"><img ",
-                            text,
+                            titleAttr,
                             " border=\"0\" data-attr-replace=\"[{'type':'img','desc':'淘宝装修助手'}]\" data-ks-lazyload=\"",
-                            array3[0].Text,
+                            picBoxes[0].Text,
                             "\" height=\"",
                             this.textBoxHeight.Text,
                             "\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" width=\"",
@@ -475,19 +472,19 @@ namespace TaobaoDecoration
             {
                 for (int j = i + 1; j < this.picCount; j++)
                 {
-                    if (array[i] == array[j])
+                    if (picTexts[i] == picTexts[j])
                     {
-                        Control[] array6 = this.panelPic.Controls.Find("textBoxPic" + (i + 1).ToString(), false);
-                        Control[] array7 = this.panelPic.Controls.Find("textBoxPic" + (j + 1).ToString(), false);
-                        array7[0].BackColor = (array6[0].BackColor = Color.Red);
+                        Control[] firstPics = this.panelPic.Controls.Find("textBoxPic" + (i + 1).ToString(), false);
+                        Control[] secondPics = this.panelPic.Controls.Find("textBoxPic" + (j + 1).ToString(), false);
+                        secondPics[0].BackColor = (firstPics[0].BackColor = Color.Red);
                         this.labelCheckRepeat.Text = "提示：图片有重复，已标红显示~";
                         break;
                     }
-                    else if (array2[i] == array2[j])
+                    else if (linkTexts[i] == linkTexts[j])
                     {
-                        Control[] array8 = this.panelPic.Controls.Find("textBoxLink" + (i + 1).ToString(), false);
-                        Control[] array9 = this.panelPic.Controls.Find("textBoxLink" + (j + 1).ToString(), false);
-                        array9[0].BackColor = (array8[0].BackColor = Color.Red);
+                        Control[] firstLinks = this.panelPic.Controls.Find("textBoxLink" + (i + 1).ToString(), false);
+                        Control[] secondLinks = this.panelPic.Controls.Find("textBoxLink" + (j + 1).ToString(), false);
+                        secondLinks[0].BackColor = (firstLinks[0].BackColor = Color.Red);
                         this.labelCheckRepeat.Text = "提示：链接有重复，已标红显示~";
                         break;
                     }
@@ -501,52 +498,52 @@ namespace TaobaoDecoration
         /// </summary>
         private void BuildCode()
         {
-            string text = "true";
+            string autoPlay = "true";
             if (!this.checkBoxAutoPlay.Checked)
             {
-                text = "false";
+                autoPlay = "false";
             }
             // The slide list and nav list must be built before the concatenation below, which
             // embeds slidesHtml and navItemsHtml.
             this.BuildSlides();
             this.BuildNavItems();
             this.triggerClass = "weltavik" + DateTime.Now.ToString("yyyyMMddHHmmss") + "trigger";
-            string text2 = "pre" + DateTime.Now.ToString("yyMMddHHmmss") + "trigger";
-            string text3 = "next" + DateTime.Now.ToString("yyMMddHHmmss") + "trigger";
+            string prevClass = "pre" + DateTime.Now.ToString("yyMMddHHmmss") + "trigger";
+            string nextClass = "next" + DateTime.Now.ToString("yyMMddHHmmss") + "trigger";
             this.contentClass = "carousel" + DateTime.Now.ToString("yyyyMMddHHmmss") + "content";
             this.navClass = "carousel" + DateTime.Now.ToString("yyyyMMddHHmmss") + "trigger";
-            string text4 = "piao" + DateTime.Now.ToString("yymmddHHmmss");
+            string tabsContentClass = "piao" + DateTime.Now.ToString("yymmddHHmmss");
             // The nav bar sits 38px above the bottom. For example, a height of 450 gives top 412.
-            string text5 = (int.Parse(this.textBoxHeight.Text) - 38).ToString();
+            string navTop = (int.Parse(this.textBoxHeight.Text) - 38).ToString();
             // The nav bar is placed 30px left of the centre. For example, a width of 1920 gives
             // left 930.
-            string text6 = (int.Parse(this.textBoxWidth.Text) / 2 - 30).ToString();
-            string text7 = "";
+            string navLeft = (int.Parse(this.textBoxWidth.Text) / 2 - 30).ToString();
+            string shopClass = "";
             // The outer wrapper class depends on the shop type chosen. The same class is used for
             // both centring divs and the nav container.
             if (this.radioBtnTmall.Checked)
             {
-                text7 = "sn-simple-logo";
+                shopClass = "sn-simple-logo";
             }
             else
             {
-                text7 = "footer-more-trigger";
+                shopClass = "footer-more-trigger";
             }
-            string text9 = "";
+            string arrowsHtml = "";
             // The prev/next arrow popups are added only when navigation is enabled. They are
             // aligned on the trigger div at offsets of -438 and +438 px.
             if (this.checkBoxEnableNavi.Checked)
             {
-                text9 = string.Concat(new string[]
+                arrowsHtml = string.Concat(new string[]
                 {
                     "<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'.",
                     this.triggerClass,
                     "','align':{'node':'.",
                     this.triggerClass,
                     "','points':['cc','cc'],'offset':[-438,0]}}\" data-widget-type=\"Popup\"><div class=\"",
-                    text2,
+                    prevClass,
                     "\" style=\"width:48px;height:48px;cursor:pointer;\"><span><span><span class=\"",
-                    text2,
+                    prevClass,
                     "\" style=\"width:48px;height:48px;cursor:pointer;\"><span><img data-ks-lazyload=\"",
                     this.textBoxLeft.Text,
                     "\" height=\"52\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" title=\"上一屏\" width=\"52\"/></span></span></span></span></div></div>\r\n<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'.",
@@ -554,7 +551,7 @@ namespace TaobaoDecoration
                     "','align':{'node':'.",
                     this.triggerClass,
                     "','points':['cc','cc'],'offset':[438,0]}}\" data-widget-type=\"Popup\">\r\n<div class=\"",
-                    text3,
+                    nextClass,
                     "\" style=\"width:48px;height:48px;cursor:pointer;\"><span><span><img data-ks-lazyload=\"",
                     this.textBoxRight.Text,
                     "\" height=\"52\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" title=\"下一屏\" width=\"52\"/></span></span></div></div>"
@@ -563,21 +560,21 @@ namespace TaobaoDecoration
             this.code = string.Concat(new string[]
             {
                 "<div class=\"J_TWidget\" data-widget-config=\"{'effect': 'fade', 'circular': true ,'contentCls':'",
-                text4,
+                tabsContentClass,
                 "'}\" data-widget-type=\"Tabs\" style=\"height:",
                 this.textBoxHeight.Text,
                 "px;overflow:hidden;\"> <div class=\"",
-                text4,
+                tabsContentClass,
                 "\" style=\"height:",
                 this.textBoxHeight.Text,
                 "px;\"><div class=\"",
-                text7,
+                shopClass,
                 "\" style=\"width:",
                 this.textBoxWidth.Text,
                 "px;height:",
                 this.textBoxHeight.Text,
                 "px;top:auto;padding:0px;border:none;left:50%;\"><div class=\"",
-                text7,
+                shopClass,
                 "\" style=\"width:",
                 this.textBoxWidth.Text,
                 "px;height:",
@@ -587,11 +584,11 @@ namespace TaobaoDecoration
                 "','easing':'",
                 this.easings[this.comboBoxEasing.SelectedIndex],
                 "','autoplay':",
-                text,
+                autoPlay,
                 ",'prevBtnCls':'",
-                text2,
+                prevClass,
                 "','nextBtnCls':'",
-                text3,
+                nextClass,
                 "','contentCls': '",
                 this.contentClass,
                 "','navCls': '",
@@ -609,17 +606,17 @@ namespace TaobaoDecoration
                 "\">\r\n",
                 this.slidesHtml,
                 "</ul></div>\r\n<div class=\"",
-                text7,
+                shopClass,
                 "\" style=\"border-bottom:medium none;border-left:medium none;padding-bottom:0px;padding-left:0px;width:127px;padding-right:0px;height:28px;border-top:medium none;top:",
-                text5,
+                navTop,
                 "px;border-right:medium none;padding-top:0px;left:",
-                text6,
+                navLeft,
                 "px;\">\r\n<ul class=\"",
                 this.navClass,
                 "\">\r\n",
                 this.navItemsHtml,
                 "</ul></div>\r\n",
-                text9,
+                arrowsHtml,
                 "</div></div></div></div>\r\n"
             });
             // previewCode is captured here, before buttonFSGetCode applies the encoder conversions
@@ -663,14 +660,14 @@ namespace TaobaoDecoration
                     MessageBox.Show("输入格式错误");
                     return;
                 }
-                PageHelper encoder = new PageHelper();
+                PageHelper pageHelper = new PageHelper();
                 // The lazy-image conversion always runs. The base-shop tab wrapper is applied
                 // after it, and only for that radio choice.
-                this.code = encoder.ConvertLazyImages(this.code);
+                this.code = pageHelper.ConvertLazyImages(this.code);
                 if (this.radioBtnBaseShop.Checked)
                 {
-                    encoder = new PageHelper();
-                    this.code = encoder.BuildTabWidget(this.code, this.textBoxHeight.Text);
+                    pageHelper = new PageHelper();
+                    this.code = pageHelper.BuildTabWidget(this.code, this.textBoxHeight.Text);
                 }
                 // Clipboard.SetText throws when another process holds the clipboard. That case is
                 // reported instead of crashing the form.
@@ -703,12 +700,12 @@ namespace TaobaoDecoration
                 {
                     this.picCount++;
                     this.textBoxPicNum.Text = this.picCount.ToString();
-                    TextBox textBox = new TextBox();
-                    textBox.Name = "textBoxPic" + this.textBoxPicNum.Text;
+                    TextBox picBox = new TextBox();
+                    picBox.Name = "textBoxPic" + this.textBoxPicNum.Text;
                     // New rows are stacked 28px apart below row 1, with a -5px adjustment. For
                     // example, row 3 lands at 93 - 5 + 56 = 144.
-                    textBox.Location = new Point(this.textBoxPic1.Location.X, this.textBoxPic1.Location.Y - 5 + 28 * (this.picCount - 1));
-                    textBox.Size = this.textBoxPic1.Size;
+                    picBox.Location = new Point(this.textBoxPic1.Location.X, this.textBoxPic1.Location.Y - 5 + 28 * (this.picCount - 1));
+                    picBox.Size = this.textBoxPic1.Size;
                     Label label = new Label();
                     label.Name = "labelPicIndex" + this.textBoxPicNum.Text;
                     // Labels use a -10px adjustment, so the label for row 3 sits at 96 - 10 + 56 =
@@ -718,18 +715,18 @@ namespace TaobaoDecoration
                     // designer labels.
                     label.Text = this.picCount.ToString().PadLeft(2, '0');
                     label.Size = this.labelPicIndex1.Size;
-                    TextBox textBox2 = new TextBox();
-                    textBox2.Size = this.textBoxLink1.Size;
-                    textBox2.Name = "textBoxLink" + this.textBoxPicNum.Text;
-                    textBox2.Location = new Point(this.textBoxLink1.Location.X, this.textBoxLink1.Location.Y - 5 + 28 * (this.picCount - 1));
-                    TextBox textBox3 = new TextBox();
-                    textBox3.Size = this.textBoxMouse1.Size;
-                    textBox3.Name = "textBoxMouse" + this.textBoxPicNum.Text;
-                    textBox3.Location = new Point(this.textBoxMouse1.Location.X, this.textBoxMouse1.Location.Y - 5 + 28 * (this.picCount - 1));
+                    TextBox linkBox = new TextBox();
+                    linkBox.Size = this.textBoxLink1.Size;
+                    linkBox.Name = "textBoxLink" + this.textBoxPicNum.Text;
+                    linkBox.Location = new Point(this.textBoxLink1.Location.X, this.textBoxLink1.Location.Y - 5 + 28 * (this.picCount - 1));
+                    TextBox mouseBox = new TextBox();
+                    mouseBox.Size = this.textBoxMouse1.Size;
+                    mouseBox.Name = "textBoxMouse" + this.textBoxPicNum.Text;
+                    mouseBox.Location = new Point(this.textBoxMouse1.Location.X, this.textBoxMouse1.Location.Y - 5 + 28 * (this.picCount - 1));
                     this.panelPic.Controls.Add(label);
-                    this.panelPic.Controls.Add(textBox);
-                    this.panelPic.Controls.Add(textBox2);
-                    this.panelPic.Controls.Add(textBox3);
+                    this.panelPic.Controls.Add(picBox);
+                    this.panelPic.Controls.Add(linkBox);
+                    this.panelPic.Controls.Add(mouseBox);
                 }
                 return;
             }
@@ -801,20 +798,20 @@ namespace TaobaoDecoration
         {
             for (int i = 1; i <= this.picCount; i++)
             {
-                Control[] array = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
-                Control[] array2 = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
-                Control[] array3 = this.panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
-                if (array2.Length > 0)
+                Control[] picBoxes = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+                Control[] linkBoxes = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+                Control[] mouseBoxes = this.panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
+                if (linkBoxes.Length > 0)
                 {
-                    array2[0].Text = "";
+                    linkBoxes[0].Text = "";
                 }
-                if (array.Length > 0)
+                if (picBoxes.Length > 0)
                 {
-                    array[0].Text = "";
+                    picBoxes[0].Text = "";
                 }
-                if (array3.Length > 0)
+                if (mouseBoxes.Length > 0)
                 {
-                    array3[0].Text = "";
+                    mouseBoxes[0].Text = "";
                 }
             }
         }
@@ -828,16 +825,16 @@ namespace TaobaoDecoration
         {
             try
             {
-                int num = int.Parse(this.textBoxPicNum.Text);
-                if (num >= 2 && num <= 4)
+                int typedCount = int.Parse(this.textBoxPicNum.Text);
+                if (typedCount >= 2 && typedCount <= 4)
                 {
-                    if (num - this.picCount >= 1)
+                    if (typedCount - this.picCount >= 1)
                     {
-                        this.ChangePicRows(1, num - this.picCount);
+                        this.ChangePicRows(1, typedCount - this.picCount);
                     }
-                    else if (this.picCount - num >= 1)
+                    else if (this.picCount - typedCount >= 1)
                     {
-                        this.ChangePicRows(0, this.picCount - num);
+                        this.ChangePicRows(0, this.picCount - typedCount);
                     }
                     return;
                 }
@@ -887,8 +884,8 @@ namespace TaobaoDecoration
             {
                 this.textBoxParency.Text = "1";
             }
-            float num;
-            if (!float.TryParse(this.textBoxParency.Text, out num) || num > 1f || num < 0f)
+            float opacity;
+            if (!float.TryParse(this.textBoxParency.Text, out opacity) || opacity > 1f || opacity < 0f)
             {
                 this.textBoxParency.Text = "1";
             }
@@ -899,8 +896,8 @@ namespace TaobaoDecoration
             {
                 this.textBoxParency.Text = "1";
             }
-            float num;
-            if (!float.TryParse(this.textBoxParency.Text, out num) || num > 1f || num < 0f)
+            float opacity;
+            if (!float.TryParse(this.textBoxParency.Text, out opacity) || opacity > 1f || opacity < 0f)
             {
                 this.textBoxParency.Text = "1";
             }
@@ -923,21 +920,21 @@ namespace TaobaoDecoration
             }
             if (this.radioBtnTmall.Checked)
             {
-                Preview preview = new Preview(this.previewCode, "tmall");
-                preview.ShowDialog();
+                Preview tmallPreview = new Preview(this.previewCode, "tmall");
+                tmallPreview.ShowDialog();
                 return;
             }
-            Preview preview2 = new Preview(this.previewCode);
-            preview2.ShowDialog();
+            Preview preview = new Preview(this.previewCode);
+            preview.ShowDialog();
         }
         private void labelClearPic_Click(object sender, EventArgs e)
         {
             for (int i = 1; i <= this.picCount; i++)
             {
-                Control[] array = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
-                if (array.Length > 0)
+                Control[] picBoxes = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+                if (picBoxes.Length > 0)
                 {
-                    array[0].Text = "";
+                    picBoxes[0].Text = "";
                 }
             }
         }
@@ -945,10 +942,10 @@ namespace TaobaoDecoration
         {
             for (int i = 1; i <= this.picCount; i++)
             {
-                Control[] array = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
-                if (array.Length > 0)
+                Control[] linkBoxes = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+                if (linkBoxes.Length > 0)
                 {
-                    array[0].Text = "";
+                    linkBoxes[0].Text = "";
                 }
             }
         }
@@ -974,28 +971,28 @@ namespace TaobaoDecoration
         /// </summary>
         private void linkLabelToPic_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            int[] array = new int[6];
+            int[] extIndexes = new int[6];
             string source = this.richTextBoxData.Text;
-            int num = source.IndexOf("http:");
-            if (num != -1)
+            int firstStart = source.IndexOf("http:");
+            if (firstStart != -1)
             {
-                source = source.Substring(num);
+                source = source.Substring(firstStart);
                 int i;
                 for (i = 1; i <= this.picCount; i++)
                 {
-                    array[0] = source.IndexOf(".jpg");
-                    array[1] = source.IndexOf(".JPG");
-                    array[2] = source.IndexOf(".png");
-                    array[3] = source.IndexOf(".PNG");
-                    array[4] = source.IndexOf(".jpeg");
-                    array[5] = source.IndexOf(".JPEG");
+                    extIndexes[0] = source.IndexOf(".jpg");
+                    extIndexes[1] = source.IndexOf(".JPG");
+                    extIndexes[2] = source.IndexOf(".png");
+                    extIndexes[3] = source.IndexOf(".PNG");
+                    extIndexes[4] = source.IndexOf(".jpeg");
+                    extIndexes[5] = source.IndexOf(".JPEG");
                     // After sorting, the first entry that is not -1 is the earliest extension
                     // found. A value of -1 means that extension is absent.
-                    Array.Sort<int>(array);
+                    Array.Sort<int>(extIndexes);
                     int j;
                     for (j = 0; j < 6; j++)
                     {
-                        if (array[j] != -1)
+                        if (extIndexes[j] != -1)
                         {
                             break;
                         }
@@ -1005,13 +1002,13 @@ namespace TaobaoDecoration
                         MessageBox.Show("亲，解析到" + (i - 1).ToString() + "条数据！");
                         return;
                     }
-                    int extLength = (source.IndexOf(".jpeg", array[j], StringComparison.OrdinalIgnoreCase) == array[j]) ? 5 : 4;
-                    string text = source.Substring(0, array[j] + extLength);
-                    source = source.Substring(array[j] + extLength);
-                    Control[] texbox = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
-                    if (texbox.Length > 0)
+                    int extLength = (source.IndexOf(".jpeg", extIndexes[j], StringComparison.OrdinalIgnoreCase) == extIndexes[j]) ? 5 : 4;
+                    string url = source.Substring(0, extIndexes[j] + extLength);
+                    source = source.Substring(extIndexes[j] + extLength);
+                    Control[] picBoxes = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+                    if (picBoxes.Length > 0)
                     {
-                        texbox[0].Text = text;
+                        picBoxes[0].Text = url;
                     }
                 }
                 MessageBox.Show("亲，解析到" + this.picCount.ToString() + "条数据！");
@@ -1031,39 +1028,39 @@ namespace TaobaoDecoration
         private void linkLabelToLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             string source = this.richTextBoxData.Text;
-            int num = source.IndexOf("http:");
-            if (num != -1)
+            int firstStart = source.IndexOf("http:");
+            if (firstStart != -1)
             {
-                source = source.Substring(num);
+                source = source.Substring(firstStart);
                 for (int i = 1; i <= this.picCount; i++)
                 {
-                    int num2 = source.IndexOf("http:");
-                    if (num2 < 0)
+                    int start = source.IndexOf("http:");
+                    if (start < 0)
                     {
                         return;
                     }
-                    int num3 = source.Substring(num2 + 5).IndexOf("http:");
+                    int nextOffset = source.Substring(start + 5).IndexOf("http:");
                     // No further "http:" means this is the last link, so the whole remainder is
                     // used and parsing ends.
-                    if (num3 < 0 && source.Length > 5)
+                    if (nextOffset < 0 && source.Length > 5)
                     {
-                        Control[] array2 = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
-                        if (array2.Length > 0)
+                        Control[] lastBoxes = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+                        if (lastBoxes.Length > 0)
                         {
-                            array2[0].Text = source;
+                            lastBoxes[0].Text = source;
                         }
                         MessageBox.Show("亲，解析到" + i.ToString() + "条数据！");
                         return;
                     }
-                    string text = source.Substring(0, num3 + 5);
-                    if (text.Length > 5)
+                    string piece = source.Substring(0, nextOffset + 5);
+                    if (piece.Length > 5)
                     {
-                        Control[] array = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
-                        if (array.Length > 0)
+                        Control[] boxes = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+                        if (boxes.Length > 0)
                         {
-                            array[0].Text = text;
+                            boxes[0].Text = piece;
                         }
-                        source = source.Substring(num3 + 5);
+                        source = source.Substring(nextOffset + 5);
                     }
                 }
                 MessageBox.Show("亲，解析到" + this.picCount.ToString() + "条数据！");
