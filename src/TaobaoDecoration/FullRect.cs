@@ -25,13 +25,13 @@ namespace TaobaoDecoration
         /// beside the executable, so a different start directory gives a different file.
         /// </summary>
         string iniPath = System.IO.Directory.GetCurrentDirectory() + "\\decoshop.ini";
-        string strNavID = "";
+        string strNavDots = "";
         /// <summary>
         /// Indexed by comboBoxCartoon.SelectedIndex when the code is built, so the order must match
         /// the combo box items.
         /// </summary>
-        string[] strEasingStyle = new string[] { "fade", "scrollx", "scrolly", "none" };
-        string[] strNeewWindow = new string[] { "_blank", "_self" };
+        string[] strEffects = new string[] { "fade", "scrollx", "scrolly", "none" };
+        string[] strNewWindow = new string[] { "_blank", "_self" };
         /// <summary>
         /// Indexed by comboBoxEasing.SelectedIndex, so the 14 entries must stay in the same order
         /// as the 14 combo box items.
@@ -129,142 +129,141 @@ namespace TaobaoDecoration
             {
                 return;
             }
-            string outputName = saveFileDialog1.FileName;
             // The file is written as soon as the dialog closes with OK; errors from IniFile are
             // not caught here.
-            FSWriteINI(outputName);
+            FSWriteINI(saveFileDialog1.FileName);
         }
 
         /// <summary>
         /// 从ini文件导入配置
         /// </summary>
-        /// <param name="pathDate"></param>
-        private void FSReadIni(string pathDate)
+        /// <param name="path"></param>
+        private void FSReadIni(string path)
         {
 
             // Loads settings into the form. A missing key or an empty value leaves the current
             // field as it is, so loading only overwrites what the file actually holds.
-            IniFile saoBaoIni = new IniFile(pathDate);
-            int readIni = saoBaoIni.ReadInt("FullRect", "图片数量", 0);
+            IniFile ini = new IniFile(path);
+            int savedCount = ini.ReadInt("FullRect", "图片数量", 0);
 
             // A count outside 2..4, including the default 0 for a missing key, leaves the rows and
             // all per-row values unchanged. Width, height and the Tmall flag below are still read.
-            if (readIni <= iPicMax && readIni >= iPicMin)
+            if (savedCount <= iPicMax && savedCount >= iPicMin)
             {
                 // The rows are resized before filling, so the Find calls below can reach every row
                 // up to the stored count.
-                if (readIni - iPicNum >= 1)
+                if (savedCount - iPicNum >= 1)
                 {
-                    GetSub(1, readIni - iPicNum);
+                    ChangePicRows(1, savedCount - iPicNum);
                 }
-                else if (iPicNum - readIni >= 1)
+                else if (iPicNum - savedCount >= 1)
                 {
-                    GetSub(0, iPicNum - readIni);
+                    ChangePicRows(0, iPicNum - savedCount);
                 }
-                string strTmp = "";
-                if ((strTmp = saoBaoIni.ReadValue("FullRect", "导航左", "")) != "")
+                string value = "";
+                if ((value = ini.ReadValue("FullRect", "导航左", "")) != "")
                 {
-                    textBoxLeft.Text = strTmp;
+                    textBoxLeft.Text = value;
                 }
-                if ((strTmp = saoBaoIni.ReadValue("FullRect", "导航右", "")) != "")
+                if ((value = ini.ReadValue("FullRect", "导航右", "")) != "")
                 {
-                    textBoxRight.Text = strTmp;
+                    textBoxRight.Text = value;
                 }
                 //控件数组
                 for (int i = 1; i <= iPicNum; i++)
                 {
-                    Control[] textBoxPcBorrow = panelPic.Controls.Find("textBoxPic" + i, false);
-                    Control[] tinltBoxPcLink = panelPic.Controls.Find("textBoxLink" + i, false);
-                    Control[] textBoxPcMouse = panelPic.Controls.Find("textBoxMouse" + i, false);
-                    Control[] textBoxPcSmall = panelPic.Controls.Find("textBoxPicSmall" + i, false);
+                    Control[] picBoxes = panelPic.Controls.Find("textBoxPic" + i, false);
+                    Control[] linkBoxes = panelPic.Controls.Find("textBoxLink" + i, false);
+                    Control[] mouseBoxes = panelPic.Controls.Find("textBoxMouse" + i, false);
+                    Control[] smallPicBoxes = panelPic.Controls.Find("textBoxPicSmall" + i, false);
                     //读取图片地址
-                    if (textBoxPcBorrow.Length > 0)
+                    if (picBoxes.Length > 0)
                     {
-                        if ((strTmp = saoBaoIni.ReadValue("FullRect", "pic" + i, "")) != "")
+                        if ((value = ini.ReadValue("FullRect", "pic" + i, "")) != "")
                         {
-                            textBoxPcBorrow[0].Text = strTmp;
+                            picBoxes[0].Text = value;
                         }
                     }
-                    if (tinltBoxPcLink.Length > 0)
+                    if (linkBoxes.Length > 0)
                     {
-                        if ((strTmp = saoBaoIni.ReadValue("FullRect", "link" + i, "")) != "")
+                        if ((value = ini.ReadValue("FullRect", "link" + i, "")) != "")
                         {
-                            tinltBoxPcLink[0].Text = strTmp;
+                            linkBoxes[0].Text = value;
                         }
                     }
-                    if (textBoxPcMouse.Length > 0)
+                    if (mouseBoxes.Length > 0)
                     {
-                        if ((strTmp = saoBaoIni.ReadValue("FullRect", "mouse" + i, "")) != "")
+                        if ((value = ini.ReadValue("FullRect", "mouse" + i, "")) != "")
                         {
-                            textBoxPcMouse[0].Text = strTmp;
+                            mouseBoxes[0].Text = value;
                         }
                     }
-                    if (textBoxPcSmall.Length > 0)
+                    if (smallPicBoxes.Length > 0)
                     {
-                        if ((strTmp = saoBaoIni.ReadValue("FullRect", "smallpic" + i, "")) != "")
+                        if ((value = ini.ReadValue("FullRect", "smallpic" + i, "")) != "")
                         {
-                            textBoxPcSmall[0].Text = strTmp;
+                            smallPicBoxes[0].Text = value;
                         }
                     }
                 }
             }
-            int strInt = 0;
+            int size = 0;
             // A stored 0 is treated the same as a missing key, so a width or height of 0 can never
             // be loaded.
-            if ((strInt = saoBaoIni.ReadInt("FullRect", "Width", 0)) != 0)
+            if ((size = ini.ReadInt("FullRect", "Width", 0)) != 0)
             {
-                textBoxWidth.Text = strInt.ToString();
+                textBoxWidth.Text = size.ToString();
             }
-            if ((strInt = saoBaoIni.ReadInt("FullRect", "Height", 0)) != 0)
+            if ((size = ini.ReadInt("FullRect", "Height", 0)) != 0)
             {
-                textBoxHeight.Text = strInt.ToString();
+                textBoxHeight.Text = size.ToString();
             }
-            bool rd = false;
+            bool isTmall = false;
             // Only a stored true is applied; a stored false does not clear a checked Tmall button.
-            if ((rd = saoBaoIni.ReadBool("FullRect", "Tmall", false)) != false)
+            if ((isTmall = ini.ReadBool("FullRect", "Tmall", false)) != false)
             {
-                radioBtnTmall.Checked = rd;
+                radioBtnTmall.Checked = isTmall;
             }
         }
         //导出到INI文件
-        private void FSWriteINI(string pathDate)
+        private void FSWriteINI(string path)
         {
             // Width and height are written only when they parse as integers; the per-row keys
             // are written either way.
-            IniFile saoBaoIni = new IniFile(pathDate);
-            saoBaoIni.WriteInt("FullRect", "图片数量", iPicNum);
+            IniFile ini = new IniFile(path);
+            ini.WriteInt("FullRect", "图片数量", iPicNum);
             int iSize;
             if (int.TryParse(textBoxWidth.Text, out iSize))
-                saoBaoIni.WriteInt("FullRect", "Width", iSize);
+                ini.WriteInt("FullRect", "Width", iSize);
             if (int.TryParse(textBoxHeight.Text, out iSize))
-                saoBaoIni.WriteInt("FullRect", "Height", iSize);
-            saoBaoIni.WriteValue("FullRect", "导航左", textBoxLeft.Text);
-            saoBaoIni.WriteValue("FullRect", "导航右", textBoxRight.Text);
-            saoBaoIni.WriteBool("FullRect", "Tmall", radioBtnTmall.Checked);
+                ini.WriteInt("FullRect", "Height", iSize);
+            ini.WriteValue("FullRect", "导航左", textBoxLeft.Text);
+            ini.WriteValue("FullRect", "导航右", textBoxRight.Text);
+            ini.WriteBool("FullRect", "Tmall", radioBtnTmall.Checked);
             for (int i = 1; i <= iPicNum; i++)
             {
-                Control[] textBoxPicBorrow = panelPic.Controls.Find("textBoxPic" + i, false);
-                Control[] textBoxLinkBorrow = panelPic.Controls.Find("textBoxLink" + i, false);
-                Control[] textBoxMouseBorrow = panelPic.Controls.Find("textBoxMouse" + i, false);
-                Control[] textBoxSmallBorrow;
-                textBoxSmallBorrow = panelPic.Controls.Find("textBoxPicSmall" + i, false);
+                Control[] picBoxes = panelPic.Controls.Find("textBoxPic" + i, false);
+                Control[] linkBoxes = panelPic.Controls.Find("textBoxLink" + i, false);
+                Control[] mouseBoxes = panelPic.Controls.Find("textBoxMouse" + i, false);
+                Control[] smallPicBoxes;
+                smallPicBoxes = panelPic.Controls.Find("textBoxPicSmall" + i, false);
                 // Empty fields are written as empty values, so a cleared field does not keep its
                 // old value in the file.
-                if (textBoxPicBorrow.Length > 0)
+                if (picBoxes.Length > 0)
                 {
-                    saoBaoIni.WriteValue("FullRect", "pic" + i, textBoxPicBorrow[0].Text);
+                    ini.WriteValue("FullRect", "pic" + i, picBoxes[0].Text);
                 }
-                if (textBoxLinkBorrow.Length > 0)
+                if (linkBoxes.Length > 0)
                 {
-                    saoBaoIni.WriteValue("FullRect", "link" + i, textBoxLinkBorrow[0].Text);
+                    ini.WriteValue("FullRect", "link" + i, linkBoxes[0].Text);
                 }
-                if (textBoxMouseBorrow.Length > 0)
+                if (mouseBoxes.Length > 0)
                 {
-                    saoBaoIni.WriteValue("FullRect", "mouse" + i, textBoxMouseBorrow[0].Text);
+                    ini.WriteValue("FullRect", "mouse" + i, mouseBoxes[0].Text);
                 }
-                if (textBoxSmallBorrow.Length > 0)
+                if (smallPicBoxes.Length > 0)
                 {
-                    saoBaoIni.WriteValue("FullRect", "smallpic" + i, textBoxSmallBorrow[0].Text);
+                    ini.WriteValue("FullRect", "smallpic" + i, smallPicBoxes[0].Text);
                 }
             }
         }
@@ -272,23 +271,23 @@ namespace TaobaoDecoration
         /// <summary>
         /// 获取小方块的代码 
         /// </summary>
-        private void getAllPoint()
+        private void getNavDots()
         {
             // Builds one <li> per picture for the dot strip. Each dot is an 11x11 window into the
             // same sprite. Dot i is shifted by -26*(i-1) px: i=2 gives -26px, i=4 gives -78px. The
             // first dot has no left margin and carries the "hidden" class, the same class the
             // carousel uses as its active trigger class.
-            strNavID = "";
+            strNavDots = "";
             for (int i = 1; i <= iPicNum; i++)
             {
                 if (i == 1)
                 {
                     // The first dot has no margin-left, so the 15px gaps appear only between dots.
-                    strNavID += " <li class=\"hidden\" style=\"display:inline;float:left;cursor:pointer;\">   <div style=\"background:url(http://img.decoshop.example/nav-dots.png) no-repeat 0px -11px;width:11px;height:11px;\"><span><span><span></span></span></span></div></li> ";
+                    strNavDots += " <li class=\"hidden\" style=\"display:inline;float:left;cursor:pointer;\">   <div style=\"background:url(http://img.decoshop.example/nav-dots.png) no-repeat 0px -11px;width:11px;height:11px;\"><span><span><span></span></span></span></div></li> ";
                 }
                 else
                 {
-                    strNavID += " <li style=\"display:inline;float:left;margin-left:15px;cursor:pointer;\">   <div style=\"background:url(http://img.decoshop.example/nav-dots.png) no-repeat " + (-26 * (i - 1)) + "px -11px;width:11px;height:11px;\"><span><span><span></span></span></span></div></li>  ";
+                    strNavDots += " <li style=\"display:inline;float:left;margin-left:15px;cursor:pointer;\">   <div style=\"background:url(http://img.decoshop.example/nav-dots.png) no-repeat " + (-26 * (i - 1)) + "px -11px;width:11px;height:11px;\"><span><span><span></span></span></span></div></li>  ";
                 }
             }
         }
@@ -300,57 +299,57 @@ namespace TaobaoDecoration
         {
             // 存储所有图片和链接地址
             string[] allPic = new string[iPicNum];
-            string[] allLine = new string[iPicNum];
+            string[] allLink = new string[iPicNum];
             // 存储所有的图片和链接代码的字符串和 需要输出
             strAllPic = "";
             // Builds the <li> image list and marks duplicates in red. Background colours are reset
             // to white first, so marks from an earlier run do not remain.
             for (int i = 1; i <= iPicNum; i++)
             {
-                Control[] pic_Borrow;
-                Control[] pic_Link;
-                Control[] pic_Mouse;
-                pic_Borrow = panelPic.Controls.Find("textBoxPic" + i, false);
-                pic_Link = panelPic.Controls.Find("textBoxLink" + i, false);
-                pic_Mouse = panelPic.Controls.Find("textBoxMouse" + i, false);
-                allPic[i - 1] = pic_Borrow[0].Text;
-                allLine[i - 1] = pic_Link[0].Text;
+                Control[] picBoxes;
+                Control[] linkBoxes;
+                Control[] mouseBoxes;
+                picBoxes = panelPic.Controls.Find("textBoxPic" + i, false);
+                linkBoxes = panelPic.Controls.Find("textBoxLink" + i, false);
+                mouseBoxes = panelPic.Controls.Find("textBoxMouse" + i, false);
+                allPic[i - 1] = picBoxes[0].Text;
+                allLink[i - 1] = linkBoxes[0].Text;
                 // 将所有的图片地址存在 allPic[i -1] 中
-                // 将所有对应的链接存在 allLine[i -1] 中
+                // 将所有对应的链接存在 allLink[i -1] 中
                 //设置默认颜色
-                pic_Borrow[0].BackColor = pic_Link[0].BackColor = Color.White;
-                if (pic_Borrow.Length > 0 && pic_Link.Length > 0)
+                picBoxes[0].BackColor = linkBoxes[0].BackColor = Color.White;
+                if (picBoxes.Length > 0 && linkBoxes.Length > 0)
                 {
                     //如果没填写链接则让他链接到我的店铺
-                    if (pic_Link[0].Text == "#")
+                    if (linkBoxes[0].Text == "#")
                     {
-                        pic_Link[0].Text = "http://decoshop.example";
+                        linkBoxes[0].Text = "http://decoshop.example";
                     }
                     // A row with an empty picture produces no <li>, so the list can hold fewer
                     // slides than iPicNum while the dot strip still has iPicNum dots.
-                    if (pic_Borrow[0].Text != "")
+                    if (picBoxes[0].Text != "")
                     {
-                        string strTmp = "src";
-                        string strClazz = "";
+                        string strSrcAttr = "src";
+                        string strPlaceholderSrc = "";
                         // In lazy-load mode the real URL goes into data-ks-lazyload and src points
                         // to a placeholder gif. checkBoxBorrow_CheckedChanged unchecks the box
                         // whenever it is checked, so this branch only runs if the box is checked
                         // in some other way.
                         if (checkBoxBorrow.Checked)
                         {
-                            strTmp = "data-ks-lazyload";
-                            strClazz = "src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\"";
+                            strSrcAttr = "data-ks-lazyload";
+                            strPlaceholderSrc = "src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\"";
                         }
-                        string strTitleSet = "";
+                        string strTitleAttr = "";
                         if (checkBoxShowTitle.Checked)
                         {
-                            strTitleSet = "title = \"" + pic_Mouse[0].Text + "\"";
+                            strTitleAttr = "title = \"" + mouseBoxes[0].Text + "\"";
                         }
                         else
                         {
-                            strTitleSet = "";
+                            strTitleAttr = "";
                         }
-                        strAllPic += "<li><span><span><a data-attr-replace=\"[{'type':'href','desc':'http://decoshop.example'}]\" href=\"" + pic_Link[0].Text + "\" target=\"" + strNeewWindow[comboBoxNewWin.SelectedIndex] + "\"><img " + strTitleSet + " border=\"0\" data-attr-replace=\"[{'type':'img','desc':'淘宝装修助手'}]\" " + strTmp + "=\"" + pic_Borrow[0].Text + "\" height=\"" + textBoxHeight.Text + "\" " + strClazz + " width=\"" + textBoxWidth.Text + "\"/></a></span></span></li>\r\n";
+                        strAllPic += "<li><span><span><a data-attr-replace=\"[{'type':'href','desc':'http://decoshop.example'}]\" href=\"" + linkBoxes[0].Text + "\" target=\"" + strNewWindow[comboBoxNewWin.SelectedIndex] + "\"><img " + strTitleAttr + " border=\"0\" data-attr-replace=\"[{'type':'img','desc':'淘宝装修助手'}]\" " + strSrcAttr + "=\"" + picBoxes[0].Text + "\" height=\"" + textBoxHeight.Text + "\" " + strPlaceholderSrc + " width=\"" + textBoxWidth.Text + "\"/></a></span></span></li>\r\n";
                     }
                 }
             }
@@ -376,7 +375,7 @@ namespace TaobaoDecoration
                         labelCheckRepeat.Text = "提示：图片有重复，已标红显示~";
                         break;
                     }
-                    if (allLine[i_left] == allLine[i_right])
+                    if (allLink[i_left] == allLink[i_right])
                     {
                         // 链接有重复，将任何一个链接的输入框的背景颜色设为红色
                         Control[] before = this.panelPic.Controls.Find("textBoxLink" + (i_left + 1), false);
@@ -399,49 +398,48 @@ namespace TaobaoDecoration
             // The picture list must be built before the final string is put together, because
             // strAllPic is read further down.
             getPicList();
-            getAllPoint();
+            getNavDots();
             // These class names come from the current time to the second, so two codes made within
             // the same second share class names and can clash when both are pasted into one page.
             strID = "decoshop" + DateTime.Now.ToString("yyyyMMddHHmmss") + "trigger";
-            string nvAll = "";
+            string shopClass = "";
             if (radioBtnTmall.Checked)
             {
-                nvAll = "sn-simple-logo";
+                shopClass = "sn-simple-logo";
             }
             else
             {
-                nvAll = "footer-more-trigger";
+                shopClass = "footer-more-trigger";
             }
             String strPreId = "pre" + System.DateTime.Now.ToString("yyMMddHHmmss") + "trigger";
             String strNextId = "next" + System.DateTime.Now.ToString("yyMMddHHmmss") + "trigger";
             strContentID = "carousel" + DateTime.Now.ToString("yyyyMMddHHmmss") + "content";
             strTabsID = "carousel" + System.DateTime.Now.ToString("yyyyMMddHHmmss") + "trigger";
-            String strPiaData = "piao" + System.DateTime.Now.ToString("yymmddHHmmss");
+            String strTabsContentID = "piao" + System.DateTime.Now.ToString("yymmddHHmmss");
             // The dot strip sits 38px above the bottom edge: a height of 450 gives top 412.
-            string strTabH = (int.Parse(textBoxHeight.Text) - 38).ToString();
+            string strNavTop = (int.Parse(textBoxHeight.Text) - 38).ToString();
             // The strip starts 30px left of the centre: a width of 1920 gives left 930. int.Parse
             // throws on non-numeric width or height text, and the click handlers catch it.
-            string strTabL = (int.Parse(textBoxWidth.Text) / 2 - 30).ToString();
-            string strTabsBox = strNavID;
-            string strNWClass = "";
+            string strNavLeft = (int.Parse(textBoxWidth.Text) / 2 - 30).ToString();
+            string strArrows = "";
             if (checkBoxEnableNavi.Checked)
             {
                 // The two arrow popups are aligned centre-to-centre on the carousel element, moved
                 // 438px left and right.
-                strNWClass = "<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'." + strID + "','align':{'node':'." + strID + "','points':['cc','cc'],'offset':[-438,0]}}\" data-widget-type=\"Popup\"><div class=\"" + strPreId + "\" style=\"width:48px;height:48px;cursor:pointer;\"><span><span><span class=\"" + strPreId + "\" style=\"width:48px;height:48px;cursor:pointer;\"><span><img data-ks-lazyload=\"" + textBoxLeft.Text + "\" height=\"52\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" title=\"上一屏\" width=\"52\"/></span></span></span></span></div></div>\r\n<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'." + strID + "','align':{'node':'." + strID + "','points':['cc','cc'],'offset':[438,0]}}\" data-widget-type=\"Popup\">\r\n<div class=\"" + strNextId + "\" style=\"width:48px;height:48px;cursor:pointer;\"><span><span><img data-ks-lazyload=\"" + textBoxRight.Text + "\" height=\"52\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" title=\"下一屏\" width=\"52\"/></span></span></div></div>";
+                strArrows = "<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'." + strID + "','align':{'node':'." + strID + "','points':['cc','cc'],'offset':[-438,0]}}\" data-widget-type=\"Popup\"><div class=\"" + strPreId + "\" style=\"width:48px;height:48px;cursor:pointer;\"><span><span><span class=\"" + strPreId + "\" style=\"width:48px;height:48px;cursor:pointer;\"><span><img data-ks-lazyload=\"" + textBoxLeft.Text + "\" height=\"52\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" title=\"上一屏\" width=\"52\"/></span></span></span></span></div></div>\r\n<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'." + strID + "','align':{'node':'." + strID + "','points':['cc','cc'],'offset':[438,0]}}\" data-widget-type=\"Popup\">\r\n<div class=\"" + strNextId + "\" style=\"width:48px;height:48px;cursor:pointer;\"><span><span><img data-ks-lazyload=\"" + textBoxRight.Text + "\" height=\"52\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" title=\"下一屏\" width=\"52\"/></span></span></div></div>";
 
             }
             // The duration text is inserted without quotes or checks, so it must be a number or
             // the widget config is not valid. The strip width 26*iPicNum-8 matches the dot pitch
             // less the trailing gap: 4 pictures gives 96px.
-            this.strAllCode = "<div class=\"J_TWidget\" data-widget-config=\"{'effect': 'fade', 'circular': true ,'contentCls':'" + strPiaData + "'}\" data-widget-type=\"Tabs\" style=\"height:" + textBoxHeight.Text + "px;overflow:hidden;\"> <div class=\"" + strPiaData +
-                "\" style=\"height:" + textBoxHeight.Text + "px;\"><div class=\"" + nvAll + "\" style=\"width:" + textBoxWidth.Text + "px;height:" + textBoxHeight.Text + "px;top:auto;padding:0px;border:none;left:50%;\">" +
-                "<div class=\"" + nvAll + "\" style=\"width:" + textBoxWidth.Text + "px;height:" + textBoxHeight.Text + "px;padding:0px;border:none;left:-50%;\"><div class=\"J_TWidget\" data-widget-config=\"{'effect':'" + strEasingStyle[comboBoxCartoon.SelectedIndex] + "','easing':'" + Easing[comboBoxEasing.SelectedIndex] + "','autoplay':" + strAuto + ",'prevBtnCls':'" + strPreId + "','nextBtnCls':'" + strNextId + "','contentCls': '" + strContentID + "','navCls': '" + strTabsID + "','duration':" + textBoxEasingTime.Text + ",'activeTriggerCls':'hidden'}\" data-widget-type=\"Carousel\"><div class=\"" + strID + "\" style=\"width:" + textBoxWidth.Text + "px;height:" + textBoxHeight.Text + "px;overflow:hidden;\">\r\n" +
+            this.strAllCode = "<div class=\"J_TWidget\" data-widget-config=\"{'effect': 'fade', 'circular': true ,'contentCls':'" + strTabsContentID + "'}\" data-widget-type=\"Tabs\" style=\"height:" + textBoxHeight.Text + "px;overflow:hidden;\"> <div class=\"" + strTabsContentID +
+                "\" style=\"height:" + textBoxHeight.Text + "px;\"><div class=\"" + shopClass + "\" style=\"width:" + textBoxWidth.Text + "px;height:" + textBoxHeight.Text + "px;top:auto;padding:0px;border:none;left:50%;\">" +
+                "<div class=\"" + shopClass + "\" style=\"width:" + textBoxWidth.Text + "px;height:" + textBoxHeight.Text + "px;padding:0px;border:none;left:-50%;\"><div class=\"J_TWidget\" data-widget-config=\"{'effect':'" + strEffects[comboBoxCartoon.SelectedIndex] + "','easing':'" + Easing[comboBoxEasing.SelectedIndex] + "','autoplay':" + strAuto + ",'prevBtnCls':'" + strPreId + "','nextBtnCls':'" + strNextId + "','contentCls': '" + strContentID + "','navCls': '" + strTabsID + "','duration':" + textBoxEasingTime.Text + ",'activeTriggerCls':'hidden'}\" data-widget-type=\"Carousel\"><div class=\"" + strID + "\" style=\"width:" + textBoxWidth.Text + "px;height:" + textBoxHeight.Text + "px;overflow:hidden;\">\r\n" +
                 "<ul class=\"" + strContentID + "\">\r\n" + strAllPic + "</ul></div>\r\n" +
-                "  <ul class=\"" + strTabsID + " " + nvAll + "\" style=\"border-right:0px;padding-right:0px;border-top:0px;padding-left:0px;z-index:99;background:url(http://img.decoshop.example/nav-dots.png) no-repeat 0px 0px;left:" +
-                strTabL + "px;padding-bottom:0px;border-left:0px;width:" + (26 * iPicNum - 8) + "px;text-indent:0px;line-height:11px;padding-top:0px;border-bottom:0px;top:" +
-                strTabH + "px;height:11px;\">  " +
-                strTabsBox + "</ul>" + strNWClass + "</div></div></div></div>\r\n";
+                "  <ul class=\"" + strTabsID + " " + shopClass + "\" style=\"border-right:0px;padding-right:0px;border-top:0px;padding-left:0px;z-index:99;background:url(http://img.decoshop.example/nav-dots.png) no-repeat 0px 0px;left:" +
+                strNavLeft + "px;padding-bottom:0px;border-left:0px;width:" + (26 * iPicNum - 8) + "px;text-indent:0px;line-height:11px;padding-top:0px;border-bottom:0px;top:" +
+                strNavTop + "px;height:11px;\">  " +
+                strNavDots + "</ul>" + strArrows + "</div></div></div></div>\r\n";
             // The preview uses the code before the base-shop conversion, which is applied only
             // when copying.
             strViewCode = this.strAllCode;
@@ -490,8 +488,8 @@ namespace TaobaoDecoration
                 //C店基础版需另行转换代码
                 if (radioBtnBaseShop.Checked)
                 {
-                    PageHelper caobian = new PageHelper();
-                    strAllCode = caobian.BuildTabWidget(strAllCode, textBoxHeight.Text);
+                    PageHelper pageHelper = new PageHelper();
+                    strAllCode = pageHelper.BuildTabWidget(strAllCode, textBoxHeight.Text);
                 }
                 // Clipboard.SetText throws when another program holds the clipboard; the user is
                 // asked to clear it.
@@ -518,77 +516,77 @@ namespace TaobaoDecoration
         /// 统一的增减函数
         /// 如果这个文本框中的数目大于0则进行处理
         /// </summary>
-        private void GetSub(int a, int tmp)
+        private void ChangePicRows(int mode, int count)
         {
-            if (tmp < 1) return;
-            if (a == 1)
+            if (count < 1) return;
+            if (mode == 1)
             {
                 //执行周期后移
-                for (int i = 0; i < tmp; i++) //没有必要执行无限次图片填满即可
+                for (int i = 0; i < count; i++) //没有必要执行无限次图片填满即可
                 {
                     // The count is raised first because the new control names and the Y position
                     // use the new count: row n is placed 28*(n-1) px below row 1, less the 5px
                     // (labels 10px) that offsets the designer layout.
-                    int my = ++this.iPicNum; // 获取当前图片的数目，同时自增。自增语句必须放在前面
-                    this.textBoxPicNum.Text = my.ToString(); //修改TextBox显示内容
+                    int newCount = ++this.iPicNum; // 获取当前图片的数目，同时自增。自增语句必须放在前面
+                    this.textBoxPicNum.Text = newCount.ToString(); //修改TextBox显示内容
                     //复制并生成新的TextBox
-                    TextBox AddTextBox = new TextBox();
-                    AddTextBox.Name = "textBoxPic" + this.textBoxPicNum.Text;
-                    AddTextBox.Location = new System.Drawing.Point(this.textBoxPic1.Location.X, this.textBoxPic1.Location.Y - 5 + 28 * (this.iPicNum - 1));
-                    AddTextBox.Size = this.textBoxPic1.Size;
+                    TextBox picBox = new TextBox();
+                    picBox.Name = "textBoxPic" + this.textBoxPicNum.Text;
+                    picBox.Location = new System.Drawing.Point(this.textBoxPic1.Location.X, this.textBoxPic1.Location.Y - 5 + 28 * (this.iPicNum - 1));
+                    picBox.Size = this.textBoxPic1.Size;
                     //复制并生成新的Label
-                    Label AddLabel = new Label();
-                    AddLabel.Name = "labelPicIndex" + this.textBoxPicNum.Text;
-                    AddLabel.Location = new System.Drawing.Point(this.labelPicIndex1.Location.X, this.labelPicIndex1.Location.Y - 10 + 28 * (this.iPicNum - 1));
-                    AddLabel.Text = this.iPicNum.ToString().PadLeft(2, '0'); // 设置标签的编号
-                    AddLabel.Size = this.labelPicIndex1.Size;
+                    Label indexLabel = new Label();
+                    indexLabel.Name = "labelPicIndex" + this.textBoxPicNum.Text;
+                    indexLabel.Location = new System.Drawing.Point(this.labelPicIndex1.Location.X, this.labelPicIndex1.Location.Y - 10 + 28 * (this.iPicNum - 1));
+                    indexLabel.Text = this.iPicNum.ToString().PadLeft(2, '0'); // 设置标签的编号
+                    indexLabel.Size = this.labelPicIndex1.Size;
                     //复制并生成新的链接
-                    TextBox AddTextBoxLink = new TextBox();
-                    AddTextBoxLink.Size = this.textBoxLink1.Size;
-                    AddTextBoxLink.Name = "textBoxLink" + this.textBoxPicNum.Text;
-                    AddTextBoxLink.Location = new System.Drawing.Point(this.textBoxLink1.Location.X, this.textBoxLink1.Location.Y - 5 + 28 * (this.iPicNum - 1));
+                    TextBox linkBox = new TextBox();
+                    linkBox.Size = this.textBoxLink1.Size;
+                    linkBox.Name = "textBoxLink" + this.textBoxPicNum.Text;
+                    linkBox.Location = new System.Drawing.Point(this.textBoxLink1.Location.X, this.textBoxLink1.Location.Y - 5 + 28 * (this.iPicNum - 1));
                     //复制并生成新的提示文字
-                    TextBox AddTextBoxMouse = new TextBox();
-                    AddTextBoxMouse.Size = this.textBoxMouse1.Size;
-                    AddTextBoxMouse.Name = "textBoxMouse" + this.textBoxPicNum.Text;
-                    AddTextBoxMouse.Location = new System.Drawing.Point(this.textBoxMouse1.Location.X, this.textBoxMouse1.Location.Y - 5 + 28 * (this.iPicNum - 1));
+                    TextBox mouseBox = new TextBox();
+                    mouseBox.Size = this.textBoxMouse1.Size;
+                    mouseBox.Name = "textBoxMouse" + this.textBoxPicNum.Text;
+                    mouseBox.Location = new System.Drawing.Point(this.textBoxMouse1.Location.X, this.textBoxMouse1.Location.Y - 5 + 28 * (this.iPicNum - 1));
                     //显示在那个PANEL之中
-                    this.panelPic.Controls.Add(AddLabel);
-                    this.panelPic.Controls.Add(AddTextBox);
-                    this.panelPic.Controls.Add(AddTextBoxLink);
-                    this.panelPic.Controls.Add(AddTextBoxMouse);
+                    this.panelPic.Controls.Add(indexLabel);
+                    this.panelPic.Controls.Add(picBox);
+                    this.panelPic.Controls.Add(linkBox);
+                    this.panelPic.Controls.Add(mouseBox);
 
                 }
                 return;
             }
             //周期前移,remove删除本身，并且移除掉引用，释放他的资源
-            for (int i = 0; i < tmp; i++)
+            for (int i = 0; i < count; i++)
             {
-                foreach (System.Windows.Forms.Control CSon in this.panelPic.Controls)
-                    if (CSon.Name == "labelPicIndex" + this.iPicNum.ToString())
+                foreach (System.Windows.Forms.Control ctl in this.panelPic.Controls)
+                    if (ctl.Name == "labelPicIndex" + this.iPicNum.ToString())
                     {
-                        this.panelPic.Controls.Remove(CSon); //生成TextBox和Label是添加进panelPic中的，所以必须将其删除
-                        CSon.Dispose(); //删除掉不是TextBox中内容的,label是资源引用，所以需要释放资源
+                        this.panelPic.Controls.Remove(ctl); //生成TextBox和Label是添加进panelPic中的，所以必须将其删除
+                        ctl.Dispose(); //删除掉不是TextBox中内容的,label是资源引用，所以需要释放资源
                     }
-                foreach (System.Windows.Forms.Control CSon in this.panelPic.Controls)
-                    if (CSon.Name == "textBoxPic" + this.iPicNum.ToString())
+                foreach (System.Windows.Forms.Control ctl in this.panelPic.Controls)
+                    if (ctl.Name == "textBoxPic" + this.iPicNum.ToString())
                     {
-                        this.panelPic.Controls.Remove(CSon); //生成TextBox和Label是添加进panelPic中的，所以必须将其删除     
+                        this.panelPic.Controls.Remove(ctl); //生成TextBox和Label是添加进panelPic中的，所以必须将其删除     
                     }
-                foreach (System.Windows.Forms.Control CSon in this.panelPic.Controls)
-                    if (CSon.Name == "textBoxLink" + this.iPicNum.ToString())
+                foreach (System.Windows.Forms.Control ctl in this.panelPic.Controls)
+                    if (ctl.Name == "textBoxLink" + this.iPicNum.ToString())
                     {
-                        this.panelPic.Controls.Remove(CSon); //生成TextBox和Label是添加进panelPic中的，所以必须将其删除     
+                        this.panelPic.Controls.Remove(ctl); //生成TextBox和Label是添加进panelPic中的，所以必须将其删除     
                     }
-                foreach (System.Windows.Forms.Control CSon in this.panelPic.Controls)
-                    if (CSon.Name == "textBoxMouse" + this.iPicNum.ToString())
+                foreach (System.Windows.Forms.Control ctl in this.panelPic.Controls)
+                    if (ctl.Name == "textBoxMouse" + this.iPicNum.ToString())
                     {
-                        this.panelPic.Controls.Remove(CSon); //生成TextBox和Label是添加进panelPic中的，所以必须将其删除     
+                        this.panelPic.Controls.Remove(ctl); //生成TextBox和Label是添加进panelPic中的，所以必须将其删除     
                     }
-                foreach (System.Windows.Forms.Control CSon in this.panelPic.Controls)
-                    if (CSon.Name == "textBoxPicSmall" + this.iPicNum.ToString())
+                foreach (System.Windows.Forms.Control ctl in this.panelPic.Controls)
+                    if (ctl.Name == "textBoxPicSmall" + this.iPicNum.ToString())
                     {
-                        this.panelPic.Controls.Remove(CSon); //生成TextBox和Label是添加进panelPic中的，所以必须将其删除     
+                        this.panelPic.Controls.Remove(ctl); //生成TextBox和Label是添加进panelPic中的，所以必须将其删除     
                     }
                 --this.iPicNum;
             }
@@ -605,7 +603,7 @@ namespace TaobaoDecoration
                 return;
             }
             // 执行加方法
-            GetSub(1, 1);
+            ChangePicRows(1, 1);
         }
 
         private void buttonSub_Click(object sender, EventArgs e)
@@ -616,7 +614,7 @@ namespace TaobaoDecoration
                 MessageBox.Show("轮播数目不能小于2!");
                 return;
             }
-            GetSub(0, 1);
+            ChangePicRows(0, 1);
         }
 
         private void buttonClear_Click(object sender, EventArgs e)
@@ -624,13 +622,13 @@ namespace TaobaoDecoration
             //根据当前图片数目执行删除操作
             for (int i = 1; i <= iPicNum; i++)
             {
-                Control[] txtlink, txtpic, txtmouse;
-                txtpic = panelPic.Controls.Find("textBoxPic" + i, false);
-                txtlink = panelPic.Controls.Find("textBoxLink" + i, false);
-                txtmouse = panelPic.Controls.Find("textBoxMouse" + i, false);
-                if (txtlink.Length > 0) { txtlink[0].Text = ""; }
-                if (txtpic.Length > 0) { txtpic[0].Text = ""; }
-                if (txtmouse.Length > 0) { txtmouse[0].Text = ""; }
+                Control[] linkBoxes, picBoxes, mouseBoxes;
+                picBoxes = panelPic.Controls.Find("textBoxPic" + i, false);
+                linkBoxes = panelPic.Controls.Find("textBoxLink" + i, false);
+                mouseBoxes = panelPic.Controls.Find("textBoxMouse" + i, false);
+                if (linkBoxes.Length > 0) { linkBoxes[0].Text = ""; }
+                if (picBoxes.Length > 0) { picBoxes[0].Text = ""; }
+                if (mouseBoxes.Length > 0) { mouseBoxes[0].Text = ""; }
             }
         }
 
@@ -648,16 +646,16 @@ namespace TaobaoDecoration
             // 如果输入的有误则强制修改为当时输入控件有效值
             try
             {
-                int intout = int.Parse(this.textBoxPicNum.Text);
-                if (intout <= iPicMax && intout >= iPicMin)
+                int typedCount = int.Parse(this.textBoxPicNum.Text);
+                if (typedCount <= iPicMax && typedCount >= iPicMin)
                 {
-                    if (intout - this.iPicNum >= 1)
+                    if (typedCount - this.iPicNum >= 1)
                     {
-                        GetSub(1, intout - this.iPicNum);
+                        ChangePicRows(1, typedCount - this.iPicNum);
                     }
-                    else if (this.iPicNum - intout >= 1)
+                    else if (this.iPicNum - typedCount >= 1)
                     {
-                        GetSub(0, this.iPicNum - intout);
+                        ChangePicRows(0, this.iPicNum - typedCount);
                     }
                     return;
                 }
@@ -681,23 +679,23 @@ namespace TaobaoDecoration
 
         private void textBoxPic1_MouseEnter(object sender, EventArgs e)
         {
-            ToolTip Tool = new ToolTip();
-            Tool.ShowAlways = true;
-            Tool.SetToolTip(this.textBoxPic1, this.textBoxPic1.Text);
+            ToolTip toolTip = new ToolTip();
+            toolTip.ShowAlways = true;
+            toolTip.SetToolTip(this.textBoxPic1, this.textBoxPic1.Text);
         }
 
         private void textBoxPic2_MouseEnter(object sender, EventArgs e)
         {
-            ToolTip Tool = new ToolTip();
-            Tool.ShowAlways = true;
-            Tool.SetToolTip(this.textBoxPic2, this.textBoxPic2.Text);
+            ToolTip toolTip = new ToolTip();
+            toolTip.ShowAlways = true;
+            toolTip.SetToolTip(this.textBoxPic2, this.textBoxPic2.Text);
         }
 
         private void textBoxPic3_MouseEnter(object sender, EventArgs e)
         {
-            ToolTip Tool = new ToolTip();
-            Tool.ShowAlways = true;
-            Tool.SetToolTip(this.textBoxPic3, this.textBoxPic3.Text);
+            ToolTip toolTip = new ToolTip();
+            toolTip.ShowAlways = true;
+            toolTip.SetToolTip(this.textBoxPic3, this.textBoxPic3.Text);
         }
 
         /// <summary>
@@ -711,8 +709,8 @@ namespace TaobaoDecoration
                 this.textBoxParency.Text = "1";
             }
 
-            float inta = Convert.ToSingle(this.textBoxParency.Text);
-            if (inta > 1 || inta < 0)
+            float opacity = Convert.ToSingle(this.textBoxParency.Text);
+            if (opacity > 1 || opacity < 0)
             {
                 this.textBoxParency.Text = "1";
             }
@@ -729,8 +727,8 @@ namespace TaobaoDecoration
                 this.textBoxParency.Text = "1";
             }
 
-            float inta = Convert.ToSingle(this.textBoxParency.Text);
-            if (inta > 1 || inta < 0)
+            float opacity = Convert.ToSingle(this.textBoxParency.Text);
+            if (opacity > 1 || opacity < 0)
             {
                 this.textBoxParency.Text = "1";
             }
@@ -751,13 +749,13 @@ namespace TaobaoDecoration
             // either way.
             if (radioBtnTmall.Checked)
             {
-                Preview Prer = new Preview(this.strViewCode, "tmall");
-                Prer.ShowDialog();
+                Preview tmallPreview = new Preview(this.strViewCode, "tmall");
+                tmallPreview.ShowDialog();
             }
             else
             {
-                Preview p = new Preview(this.strViewCode);
-                p.ShowDialog();
+                Preview preview = new Preview(this.strViewCode);
+                preview.ShowDialog();
             }
         }
 
@@ -766,11 +764,11 @@ namespace TaobaoDecoration
             //根据当前图片数目执行删除操作
             for (int i = 1; i <= iPicNum; i++)
             {
-                Control[] txt;
-                txt = panelPic.Controls.Find("textBoxPic" + i, false);
-                if (txt.Length > 0)
+                Control[] picBoxes;
+                picBoxes = panelPic.Controls.Find("textBoxPic" + i, false);
+                if (picBoxes.Length > 0)
                 {
-                    txt[0].Text = "";
+                    picBoxes[0].Text = "";
                 }
             }
         }
@@ -780,11 +778,11 @@ namespace TaobaoDecoration
             //根据当前图片数目执行删除操作
             for (int i = 1; i <= iPicNum; i++)
             {
-                Control[] txt;
-                txt = panelPic.Controls.Find("textBoxLink" + i, false);
-                if (txt.Length > 0)
+                Control[] linkBoxes;
+                linkBoxes = panelPic.Controls.Find("textBoxLink" + i, false);
+                if (linkBoxes.Length > 0)
                 {
-                    txt[0].Text = "";
+                    linkBoxes[0].Text = "";
                 }
             }
         }
@@ -802,43 +800,43 @@ namespace TaobaoDecoration
             // .jpg/.png/.jpeg in either all-lower or all-upper case, cuts up to and including that
             // extension, and continues on the rest. Text before the first "http:" is dropped only
             // once, so later URLs keep any separator text in front of them.
-            int[] allReq = new int[6];
-            string allOurContent = this.richTextBoxData.Text;
-            int sTart = allOurContent.IndexOf("http:");
-            if (sTart != -1)
+            int[] extIndexes = new int[6];
+            string content = this.richTextBoxData.Text;
+            int start = content.IndexOf("http:");
+            if (start != -1)
             {
-                allOurContent = allOurContent.Substring(sTart);
-                int i_right = 1; int i_left;
-                for (; i_right <= iPicNum; i_right++)
+                content = content.Substring(start);
+                int row = 1; int ext;
+                for (; row <= iPicNum; row++)
                 {
-                    allReq[0] = allOurContent.IndexOf(".jpg");
-                    allReq[1] = allOurContent.IndexOf(".JPG");
-                    allReq[2] = allOurContent.IndexOf(".png");
-                    allReq[3] = allOurContent.IndexOf(".PNG");
-                    allReq[4] = allOurContent.IndexOf(".jpeg");
-                    allReq[5] = allOurContent.IndexOf(".JPEG");
+                    extIndexes[0] = content.IndexOf(".jpg");
+                    extIndexes[1] = content.IndexOf(".JPG");
+                    extIndexes[2] = content.IndexOf(".png");
+                    extIndexes[3] = content.IndexOf(".PNG");
+                    extIndexes[4] = content.IndexOf(".jpeg");
+                    extIndexes[5] = content.IndexOf(".JPEG");
                     // After sorting, the -1 entries for extensions that were not found come first,
                     // so the first non-negative entry is the earliest extension in the text.
-                    Array.Sort(allReq);
-                    for (i_left = 0; i_left < 6; i_left++)
+                    Array.Sort(extIndexes);
+                    for (ext = 0; ext < 6; ext++)
                     {
-                        if (allReq[i_left] != -1)
+                        if (extIndexes[ext] != -1)
                             break;//排序后前面是负数后面是小的正数
                     }
-                    if (i_left == 6)
+                    if (ext == 6)
                     {
-                        MessageBox.Show("亲，解析到" + (i_right - 1) + "条数据！");
+                        MessageBox.Show("亲，解析到" + (row - 1) + "条数据！");
                         return;
                     }
-                    int extLen = allOurContent.Substring(allReq[i_left]).StartsWith(".jpeg", StringComparison.OrdinalIgnoreCase) ? 5 : 4;
-                    string muchPic = allOurContent.Substring(0, allReq[i_left] + extLen);//截到图片扩展名为止
-                    allOurContent = allOurContent.Substring(allReq[i_left] + extLen);//分理出剩余的部分
-                    Control[] textboxpic;
+                    int extLen = content.Substring(extIndexes[ext]).StartsWith(".jpeg", StringComparison.OrdinalIgnoreCase) ? 5 : 4;
+                    string url = content.Substring(0, extIndexes[ext] + extLen);//截到图片扩展名为止
+                    content = content.Substring(extIndexes[ext] + extLen);//分理出剩余的部分
+                    Control[] picBoxes;
                     // 查找名称类似的控件
-                    textboxpic = this.panelPic.Controls.Find("textBoxPic" + (i_right), false);
-                    if (textboxpic.Length > 0)
+                    picBoxes = this.panelPic.Controls.Find("textBoxPic" + (row), false);
+                    if (picBoxes.Length > 0)
                     {
-                        textboxpic[0].Text = muchPic;
+                        picBoxes[0].Text = url;
                     }
                 }
                 // When the loop ends, every row was filled, so the count shown is iPicNum.
@@ -859,50 +857,50 @@ namespace TaobaoDecoration
         private void linkLabelToLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             //用来存储解析结果
-            string allOurContent = this.richTextBoxData.Text;
+            string content = this.richTextBoxData.Text;
             //取得http:的下标
-            int sTart = allOurContent.IndexOf("http:");
-            if (sTart != -1)
+            int firstStart = content.IndexOf("http:");
+            if (firstStart != -1)
             {
                 //截取掉前面没内容的
-                allOurContent = allOurContent.Substring(sTart);
+                content = content.Substring(firstStart);
                 int i = 1;
                 //所有http：分割后找的坐标
-                int sPtart;
-                string allmuchNetUrl;
+                int nextOffset;
+                string piece;
                 //循环遍历所有的框框
                 for (; i <= iPicNum; i++)
                 {
                     //搜索链接下标
-                    int sunOfContent = allOurContent.IndexOf("http:");
+                    int start = content.IndexOf("http:");
                     //当截取本次数组后值为负数则代表后面没数据了直接退出。
-                    if (sunOfContent < 0) return;
+                    if (start < 0) return;
                     //截取链接的数值
-                    sPtart = allOurContent.Substring(sunOfContent + 5).IndexOf("http:");
+                    nextOffset = content.Substring(start + 5).IndexOf("http:");
                     //后面没有链接了则把剩下的全部填入当前框
-                    if (sPtart < 0 && allOurContent.Length > 5)
+                    if (nextOffset < 0 && content.Length > 5)
                     {
                         // 找到并修改链接
-                        Control[] textboxpics;
-                        textboxpics = this.panelPic.Controls.Find("textBoxLink" + (i), false);
-                        if (textboxpics.Length > 0)
+                        Control[] lastBoxes;
+                        lastBoxes = this.panelPic.Controls.Find("textBoxLink" + (i), false);
+                        if (lastBoxes.Length > 0)
                         {
-                            textboxpics[0].Text = allOurContent;
+                            lastBoxes[0].Text = content;
                         }
                         MessageBox.Show("亲，解析到" + (i) + "条数据！");
                         return;
                     }
-                    allmuchNetUrl = allOurContent.Substring(0, sPtart + 5);
-                    if (allmuchNetUrl.Length > 5)
+                    piece = content.Substring(0, nextOffset + 5);
+                    if (piece.Length > 5)
                     {
                         // 找到并修改链接
-                        Control[] textboxpic;
-                        textboxpic = this.panelPic.Controls.Find("textBoxLink" + (i), false);
-                        if (textboxpic.Length > 0)
+                        Control[] linkBoxes;
+                        linkBoxes = this.panelPic.Controls.Find("textBoxLink" + (i), false);
+                        if (linkBoxes.Length > 0)
                         {
-                            textboxpic[0].Text = allmuchNetUrl;
+                            linkBoxes[0].Text = piece;
                         }
-                        allOurContent = allOurContent.Substring(sPtart + 5);
+                        content = content.Substring(nextOffset + 5);
                     }
                 }
                 MessageBox.Show("亲，解析到" + this.iPicNum + "条数据！");
