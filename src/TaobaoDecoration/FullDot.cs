@@ -18,10 +18,10 @@ namespace TaobaoDecoration
 		private const int MaxPicCount = 4;
 
 		//图片数量下限
-		private const int FormMinPicAlert = 2;
+		private const int MinPicCount = 2;
 
 		//图片的数量，默认图片为4张
-		private int FormMinCountPic = 4;
+		private int picCount = 4;
 
 		private string AlreadyRun = "false";
 		//域名地址,底部链接右键img
@@ -29,7 +29,7 @@ namespace TaobaoDecoration
 		//INI文件	
 		private string ConfigFile = Directory.GetCurrentDirectory() + "\\weltavik.ini";
 		//循环代码
-		private string strPicLoop="";
+		private string strNavDots="";
 
 		//卷轴图的类型
 		private string[] CartoonName = { "fade","scrollx","scrolly", "none" };
@@ -115,7 +115,7 @@ namespace TaobaoDecoration
 		private System.Windows.Forms.Label label13;
 
 		//图片切换制定时对应的HTML变量
-		private string  weltavik="",carousel="",PicCarouselLink="";
+		private string  weltavik="",carousel="",navClass="";
 		//图片代码块
 		private string LoopPicCode="";
 		//全部代码
@@ -218,9 +218,7 @@ namespace TaobaoDecoration
 				return;
 			}
 
-			string fileName2 = saveFileDialog1.FileName;
-
-			WriteININonedotGetCode(fileName2);
+			writeConfigFile(saveFileDialog1.FileName);
 		}
 
 		
@@ -229,34 +227,34 @@ namespace TaobaoDecoration
 		{
 			IniFile ini = new IniFile(file);
 
-             int picCount = ini.ReadInt("FullDot", "图片数量", 0);
-            if (picCount >= 2 && picCount <= 4)
+             int savedCount = ini.ReadInt("FullDot", "图片数量", 0);
+            if (savedCount >= MinPicCount && savedCount <= MaxPicCount)
 			{
 				// The saved picture count is matched by adding or removing rows before any text is
-				// read. The loop below then walks the new FormMinCountPic. Counts outside 2 to 4
+				// read. The loop below then walks the new picCount. Counts outside 2 to 4
 				// skip the whole picture block, but width, height and the shop type are still
 				// read.
-				if (picCount - FormMinCountPic >= 1)
+				if (savedCount - picCount >= 1)
 				{
-					AddPic(1, picCount  - FormMinCountPic);
+					ChangePicRows(1, savedCount  - picCount);
 				}
-				else if (FormMinCountPic - picCount >= 1)
+				else if (picCount - savedCount >= 1)
 				{
-					AddPic(0, FormMinCountPic - picCount );
+					ChangePicRows(0, picCount - savedCount );
 				}
 
-                string st = "";
+                string value = "";
 
-                if ((st = ini.ReadValue("FullDot", "导航左", "")) != "")
-                    textBoxLeft.Text = st;
-                if ((st = ini.ReadValue("FullDot", "导航右", "")) != "")
-                    textBoxRight.Text = st;
+                if ((value = ini.ReadValue("FullDot", "导航左", "")) != "")
+                    textBoxLeft.Text = value;
+                if ((value = ini.ReadValue("FullDot", "导航右", "")) != "")
+                    textBoxRight.Text = value;
 
 				
 
                 // A field is overwritten only when the file holds a non-empty value. Missing keys
                 // leave the current text in place instead of clearing it.
-                for (int i = 1; i <= FormMinCountPic; i++)
+                for (int i = 1; i <= picCount; i++)
 				{
                     Control[] pics = panelPic.Controls.Find("textBoxPic" + Convert.ToString(i), false);
 					Control[] links = panelPic.Controls.Find("textBoxLink" + Convert.ToString(i), false);
@@ -264,23 +262,23 @@ namespace TaobaoDecoration
                      Control[] smallpics = panelPic.Controls.Find("textBoxPicSmall" + Convert.ToString(i), false);
 					if (pics.Length > 0)
 					{
-                        if ((st = ini.ReadValue("FullDot", "pic" + Convert.ToString(i), "")) != "")
-                            pics[0].Text = st;
+                        if ((value = ini.ReadValue("FullDot", "pic" + Convert.ToString(i), "")) != "")
+                            pics[0].Text = value;
 					}
 					if (links.Length > 0)
 					{
-                        if ((st = ini.ReadValue("FullDot", "link" + Convert.ToString(i), "")) != "")
-                            links[0].Text = st;
+                        if ((value = ini.ReadValue("FullDot", "link" + Convert.ToString(i), "")) != "")
+                            links[0].Text = value;
 					}
 					if (mouses.Length > 0)
 					{
-                        if ((st = ini.ReadValue("FullDot", "mouse" + Convert.ToString(i), "")) != "")
-                            mouses[0].Text = st;
+                        if ((value = ini.ReadValue("FullDot", "mouse" + Convert.ToString(i), "")) != "")
+                            mouses[0].Text = value;
 					}
 					 if (smallpics.Length > 0)
                     {
-                        if ((st = ini.ReadValue("FullDot", "smallpic" + Convert.ToString(i), "")) != "")
-                            smallpics[0].Text = st;
+                        if ((value = ini.ReadValue("FullDot", "smallpic" + Convert.ToString(i), "")) != "")
+                            smallpics[0].Text = value;
                     }
 
 				}
@@ -288,31 +286,31 @@ namespace TaobaoDecoration
 
 			}
 
-            int s = 0;
+            int size = 0;
 
             // A stored 0 and a missing key look the same here, so a width or height of 0 is never
             // restored.
-            if ((s = ini.ReadInt("FullDot", "Width", 0)) != 0)
-                textBoxWidth.Text = s.ToString();
-            if ((s = ini.ReadInt("FullDot", "Height", 0)) != 0)
-                textBoxHeight.Text = s.ToString();
+            if ((size = ini.ReadInt("FullDot", "Width", 0)) != 0)
+                textBoxWidth.Text = size.ToString();
+            if ((size = ini.ReadInt("FullDot", "Height", 0)) != 0)
+                textBoxHeight.Text = size.ToString();
 
-            bool b2 = false;
+            bool isTmall = false;
             // Only a stored true is applied. A stored false leaves the radio buttons as they are.
-            if (b2 = ini.ReadBool("FullDot", "Tmall", false))
-                radioBtnTmall.Checked = b2;
+            if (isTmall = ini.ReadBool("FullDot", "Tmall", false))
+                radioBtnTmall.Checked = isTmall;
 
 
 
 		}
 
-		private void WriteININonedotGetCode(string file)
+		private void writeConfigFile(string file)
 		{
 			IniFile ini = new IniFile(file);
 
             // The count is written first, so readConfigFile can rebuild the same number of rows
             // before it fills them.
-            ini.WriteInt("FullDot", "图片数量", FormMinCountPic);
+            ini.WriteInt("FullDot", "图片数量", picCount);
 
            // Width and height are written only when they parse as integers, both on export and
            // when the form closes.
@@ -332,7 +330,7 @@ namespace TaobaoDecoration
             ini.WriteBool("FullDot", "Tmall", radioBtnTmall.Checked);
 
 			
-			for (int i = 1; i <= FormMinCountPic; i++)
+			for (int i = 1; i <= picCount; i++)
 			{
                 Control[] pics = panelPic.Controls.Find("textBoxPic" + Convert.ToString(i), false);
 				Control[] links = panelPic.Controls.Find("textBoxLink" + Convert.ToString(i), false);
@@ -368,13 +366,13 @@ namespace TaobaoDecoration
 		private void GetPicPointCode()
 		{
 
-			 strPicLoop = "";
+			 strNavDots = "";
 
-			for (int i = 1; i <= FormMinCountPic; i++)
+			for (int i = 1; i <= picCount; i++)
 			{
 				if (i == 1)
 				{
-					strPicLoop += @" <li class=""hidden"" style=""display:inline;float:left;cursor:pointer;"">" + @"   <div style=""background:url(http://img04.taobaocdn.com/imgextra/i4/41251343/T2WLllXadOXXXXXXXX_!!41251343.png) no-repeat 0px -11px;width:11px;height:11px;""><span><span><span></span></span></span></div>" + "</li> ";
+					strNavDots += @" <li class=""hidden"" style=""display:inline;float:left;cursor:pointer;"">" + @"   <div style=""background:url(http://img04.taobaocdn.com/imgextra/i4/41251343/T2WLllXadOXXXXXXXX_!!41251343.png) no-repeat 0px -11px;width:11px;height:11px;""><span><span><span></span></span></span></div>" + "</li> ";
 				}
 				else
 				{
@@ -382,7 +380,7 @@ namespace TaobaoDecoration
 					// (i = 3) shows the image at -52px. The first dot keeps offset 0 and no left
 					// margin, and carries the "hidden" class that the carousel config names as its
 					// active trigger class.
-					strPicLoop = strPicLoop + " <li style=\"display:inline;float:left;margin-left:15px;cursor:pointer;\">" + @"   <div style=""background:url(http://img04.taobaocdn.com/imgextra/i4/41251343/T2WLllXadOXXXXXXXX_!!41251343.png) no-repeat " + Convert.ToString(-26 * (i - 1)) + "px -11px;width:11px;height:11px;\"><span><span><span></span></span></span></div>" + "</li>  ";
+					strNavDots = strNavDots + " <li style=\"display:inline;float:left;margin-left:15px;cursor:pointer;\">" + @"   <div style=""background:url(http://img04.taobaocdn.com/imgextra/i4/41251343/T2WLllXadOXXXXXXXX_!!41251343.png) no-repeat " + Convert.ToString(-26 * (i - 1)) + "px -11px;width:11px;height:11px;\"><span><span><span></span></span></span></div>" + "</li>  ";
 				}
 			}
 
@@ -392,28 +390,28 @@ namespace TaobaoDecoration
 		private void GetPicCode()
 		{
 			//储存图片超链是否重复
-			string[] PictaPostionArray=new string[FormMinCountPic];
-			string[] TaBaoLinkArray=new string[FormMinCountPic];
+			string[] picTexts=new string[picCount];
+			string[] linkTexts=new string[picCount];
 			LoopPicCode ="";
 
-             for (int i = 1; i <= FormMinCountPic; i++)
+             for (int i = 1; i <= picCount; i++)
 			{
                 Control[] pics = panelPic.Controls.Find("textBoxPic" + Convert.ToString(i), false);
 				Control[] links = panelPic.Controls.Find("textBoxLink" + Convert.ToString(i), false);
 				Control[] mouses = panelPic.Controls.Find("textBoxMouse" + Convert.ToString(i), false);
-				PictaPostionArray[i - 1] = pics[0].Text;
-				TaBaoLinkArray[i - 1] = links[0].Text;
+				picTexts[i - 1] = pics[0].Text;
+				linkTexts[i - 1] = links[0].Text;
                 // The backgrounds are reset to white before the duplicate scan, so red marks from
                 // an earlier run don't remain after the values change.
                 pics[0].BackColor = links[0].BackColor = Color.White;
 
 				//借图代码语句
-                string SrcString = "src";
-                string SrcString2 = "";
+                string srcAttr = "src";
+                string placeholderSrc = "";
                 if (checkBoxBorrow.Checked)
                 {
-                    SrcString = "data-ks-lazyload";
-                    SrcString2 = @"src=""http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif""";
+                    srcAttr = "data-ks-lazyload";
+                    placeholderSrc = @"src=""http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif""";
                 }
 				string titleString = "";
 				if(checkBoxShowTitle.Checked) 
@@ -432,31 +430,31 @@ namespace TaobaoDecoration
                     if (pics[0].Text != "")
                     {
                         LoopPicCode += "<li><span><span>"
-							+"<a data-attr-replace=\"[{'type':'href','desc':'http://decor-shop.example'}]\" href=\"" + links[0].Text + @""" target=""" + NewWinName[comboBoxNewWin.SelectedIndex] + @"""><img "+titleString+ @" border=""0"" data-attr-replace=""[{'type':'img','desc':'淘宝装修助手'}]"" " + SrcString + "=\"" + pics[0].Text + "\" " + SrcString2 +" height=\"" + textBoxHeight.Text + "\"" + "  width=\"" + textBoxWidth.Text + "\"/></a>" + "</span></span></li>\r\n";
+							+"<a data-attr-replace=\"[{'type':'href','desc':'http://decor-shop.example'}]\" href=\"" + links[0].Text + @""" target=""" + NewWinName[comboBoxNewWin.SelectedIndex] + @"""><img "+titleString+ @" border=""0"" data-attr-replace=""[{'type':'img','desc':'淘宝装修助手'}]"" " + srcAttr + "=\"" + pics[0].Text + "\" " + placeholderSrc +" height=\"" + textBoxHeight.Text + "\"" + "  width=\"" + textBoxWidth.Text + "\"/></a>" + "</span></span></li>\r\n";
                     }
 				}
 				
 			}
 			//相同提示，变色，新标识，防止替换
-            for (int i = 0; i < FormMinCountPic; i++)
+            for (int i = 0; i < picCount; i++)
             {
-				for (int j = i + 1; j < FormMinCountPic; j++)
+				for (int j = i + 1; j < picCount; j++)
 				{
-					if (PictaPostionArray[i] == PictaPostionArray[j])
+					if (picTexts[i] == picTexts[j])
 					{
-                        Control.ControlCollection ccltemp = panelPic.Controls;
-						Control[] PtxtTemp = ccltemp.Find("textBoxPic" + Convert.ToString(i + 1), false);
-						Control[] PtxtTemp2 = ccltemp.Find("textBoxPic" + Convert.ToString(j + 1), false);
-                        PtxtTemp[0].BackColor = PtxtTemp2[0].BackColor = Color.Red;
+                        Control.ControlCollection panelControls = panelPic.Controls;
+						Control[] firstPics = panelControls.Find("textBoxPic" + Convert.ToString(i + 1), false);
+						Control[] secondPics = panelControls.Find("textBoxPic" + Convert.ToString(j + 1), false);
+                        firstPics[0].BackColor = secondPics[0].BackColor = Color.Red;
                         labelCheckRepeat.Text = "提示：图片有重复，已标红显示~";
 						break;
 					}
-					if (TaBaoLinkArray[i] == TaBaoLinkArray[j])
+					if (linkTexts[i] == linkTexts[j])
 					{
-                        Control.ControlCollection ccltemp = panelPic.Controls;
-						Control[] LtxtTemp = ccltemp.Find("textBoxLink" + Convert.ToString(i + 1), false);
-						Control[] LtxtTemp2 = ccltemp.Find("textBoxLink" + Convert.ToString(j + 1), false);
-                        LtxtTemp[0].BackColor = LtxtTemp2[0].BackColor = Color.Red;
+                        Control.ControlCollection panelControls = panelPic.Controls;
+						Control[] firstLinks = panelControls.Find("textBoxLink" + Convert.ToString(i + 1), false);
+						Control[] secondLinks = panelControls.Find("textBoxLink" + Convert.ToString(j + 1), false);
+                        firstLinks[0].BackColor = secondLinks[0].BackColor = Color.Red;
 						labelCheckRepeat.Text = "提示：链接有重复，已标红显示~";
 						break;
 					}
@@ -468,13 +466,13 @@ namespace TaobaoDecoration
 
 
 		//生成代码
-		void GetPicCode2()
+		void GetAllCode()
 		{
-			string sflag = "true";
+			string autoPlay = "true";
 
 			if(!(this.checkBoxAutoPlay.Checked))
 			{
-				sflag="false";
+				autoPlay="false";
 			}
 			//获取图片代码块
 			GetPicCode();
@@ -487,37 +485,34 @@ namespace TaobaoDecoration
 			string pre = "pre"+ DateTime.Now.ToString("yyMMddHHmmss")+"trigger";
 			string next = "next"+ DateTime.Now.ToString("yyMMddHHmmss")+"trigger";
 			carousel = "carousel"+DateTime.Now.ToString("yyyyMMddHHmmss")+"content";
-			PicCarouselLink = "carousel"+DateTime.Now.ToString("yyyyMMddHHmmss")+"trigger";
+			navClass = "carousel"+DateTime.Now.ToString("yyyyMMddHHmmss")+"trigger";
 
 			//公用的图片容器
-			String pointcontainer="piao"+DateTime.Now.ToString("yymmddHHmmss");
+			String tabsContentClass="piao"+DateTime.Now.ToString("yymmddHHmmss");
 					
 				
 			
 			//图片数字区域，高度减38
-			int controlHeight = int.Parse(textBoxHeight.Text) - 38;
-			
-			string ctlHeightStr=controlHeight.ToString();
+			string navTop=(int.Parse(textBoxHeight.Text) - 38).ToString();
 			//滚动图片，切换原的x轴位置
 
-			int pointContainerX = int.Parse(textBoxWidth.Text)/2-30;
-			string pointContainerXstr=pointContainerX.ToString();
+			string navLeft=(int.Parse(textBoxWidth.Text)/2-30).ToString();
 			
 
 			
 		
-			String AlignStr="";
+			String shopClass="";
 			
 			//天猫，命名 构造的函数不一样，
 			if(radioBtnTmall.Checked)
 			{
 				// The wrapper class depends on the shop type, and the same name is reused on the
 				// dot list below. Changing it here changes both.
-				AlignStr = "sn-simple-logo";
+				shopClass = "sn-simple-logo";
 			}
 			else
 			{
-				AlignStr = "footer-more-trigger";
+				shopClass = "footer-more-trigger";
 			}
 			
 			
@@ -539,18 +534,18 @@ namespace TaobaoDecoration
                 // center the fixed-width slideshow in a full-width container.
                 LoopAllCode=
 				//解决ie6拿不到原始宽度的问题，需要@cc，‘放到中心’
-				@"<div class=""J_TWidget"" data-widget-config=""{'effect': 'fade', 'circular': true ,'contentCls':'"+ pointcontainer +@"'}"" data-widget-type=""Tabs"" style=""height:" + textBoxHeight.Text + @"px;overflow:hidden;"">" +
-                @" <div class=""" + pointcontainer + @""" style=""height:" + textBoxHeight.Text + @"px;"">" +
-                @"<div class=""" + AlignStr + @""" style=""width:" +  textBoxWidth.Text + @"px;height:" + textBoxHeight.Text + @"px;top:auto;padding:0px;border:none;left:50%;"">" +
-                @"<div class=""" + AlignStr + @""" style=""width:" +  textBoxWidth.Text + @"px;height:" + textBoxHeight.Text + @"px;padding:0px;border:none;left:-50%;"">" +
+				@"<div class=""J_TWidget"" data-widget-config=""{'effect': 'fade', 'circular': true ,'contentCls':'"+ tabsContentClass +@"'}"" data-widget-type=""Tabs"" style=""height:" + textBoxHeight.Text + @"px;overflow:hidden;"">" +
+                @" <div class=""" + tabsContentClass + @""" style=""height:" + textBoxHeight.Text + @"px;"">" +
+                @"<div class=""" + shopClass + @""" style=""width:" +  textBoxWidth.Text + @"px;height:" + textBoxHeight.Text + @"px;top:auto;padding:0px;border:none;left:50%;"">" +
+                @"<div class=""" + shopClass + @""" style=""width:" +  textBoxWidth.Text + @"px;height:" + textBoxHeight.Text + @"px;padding:0px;border:none;left:-50%;"">" +
                
-                @"<div class=""J_TWidget"" data-widget-config=""{'effect':'" + this.CartoonName[this.comboBoxCartoon.SelectedIndex] + @"','easing':'" + this.ValueEasing[this.comboBoxEasing.SelectedIndex] + "'" +  @",'autoplay':"+sflag+@",'prevBtnCls':'" 
-                + pre + @"','nextBtnCls':'" + next + @"','contentCls': '" + carousel  +  @"','navCls': '" + PicCarouselLink + @"','duration':" + textBoxEasingTime.Text + @",'activeTriggerCls':'hidden'}"" data-widget-type=""Carousel"">" +
+                @"<div class=""J_TWidget"" data-widget-config=""{'effect':'" + this.CartoonName[this.comboBoxCartoon.SelectedIndex] + @"','easing':'" + this.ValueEasing[this.comboBoxEasing.SelectedIndex] + "'" +  @",'autoplay':"+autoPlay+@",'prevBtnCls':'" 
+                + pre + @"','nextBtnCls':'" + next + @"','contentCls': '" + carousel  +  @"','navCls': '" + navClass + @"','duration':" + textBoxEasingTime.Text + @",'activeTriggerCls':'hidden'}"" data-widget-type=""Carousel"">" +
 				@"<div class=""" + weltavik + @""" style=""width:" + textBoxWidth.Text + 
 				@"px;height:" + textBoxHeight.Text + @"px;overflow:hidden;"">" + "\r\n" +
 				@"<ul class=""" + carousel + @""">" + "\r\n" +LoopPicCode+"</ul></div>" + "\r\n" +					
 
-				@"  <ul class=""" + PicCarouselLink + " "+AlignStr + @""" style=""border-right:0px;padding-right:0px;border-top:0px;padding-left:0px;z-index:99;background:url(http://img04.taobaocdn.com/imgextra/i4/41251343/T2WLllXadOXXXXXXXX_!!41251343.png) no-repeat 0px 0px;left:" + pointContainerXstr + @"px;padding-bottom:0px;border-left:0px;width:"+ (26 * FormMinCountPic - 8) +@"px;text-indent:0px;line-height:11px;padding-top:0px;border-bottom:0px;top:"+ctlHeightStr+@"px;height:11px;"">  " + strPicLoop + "</ul>"+chuochouDot+"</div></div></div></div>\r\n";
+				@"  <ul class=""" + navClass + " "+shopClass + @""" style=""border-right:0px;padding-right:0px;border-top:0px;padding-left:0px;z-index:99;background:url(http://img04.taobaocdn.com/imgextra/i4/41251343/T2WLllXadOXXXXXXXX_!!41251343.png) no-repeat 0px 0px;left:" + navLeft + @"px;padding-bottom:0px;border-left:0px;width:"+ (26 * picCount - 8) +@"px;text-indent:0px;line-height:11px;padding-top:0px;border-bottom:0px;top:"+navTop+@"px;height:11px;"">  " + strNavDots + "</ul>"+chuochouDot+"</div></div></div></div>\r\n";
 				
 				this.TaobaoFullDotCode=LoopAllCode;
 		}
@@ -604,7 +599,7 @@ namespace TaobaoDecoration
 			//获取代码
 			try
 			{
-				GetPicCode2();
+				GetAllCode();
 			}
 			catch (FormatException)
 			{
@@ -621,8 +616,8 @@ namespace TaobaoDecoration
             {
                 // The base shop option wraps the finished markup again, using the height. The
                 // preview shows the unwrapped TaobaoFullDotCode.
-                PageHelper c2 = new PageHelper();
-                this.LoopAllCode = c2.BuildTabWidget(this.LoopAllCode,this.textBoxHeight.Text);
+                PageHelper pageHelper = new PageHelper();
+                this.LoopAllCode = pageHelper.BuildTabWidget(this.LoopAllCode,this.textBoxHeight.Text);
             }
             // Clipboard.SetText throws when another process holds the clipboard. That case shows a
             // message instead of ending the click.
@@ -646,46 +641,46 @@ namespace TaobaoDecoration
 
 
 		/// <summary>
-		/// When Flag is 1, AddControls rows are added. Any other value removes that many rows from
+		/// When mode is 1, count rows are added. Any other value removes that many rows from
 		/// the end. Counts below 1 do nothing. Callers keep the total within 2 to 4.
 		/// </summary>
-		private void AddPic(int Flag,int AddControls)
+		private void ChangePicRows(int mode,int count)
 		{ 
              
-			//flag 为0：减，反之加
-			if(AddControls<1)
+			//mode 为0：减，反之加
+			if(count<1)
 				return ;
 			//未来兼容多项
-			if (Flag == 1)
+			if (mode == 1)
 			{
-				for (int i =0; i < AddControls; i++)
+				for (int i =0; i < count; i++)
 				{
-					FormMinCountPic++;
-                    this.textBoxPicNum.Text = Convert.ToString(FormMinCountPic);
+					picCount++;
+                    this.textBoxPicNum.Text = Convert.ToString(picCount);
 					//控件根据上图进行布局
 					TextBox txtPic = new TextBox();
 					txtPic.Name = "textBoxPic" + this.textBoxPicNum.Text;
 					// New rows copy row 1's x position and size and stack at a 28px pitch. Row 3,
 					// for example, sits at row 1's y - 5 + 56.
-					txtPic.Location = new Point(this.textBoxPic1.Location.X, this.textBoxPic1.Location.Y - 5 + 28 * (FormMinCountPic  - 1));
+					txtPic.Location = new Point(this.textBoxPic1.Location.X, this.textBoxPic1.Location.Y - 5 + 28 * (picCount  - 1));
 					txtPic.Size = this.textBoxPic1.Size;
 					Label lblPicIndex = new Label();
 					lblPicIndex.Name = "labelPicIndex" + this.textBoxPicNum.Text;
-					lblPicIndex.Location = new Point(this.labelPicIndex1.Location.X, this.labelPicIndex1.Location.Y - 10 + 28 * (FormMinCountPic - 1));
+					lblPicIndex.Location = new Point(this.labelPicIndex1.Location.X, this.labelPicIndex1.Location.Y - 10 + 28 * (picCount - 1));
 					// The row label is zero-padded to two digits, so the third row shows "03",
 					// like the designer labels.
-					lblPicIndex.Text = ( FormMinCountPic).ToString().PadLeft(2, '0');
+					lblPicIndex.Text = picCount.ToString().PadLeft(2, '0');
 					lblPicIndex.Size = this.labelPicIndex1.Size;
 					TextBox txtLink = new TextBox();
 					txtLink.Size = this.textBoxLink1.Size;
 					txtLink.Name = "textBoxLink" + this.textBoxPicNum.Text;
-					txtLink.Location = new Point(this.textBoxLink1.Location.X,  this.textBoxLink1.Location.Y - 5 + 28 * (FormMinCountPic - 1));
+					txtLink.Location = new Point(this.textBoxLink1.Location.X,  this.textBoxLink1.Location.Y - 5 + 28 * (picCount - 1));
 
 
                     TextBox txtMouse = new TextBox();
                     txtMouse.Size = this.textBoxMouse1.Size;
 					txtMouse.Name = "textBoxMouse" + this.textBoxPicNum.Text;
-					txtMouse.Location = new Point(this.textBoxMouse1.Location.X, this.textBoxMouse1.Location.Y - 5 + 28 * (FormMinCountPic - 1));
+					txtMouse.Location = new Point(this.textBoxMouse1.Location.X, this.textBoxMouse1.Location.Y - 5 + 28 * (picCount - 1));
 
                      
 
@@ -701,13 +696,13 @@ namespace TaobaoDecoration
 				// Each pass removes the controls named with the current highest index, then lowers
 				// the count. The controls are found by name, so they must keep the
 				// "textBoxPic"/"textBoxLink"/"textBoxMouse" + index pattern.
-				for (int i = 0; i < AddControls; i++)
+				for (int i = 0; i < count; i++)
 				{
 
 
 					foreach (Control c in panelPic.Controls)
 					{
-						if (c.Name == "labelPicIndex" + Convert.ToString(FormMinCountPic))
+						if (c.Name == "labelPicIndex" + Convert.ToString(picCount))
 						{
 							panelPic.Controls.Remove(c);
                             c.Dispose();
@@ -715,35 +710,35 @@ namespace TaobaoDecoration
 					}
 					foreach (Control c in panelPic.Controls)
 					{
-						if (c.Name == "textBoxPic" + Convert.ToString(FormMinCountPic))
+						if (c.Name == "textBoxPic" + Convert.ToString(picCount))
 						{
 							panelPic.Controls.Remove(c);
 						}
 					}
 					foreach (Control c in panelPic.Controls)
 					{
-						if (c.Name == "textBoxLink" + Convert.ToString(FormMinCountPic))
+						if (c.Name == "textBoxLink" + Convert.ToString(picCount))
 						{
 							panelPic.Controls.Remove(c);
 						}
 					}
 					foreach (Control c in panelPic.Controls)
 					{
-						if (c.Name == "textBoxMouse" + Convert.ToString(FormMinCountPic))
+						if (c.Name == "textBoxMouse" + Convert.ToString(picCount))
 						{
 							panelPic.Controls.Remove(c);
 						}
 					}
                      foreach (Control c in panelPic.Controls)
                     {
-                        if (c.Name == "textBoxPicSmall" + Convert.ToString(FormMinCountPic))
+                        if (c.Name == "textBoxPicSmall" + Convert.ToString(picCount))
                         {
                             panelPic.Controls.Remove(c);
                         }
                     }
-					FormMinCountPic--;
+					picCount--;
 				}
-                this.textBoxPicNum.Text = Convert.ToString(FormMinCountPic);
+                this.textBoxPicNum.Text = Convert.ToString(picCount);
 			}
 			
 
@@ -757,25 +752,25 @@ namespace TaobaoDecoration
 		{
 			// The limit of 4 here and the lower limit of 2 below match the range accepted by the
 			// count box and by config import.
-			if (FormMinCountPic >= 4)
+			if (picCount >= MaxPicCount)
 				return;
-			AddPic(1,1);
+			ChangePicRows(1,1);
 		}
 		//减少图片
 		private void buttonSub_Click(object sender, System.EventArgs e)
 		{
-			if (FormMinCountPic <= 2)
+			if (picCount <= MinPicCount)
 			{
 				MessageBox.Show("轮播数目不能小于2!");
 				return;
 			}
-			AddPic(0, 1);
+			ChangePicRows(0, 1);
 		}
 
 		//清空输入控件
 		private void buttonClear_Click(object sender, System.EventArgs e)
 		{
-			for (int i = 1; i <= FormMinCountPic; i++)
+			for (int i = 1; i <= picCount; i++)
 			{
                 Control[] pics = panelPic.Controls.Find("textBoxPic" + Convert.ToString(i), false);
 				Control[] links = panelPic.Controls.Find("textBoxLink" + Convert.ToString(i), false);
@@ -807,16 +802,16 @@ namespace TaobaoDecoration
                 // This handler also runs on form Load and when the mouse leaves the form, not only
                 // the count box. A typed count is applied whenever the mouse moves away. Text that
                 // isn't a number, or a count outside 2 to 4, resets the box to the current count.
-                int i = int.Parse(this.textBoxPicNum.Text);
-				if (i >= 2 && i <= 4)
+                int typedCount = int.Parse(this.textBoxPicNum.Text);
+				if (typedCount >= MinPicCount && typedCount <= MaxPicCount)
 				{
-					if (i - FormMinCountPic >= 1)
+					if (typedCount - picCount >= 1)
 					{
-						AddPic(1, i - FormMinCountPic);
+						ChangePicRows(1, typedCount - picCount);
 					}
-					else if (FormMinCountPic - i >= 1)
+					else if (picCount - typedCount >= 1)
 					{
-						AddPic(0, FormMinCountPic - i);
+						ChangePicRows(0, picCount - typedCount);
 					}
 
 
@@ -825,14 +820,14 @@ namespace TaobaoDecoration
 				else
 				{
 					MessageBox.Show("亲，该版本最大只支持4张！");
-                    textBoxPicNum.Text = Convert.ToString(FormMinCountPic);
+                    textBoxPicNum.Text = Convert.ToString(picCount);
 				}
 				
 			}
 			catch
 			{
 				MessageBox.Show("输入格式错误");
-				textBoxPicNum.Text = Convert.ToString(FormMinCountPic);
+				textBoxPicNum.Text = Convert.ToString(picCount);
 			}
 		}
 
@@ -845,29 +840,29 @@ namespace TaobaoDecoration
             //设置直接关闭
             base.DialogResult = DialogResult.OK;
             //保存配置文件
-            WriteININonedotGetCode(ConfigFile);
+            writeConfigFile(ConfigFile);
         }
 		//提示文字
 		private void textBoxPic1_MouseEnter(object sender, System.EventArgs e)
 		{
-			ToolTip tp = new ToolTip();
-			tp.ShowAlways = true;
-			tp.SetToolTip(textBoxPic1, this.textBoxPic1.Text);
+			ToolTip toolTip = new ToolTip();
+			toolTip.ShowAlways = true;
+			toolTip.SetToolTip(textBoxPic1, this.textBoxPic1.Text);
 		}
 		//提示文字
 		private void textBoxPic2_MouseEnter(object sender, System.EventArgs e)
 		{
-			ToolTip tp = new ToolTip();
-			tp.ShowAlways = true;
-			tp.SetToolTip(textBoxPic2, this.textBoxPic2.Text);
+			ToolTip toolTip = new ToolTip();
+			toolTip.ShowAlways = true;
+			toolTip.SetToolTip(textBoxPic2, this.textBoxPic2.Text);
 		}
 		
 		//显示大图的提示
 		private void textBoxPic3_MouseEnter(object sender, System.EventArgs e)
 		{
-			ToolTip tp = new ToolTip();
-			tp.ShowAlways = true;
-			tp.SetToolTip(textBoxPic3, this.textBoxPic3.Text);
+			ToolTip toolTip = new ToolTip();
+			toolTip.ShowAlways = true;
+			toolTip.SetToolTip(textBoxPic3, this.textBoxPic3.Text);
 		}
 
 		private void textBoxParency_MouseLeave(object sender, System.EventArgs e)
@@ -880,8 +875,8 @@ namespace TaobaoDecoration
 			}
 
              // Opacity is kept between 0 and 1. An empty box or an out-of-range value becomes "1".
-             float f1 = System.Convert.ToSingle(this.textBoxParency.Text);
-             if (f1 > 1f || f1 < 0f)
+             float opacity = System.Convert.ToSingle(this.textBoxParency.Text);
+             if (opacity > 1f || opacity < 0f)
                  this.textBoxParency.Text = "1";
 
 
@@ -898,8 +893,8 @@ namespace TaobaoDecoration
 
 			}
 
-            float f1 = System.Convert.ToSingle(this.textBoxParency.Text);
-			if(f1 >1f|| f1 <0f)
+            float opacity = System.Convert.ToSingle(this.textBoxParency.Text);
+			if(opacity >1f|| opacity <0f)
 				this.textBoxParency.Text = "1";
 
 
@@ -912,7 +907,7 @@ namespace TaobaoDecoration
 			//生成预览代码
 			try
 			{
-				GetPicCode2();
+				GetAllCode();
 			}
 			catch (FormatException)
 			{
@@ -939,7 +934,7 @@ namespace TaobaoDecoration
 
 		private void labelClearPic_Click(object sender, System.EventArgs e)
 		{
-            for (int i = 1; i <= FormMinCountPic; i++)
+            for (int i = 1; i <= picCount; i++)
             {
                 Control[] pics = panelPic.Controls.Find("textBoxPic" + Convert.ToString(i), false);
 
@@ -954,7 +949,7 @@ namespace TaobaoDecoration
 
 		private void labelClearPic_MouseClick(object sender, System.EventArgs e)
 		{
-            for (int i = 1; i <= FormMinCountPic; i++)
+            for (int i = 1; i <= picCount; i++)
             {
                 Control[] pics = panelPic.Controls.Find("textBoxPicSmall" + Convert.ToString(i), false);
 
@@ -967,7 +962,7 @@ namespace TaobaoDecoration
 
 		private void labelClearLink_Click(object sender, System.EventArgs e)
 		{
-			for (int i = 1; i <= FormMinCountPic; i++)
+			for (int i = 1; i <= picCount; i++)
 			{
                 Control[] links = panelPic.Controls.Find("textBoxLink" + Convert.ToString(i), false);
 
@@ -983,7 +978,7 @@ namespace TaobaoDecoration
 
 		private void labelCopyBigPic_Click(object sender, System.EventArgs e)
 		{
-             for (int i = 1; i <= FormMinCountPic; i++)
+             for (int i = 1; i <= picCount; i++)
             {
                 Control[] pics = panelPic.Controls.Find("textBoxPic" + Convert.ToString(i), false);
 
@@ -1019,33 +1014,33 @@ namespace TaobaoDecoration
 		private void linkLabelToPic_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
 			//按图片后缀解析图片地址
-			int[] nInt=new int[6];
+			int[] extIndexes=new int[6];
 
-			string str = richTextBoxData.Text;
+			string content = richTextBoxData.Text;
 			// Parsing starts at the first "http:". Text before it is ignored.
-			int nFlag=str.IndexOf("http:");
+			int start=content.IndexOf("http:");
 
 
-			if(nFlag!=-1)
+			if(start!=-1)
 			{
-				str=str.Substring(nFlag);
+				content=content.Substring(start);
 				//一张一张解析
-				for(int i=1;i<=FormMinCountPic;i++)
+				for(int i=1;i<=picCount;i++)
 				{
-					nInt[0]=str.IndexOf(".jpg");
-					nInt[1]=str.IndexOf(".JPG");
-					nInt[2]=str.IndexOf(".png");
-					nInt[3]=str.IndexOf(".PNG");
-					nInt[4]=str.IndexOf(".jpeg");
-					nInt[5]=str.IndexOf(".JPEG");
+					extIndexes[0]=content.IndexOf(".jpg");
+					extIndexes[1]=content.IndexOf(".JPG");
+					extIndexes[2]=content.IndexOf(".png");
+					extIndexes[3]=content.IndexOf(".PNG");
+					extIndexes[4]=content.IndexOf(".jpeg");
+					extIndexes[5]=content.IndexOf(".JPEG");
 					// After sorting, the first entry that isn't -1 is the earliest image extension
 					// in the remaining text. All six searches return -1 when none is left, which
 					// ends parsing early with the count found so far.
-					Array.Sort(nInt);
+					Array.Sort(extIndexes);
 					int j=0;
 					for(;j<6;j++)
 					{
-						if(nInt[j]!=-1)
+						if(extIndexes[j]!=-1)
 						{
 							
 							break;
@@ -1059,21 +1054,21 @@ namespace TaobaoDecoration
                     
 					// The address is cut past the matched extension (5 characters for ".jpeg", 4
 					// otherwise), and the rest of the text continues from that point.
-					int nExt=str.Substring(nInt[j]).ToLower().StartsWith(".jpeg")?5:4;
-					string strpic=str.Substring(0,nInt[j]+nExt);
+					int extLen=content.Substring(extIndexes[j]).ToLower().StartsWith(".jpeg")?5:4;
+					string url=content.Substring(0,extIndexes[j]+extLen);
 					
-					str=str.Substring(nInt[j]+nExt);
+					content=content.Substring(extIndexes[j]+extLen);
                     Control[] pics = panelPic.Controls.Find("textBoxPic" + Convert.ToString(i), false);
 
 
                     if (pics.Length > 0)
                     {
-                        pics[0].Text = strpic;
+                        pics[0].Text = url;
                     }
 
 				}
 				
-				MessageBox.Show("亲，解析到" +Convert.ToString(FormMinCountPic)+ "条数据！");	
+				MessageBox.Show("亲，解析到" +Convert.ToString(picCount)+ "条数据！");	
 			}
 			else
 			{
@@ -1090,58 +1085,58 @@ namespace TaobaoDecoration
 		{
 
 			
-			string str = richTextBoxData.Text;
-			int nFlag=str.IndexOf("http:");
+			string content = richTextBoxData.Text;
+			int firstStart=content.IndexOf("http:");
 
 
-			if(nFlag!=-1)
+			if(firstStart!=-1)
 			{
-				str=str.Substring(nFlag);
+				content=content.Substring(firstStart);
 				//按链接解析
 				 int i=1;
-				for(;i<=FormMinCountPic;i++)
+				for(;i<=picCount;i++)
 				{
 					
 					// Each link runs from one "http:" to just before the next one. When no further
 					// "http:" follows, the whole remaining text becomes the last link.
-					int jw=str.IndexOf("http:");
+					int start=content.IndexOf("http:");
 					//已经没有可解析的链接
-					if(jw<0)
+					if(start<0)
 					{
 						return;
 					}
 					
-					int jwstr=str.Substring(jw+5).IndexOf("http:");
+					int nextOffset=content.Substring(start+5).IndexOf("http:");
 					//找不到，说明一个链接
-					if(jwstr<0 &&str.Length>5)
+					if(nextOffset<0 &&content.Length>5)
 					{
 						Control[] links = panelPic.Controls.Find("textBoxLink" + Convert.ToString(i), false);
 
 
 						if (links.Length > 0)
 						{
-							links[0].Text = str;
+							links[0].Text = content;
 						}
 						break;
 					}
-					string strpic=str.Substring(0,jwstr+5);
+					string piece=content.Substring(0,nextOffset+5);
 					
-					if(strpic.Length>5)
+					if(piece.Length>5)
 					{
 						Control[] links = panelPic.Controls.Find("textBoxLink" + Convert.ToString(i), false);
 
 
                         if (links.Length > 0)
                         {
-                            links[0].Text = strpic;
+                            links[0].Text = piece;
                         }
-						str=str.Substring(jwstr+5);
+						content=content.Substring(nextOffset+5);
 					}
 				}
 				// The count shown counts the last link, which breaks the loop, as one more.
-				if(i>FormMinCountPic)
+				if(i>picCount)
 				{
-					MessageBox.Show("亲，解析到" +Convert.ToString(FormMinCountPic)+ "条数据！");	
+					MessageBox.Show("亲，解析到" +Convert.ToString(picCount)+ "条数据！");	
 				}
 				else
 				{
