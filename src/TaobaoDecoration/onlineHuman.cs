@@ -99,7 +99,7 @@ namespace TaobaoDecoration
         private CheckBox cBShowBackPic;
         private string updateString;
         private string iniPath;
-        private string HtmlCommon;
+        private string PreHtml;
         private string AfterHtml;
         private string SuggHtml;
         private string interval;
@@ -116,7 +116,7 @@ namespace TaobaoDecoration
             // holding the executable. This file is read at startup when registered and written on
             // every close.
             iniPath = Directory.GetCurrentDirectory() + "\\weltavik.ini" ;
-            HtmlCommon = "";
+            PreHtml = "";
             AfterHtml = "";
             SuggHtml = "";
             interval = "5";
@@ -216,8 +216,7 @@ namespace TaobaoDecoration
             {
                 return;
             }
-            string filePath = saveFileDialog.FileName;
-            SaveConfig(filePath);
+            SaveConfig(saveFileDialog.FileName);
          
        
         }
@@ -249,52 +248,52 @@ namespace TaobaoDecoration
         /// </summary>
         private void BuildServiceHtml()  
         {
-            HtmlCommon = "";
+            PreHtml = "";
             AfterHtml = "";
             SuggHtml = "";
 
             for (int i = 1; i <= 6; i++)
             {
-                Control[] controls5 = tabPage1.Controls.Find("textBoxWW" + i.ToString(), false);
-                Control[] controls6 = tabPage1.Controls.Find("textBoxName" + i.ToString(), false);
-                Control[] controls7 = tabPage1.Controls.Find("textBoxBg" + i.ToString(), false);
+                Control[] wwBoxes = tabPage1.Controls.Find("textBoxWW" + i.ToString(), false);
+                Control[] nameBoxes = tabPage1.Controls.Find("textBoxName" + i.ToString(), false);
+                Control[] bgBoxes = tabPage1.Controls.Find("textBoxBg" + i.ToString(), false);
 
                 // Only the chat ID box is checked; its matching name and background boxes are
                 // expected to exist alongside it.
-                if (controls5.Length > 0)
+                if (wwBoxes.Length > 0)
                 {
                     PageHelper helper = new PageHelper();
                     // The encoded ID goes into both chat links and the online-status image, so all
                     // three address the same account. The nickname is inserted as typed, in the
                     // alt text and the link text.
-                    string str = helper.UrlEncodeNonAscii(controls5[0].Text);
-                    HtmlCommon = this.HtmlCommon + "      <div style=\"float:left;margin:9px " + interval + "px 0px " + interval + "px;padding:0px;\">        <div style=\"background-image:url(" + controls7[0].Text + ");background-repeat:no-repeat;margin:0px;padding:44px 0px 0px 44px;border-right:2px solid #CCCCCC;border-bottom:2px solid #CCCCCC;\">          <a href=\"http://www.taobao.com/webww/ww.php?ver=3&touid=" + str + "&siteid=cntaobao&status=2&charset=utf-8&&&&&&&&&scene=taobao_shop\" target=\"_blank\"><img alt=\"" + controls6[0].Text + "\" border=\"0\" src=\"http://amos.alicdn.com/realonline.aw?v=2&uid=" + str + "&site=cntaobao&s=2&charset=utf-8\" /></a></div>        <p style=\"padding:5px 0px 0px 0px;margin:0px;font-size:14px;line-height:14px;text-align:center;\">          <a href=\"http://www.taobao.com/webww/ww.php?ver=3&touid=" + str + "&siteid=cntaobao&status=2&charset=utf-8&&&&&&&&&scene=taobao_shop\" target=\"_blank\">" + controls6[0].Text + "</a></p>      </div>";
+                    string encodedId = helper.UrlEncodeNonAscii(wwBoxes[0].Text);
+                    PreHtml = this.PreHtml + "      <div style=\"float:left;margin:9px " + interval + "px 0px " + interval + "px;padding:0px;\">        <div style=\"background-image:url(" + bgBoxes[0].Text + ");background-repeat:no-repeat;margin:0px;padding:44px 0px 0px 44px;border-right:2px solid #CCCCCC;border-bottom:2px solid #CCCCCC;\">          <a href=\"http://www.taobao.com/webww/ww.php?ver=3&touid=" + encodedId + "&siteid=cntaobao&status=2&charset=utf-8&&&&&&&&&scene=taobao_shop\" target=\"_blank\"><img alt=\"" + nameBoxes[0].Text + "\" border=\"0\" src=\"http://amos.alicdn.com/realonline.aw?v=2&uid=" + encodedId + "&site=cntaobao&s=2&charset=utf-8\" /></a></div>        <p style=\"padding:5px 0px 0px 0px;margin:0px;font-size:14px;line-height:14px;text-align:center;\">          <a href=\"http://www.taobao.com/webww/ww.php?ver=3&touid=" + encodedId + "&siteid=cntaobao&status=2&charset=utf-8&&&&&&&&&scene=taobao_shop\" target=\"_blank\">" + nameBoxes[0].Text + "</a></p>      </div>";
                 }
             }
 
             for (int i = 1; i <= 3; i++)
             {
-                Control[] controls5 = tabPage2.Controls.Find("textBoxAfterWW" + i.ToString(), false);
-                Control[] controls6 = tabPage2.Controls.Find("textBoxAfterName" + i.ToString(), false);
-                Control[] controls7 = tabPage2.Controls.Find("textBoxAfterBg" + i.ToString(), false);
-                if (controls5.Length > 0)
+                Control[] wwBoxes = tabPage2.Controls.Find("textBoxAfterWW" + i.ToString(), false);
+                Control[] nameBoxes = tabPage2.Controls.Find("textBoxAfterName" + i.ToString(), false);
+                Control[] bgBoxes = tabPage2.Controls.Find("textBoxAfterBg" + i.ToString(), false);
+                if (wwBoxes.Length > 0)
                 {
                     PageHelper helper = new PageHelper();
-                    string str = helper.UrlEncodeNonAscii(controls5[0].Text);
-                    AfterHtml = this.AfterHtml + "      <div style=\"float:left;margin:9px " + interval + "px 0px " + interval + "px;padding:0px;\">        <div style=\"background-image:url(" + controls7[0].Text + ");background-repeat:no-repeat;margin:0px;padding:44px 0px 0px 44px;border-right:2px solid #CCCCCC;border-bottom:2px solid #CCCCCC;\">          <a href=\"http://www.taobao.com/webww/ww.php?ver=3&touid=" + str + "&siteid=cntaobao&status=2&charset=utf-8&&&&&&&&&scene=taobao_shop\" target=\"_blank\"><img alt=\"" + controls6[0].Text + "\" border=\"0\" src=\"http://amos.alicdn.com/realonline.aw?v=2&uid=" + str + "&site=cntaobao&s=2&charset=utf-8\" /></a></div>        <p style=\"padding:5px 0px 0px 0px;margin:0px;font-size:14px;line-height:14px;text-align:center;\">          <a href=\"http://www.taobao.com/webww/ww.php?ver=3&touid=" + str + "&siteid=cntaobao&status=2&charset=utf-8&&&&&&&&&scene=taobao_shop\" target=\"_blank\">" + controls6[0].Text + "</a></p>      </div>";
+                    string encodedId = helper.UrlEncodeNonAscii(wwBoxes[0].Text);
+                    AfterHtml = this.AfterHtml + "      <div style=\"float:left;margin:9px " + interval + "px 0px " + interval + "px;padding:0px;\">        <div style=\"background-image:url(" + bgBoxes[0].Text + ");background-repeat:no-repeat;margin:0px;padding:44px 0px 0px 44px;border-right:2px solid #CCCCCC;border-bottom:2px solid #CCCCCC;\">          <a href=\"http://www.taobao.com/webww/ww.php?ver=3&touid=" + encodedId + "&siteid=cntaobao&status=2&charset=utf-8&&&&&&&&&scene=taobao_shop\" target=\"_blank\"><img alt=\"" + nameBoxes[0].Text + "\" border=\"0\" src=\"http://amos.alicdn.com/realonline.aw?v=2&uid=" + encodedId + "&site=cntaobao&s=2&charset=utf-8\" /></a></div>        <p style=\"padding:5px 0px 0px 0px;margin:0px;font-size:14px;line-height:14px;text-align:center;\">          <a href=\"http://www.taobao.com/webww/ww.php?ver=3&touid=" + encodedId + "&siteid=cntaobao&status=2&charset=utf-8&&&&&&&&&scene=taobao_shop\" target=\"_blank\">" + nameBoxes[0].Text + "</a></p>      </div>";
                 }
             }
 
             for (int i = 1; i <= 1; i++)
             {
-                Control[] controls5 = tabPage3.Controls.Find("textBoxSuggWW" + i.ToString(), false);
-                Control[] controls6 = tabPage3.Controls.Find("textBoxSuggName" + i.ToString(), false);
-                Control[] controls7 = tabPage3.Controls.Find("textBoxSuggBg" + i.ToString(), false);
-                if (controls5.Length > 0)
+                Control[] wwBoxes = tabPage3.Controls.Find("textBoxSuggWW" + i.ToString(), false);
+                Control[] nameBoxes = tabPage3.Controls.Find("textBoxSuggName" + i.ToString(), false);
+                Control[] bgBoxes = tabPage3.Controls.Find("textBoxSuggBg" + i.ToString(), false);
+                if (wwBoxes.Length > 0)
                 {
                     PageHelper helper = new PageHelper();
-                    string str = helper.UrlEncodeNonAscii(controls5[0].Text);
-                    SuggHtml = this.SuggHtml + "      <div style=\"float:left;margin:9px " + interval + "px 0px " + interval + "px;padding:0px;\">        <div style=\"background-image:url(" + controls7[0].Text + ");background-repeat:no-repeat;margin:0px;padding:44px 0px 0px 44px;border-right:2px solid #CCCCCC;border-bottom:2px solid #CCCCCC;\">          <a href=\"http://www.taobao.com/webww/ww.php?ver=3&touid=" + str + "&siteid=cntaobao&status=2&charset=utf-8&&&&&&&&&scene=taobao_shop\" target=\"_blank\"><img alt=\"" + controls6[0].Text + "\" border=\"0\" src=\"http://amos.alicdn.com/realonline.aw?v=2&uid=" + str + "&site=cntaobao&s=2&charset=utf-8\" /></a></div>        <p style=\"padding:5px 0px 0px 0px;margin:0px;font-size:14px;line-height:14px;text-align:center;\">          <a href=\"http://www.taobao.com/webww/ww.php?ver=3&touid=" + str + "&siteid=cntaobao&status=2&charset=utf-8&&&&&&&&&scene=taobao_shop\" target=\"_blank\">" + controls6[0].Text + "</a></p>      </div>";
+                    string encodedId = helper.UrlEncodeNonAscii(wwBoxes[0].Text);
+                    SuggHtml = this.SuggHtml + "      <div style=\"float:left;margin:9px " + interval + "px 0px " + interval + "px;padding:0px;\">        <div style=\"background-image:url(" + bgBoxes[0].Text + ");background-repeat:no-repeat;margin:0px;padding:44px 0px 0px 44px;border-right:2px solid #CCCCCC;border-bottom:2px solid #CCCCCC;\">          <a href=\"http://www.taobao.com/webww/ww.php?ver=3&touid=" + encodedId + "&siteid=cntaobao&status=2&charset=utf-8&&&&&&&&&scene=taobao_shop\" target=\"_blank\"><img alt=\"" + nameBoxes[0].Text + "\" border=\"0\" src=\"http://amos.alicdn.com/realonline.aw?v=2&uid=" + encodedId + "&site=cntaobao&s=2&charset=utf-8\" /></a></div>        <p style=\"padding:5px 0px 0px 0px;margin:0px;font-size:14px;line-height:14px;text-align:center;\">          <a href=\"http://www.taobao.com/webww/ww.php?ver=3&touid=" + encodedId + "&siteid=cntaobao&status=2&charset=utf-8&&&&&&&&&scene=taobao_shop\" target=\"_blank\">" + nameBoxes[0].Text + "</a></p>      </div>";
                 }
             }
         }
@@ -303,49 +302,48 @@ namespace TaobaoDecoration
         {
             // Fallback content width when the total width cannot be parsed; interval then keeps
             // its previous value.
-            string str = "850";
+            string contentWidth = "850";
             try
             {
                 // Content width and side gap both shrink from the 990 layout. Example: width 950
                 // gives 850 - 40 = 810 px and gap 5 - 40/20 = 3 px; width 990 gives 850 px and 5
                 // px. Integer division makes 960 give 5 - 1 = 4.
-                str = (850 - (990 - Convert.ToInt32(this.textBoxWidth.Text))).ToString();
+                contentWidth = (850 - (990 - Convert.ToInt32(this.textBoxWidth.Text))).ToString();
                 this.interval = (5 - (990 - Convert.ToInt32(this.textBoxWidth.Text)) / 20).ToString();
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message.ToString());
             }
-            string str2 = "border:dashed 1px #0033FF;";
+            string borderStyle = "border:dashed 1px #0033FF;";
             // Follows the order of the cbBorder items: none, dashed, solid. Any other index keeps
             // the dashed default.
             switch (this.cbBorder.SelectedIndex)
             {
                 case 0:
-                    str2 = string.Empty;
+                    borderStyle = string.Empty;
                     break;
 
                 case 1:
-                    str2 = "border:dashed 1px #0033FF;";
+                    borderStyle = "border:dashed 1px #0033FF;";
                     break;
 
                 case 2:
-                    str2 = "border:solid 1px #0033FF;";
+                    borderStyle = "border:solid 1px #0033FF;";
                     break;
             }
             // Must run after interval is recalculated above, because every staff block embeds it
             // in its margin.
             this.BuildServiceHtml();
-            string str3 = string.Empty;
+            string backgroundStyle = string.Empty;
             // A background image is written only when the box is ticked and a URL is entered.
             if (this.cBShowBackPic.Checked && (this.tBBackPic.Text.Length > 0))
             {
-                str3 = "background-image:url(" + this.tBBackPic.Text + ");";
+                backgroundStyle = "background-image:url(" + this.tBBackPic.Text + ");";
             }
             // The three column headings use the colour text boxes directly, so whatever is typed
             // there reaches the HTML even if the swatch could not parse it.
-            string str4 = "<div style=\"width:" + this.textBoxWidth.Text + "px;\">  <div style=\"height:99px;" + str2 + str3 + "\">      <div style=\"float:left;width:120px;padding:19px 0px 0px 10px;\">      <div style=\"font-size:29px;line-height:40px;font-weight:bold;\">        客服中心</div>      <div style=\"font-size:15px;line-height:22px;font-weight:bold;color:#CCCCCC;\">        Server Center</div>    </div>    <div style=\"float:right;width:" + str + "px;padding:0px;\">      <div style=\"float:left;width:14px;padding:18px 5px;margin:0px 7px;font-size:14px;line-height:16px;background-color:" + this.textBoxPreBack.Text + ";color:#FFFFFF;\">        售前客服</div>" + this.HtmlCommon + "      <div style=\"float:left;width:14px;padding:18px 5px;margin:0px 7px;font-size:14px;line-height:16px;background-color:" + this.textBoxAfterBack.Text + ";color:#FFFFFF;\">        售后客服</div>" + this.AfterHtml + "      <div style=\"float:left;width:14px;padding:18px 5px;margin:0px 7px;font-size:14px;line-height:16px;background-color:" + this.textBoxAdviceBack.Text + ";color:#FFFFFF;\">        投述建议</div>" + this.SuggHtml + "    </div>  </div></div>";
-            return str4;
+            return "<div style=\"width:" + this.textBoxWidth.Text + "px;\">  <div style=\"height:99px;" + borderStyle + backgroundStyle + "\">      <div style=\"float:left;width:120px;padding:19px 0px 0px 10px;\">      <div style=\"font-size:29px;line-height:40px;font-weight:bold;\">        客服中心</div>      <div style=\"font-size:15px;line-height:22px;font-weight:bold;color:#CCCCCC;\">        Server Center</div>    </div>    <div style=\"float:right;width:" + contentWidth + "px;padding:0px;\">      <div style=\"float:left;width:14px;padding:18px 5px;margin:0px 7px;font-size:14px;line-height:16px;background-color:" + this.textBoxPreBack.Text + ";color:#FFFFFF;\">        售前客服</div>" + this.PreHtml + "      <div style=\"float:left;width:14px;padding:18px 5px;margin:0px 7px;font-size:14px;line-height:16px;background-color:" + this.textBoxAfterBack.Text + ";color:#FFFFFF;\">        售后客服</div>" + this.AfterHtml + "      <div style=\"float:left;width:14px;padding:18px 5px;margin:0px 7px;font-size:14px;line-height:16px;background-color:" + this.textBoxAdviceBack.Text + ";color:#FFFFFF;\">        投述建议</div>" + this.SuggHtml + "    </div>  </div></div>";
         }
 
         private void buttonFSGetCode_Click(object sender, EventArgs e)
@@ -364,21 +362,21 @@ namespace TaobaoDecoration
             // the register prompt is shown instead.
             if ((new LicenseChecker().IsRegistered()) && ((new LicenseChecker().RegistrationStatus() != "false")))
             {
-                string str = BuildCode();
+                string html = BuildCode();
 
                 // The basic-shop option wraps the block with the fixed height from the read-only
                 // height box.
                 if (this.radioBtnBaseShop.Checked)
                 {
                     PageHelper helper = new PageHelper();
-                    str = helper.BuildTabWidget(str, this.textBoxHeight.Text);
+                    html = helper.BuildTabWidget(html, this.textBoxHeight.Text);
                 }
 
                 try
                 {
                     // Clipboard.SetText throws when another program holds the clipboard, which is
                     // reported below instead of crashing.
-                    Clipboard.SetText(str);
+                    Clipboard.SetText(html);
                     MessageBox.Show("亲，已自动复制到剪贴板~", "成功");
                 }
                 catch (Exception ex)
@@ -401,10 +399,10 @@ namespace TaobaoDecoration
         {
             for (int i = 1; i <= 6; i++)
             {
-                Control[] controls = tabPage1.Controls.Find("textBoxBg" + i.ToString(), false);
-                if (controls.Length > 0)
+                Control[] bgBoxes = tabPage1.Controls.Find("textBoxBg" + i.ToString(), false);
+                if (bgBoxes.Length > 0)
                 {
-                    controls[0].Text = "";
+                    bgBoxes[0].Text = "";
                 }
             }
         }
@@ -422,10 +420,10 @@ namespace TaobaoDecoration
         {
             for (int k = 1; k <= 6; k++)
             {
-                Control[] controls5 = tabPage1.Controls.Find("textBoxBg" + k.ToString(), false);
-                if (controls5.Length > 0)
+                Control[] bgBoxes = tabPage1.Controls.Find("textBoxBg" + k.ToString(), false);
+                if (bgBoxes.Length > 0)
                 {
-                    controls5[0].Text = "";
+                    bgBoxes[0].Text = "";
                 }
             }
         }
@@ -433,9 +431,8 @@ namespace TaobaoDecoration
 
         private void btnView_Click(object sender, EventArgs e)
         {
-            string HtmlCommon = BuildCode();
-            Preview p = new Preview(HtmlCommon);
-            p.ShowDialog();
+            Preview preview = new Preview(BuildCode());
+            preview.ShowDialog();
         }
 
 
@@ -447,10 +444,10 @@ namespace TaobaoDecoration
             // and are skipped by the length check.
             for (int k = 1; k <= 6; k++)
             {
-                Control[] controls5 = tabPage2.Controls.Find("textBoxAfterBg" + k.ToString(), false);
-                if (controls5.Length > 0)
+                Control[] bgBoxes = tabPage2.Controls.Find("textBoxAfterBg" + k.ToString(), false);
+                if (bgBoxes.Length > 0)
                 {
-                    controls5[0].Text = "";
+                    bgBoxes[0].Text = "";
                 }
             }
         }
@@ -463,34 +460,34 @@ namespace TaobaoDecoration
 
         private void panelPre_MouseClick(object sender, MouseEventArgs e)
         {
-            ColorDialog clorDlg = new ColorDialog(); // 颜色对话框
-            if (clorDlg.ShowDialog() == DialogResult.OK)
+            ColorDialog colorDialog = new ColorDialog(); // 颜色对话框
+            if (colorDialog.ShowDialog() == DialogResult.OK)
             {
-                Color myColor = clorDlg.Color; // 选中的颜色
+                Color myColor = colorDialog.Color; // 选中的颜色
                 textBoxPreBack.Text = System.Drawing.ColorTranslator.ToHtml(myColor);
-                panelPre.BackColor = clorDlg.Color;
+                panelPre.BackColor = colorDialog.Color;
             }
         }
 
         private void panelAfter_MouseClick(object sender, MouseEventArgs e)
         {
-            ColorDialog clorDlg = new ColorDialog(); // 颜色对话框
-            if (clorDlg.ShowDialog() == DialogResult.OK)
+            ColorDialog colorDialog = new ColorDialog(); // 颜色对话框
+            if (colorDialog.ShowDialog() == DialogResult.OK)
             {
-                Color myColor = clorDlg.Color; // 选中的颜色
+                Color myColor = colorDialog.Color; // 选中的颜色
                 textBoxAfterBack.Text = System.Drawing.ColorTranslator.ToHtml(myColor);
-                panelAfter.BackColor = clorDlg.Color;
+                panelAfter.BackColor = colorDialog.Color;
             }
         }
 
         private void panelAdvice_MouseClick(object sender, MouseEventArgs e)
         {
-            ColorDialog clorDlg = new ColorDialog(); // 颜色对话框
-            if (clorDlg.ShowDialog() == DialogResult.OK)
+            ColorDialog colorDialog = new ColorDialog(); // 颜色对话框
+            if (colorDialog.ShowDialog() == DialogResult.OK)
             {
-                Color myColor = clorDlg.Color; // 选中的颜色
+                Color myColor = colorDialog.Color; // 选中的颜色
                 textBoxAdviceBack.Text = System.Drawing.ColorTranslator.ToHtml(myColor);
-                panelAdvice.BackColor = clorDlg.Color;
+                panelAdvice.BackColor = colorDialog.Color;
             }
         }
         #endregion
