@@ -206,8 +206,7 @@ namespace TaobaoDecoration
                 {
                     return;
                 }
-                string str = saveFileDialog.FileName;
-                this.SaveConfig(str);
+                this.SaveConfig(saveFileDialog.FileName);
             }
             else
             {
@@ -224,101 +223,101 @@ namespace TaobaoDecoration
         private void LoadConfig(string path)
         {
             IniFile ini = new IniFile(path);
-            string str = "";
+            string storedText = "";
             for (int i = 1; i <= imageCount; i++)
             {
-                Control[] n, m, t, s;
-                Control[] control3 = this.tabPage1.Controls.Find("textBoxPic" + i.ToString(), false);
-                m = this.tabPage1.Controls.Find("textBoxLink" + i.ToString(), false);
-                n = this.tabPage1.Controls.Find("textBoxSell" + i.ToString(), false);
-                t = this.tabPage1.Controls.Find("textBoxPrice" + i.ToString(), false);
-                s = this.tabPage1.Controls.Find("textBoxNav" + i.ToString(), false);
+                Control[] sellBoxes, linkBoxes, priceBoxes, navBoxes;
+                Control[] picBoxes = this.tabPage1.Controls.Find("textBoxPic" + i.ToString(), false);
+                linkBoxes = this.tabPage1.Controls.Find("textBoxLink" + i.ToString(), false);
+                sellBoxes = this.tabPage1.Controls.Find("textBoxSell" + i.ToString(), false);
+                priceBoxes = this.tabPage1.Controls.Find("textBoxPrice" + i.ToString(), false);
+                navBoxes = this.tabPage1.Controls.Find("textBoxNav" + i.ToString(), false);
 
                 // Find returns an empty array when no control has that name, so each row is
                 // guarded by a length check.
-                if (control3.Length > 0)
+                if (picBoxes.Length > 0)
                 {
-                    str = ini.ReadValue("九宫格", "pic" + i.ToString(), "");
+                    storedText = ini.ReadValue("九宫格", "pic" + i.ToString(), "");
 
-                    if (str != "")
+                    if (storedText != "")
                     {
-                        control3[0].Text = str;
+                        picBoxes[0].Text = storedText;
                     }
                 }
 
-                if (m.Length > 0)
+                if (linkBoxes.Length > 0)
                 {
-                    str = ini.ReadValue("九宫格", "link" + i.ToString(), "");
+                    storedText = ini.ReadValue("九宫格", "link" + i.ToString(), "");
 
-                    if (str != "")
+                    if (storedText != "")
                     {
-                        m[0].Text = str;
+                        linkBoxes[0].Text = storedText;
                     }
                 }
 
-                if (n.Length > 0)
+                if (sellBoxes.Length > 0)
                 {
-                    str = ini.ReadValue("九宫格", "sell" + i.ToString(), "");
+                    storedText = ini.ReadValue("九宫格", "sell" + i.ToString(), "");
 
-                    if (str != "")
+                    if (storedText != "")
                     {
-                        n[0].Text = str;
+                        sellBoxes[0].Text = storedText;
                     }
                 }
 
-                if (t.Length > 0)
+                if (priceBoxes.Length > 0)
                 {
-                    str = ini.ReadValue("九宫格", "price" + i.ToString(), "");
+                    storedText = ini.ReadValue("九宫格", "price" + i.ToString(), "");
 
-                    if (str != "")
+                    if (storedText != "")
                     {
-                        t[0].Text = str;
+                        priceBoxes[0].Text = storedText;
                     }
                 }
 
 
-                if (s.Length > 0)
+                if (navBoxes.Length > 0)
                 {
-                    str = ini.ReadValue("九宫格", "nav" + i.ToString(), "");
+                    storedText = ini.ReadValue("九宫格", "nav" + i.ToString(), "");
 
-                    if (str != "")
+                    if (storedText != "")
                     {
-                        s[0].Text = str;
+                        navBoxes[0].Text = storedText;
                     }
                 }
             }
 
-            string str2 = "";
+            string storedSellColor = "";
 
             // Assignment inside the condition: the read value is kept only when it is not empty.
-            if ((str2 = ini.ReadValue("九宫格", "sellColor", "")) != "")
+            if ((storedSellColor = ini.ReadValue("九宫格", "sellColor", "")) != "")
             {
-                sellColor = str2;
+                sellColor = storedSellColor;
             }
 
-            int k = 0;
+            int storedNumber = 0;
             // A stored 0 is treated as "not set", so index 0 can never be applied from a file; it
             // only stays because SetDefaults or the designer already chose it.
-            if ((k = ini.ReadInt("九宫格", "背景颜色", 0)) != 0)
+            if ((storedNumber = ini.ReadInt("九宫格", "背景颜色", 0)) != 0)
             {
-                this.comboBoxBackColor.SelectedIndex = k;
+                this.comboBoxBackColor.SelectedIndex = storedNumber;
             }
 
-            if ((k = ini.ReadInt("九宫格", "边框颜色", 0)) != 0)
+            if ((storedNumber = ini.ReadInt("九宫格", "边框颜色", 0)) != 0)
             {
-                this.comboBoxBorderColor.SelectedIndex = k;
+                this.comboBoxBorderColor.SelectedIndex = storedNumber;
             }
 
-            if ((k = ini.ReadInt("九宫格", "sellFont", 0)) != 0)
+            if ((storedNumber = ini.ReadInt("九宫格", "sellFont", 0)) != 0)
             {
-                this.comboBoxSellFont.SelectedIndex = k;
+                this.comboBoxSellFont.SelectedIndex = storedNumber;
             }
 
             // A font size of 0 is likewise skipped, which also covers an unparsable size saved as
             // 0 by SaveConfig.
-            if ((k = ini.ReadInt("九宫格", "fontSize", 0)) != 0)
+            if ((storedNumber = ini.ReadInt("九宫格", "fontSize", 0)) != 0)
             {
-                this.textBoxFontSize.Text = k.ToString();
+                this.textBoxFontSize.Text = storedNumber.ToString();
             }
         }
 
@@ -339,38 +338,38 @@ namespace TaobaoDecoration
             ini.WriteValue("九宫格", "sellColor", this.sellColor);
             for (int i = 1; i <= imageCount; i++)
             {
-                Control[] control6, control7, control8;
-                Control[] control = this.tabPage1.Controls.Find("textBoxPic" + i.ToString(), false);
-                control7 = this.tabPage1.Controls.Find("textBoxLink" + i.ToString(), false);
-                control8 = this.tabPage1.Controls.Find("textBoxSell" + i.ToString(), false);
-                control6 = this.tabPage1.Controls.Find("textBoxPrice" + i.ToString(), false);
-                Control[] control5 = this.tabPage1.Controls.Find("textBoxNav" + i.ToString(), false);
+                Control[] priceBoxes, linkBoxes, sellBoxes;
+                Control[] picBoxes = this.tabPage1.Controls.Find("textBoxPic" + i.ToString(), false);
+                linkBoxes = this.tabPage1.Controls.Find("textBoxLink" + i.ToString(), false);
+                sellBoxes = this.tabPage1.Controls.Find("textBoxSell" + i.ToString(), false);
+                priceBoxes = this.tabPage1.Controls.Find("textBoxPrice" + i.ToString(), false);
+                Control[] navBoxes = this.tabPage1.Controls.Find("textBoxNav" + i.ToString(), false);
 
                 // Empty fields are written as empty values, so a cleared field stays cleared.
-                if (control.Length > 0)
+                if (picBoxes.Length > 0)
                 {
-                    ini.WriteValue("九宫格", "pic" + i.ToString(), control[0].Text);
+                    ini.WriteValue("九宫格", "pic" + i.ToString(), picBoxes[0].Text);
                 }
 
-                if (control7.Length > 0)
+                if (linkBoxes.Length > 0)
                 {
-                    ini.WriteValue("九宫格", "link" + i.ToString(), control7[0].Text);
+                    ini.WriteValue("九宫格", "link" + i.ToString(), linkBoxes[0].Text);
                 }
 
-                if (control8.Length > 0)
+                if (sellBoxes.Length > 0)
                 {
-                    ini.WriteValue("九宫格", "sell" + i.ToString(), control8[0].Text);
+                    ini.WriteValue("九宫格", "sell" + i.ToString(), sellBoxes[0].Text);
                 }
 
-                if (control6.Length > 0)
+                if (priceBoxes.Length > 0)
                 {
-                    ini.WriteValue("九宫格", "price" + i.ToString(), control6[0].Text);
+                    ini.WriteValue("九宫格", "price" + i.ToString(), priceBoxes[0].Text);
                 }
 
 
-                if (control5.Length > 0)
+                if (navBoxes.Length > 0)
                 {
-                    ini.WriteValue("九宫格", "nav" + i.ToString(), control5[0].Text);
+                    ini.WriteValue("九宫格", "nav" + i.ToString(), navBoxes[0].Text);
                 }
             }
         }
@@ -384,42 +383,42 @@ namespace TaobaoDecoration
         private void buttonClear_Click(object sender, EventArgs e)
         {
             int selectedIndex = this.tabControl1.SelectedIndex;
-            Control[] control4;
+            Control[] sellBoxes;
             if (selectedIndex == 0)
             {
                 for (int i = 1; i <= imageCount; i++)
                 {
-                    Control[] c;
-                    Control[] control5 = this.tabPage1.Controls.Find("textBoxPic" + i.ToString(), false);
-                    c = this.tabPage1.Controls.Find("textBoxLink" + i.ToString(), false);
-                    control4 = this.tabPage1.Controls.Find("textBoxSell" + i.ToString(), false);
-                    Control[] m, s;
+                    Control[] linkBoxes;
+                    Control[] picBoxes = this.tabPage1.Controls.Find("textBoxPic" + i.ToString(), false);
+                    linkBoxes = this.tabPage1.Controls.Find("textBoxLink" + i.ToString(), false);
+                    sellBoxes = this.tabPage1.Controls.Find("textBoxSell" + i.ToString(), false);
+                    Control[] priceBoxes, navBoxes;
 
-                    m = this.tabPage1.Controls.Find("textBoxPrice" + i.ToString(), false);
-                    s = this.tabPage1.Controls.Find("textBoxNav" + i.ToString(), false);
-                    if (c.Length > 0)
+                    priceBoxes = this.tabPage1.Controls.Find("textBoxPrice" + i.ToString(), false);
+                    navBoxes = this.tabPage1.Controls.Find("textBoxNav" + i.ToString(), false);
+                    if (linkBoxes.Length > 0)
                     {
-                        c[0].Text = "";
+                        linkBoxes[0].Text = "";
                     }
 
-                    if (control5.Length > 0)
+                    if (picBoxes.Length > 0)
                     {
-                        control5[0].Text = "";
+                        picBoxes[0].Text = "";
                     }
 
-                    if (control4.Length > 0)
+                    if (sellBoxes.Length > 0)
                     {
-                        control4[0].Text = "";
+                        sellBoxes[0].Text = "";
                     }
 
-                    if (m.Length > 0)
+                    if (priceBoxes.Length > 0)
                     {
-                        m[0].Text = "";
+                        priceBoxes[0].Text = "";
                     }
 
-                    if (s.Length > 0)
+                    if (navBoxes.Length > 0)
                     {
-                        s[0].Text = "";
+                        navBoxes[0].Text = "";
                     }
 
                 }
@@ -433,11 +432,11 @@ namespace TaobaoDecoration
 
                 for (int i = 1; i <= imageCount; i++)
                 {
-                    Control[] control8 = this.tabControl1.TabPages[selectedIndex].Controls.Find("textboxNav" + i.ToString(), false);
+                    Control[] navBoxes = this.tabControl1.TabPages[selectedIndex].Controls.Find("textboxNav" + i.ToString(), false);
 
-                    if (control8.Length > 0)
+                    if (navBoxes.Length > 0)
                     {
-                        control8[0].Text = "";
+                        navBoxes[0].Text = "";
                     }
                 }
             }
@@ -456,55 +455,55 @@ namespace TaobaoDecoration
         // 生成右导航
         private string BuildNavItems()
         {
-            string str = "";
+            string navItems = "";
 
             for (int i = 1; i <= imageCount; i++)
             {
-                Control[] control = this.tabPage1.Controls.Find("textBoxNav" + i.ToString(), false);
-                Control[] control2 = this.tabControl1.TabPages[0].Controls.Find("textBoxLink" + i.ToString(), false);
-                if (control.Length > 0)
+                Control[] navBoxes = this.tabPage1.Controls.Find("textBoxNav" + i.ToString(), false);
+                Control[] linkBoxes = this.tabControl1.TabPages[0].Controls.Find("textBoxLink" + i.ToString(), false);
+                if (navBoxes.Length > 0)
                 {
                     // The src is a placeholder image and the real picture goes in
                     // data-ks-lazyload, so it is loaded on demand.
-                    str = str + "<li style=\"border-bottom:" + comboBoxBorderColor.ToHexColor + " 1px solid;text-align:center;border-left:" + comboBoxBorderColor.ToHexColor + " 1px solid;  \r\n" + "margin:0px 0px 5px 3px;width:160px;float:left;height:160px;border-top:" + comboBoxBorderColor.ToHexColor + " 1px solid;border-right:" + comboBoxBorderColor.ToHexColor + " 1px solid;\">  \r\n    <a target=\"_blank\" href=\"" + control2[0].Text + "\"><img style=\"width:160px;height:160px;\" border=\"0\" " +
+                    navItems = navItems + "<li style=\"border-bottom:" + comboBoxBorderColor.ToHexColor + " 1px solid;text-align:center;border-left:" + comboBoxBorderColor.ToHexColor + " 1px solid;  \r\n" + "margin:0px 0px 5px 3px;width:160px;float:left;height:160px;border-top:" + comboBoxBorderColor.ToHexColor + " 1px solid;border-right:" + comboBoxBorderColor.ToHexColor + " 1px solid;\">  \r\n    <a target=\"_blank\" href=\"" + linkBoxes[0].Text + "\"><img style=\"width:160px;height:160px;\" border=\"0\" " +
                     "src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\"  \r\n" +
-                    " data-ks-lazyload=\"" + control[0].Text + "\"></a></li>  \r\n";
+                    " data-ks-lazyload=\"" + navBoxes[0].Text + "\"></a></li>  \r\n";
                 }
             }
-            return str;
+            return navItems;
         }
 
         // 生成左图片代码
         private string BuildImageItems()
         {
-            string str = "";
-            string str2 = "";
-            string str10 = "";
-            string str6 = "";
-            string str8 = "";
+            string imageItems = "";
+            string centerOpen = "";
+            string centerClose = "";
+            string sellHtml = "";
+            string priceHtml = "";
 
             if (checkBoxCenter.Checked)
             {
                 // The centre tags wrap only the description text, not the price.
-                str2 = "<center>";
-                str10 = "</center>";
+                centerOpen = "<center>";
+                centerClose = "</center>";
             }
 
             string strHeight;
             for (int i = 1; i <= this.imageCount; i++)
             {
-                Control[] control = this.tabControl1.TabPages[0].Controls.Find("textBoxPic" + i.ToString(), false);
-                Control[] control2 = this.tabControl1.TabPages[0].Controls.Find("textBoxLink" + i.ToString(), false);
-                Control[] control3 = this.tabControl1.TabPages[0].Controls.Find("textBoxSell" + i.ToString(), false);
-                Control[] control4 = this.tabControl1.TabPages[0].Controls.Find("textBoxPrice" + i.ToString(), false);
+                Control[] picBoxes = this.tabControl1.TabPages[0].Controls.Find("textBoxPic" + i.ToString(), false);
+                Control[] linkBoxes = this.tabControl1.TabPages[0].Controls.Find("textBoxLink" + i.ToString(), false);
+                Control[] sellBoxes = this.tabControl1.TabPages[0].Controls.Find("textBoxSell" + i.ToString(), false);
+                Control[] priceBoxes = this.tabControl1.TabPages[0].Controls.Find("textBoxPrice" + i.ToString(), false);
                 if (checkBoxSell.Checked)
                 {
-                    str6 = " <div style=\"line-height:20px;margin:auto;width:412px;height:30px;overflow:hidden;padding-top:10px;\">  \r\n  <font style=\"font-size:"+this.textBoxFontSize.Text.ToString()+"px;color:"+sellColor+";font-family:"+this.comboBoxSellFont.Text+"\">" + str2 + control3[0].Text + str10 + "</font></div>   \r\n";
+                    sellHtml = " <div style=\"line-height:20px;margin:auto;width:412px;height:30px;overflow:hidden;padding-top:10px;\">  \r\n  <font style=\"font-size:"+this.textBoxFontSize.Text+"px;color:"+sellColor+";font-family:"+this.comboBoxSellFont.Text+"\">" + centerOpen + sellBoxes[0].Text + centerClose + "</font></div>   \r\n";
                 }
 
                 if (checkBoxPrice.Checked)
                 {
-                    str8 = "<div style=\"text-align:center;line-height:25px;margin:auto;width:400px;height:25px;overflow:hidden;border-top:" + comboBoxBorderColor.ToHexColor + " 1px solid;\">  \r\n  <font color=\"#000000\" >一口价：</font><strong><font color=\"#ff0000\">" + control4[0].Text + " </font></strong><font color=\"#000000\">元</font></div>";
+                    priceHtml = "<div style=\"text-align:center;line-height:25px;margin:auto;width:400px;height:25px;overflow:hidden;border-top:" + comboBoxBorderColor.ToHexColor + " 1px solid;\">  \r\n  <font color=\"#000000\" >一口价：</font><strong><font color=\"#ff0000\">" + priceBoxes[0].Text + " </font></strong><font color=\"#000000\">元</font></div>";
                 }
 
                 // With neither description nor price shown, the picture grows to 495px to fill the
@@ -525,20 +524,20 @@ namespace TaobaoDecoration
                     strWidth = "460";
                 }
 
-                if (control.Length > 0)
+                if (picBoxes.Length > 0)
                 {
                     // The wrapper is 2px wider than the picture to fit its 1px left and right
                     // borders: 420 + 2 = 422 and 460 + 2 = 462, matching leftWidth in BuildHtml.
-                    str = str + " <li style=\"z-index:1;display:block;opacity:0.1;\">  \r\n" +
-                   "<div style=\"width:" + ((int.Parse(strWidth) + 2).ToString()) + "px;height:500px;\" class=\"item\"><a target=\"_blank\"  href=\"" + control2[0].Text + "\">  \r\n " +
+                    imageItems = imageItems + " <li style=\"z-index:1;display:block;opacity:0.1;\">  \r\n" +
+                   "<div style=\"width:" + ((int.Parse(strWidth) + 2).ToString()) + "px;height:500px;\" class=\"item\"><a target=\"_blank\"  href=\"" + linkBoxes[0].Text + "\">  \r\n " +
                    "<img style=\"border-bottom:" + comboBoxBorderColor.ToHexColor + " 1px solid;border-left:" + comboBoxBorderColor.ToHexColor + " 1px solid;width:" + strWidth + "px;" +
                    "height:" + strHeight + "px;border-top:" + comboBoxBorderColor.ToHexColor + " 1px solid;border-right:" + comboBoxBorderColor.ToHexColor + " 1px solid;\" border=\"0\"  \r\n" +
-                                 "         src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + control[0].Text +
-                                 "\"></a>   \r\n<div style=\"width:" + strWidth + "px;color:#C6C6C6;\">   \r\n" + str6 + str8 +
+                                 "         src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + picBoxes[0].Text +
+                                 "\"></a>   \r\n<div style=\"width:" + strWidth + "px;color:#C6C6C6;\">   \r\n" + sellHtml + priceHtml +
                                  "</div></div></li>  \r\n";
                 }
             }
-            return str;
+            return imageItems;
         }
 
         // 创建左右面板代码
@@ -546,12 +545,12 @@ namespace TaobaoDecoration
         {
             // All four class names share one timestamp to the second and differ only by suffix, so
             // two builds within the same second give identical names.
-            string str = "weltavik-taobao-com-" + DateTime.Now.ToString("yyMMddHHmmss") + "tCon";
-            string str2 = "weltavik-taobao-com-" + DateTime.Now.ToString("yyMMddHHmmss") + "tCls";
-            string str3 = "weltavik-taobao-com-" + DateTime.Now.ToString("yyMMddHHmmss") + "sCon";
-            string str4 = "weltavik-taobao-com-" + DateTime.Now.ToString("yyMMddHHmmss") + "sTri";
-            string str6 = BuildImageItems();  // 图片内容
-            string str9 = this.BuildNavItems();   // 导航图片
+            string tabContentClass = "weltavik-taobao-com-" + DateTime.Now.ToString("yyMMddHHmmss") + "tCon";
+            string tabNavClass = "weltavik-taobao-com-" + DateTime.Now.ToString("yyMMddHHmmss") + "tCls";
+            string slideContentClass = "weltavik-taobao-com-" + DateTime.Now.ToString("yyMMddHHmmss") + "sCon";
+            string slideNavClass = "weltavik-taobao-com-" + DateTime.Now.ToString("yyMMddHHmmss") + "sTri";
+            string imageItems = BuildImageItems();  // 图片内容
+            string navItems = this.BuildNavItems();   // 导航图片
             // 950/422 or 990/462. The inner slider is totalWidth - 10 wide to allow its 10px left
             // padding, for example 950 - 10 = 940.
             string totalWidth = (950).ToString();
@@ -565,14 +564,14 @@ namespace TaobaoDecoration
             // appears only otherwise.
             this.htmlCode = " <div style=\"height:525px;\"> \r\n " +
                 this.signatureDiv +
-                 "<div class=\"J_TWidget\" data-widget-type=\"Tabs\" data-widget-config=\"{ 'effect': 'fade', 'circular': true , 'navCls':'" + str2 + "', 'activeTriggerCls':'" + str2 + "', 'contentCls':'" + str + "' }\">  \r\n   " +
-                "<ul style=\"display:none;\" class=\"" + str2 + "\">  \r\n " +
-                "<li class=\"" + str2 + "\"></li></ul><div class=\"" + str + "\">  \r\n " +
+                 "<div class=\"J_TWidget\" data-widget-type=\"Tabs\" data-widget-config=\"{ 'effect': 'fade', 'circular': true , 'navCls':'" + tabNavClass + "', 'activeTriggerCls':'" + tabNavClass + "', 'contentCls':'" + tabContentClass + "' }\">  \r\n   " +
+                "<ul style=\"display:none;\" class=\"" + tabNavClass + "\">  \r\n " +
+                "<li class=\"" + tabNavClass + "\"></li></ul><div class=\"" + tabContentClass + "\">  \r\n " +
                 "<div style=\"z-index:99;width:" + totalWidth + "px;height:525px;background-color:" + this.comboBoxBackColor.ToHexColor + ";\">  \r\n " +
                 "<div style=\"padding-bottom:10px;padding-left:10px;width:" + (int.Parse(totalWidth) - 10).ToString() + "px;margin-bottom:10px;height:502px;padding-top:10px;\"   \r\n" +
-                "  class=\"slider-promo J_Slider J_TWidget\" data-widget-type=\"Slide\" data-widget-config=\"{'effect':'fade','contentCls': '" + str3 + "', 'navCls': '" + str4 + "', 'activeTriggerCls': '" + str4 + "'}\">  \r\n " +
-                "<ul style=\"padding-bottom:0px;margin:0px;padding-left:0px;width:" + leftWidth + "px;padding-right:0px;float:left;padding-top:0px;\" class=\"" + str3 + "\"> \r\n " + str6 + "</ul> \r\n " +
-                "<ul style=\"padding-bottom:0px;margin:0px;padding-left:0px;width:510px;padding-right:0px;float:right;height:500px;padding-top:0px;\" class=\"" + str4 + "\"> \r\n " + str9 + "</ul> \r\n " +
+                "  class=\"slider-promo J_Slider J_TWidget\" data-widget-type=\"Slide\" data-widget-config=\"{'effect':'fade','contentCls': '" + slideContentClass + "', 'navCls': '" + slideNavClass + "', 'activeTriggerCls': '" + slideNavClass + "'}\">  \r\n " +
+                "<ul style=\"padding-bottom:0px;margin:0px;padding-left:0px;width:" + leftWidth + "px;padding-right:0px;float:left;padding-top:0px;\" class=\"" + slideContentClass + "\"> \r\n " + imageItems + "</ul> \r\n " +
+                "<ul style=\"padding-bottom:0px;margin:0px;padding-left:0px;width:510px;padding-right:0px;float:right;height:500px;padding-top:0px;\" class=\"" + slideNavClass + "\"> \r\n " + navItems + "</ul> \r\n " +
                 "</div></div></div></div></div> \r\n ";
         }
 
@@ -605,17 +604,13 @@ namespace TaobaoDecoration
             // htmlCode is rebuilt each time, so edits made since the last preview are included.
             this.BuildHtml();
 
-            PageHelper helper = new PageHelper();
-
             // The lazy-image conversion runs on the built code before the optional tab wrapper for
             // the basic shop type, and the wrapper receives the converted text with height 525,
             // the same as the outer div.
-            this.htmlCode = helper.ConvertLazyImages(htmlCode);
+            this.htmlCode = new PageHelper().ConvertLazyImages(htmlCode);
             if(this.radioBtnBaseShop.Checked)
             {
-                PageHelper helper2 = new PageHelper();
-
-                this.htmlCode = helper2.BuildTabWidget(htmlCode, "525");
+                this.htmlCode = new PageHelper().BuildTabWidget(htmlCode, "525");
             }
             try
             {
@@ -637,22 +632,20 @@ namespace TaobaoDecoration
             this.BuildHtml();
             if (this.radioBtnTmall.Checked)
             {
-                Preview preview = new Preview(this.htmlCode, "tmall");
-                preview.ShowDialog();
+                new Preview(this.htmlCode, "tmall").ShowDialog();
                 return;
             }
-            Preview preview2 = new Preview(this.htmlCode);
-            preview2.ShowDialog();
+            new Preview(this.htmlCode).ShowDialog();
         }
 
         private void labelClearPic_Click(object sender, EventArgs e)
         {
             for (int i = 1; i <= imageCount; i++)
             {
-                Control[] control = this.tabPage1.Controls.Find("textBoxPic" + i.ToString(), false);
-                if (control.Length > 0)
+                Control[] picBoxes = this.tabPage1.Controls.Find("textBoxPic" + i.ToString(), false);
+                if (picBoxes.Length > 0)
                 {
-                    control[0].Text = "";
+                    picBoxes[0].Text = "";
                 }
             }
         }
@@ -661,10 +654,10 @@ namespace TaobaoDecoration
         {
             for (int i = 1; i <= imageCount; i++)
             {
-                Control[] control = this.tabPage1.Controls.Find("textBoxLink" + i.ToString(), false);
-                if (control.Length > 0)
+                Control[] linkBoxes = this.tabPage1.Controls.Find("textBoxLink" + i.ToString(), false);
+                if (linkBoxes.Length > 0)
                 {
-                    control[0].Text = "";
+                    linkBoxes[0].Text = "";
                 }
             }
         }
@@ -674,11 +667,11 @@ namespace TaobaoDecoration
         {
             for (int i = 1; i <= this.imageCount; i++)
             {
-                Control[] control = this.tabPage1.Controls.Find("textBoxPic" + i.ToString(), false);
-                Control[] control2 = this.tabPage1.Controls.Find("textBoxNav" + i.ToString(), false);
-                if (control.Length > 0)
+                Control[] picBoxes = this.tabPage1.Controls.Find("textBoxPic" + i.ToString(), false);
+                Control[] navBoxes = this.tabPage1.Controls.Find("textBoxNav" + i.ToString(), false);
+                if (picBoxes.Length > 0)
                 {
-                    control2[0].Text = control[0].Text;
+                    navBoxes[0].Text = picBoxes[0].Text;
                 }
             }
         }
@@ -713,48 +706,48 @@ namespace TaobaoDecoration
         // 解析图片地址和链接地址
         private void ParseLinks(Panel panel, string prefix)
         {
-            int num5;
-            string strDataSoruce = this.richTextBoxData.Text;
-            int index = strDataSoruce.IndexOf("http:");
+            int start;
+            string remaining = this.richTextBoxData.Text;
+            int index = remaining.IndexOf("http:");
             if (index != -1)
             {
-                strDataSoruce = strDataSoruce.Substring(index);
-                Control[] control;
+                remaining = remaining.Substring(index);
+                Control[] lastBoxes;
 
                 // 遍历存储九个图片地址,
                 for (int i = 1; i <= imageCount; i++)
                 {
                     // After the first trim, and after each cut below, the text starts with
-                    // "http:", so num5 is 0 in practice.
-                    num5 = strDataSoruce.IndexOf("http:");
-                    if (num5 < 0)
+                    // "http:", so start is 0 in practice.
+                    start = remaining.IndexOf("http:");
+                    if (start < 0)
                     {
                         return;
                     }
-                    int num3 = strDataSoruce.Substring(num5 + 5).IndexOf("http:");
+                    int nextOffset = remaining.Substring(start + 5).IndexOf("http:");
                     // No further "http:" means this is the last address; it takes the whole rest
                     // of the text, including any trailing spaces or line breaks.
-                    if ((num3 < 0) && (strDataSoruce.Length > 5))       // 只剩最后一个地址
+                    if ((nextOffset < 0) && (remaining.Length > 5))       // 只剩最后一个地址
                     {
-                        control = panel.Controls.Find(prefix + i.ToString(), false);
-                        if (control.Length > 0)
+                        lastBoxes = panel.Controls.Find(prefix + i.ToString(), false);
+                        if (lastBoxes.Length > 0)
                         {
-                            control[0].Text = strDataSoruce;
+                            lastBoxes[0].Text = remaining;
                         }
                         MessageBox.Show("亲，解析到" + i.ToString() + "条数据！");
                         return;
                     }
                     // A piece keeps whatever separator came before the next address, such as
                     // spaces or a line break.
-                    string str = strDataSoruce.Substring(0, num3 + 5);
-                    if (str.Length > 5)
+                    string piece = remaining.Substring(0, nextOffset + 5);
+                    if (piece.Length > 5)
                     {
-                        Control[] control2 = panel.Controls.Find(prefix + i.ToString(), false);
-                        if (control2.Length > 0)
+                        Control[] targetBoxes = panel.Controls.Find(prefix + i.ToString(), false);
+                        if (targetBoxes.Length > 0)
                         {
-                            control2[0].Text = str;
+                            targetBoxes[0].Text = piece;
                         }
-                        strDataSoruce = strDataSoruce.Substring(num3 + 5);
+                        remaining = remaining.Substring(nextOffset + 5);
                     }
                 }
                 // Reached only when all imageCount rows were filled and more addresses remained or
