@@ -118,7 +118,7 @@ namespace TaobaoDecoration
         {
             // Same upper bound as MaxPicCount and the range checks in LoadSettings and
             // picShop_MouseLeave.
-            if (this.picNum < 10)
+            if (this.picNum < MaxPicCount)
             {
                 this.UpdatePicRows(1, 1);
             }
@@ -130,20 +130,20 @@ namespace TaobaoDecoration
             // each box is checked before it is cleared.
             for (int i = 1; i <= this.picNum; i++)
             {
-                Control[] controlArray = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
-                Control[] controlArray2 = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
-                Control[] controlArray3 = this.panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
-                if (controlArray2.Length > 0)
+                Control[] picBoxes = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+                Control[] linkBoxes = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+                Control[] mouseBoxes = this.panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
+                if (linkBoxes.Length > 0)
                 {
-                    controlArray2[0].Text = "";
+                    linkBoxes[0].Text = "";
                 }
-                if (controlArray.Length > 0)
+                if (picBoxes.Length > 0)
                 {
-                    controlArray[0].Text = "";
+                    picBoxes[0].Text = "";
                 }
-                if (controlArray3.Length > 0)
+                if (mouseBoxes.Length > 0)
                 {
-                    controlArray3[0].Text = "";
+                    mouseBoxes[0].Text = "";
                 }
             }
         }
@@ -178,12 +178,12 @@ namespace TaobaoDecoration
                 }
                 else
                 {
-                    string text = this.BuildCode();
+                    string code = this.BuildCode();
                     // The clipboard can be held by another process. In that case SetText throws,
                     // and the user is told to clear it instead of the form crashing.
                     try
                     {
-                        Clipboard.SetText(text);
+                        Clipboard.SetText(code);
                         MessageBox.Show("亲，已自动复制到剪贴板~", "成功");
                     }
                     catch
@@ -197,7 +197,7 @@ namespace TaobaoDecoration
         private void buttonSub_Click(object sender, EventArgs e)
         {
             // Keeps at least MinPicCount rows, so a banner never has fewer than two pictures.
-            if (this.picNum <= 2)
+            if (this.picNum <= MinPicCount)
             {
                 MessageBox.Show("轮播数目不能小于2!");
             }
@@ -662,10 +662,10 @@ namespace TaobaoDecoration
         {
             for (int i = 1; i <= this.picNum; i++)
             {
-                Control[] controlArray = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
-                if (controlArray.Length > 0)
+                Control[] linkBoxes = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+                if (linkBoxes.Length > 0)
                 {
-                    controlArray[0].Text = "";
+                    linkBoxes[0].Text = "";
                 }
             }
         }
@@ -674,10 +674,10 @@ namespace TaobaoDecoration
         {
             for (int i = 1; i <= this.picNum; i++)
             {
-                Control[] controlArray = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
-                if (controlArray.Length > 0)
+                Control[] picBoxes = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+                if (picBoxes.Length > 0)
                 {
-                    controlArray[0].Text = "";
+                    picBoxes[0].Text = "";
                 }
             }
         }
@@ -700,110 +700,108 @@ namespace TaobaoDecoration
         {
             // The path depends on the current working directory, not on where the exe lives.
             // Starting the program from another folder reads and writes a different weltavik.ini.
-            string cMDLine = Directory.GetCurrentDirectory() + @"\tincal.ini";
-            IniFile class2 = new IniFile(cMDLine);
+            IniFile ini = new IniFile(Directory.GetCurrentDirectory() + @"\tincal.ini");
             // A missing or out-of-range count is read as 0 and fails the 2..10 check. The row
             // count is then left alone and no per-row values are loaded.
-            int num = class2.ReadInt("PicShop", "图片数量", 0);
-            if ((num >= 2) && (num <= 10))
+            int savedCount = ini.ReadInt("PicShop", "图片数量", 0);
+            if ((savedCount >= MinPicCount) && (savedCount <= MaxPicCount))
             {
                 // Rows are added or removed first so that the loop below finds a box for every
                 // saved index. For example, a saved count of 5 against the current 3 adds 2 rows,
                 // and 2 against 3 removes 1.
-                if ((num - this.picNum) >= 1)
+                if ((savedCount - this.picNum) >= 1)
                 {
-                    this.UpdatePicRows(1, num - this.picNum);
+                    this.UpdatePicRows(1, savedCount - this.picNum);
                 }
-                else if ((this.picNum - num) >= 1)
+                else if ((this.picNum - savedCount) >= 1)
                 {
-                    this.UpdatePicRows(0, this.picNum - num);
+                    this.UpdatePicRows(0, this.picNum - savedCount);
                 }
-                string str2 = "";
+                string storedText = "";
                 for (int i = 1; i <= this.picNum; i++)
                 {
-                    Control[] controlArray = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
-                    Control[] controlArray2 = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
-                    Control[] controlArray3 = this.panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
-                    if (controlArray.Length > 0)
+                    Control[] picBoxes = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+                    Control[] linkBoxes = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+                    Control[] mouseBoxes = this.panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
+                    if (picBoxes.Length > 0)
                     {
                         // An empty or missing ini value keeps the box's current text rather than
                         // clearing it.
-                        if ((str2 = class2.ReadValue("PicShop", "pic" + i.ToString(), "")) != "")
+                        if ((storedText = ini.ReadValue("PicShop", "pic" + i.ToString(), "")) != "")
                         {
-                            controlArray[0].Text = str2;
+                            picBoxes[0].Text = storedText;
                         }
                     }
-                    if (controlArray2.Length > 0)
+                    if (linkBoxes.Length > 0)
                     {
-                        if ((str2 = class2.ReadValue("PicShop", "link" + i.ToString(), "")) != "")
+                        if ((storedText = ini.ReadValue("PicShop", "link" + i.ToString(), "")) != "")
                         {
-                            controlArray2[0].Text = str2;
+                            linkBoxes[0].Text = storedText;
                         }
                     }
-                    if (controlArray3.Length > 0)
+                    if (mouseBoxes.Length > 0)
                     {
-                        if ((str2 = class2.ReadValue("PicShop", "mouse" + i.ToString(), "")) != "")
+                        if ((storedText = ini.ReadValue("PicShop", "mouse" + i.ToString(), "")) != "")
                         {
-                            controlArray3[0].Text = str2;
+                            mouseBoxes[0].Text = storedText;
                         }
                     }
                 }
             }
-            int num3 = 0;
+            int storedNumber = 0;
             // A stored 0 cannot be told apart from a missing key, so a saved value of 0 never
             // overrides the default.
-            if ((num3 = class2.ReadInt("PicShop", "Width", 0)) != 0)
+            if ((storedNumber = ini.ReadInt("PicShop", "Width", 0)) != 0)
             {
-                this.textBoxWidth.Text = num3.ToString();
+                this.textBoxWidth.Text = storedNumber.ToString();
             }
-            if ((num3 = class2.ReadInt("PicShop", "Height", 0)) != 0)
+            if ((storedNumber = ini.ReadInt("PicShop", "Height", 0)) != 0)
             {
-                this.textBoxHeight.Text = num3.ToString();
+                this.textBoxHeight.Text = storedNumber.ToString();
             }
-            if ((num3 = class2.ReadInt("PicShop", "Top", 0)) != 0)
+            if ((storedNumber = ini.ReadInt("PicShop", "Top", 0)) != 0)
             {
-                this.textBoxTop.Text = num3.ToString();
+                this.textBoxTop.Text = storedNumber.ToString();
             }
-            if ((num3 = class2.ReadInt("PicShop", "Left", 0)) != 0)
+            if ((storedNumber = ini.ReadInt("PicShop", "Left", 0)) != 0)
             {
-                this.textBoxLeft.Text = num3.ToString();
+                this.textBoxLeft.Text = storedNumber.ToString();
             }
-            string str3 = "";
-            if ((str3 = class2.ReadValue("PicShop", "ShopMark", "")) != "")
+            string storedShopMark = "";
+            if ((storedShopMark = ini.ReadValue("PicShop", "ShopMark", "")) != "")
             {
-                this.textBoxShopMark.Text = str3;
+                this.textBoxShopMark.Text = storedShopMark;
             }
         }
 
         private void SaveSettings()
         {
-            string cMDLine = Directory.GetCurrentDirectory() + @"\tincal.ini";
-            IniFile class2 = new IniFile(cMDLine);
-            class2.WriteInt("PicShop", "图片数量", this.picNum);
+            IniFile ini = new IniFile(Directory.GetCurrentDirectory() + @"\tincal.ini");
+            ini.WriteInt("PicShop", "图片数量", this.picNum);
             int value;
-            if (int.TryParse(this.textBoxWidth.Text, out value)) class2.WriteInt("PicShop", "Width", value);
-            if (int.TryParse(this.textBoxHeight.Text, out value)) class2.WriteInt("PicShop", "Height", value);
-            if (int.TryParse(this.textBoxTop.Text, out value)) class2.WriteInt("PicShop", "Top", value);
-            if (int.TryParse(this.textBoxLeft.Text, out value)) class2.WriteInt("PicShop", "Left", value);
-            class2.WriteValue("PicShop", "ShopMark", this.textBoxShopMark.Text);
+            if (int.TryParse(this.textBoxWidth.Text, out value)) ini.WriteInt("PicShop", "Width", value);
+            if (int.TryParse(this.textBoxHeight.Text, out value)) ini.WriteInt("PicShop", "Height", value);
+            if (int.TryParse(this.textBoxTop.Text, out value)) ini.WriteInt("PicShop", "Top", value);
+            if (int.TryParse(this.textBoxLeft.Text, out value)) ini.WriteInt("PicShop", "Left", value);
+            ini.WriteValue("PicShop", "ShopMark", this.textBoxShopMark.Text);
             // Only non-empty boxes are written. A cleared box leaves its old ini value in place,
             // and LoadSettings will bring that value back.
             for (int i = 1; i <= this.picNum; i++)
             {
-                Control[] controlArray = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
-                Control[] controlArray2 = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
-                Control[] controlArray3 = this.panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
-                if (controlArray.Length > 0)
+                Control[] picBoxes = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+                Control[] linkBoxes = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+                Control[] mouseBoxes = this.panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
+                if (picBoxes.Length > 0)
                 {
-                    class2.WriteValue("PicShop", "pic" + i.ToString(), controlArray[0].Text);
+                    ini.WriteValue("PicShop", "pic" + i.ToString(), picBoxes[0].Text);
                 }
-                if (controlArray2.Length > 0)
+                if (linkBoxes.Length > 0)
                 {
-                    class2.WriteValue("PicShop", "link" + i.ToString(), controlArray2[0].Text);
+                    ini.WriteValue("PicShop", "link" + i.ToString(), linkBoxes[0].Text);
                 }
-                if (controlArray3.Length > 0)
+                if (mouseBoxes.Length > 0)
                 {
-                    class2.WriteValue("PicShop", "mouse" + i.ToString(), controlArray3[0].Text);
+                    ini.WriteValue("PicShop", "mouse" + i.ToString(), mouseBoxes[0].Text);
                 }
             }
         }
@@ -817,24 +815,23 @@ namespace TaobaoDecoration
             this.cellsHtml = "";
             for (int i = 1; i <= this.picNum; i++)
             {
-                Control[] controlArray = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
-                Control[] controlArray2 = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
-                Control[] controlArray3 = this.panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
-                string str = "";
+                Control[] picBoxes = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+                Control[] linkBoxes = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+                Control[] mouseBoxes = this.panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
+                string mouseText = "";
                 if (this.checkBoxEnableText.Checked)
                 {
-                    // controlArray3[0] is read without a length check, so every row up to picNum
+                    // mouseBoxes[0] is read without a length check, so every row up to picNum
                     // must have a mouse box when the option is ticked.
-                    str = "   <span style=\"font-family:宋体;font-size:12px;\"> \r\n  <span style=\"color:#ffffff;\">" + controlArray3[0].Text + "</span></span>  \r\n ";
+                    mouseText = "   <span style=\"font-family:宋体;font-size:12px;\"> \r\n  <span style=\"color:#ffffff;\">" + mouseBoxes[0].Text + "</span></span>  \r\n ";
                 }
                 // Rows with an empty picture address are skipped entirely, along with their hover
                 // text and spacer.
-                if (((controlArray.Length > 0) && (controlArray2.Length > 0)) && (controlArray[0].Text != ""))
+                if (((picBoxes.Length > 0) && (linkBoxes.Length > 0)) && (picBoxes[0].Text != ""))
                 {
-                    picShop shop = this;
                     // User text is joined into the HTML as is, with no escaping. The real image
                     // goes in data-ks-lazyload, while src points at a placeholder image.
-                    shop.cellsHtml = shop.cellsHtml + "<td align=\"middle\"  valign=\"center\" width=\"" + this.textBoxWidth.Text + "\" height=\"" + this.textBoxHeight.Text + "\"> \r\n <span><a  href=\"" + controlArray2[0].Text + "\" target=\" _blank\">   <img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" border=\"0\" data-ks-lazyload=\"" + controlArray[0].Text + "\"  width=\"" + this.textBoxWidth.Text + "px\" height=\"" + this.textBoxHeight.Text + "px\" ></a></span> \r\n " + str + " </td>  <td width=\"10\">   </td>\r\n ";
+                    this.cellsHtml = this.cellsHtml + "<td align=\"middle\"  valign=\"center\" width=\"" + this.textBoxWidth.Text + "\" height=\"" + this.textBoxHeight.Text + "\"> \r\n <span><a  href=\"" + linkBoxes[0].Text + "\" target=\" _blank\">   <img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" border=\"0\" data-ks-lazyload=\"" + picBoxes[0].Text + "\"  width=\"" + this.textBoxWidth.Text + "px\" height=\"" + this.textBoxHeight.Text + "px\" ></a></span> \r\n " + mouseText + " </td>  <td width=\"10\">   </td>\r\n ";
                 }
             }
         }
@@ -894,33 +891,33 @@ namespace TaobaoDecoration
                         // Removing a control while looping over the same collection changes it
                         // during the enumeration. There is a separate loop for each control kind
                         // of the row being removed.
-                        foreach (Control control3 in this.panelPic.Controls)
+                        foreach (Control control in this.panelPic.Controls)
                         {
-                            if (control3.Name == ("labelPicIndex" + this.picNum.ToString()))
+                            if (control.Name == ("labelPicIndex" + this.picNum.ToString()))
                             {
-                                this.panelPic.Controls.Remove(control3);
-                                control3.Dispose();
+                                this.panelPic.Controls.Remove(control);
+                                control.Dispose();
                             }
                         }
-                        foreach (Control control4 in this.panelPic.Controls)
+                        foreach (Control control in this.panelPic.Controls)
                         {
-                            if (control4.Name == ("textBoxPic" + this.picNum.ToString()))
+                            if (control.Name == ("textBoxPic" + this.picNum.ToString()))
                             {
-                                this.panelPic.Controls.Remove(control4);
+                                this.panelPic.Controls.Remove(control);
                             }
                         }
-                        foreach (Control control5 in this.panelPic.Controls)
+                        foreach (Control control in this.panelPic.Controls)
                         {
-                            if (control5.Name == ("textBoxLink" + this.picNum.ToString()))
+                            if (control.Name == ("textBoxLink" + this.picNum.ToString()))
                             {
-                                this.panelPic.Controls.Remove(control5);
+                                this.panelPic.Controls.Remove(control);
                             }
                         }
-                        foreach (Control control6 in this.panelPic.Controls)
+                        foreach (Control control in this.panelPic.Controls)
                         {
-                            if (control6.Name == ("textBoxMouse" + this.picNum.ToString()))
+                            if (control.Name == ("textBoxMouse" + this.picNum.ToString()))
                             {
-                                this.panelPic.Controls.Remove(control6);
+                                this.panelPic.Controls.Remove(control);
                             }
                         }
                         // Lowered only after all four controls of that row are handled, so every
@@ -940,16 +937,16 @@ namespace TaobaoDecoration
         {
             try
             {
-                int num = int.Parse(this.textBoxPicNum.Text);
-                if ((num >= 2) && (num <= 10))
+                int typedCount = int.Parse(this.textBoxPicNum.Text);
+                if ((typedCount >= MinPicCount) && (typedCount <= MaxPicCount))
                 {
-                    if ((num - this.picNum) >= 1)
+                    if ((typedCount - this.picNum) >= 1)
                     {
-                        this.UpdatePicRows(1, num - this.picNum);
+                        this.UpdatePicRows(1, typedCount - this.picNum);
                     }
-                    else if ((this.picNum - num) >= 1)
+                    else if ((this.picNum - typedCount) >= 1)
                     {
-                        this.UpdatePicRows(0, this.picNum - num);
+                        this.UpdatePicRows(0, this.picNum - typedCount);
                     }
                 }
                 else
