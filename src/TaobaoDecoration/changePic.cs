@@ -115,7 +115,7 @@ namespace TaobaoDecoration
         /// <summary>
         /// This must equal the number of rows present in panelPic. The designer creates 4.
         /// </summary>
-        private int oldPicNumber = 4;
+        private int picCount = 4;
         private string sellFontColor = "#666";
         private string priceFontColor = "#262627";
         protected override void Dispose(bool disposing)
@@ -1094,7 +1094,7 @@ namespace TaobaoDecoration
             if (new LicenseChecker().RegistrationStatus() != "false")
             {
                 ReadPicSettings(INIPath);
-                PipeTextBox(INIPath);
+                LoadTextBox(INIPath);
                 toolStripSaveFlag.Visible = false;
                 this.HyperlinkStr = "";
             }
@@ -1138,7 +1138,7 @@ namespace TaobaoDecoration
                     // Loading goes through PageHelper using the same section name as SaveTextBox,
                     // so the two must stay in step.
                     ReadPicSettings(openFileDialog.FileName);
-                    PipeTextBox(openFileDialog.FileName);
+                    LoadTextBox(openFileDialog.FileName);
                     InitColor();
                     MessageBox.Show("导入完成！");
                 }
@@ -1172,65 +1172,65 @@ namespace TaobaoDecoration
             }
             string saveFileName = dlSave.FileName;
             SaveTextBox(saveFileName);
-            SavePicNumberToINI(saveFileName);
+            SavePicSettings(saveFileName);
         }
-        private void ReadPicSettings(string imageReadPath)
+        private void ReadPicSettings(string iniPath)
         {
-            IniFile settings = new IniFile(imageReadPath);
+            IniFile settings = new IniFile(iniPath);
             // A missing or out-of-range count (outside 2..10) leaves the rows as they are. The
             // remaining keys are still read.
-            int intTemp = settings.ReadInt("换图特效", "图片数量", 0);
+            int savedCount = settings.ReadInt("换图特效", "图片数量", 0);
 
-            if (intTemp >= min_picNum && intTemp <= max_picNum)
+            if (savedCount >= min_picNum && savedCount <= max_picNum)
             {
-                if (intTemp - oldPicNumber >= 1)
+                if (savedCount - picCount >= 1)
                 {
-                    // AddOrRemove changes oldPicNumber, so the loop below walks the new row count.
-                    AddOrRemove(1, intTemp - oldPicNumber);
+                    // AddOrRemove changes picCount, so the loop below walks the new row count.
+                    AddOrRemove(1, savedCount - picCount);
                 }
-                else if (oldPicNumber - intTemp >= 1)
+                else if (picCount - savedCount >= 1)
                 {
-                    AddOrRemove(0, oldPicNumber - intTemp);
+                    AddOrRemove(0, picCount - savedCount);
                 }
-                string strTemp = "";
-                for (int i = 1; i <= oldPicNumber; i++)
+                string storedText = "";
+                for (int i = 1; i <= picCount; i++)
                 {
                     Control[] ctrPic = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
                     Control[] ctrLink = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
                     Control[] ctrChange = panelPic.Controls.Find("textBoxChange" + i.ToString(), false);
-                    Control[] sellName = panelPic.Controls.Find("textBoxSell" + i.ToString(), false);
-                    Control[] priceName = panelPic.Controls.Find("textBoxPrice" + i.ToString(), false);
+                    Control[] ctrSell = panelPic.Controls.Find("textBoxSell" + i.ToString(), false);
+                    Control[] ctrPrice = panelPic.Controls.Find("textBoxPrice" + i.ToString(), false);
                     if (ctrPic.Length > 0)
                     {
-                        strTemp = settings.ReadValue("换图特效", "pic" + i.ToString(), "");
+                        storedText = settings.ReadValue("换图特效", "pic" + i.ToString(), "");
                         // An empty or missing value keeps the current text, so a field cannot be
                         // cleared by loading a file.
-                        if (strTemp != "")
-                            ctrPic[0].Text = strTemp;
+                        if (storedText != "")
+                            ctrPic[0].Text = storedText;
                     }
                     if (ctrLink.Length > 0)
                     {
-                        strTemp = settings.ReadValue("换图特效", "link" + i.ToString(), "");
-                        if (strTemp != "")
-                            ctrLink[0].Text = strTemp;
+                        storedText = settings.ReadValue("换图特效", "link" + i.ToString(), "");
+                        if (storedText != "")
+                            ctrLink[0].Text = storedText;
                     }
                     if (ctrChange.Length > 0)
                     {
-                        strTemp = settings.ReadValue("换图特效", "Change" + i.ToString(), "");
-                        if (strTemp != "")
-                            ctrChange[0].Text = strTemp;
+                        storedText = settings.ReadValue("换图特效", "Change" + i.ToString(), "");
+                        if (storedText != "")
+                            ctrChange[0].Text = storedText;
                     }
-                    if (sellName.Length > 0)
+                    if (ctrSell.Length > 0)
                     {
-                        strTemp = settings.ReadValue("换图特效", "Sell" + i.ToString(), "");
-                        if (strTemp != "")
-                            sellName[0].Text = strTemp;
+                        storedText = settings.ReadValue("换图特效", "Sell" + i.ToString(), "");
+                        if (storedText != "")
+                            ctrSell[0].Text = storedText;
                     }
-                    if (priceName.Length > 0)
+                    if (ctrPrice.Length > 0)
                     {
-                        strTemp = settings.ReadValue("换图特效", "Price" + i.ToString(), "");
-                        if (strTemp != "")
-                            priceName[0].Text = strTemp;
+                        storedText = settings.ReadValue("换图特效", "Price" + i.ToString(), "");
+                        if (storedText != "")
+                            ctrPrice[0].Text = storedText;
                     }
                 }
                 
@@ -1242,106 +1242,100 @@ namespace TaobaoDecoration
                 this.priceFontColor = strColor;
             if ((strColor = settings.ReadValue("换图特效", "backColor", "")) != "")
                 this.backColor = strColor;
-            int isFontNum = 0;
+            int storedNumber = 0;
             // 0 is treated as "not present", so a saved value of 0 is never restored.
-            if ((isFontNum = settings.ReadInt("换图特效", "Width", 0)) != 0)
-                textBoxWidth.Text = isFontNum.ToString();
-            if ((isFontNum = settings.ReadInt("换图特效", "Height", 0)) != 0)
-                textBoxHeight.Text = isFontNum.ToString();
-            if ((isFontNum = settings.ReadInt("换图特效", "picWidth", 0)) != 0)
-                textBoxPicWidth.Text = isFontNum.ToString();
-            if ((isFontNum = settings.ReadInt("换图特效", "picHeight", 0)) != 0)
-                textBoxPicHeight.Text = isFontNum.ToString();
+            if ((storedNumber = settings.ReadInt("换图特效", "Width", 0)) != 0)
+                textBoxWidth.Text = storedNumber.ToString();
+            if ((storedNumber = settings.ReadInt("换图特效", "Height", 0)) != 0)
+                textBoxHeight.Text = storedNumber.ToString();
+            if ((storedNumber = settings.ReadInt("换图特效", "picWidth", 0)) != 0)
+                textBoxPicWidth.Text = storedNumber.ToString();
+            if ((storedNumber = settings.ReadInt("换图特效", "picHeight", 0)) != 0)
+                textBoxPicHeight.Text = storedNumber.ToString();
 
             // Index 0 can never be restored through this key. An index past the item list makes
             // SelectedIndex throw ArgumentOutOfRangeException.
-            if ((isFontNum = settings.ReadInt("换图特效", "sellFont", 0)) != 0)
-                comboBoxSellFont.SelectedIndex = isFontNum;
-            if ((isFontNum = settings.ReadInt("换图特效", "priceFont", 0)) != 0)
-                comboBoxPriceFont.SelectedIndex = isFontNum;
+            if ((storedNumber = settings.ReadInt("换图特效", "sellFont", 0)) != 0)
+                comboBoxSellFont.SelectedIndex = storedNumber;
+            if ((storedNumber = settings.ReadInt("换图特效", "priceFont", 0)) != 0)
+                comboBoxPriceFont.SelectedIndex = storedNumber;
         }
-        private void PipeTextBox(string openFileName)
+        private void LoadTextBox(string openFileName)
         {
-            PageHelper class1 = new PageHelper();
-            
-            class1.LoadFormFromIni(this,openFileName, "换图特效");
+            new PageHelper().LoadFormFromIni(this,openFileName, "换图特效");
         }
 
         private void SaveTextBox(string saveFileName)
         {
-            PageHelper class1 = new PageHelper();
-            class1.SaveFormToIni(this, saveFileName, "换图特效");
+            new PageHelper().SaveFormToIni(this, saveFileName, "换图特效");
         }
-        private void SavePicNumberToINI(string saveFileName)
+        private void SavePicSettings(string saveFileName)
         {
-            IniFile writerTextBoxValue = new IniFile(saveFileName);
-            writerTextBoxValue.WriteInt("换图特效", "图片数量", oldPicNumber);
+            IniFile ini = new IniFile(saveFileName);
+            ini.WriteInt("换图特效", "图片数量", picCount);
             // A size box that does not hold an integer is not written, and the rest is still saved.
             int size;
             if (int.TryParse(textBoxWidth.Text, out size))
-                writerTextBoxValue.WriteInt("换图特效", "Width", size);
+                ini.WriteInt("换图特效", "Width", size);
             if (int.TryParse(textBoxHeight.Text, out size))
-                writerTextBoxValue.WriteInt("换图特效", "Height", size);
+                ini.WriteInt("换图特效", "Height", size);
             if (int.TryParse(textBoxPicWidth.Text, out size))
-                writerTextBoxValue.WriteInt("换图特效", "picWidth", size);
+                ini.WriteInt("换图特效", "picWidth", size);
             if (int.TryParse(textBoxPicHeight.Text, out size))
-                writerTextBoxValue.WriteInt("换图特效", "picHeight", size);
-            writerTextBoxValue.WriteInt("换图特效", "sellFont", comboBoxSellFont.SelectedIndex);
-            writerTextBoxValue.WriteInt("换图特效", "priceFont", comboBoxPriceFont.SelectedIndex);
-            writerTextBoxValue.WriteValue("换图特效", "sellColor", this.sellFontColor);
-            writerTextBoxValue.WriteValue("换图特效", "priceColor", this.priceFontColor);
-            writerTextBoxValue.WriteValue("换图特效", "backColor", this.backColor);
-            writerTextBoxValue.WriteBool("换图特效", this.checkBoxSell.Name, this.checkBoxSell.Checked);
-            for (int i = 1; i <= oldPicNumber; i++)
+                ini.WriteInt("换图特效", "picHeight", size);
+            ini.WriteInt("换图特效", "sellFont", comboBoxSellFont.SelectedIndex);
+            ini.WriteInt("换图特效", "priceFont", comboBoxPriceFont.SelectedIndex);
+            ini.WriteValue("换图特效", "sellColor", this.sellFontColor);
+            ini.WriteValue("换图特效", "priceColor", this.priceFontColor);
+            ini.WriteValue("换图特效", "backColor", this.backColor);
+            ini.WriteBool("换图特效", this.checkBoxSell.Name, this.checkBoxSell.Checked);
+            for (int i = 1; i <= picCount; i++)
             {
                 Control[] ctrPic = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
                 Control[] ctrLink = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
                 Control[] ctrChange = panelPic.Controls.Find("textBoxChange" + i.ToString(), false);
-                Control[] sellName = panelPic.Controls.Find("textBoxSell" + i.ToString(), false);
-                Control[] priceName = panelPic.Controls.Find("textBoxPrice" + i.ToString(), false);
+                Control[] ctrSell = panelPic.Controls.Find("textBoxSell" + i.ToString(), false);
+                Control[] ctrPrice = panelPic.Controls.Find("textBoxPrice" + i.ToString(), false);
                 // Empty fields are written as blanks, so an old value does not come back. A later
                 // read leaves those boxes unchanged.
                 if (ctrPic.Length > 0)
-                    writerTextBoxValue.WriteValue("换图特效", "pic" + i.ToString(), ctrPic[0].Text);
+                    ini.WriteValue("换图特效", "pic" + i.ToString(), ctrPic[0].Text);
                 if (ctrLink.Length > 0)
-                    writerTextBoxValue.WriteValue("换图特效", "link" + i.ToString(), ctrLink[0].Text);
+                    ini.WriteValue("换图特效", "link" + i.ToString(), ctrLink[0].Text);
                 if (ctrChange.Length > 0)
-                    writerTextBoxValue.WriteValue("换图特效", "Change" + i.ToString(), ctrChange[0].Text);
-                if (sellName.Length > 0)
-                    writerTextBoxValue.WriteValue("换图特效", "Sell" + i.ToString(), sellName[0].Text);
-                if (priceName.Length > 0)
-                    writerTextBoxValue.WriteValue("换图特效", "Price" + i.ToString(), priceName[0].Text);
+                    ini.WriteValue("换图特效", "Change" + i.ToString(), ctrChange[0].Text);
+                if (ctrSell.Length > 0)
+                    ini.WriteValue("换图特效", "Sell" + i.ToString(), ctrSell[0].Text);
+                if (ctrPrice.Length > 0)
+                    ini.WriteValue("换图特效", "Price" + i.ToString(), ctrPrice[0].Text);
             }
         }
         private void SetAllDIV()
         {
-            string imgName = "weltavik";
-            DateTime dt = DateTime.Now;
-
             // The timestamp suffix gives every generated block its own class names. Two blocks
             // pasted on one page then keep their Popup triggers apart, as long as they were
             // generated in different seconds.
-            string picClass = imgName + dt.ToString("yyyyMMddHHmmss");
+            string picClass = "weltavik" + DateTime.Now.ToString("yyyyMMddHHmmss");
             this.imgDIV = "";
-            for (int i = 1; i <= oldPicNumber; i++)
+            for (int i = 1; i <= picCount; i++)
             {
 
                 Control[] ctrPic = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
                 Control[] ctrLink = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
                 Control[] ctrChange = panelPic.Controls.Find("textBoxChange" + i.ToString(), false);
-                Control[] sellName = panelPic.Controls.Find("textBoxSell" + i.ToString(), false);
-                Control[] priceName = panelPic.Controls.Find("textBoxPrice" + i.ToString(), false);
+                Control[] ctrSell = panelPic.Controls.Find("textBoxSell" + i.ToString(), false);
+                Control[] ctrPrice = panelPic.Controls.Find("textBoxPrice" + i.ToString(), false);
                 if (ctrPic.Length > 0 && ctrLink.Length > 0 )
                 {
                     string picMarginRight = "";
                     // The last image in the row gets no right margin, so the gaps add up to
                     // (count-1) * gap.
-                    if (i != oldPicNumber)
+                    if (i != picCount)
                     {
                         picMarginRight = "margin-right:" + textBoxPicOff.Text + "px;";
                     }
                     //消除总宽度精确不到位问题。使每排最后一张对齐
-                    if (i + 1 == oldPicNumber)
+                    if (i + 1 == picCount)
                     {
                         try
                         {
@@ -1353,7 +1347,7 @@ namespace TaobaoDecoration
                             // Example: width 950, gap 5, 4 images gives picture width (950-15)/4 =
                             // 233; picRight = 950 - 15 - 932 = 3, so this image gets margin-right
                             // 8px instead of 5px.
-                            int picRight = allwidth - picOff * (oldPicNumber - 1) - picWidth * oldPicNumber;
+                            int picRight = allwidth - picOff * (picCount - 1) - picWidth * picCount;
                             if (picRight > 0)
                             {
                                 picMarginRight = "margin-right:" + (picRight + picOff) + "px;";
@@ -1365,16 +1359,16 @@ namespace TaobaoDecoration
                     var priceStr = "";
                     if (checkBoxSell.Checked)
                     {
-                        // sellName[0] and priceName[0] are read without a length check. This
-                        // relies on every row from 1 to oldPicNumber having sell and price boxes,
+                        // ctrSell[0] and ctrPrice[0] are read without a length check. This
+                        // relies on every row from 1 to picCount having sell and price boxes,
                         // which AddOrRemove creates together.
-                        sellStr = "<div><span style=\"padding-right:20px;font-size:12px;float:right;color:" + this.sellFontColor + ";font-family:" + comboBoxSellFont.Text + ";\">已售: <strong>" + sellName[0].Text + " </strong>件</span></div>";
+                        sellStr = "<div><span style=\"padding-right:20px;font-size:12px;float:right;color:" + this.sellFontColor + ";font-family:" + comboBoxSellFont.Text + ";\">已售: <strong>" + ctrSell[0].Text + " </strong>件</span></div>";
                     }
                     if (checkBoxPrice.Checked)
                     {
-                        priceStr = "RMB:" + priceName[0].Text;
+                        priceStr = "RMB:" + ctrPrice[0].Text;
                     }
-                    var createDiv = "";
+                    var infoDiv = "";
                     var titleDiv = "";
                     if (checkBoxPrice.Checked || checkBoxSell.Checked)
                     {
@@ -1386,7 +1380,7 @@ namespace TaobaoDecoration
                     if (radioBtnBlue.Checked) {
                         defColor = "2";//默认蓝色
                     }
-                    string itemLink = "12345678901";
+                    string itemKey = "12345678901";
                     if (ctrLink.Length > 0)
                     {
                         string linkUrl = ctrLink[0].Text;
@@ -1406,51 +1400,51 @@ namespace TaobaoDecoration
                         // Only an 11-digit id replaces the default key. Any other length leaves
                         // the share and like widgets keyed to the default value.
                         if (itemId.Length == 11) {
-                            itemLink = itemId;
+                            itemKey = itemId;
                         }
                     }
                     if (checkBoxShare.Checked) {
-                        createDiv = createDiv + "<div style=\"float:left;padding-top:5px;padding-left:10px;\"><div class=\"sns-widget\" data-sharebtn=\"{'type':'item','key':'"+itemLink+"','client_id':'68'}\"></div></div>";
+                        infoDiv = infoDiv + "<div style=\"float:left;padding-top:5px;padding-left:10px;\"><div class=\"sns-widget\" data-sharebtn=\"{'type':'item','key':'"+itemKey+"','client_id':'68'}\"></div></div>";
                     }
                     if (checkBoxLike.Checked) {
-                        createDiv = createDiv + "<div style=\"float:left;padding-top:8px;padding-left:10px;\"><div class=\"sns-widget\" data-like=\"{'skinType':"+defColor+",'type':2,'key':'"+itemLink+"'}\"></div></div>";
+                        infoDiv = infoDiv + "<div style=\"float:left;padding-top:8px;padding-left:10px;\"><div class=\"sns-widget\" data-like=\"{'skinType':"+defColor+",'type':2,'key':'"+itemKey+"'}\"></div></div>";
                     }
                     if (checkBoxSell.Checked)
                     {
-                        createDiv = createDiv + sellStr;
+                        infoDiv = infoDiv + sellStr;
                     }
                     if (checkBoxPrice.Checked)
                     {
-                        createDiv = createDiv + "<div><span style=\"padding-right:10px;padding-top:5px;font-size:20px;float:right;color:" + this.priceFontColor + ";font-family:" + comboBoxPriceFont.Text + ";\">" + priceStr + "</span></div>";
+                        infoDiv = infoDiv + "<div><span style=\"padding-right:10px;padding-top:5px;font-size:20px;float:right;color:" + this.priceFontColor + ";font-family:" + comboBoxPriceFont.Text + ";\">" + priceStr + "</span></div>";
                     }
                     // When only share and like are on, the piece built above is replaced so that
                     // like floats right instead of left.
                     if (checkBoxLike.Checked && checkBoxShare.Checked && !checkBoxSell.Checked && !checkBoxPrice.Checked)
                     {
-                        createDiv = "<div style=\"float:left;padding-top:5px;padding-left:10px;\"><div class=\"sns-widget\" data-sharebtn=\"{'type':'item','key':'"+itemLink+"','client_id':'68'}\"></div></div>" +
-                        "<div style=\"float:right;padding-top:8px;padding-right:10px;\"><div class=\"sns-widget\" data-like=\"{'skinType':"+defColor+",'type':2,'key':'"+itemLink+"'}\"></div></div>";
+                        infoDiv = "<div style=\"float:left;padding-top:5px;padding-left:10px;\"><div class=\"sns-widget\" data-sharebtn=\"{'type':'item','key':'"+itemKey+"','client_id':'68'}\"></div></div>" +
+                        "<div style=\"float:right;padding-top:8px;padding-right:10px;\"><div class=\"sns-widget\" data-like=\"{'skinType':"+defColor+",'type':2,'key':'"+itemKey+"'}\"></div></div>";
                     }
                     // When only sold count and price are on, the content becomes the single h3
                     // title line that combines both.
                     if (!checkBoxLike.Checked && !checkBoxShare.Checked && checkBoxSell.Checked && checkBoxPrice.Checked)
                     {
-                        createDiv = titleDiv;
+                        infoDiv = titleDiv;
                     }
                     // A row with an empty original-picture field produces no list item at all,
                     // even if its other fields are filled.
                     if (ctrPic[0].Text != "")
                     {
-                        string picVar = "src";
+                        string srcAttribute = "src";
                         if (this.checkBoxBorrow.Checked) {
-                            picVar = "src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload";
+                            srcAttribute = "src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload";
                         }
                         // The anchor class picClass+i and the Popup trigger/align selector
                         // ".picClass+i" must match exactly, or clicking the first picture will not
                         // open the second one.
                         this.imgDIV = this.imgDIV + " <li style=\"overflow:hidden;margin-bottom:0px;float:left;display:inline;width:" + textBoxPicWidth.Text + "px;background-color:#FFF;" + picMarginRight + "\"><h1 style=\"float:left;width:" + textBoxPicWidth.Text + "px;\"><a class=\"" + picClass + i.ToString() + "\" style=\"display:block;\">" +
-                                    "<img style=\"width:" + textBoxPicWidth.Text + "px;height:" + textBoxPicHeight.Text + "px;\" " + picVar + "=\"" + ctrPic[0].Text + " \"></a></h1> " + createDiv +
+                                    "<img style=\"width:" + textBoxPicWidth.Text + "px;height:" + textBoxPicHeight.Text + "px;\" " + srcAttribute + "=\"" + ctrPic[0].Text + " \"></a></h1> " + infoDiv +
                                     " <div class=\"J_TWidget\" style=\"display:none;\" data-widget-config=\"{'trigger':'." + picClass + i.ToString() + "','align':{ 'node':'." + picClass + i.ToString() + "','offset':[0,0], 'points':['cc','cc'] }}\" data-widget-type=\"Popup\">" +
-                                    "<a href=\" " + ctrLink[0].Text + " \" target=\"_blank\"><img style=\"width:" + textBoxPicWidth.Text + "px;height:" + textBoxPicHeight.Text + "px;\"  " + picVar + "=\" " + ctrChange[0].Text + "\"></a></div></li>\r\n";
+                                    "<a href=\" " + ctrLink[0].Text + " \" target=\"_blank\"><img style=\"width:" + textBoxPicWidth.Text + "px;height:" + textBoxPicHeight.Text + "px;\"  " + srcAttribute + "=\" " + ctrChange[0].Text + "\"></a></div></li>\r\n";
 
                     }
                 }
@@ -1471,10 +1465,10 @@ namespace TaobaoDecoration
             }
             // The picture width is recalculated from the total width before SetAllDIV reads it.
             // Any width typed by hand is overwritten here.
-            AutoCalculateImgWidth(oldPicNumber);
+            AutoCalculateImgWidth(picCount);
             SetAllDIV();
             //计算总高度
-            string stringBuff = textBoxHeight.Text;
+            string outerHeight = textBoxHeight.Text;
             // The outer box adds space below the pictures for the info bar: 45px when the share
             // button is shown, otherwise 20px. Example: height 335 with share becomes 380.
             if ((checkBoxSell.Checked || checkBoxPrice.Checked || checkBoxShare.Checked))
@@ -1482,28 +1476,25 @@ namespace TaobaoDecoration
                 try
                 {
                     if (checkBoxShare.Checked) {
-                        int aa = int.Parse(textBoxHeight.Text) + 45;
-                        stringBuff = aa.ToString();
+                        outerHeight = (int.Parse(textBoxHeight.Text) + 45).ToString();
                     } else {
-                        int bb = int.Parse(textBoxHeight.Text) + 20;
-                        stringBuff = bb.ToString();
+                        outerHeight = (int.Parse(textBoxHeight.Text) + 20).ToString();
                     }
                 }
                 catch(Exception ex) {
-                    MessageBox.Show(ex.Message.ToString());
+                    MessageBox.Show(ex.Message);
                 }
             }
 
 
-            DateTime dt2 = DateTime.Now;
-            string t4 = dt2.ToString("yymmddHHmmss");
+            string classSuffix = DateTime.Now.ToString("yymmddHHmmss");
 
 
             // A Tabs widget with a hidden single-entry nav wraps the row. Its nav, active and
-            // content classes share the t4 suffix, so they must be changed together. The outer
-            // height uses stringBuff, which includes room for the info bar, while the inner table
+            // content classes share classSuffix, so they must be changed together. The outer
+            // height uses outerHeight, which includes room for the info bar, while the inner table
             // uses the plain total height.
-            this.AllDIV = " <div style=\"height:" + stringBuff + "px;\"> <div class=\"J_TWidget\" data-widget-config=\"{&#13; &#10;&#10;'effect': '" + effectStr[0] + "',&#13; 'circular': " + true.ToString().ToLower() + " ,&#13; 'navCls':'toseise" + t4 + "',&#13; &#10;&#10;'activeTriggerCls':'odslos" + t4 + "',&#13; 'contentCls':'piaofu" + t4 + "'&#13; }\" data-widget-type=\"Tabs\"> <ul class=\"toseise" + t4 + "\" style=\"display:none;\"><li class=\"odslos" + t4 + "\">&nbsp;</li></ul> <div class=\"piaofu" + t4 + "\"><div style=\"height:" + textBoxHeight.Text + "px;z-index:99;width:" + textBoxWidth.Text + "px;\"><table class=\"\" height=\"" + textBoxHeight.Text + "\" cellspacing=\"0\" cellpadding=\"0\" width=\"" + textBoxWidth.Text + "\" align=\"left\" border=\"0\" bgcolor=\"" + backColor + "\"><tbody><tr><td> <div class=\"new\" style=\"overflow:hidden;padding-left:0px;padding-right:0px;width:" + textBoxWidth.Text + "px;\"> <ul>\r\n" + imgDIV + " </ul> </div></td></tr></tbody></table></div></div></div></div>";
+            this.AllDIV = " <div style=\"height:" + outerHeight + "px;\"> <div class=\"J_TWidget\" data-widget-config=\"{&#13; &#10;&#10;'effect': '" + effectStr[0] + "',&#13; 'circular': " + true.ToString().ToLower() + " ,&#13; 'navCls':'toseise" + classSuffix + "',&#13; &#10;&#10;'activeTriggerCls':'odslos" + classSuffix + "',&#13; 'contentCls':'piaofu" + classSuffix + "'&#13; }\" data-widget-type=\"Tabs\"> <ul class=\"toseise" + classSuffix + "\" style=\"display:none;\"><li class=\"odslos" + classSuffix + "\">&nbsp;</li></ul> <div class=\"piaofu" + classSuffix + "\"><div style=\"height:" + textBoxHeight.Text + "px;z-index:99;width:" + textBoxWidth.Text + "px;\"><table class=\"\" height=\"" + textBoxHeight.Text + "\" cellspacing=\"0\" cellpadding=\"0\" width=\"" + textBoxWidth.Text + "\" align=\"left\" border=\"0\" bgcolor=\"" + backColor + "\"><tbody><tr><td> <div class=\"new\" style=\"overflow:hidden;padding-left:0px;padding-right:0px;width:" + textBoxWidth.Text + "px;\"> <ul>\r\n" + imgDIV + " </ul> </div></td></tr></tbody></table></div></div></div></div>";
         }
 
         private void buttonFSGetCode_Click(object sender, EventArgs e)
@@ -1547,8 +1538,7 @@ namespace TaobaoDecoration
             // The base-shop option passes the finished markup through PageHelper.BuildTabWidget
             // with the total height. It must run after SetImgCtrSize has filled AllDIV.
             if (this.radioBtnBaseShop.Checked) {
-                PageHelper class2 = new PageHelper();
-                this.AllDIV = class2.BuildTabWidget(this.AllDIV, this.textBoxHeight.Text);
+                this.AllDIV = new PageHelper().BuildTabWidget(this.AllDIV, this.textBoxHeight.Text);
             }
             // Clipboard.SetText throws if another process holds the clipboard. The user then sees
             // a message and nothing is copied.
@@ -1556,56 +1546,56 @@ namespace TaobaoDecoration
                 Clipboard.SetText(AllDIV);
                 MessageBox.Show("亲，已自动复制到剪贴板~", "成功");
             } catch (Exception exp  ) {
-                MessageBox.Show("亲，剪贴板被其它程序占用，请先清空剪贴板的内容." , exp.Message.ToString());
+                MessageBox.Show("亲，剪贴板被其它程序占用，请先清空剪贴板的内容." , exp.Message);
             }
         }
 
         /// <summary>
-        /// An addOrRm of 1 adds rmMin rows. Any other value removes rmMin rows from the highest
+        /// An action of 1 adds count rows. Any other value removes count rows from the highest
         /// number down. A count below 1 does nothing, not even the width recalculation.
         /// </summary>
-        private void AddOrRemove(int addOrRm, int rmMin)
+        private void AddOrRemove(int action, int count)
         {
-            if (rmMin < 1)
+            if (count < 1)
             {
                 return;
             }
 
-            if (addOrRm == 1)
+            if (action == 1)
             {
-                for (int i = 0; i < rmMin; i++)
+                for (int i = 0; i < count; i++)
                 {
                     // The pre-increment happens first so that the new control names and label use
                     // the new row number.
-                    textBoxPicNum.Text = (++oldPicNumber).ToString();
+                    textBoxPicNum.Text = (++picCount).ToString();
                     TextBox textBoxNewPic = new TextBox();
                     textBoxNewPic.Name = "textBoxPic" + textBoxPicNum.Text;
                     // New rows are laid out 28px apart from row 1, shifted up 5px. Example: row 5
                     // with textBoxPic1 at y=42 goes to 42 - 5 + 28*4 = 149.
-                    textBoxNewPic.Location = new Point(textBoxPic1.Location.X, textBoxPic1.Location.Y - 5 + 28 * (oldPicNumber - 1));
+                    textBoxNewPic.Location = new Point(textBoxPic1.Location.X, textBoxPic1.Location.Y - 5 + 28 * (picCount - 1));
                     textBoxNewPic.Size = textBoxPic1.Size;
-                    Label PicIndexNew = new Label();
-                    PicIndexNew.Name = "labelPicIndex" + textBoxPicNum.Text;
-                    PicIndexNew.Location = new Point(labelPicIndex1.Location.X, labelPicIndex1.Location.Y - 10 + 28 * (oldPicNumber - 1));
-                    PicIndexNew.Text = oldPicNumber.ToString().PadLeft(2, '0');
-                    PicIndexNew.Size = labelPicIndex1.Size;
+                    Label indexLabel = new Label();
+                    indexLabel.Name = "labelPicIndex" + textBoxPicNum.Text;
+                    indexLabel.Location = new Point(labelPicIndex1.Location.X, labelPicIndex1.Location.Y - 10 + 28 * (picCount - 1));
+                    indexLabel.Text = picCount.ToString().PadLeft(2, '0');
+                    indexLabel.Size = labelPicIndex1.Size;
                     TextBox textBoxNewLink = new TextBox();
                     textBoxNewLink.Size = textBoxLink1.Size;
                     textBoxNewLink.Name = "textBoxLink" + textBoxPicNum.Text;
-                    textBoxNewLink.Location = new Point(textBoxLink1.Location.X, textBoxLink1.Location.Y - 5 + 28 * (oldPicNumber - 1));
+                    textBoxNewLink.Location = new Point(textBoxLink1.Location.X, textBoxLink1.Location.Y - 5 + 28 * (picCount - 1));
                     TextBox textBoxNewChange = new TextBox();
                     textBoxNewChange.Size = textBoxChange1.Size;
                     textBoxNewChange.Name = "textBoxChange" + textBoxPicNum.Text;
-                    textBoxNewChange.Location = new Point(textBoxChange1.Location.X, textBoxChange1.Location.Y - 5 + 28 * (oldPicNumber - 1));
+                    textBoxNewChange.Location = new Point(textBoxChange1.Location.X, textBoxChange1.Location.Y - 5 + 28 * (picCount - 1));
                     TextBox textBoxNewSell = new TextBox();
                     textBoxNewSell.Size = textBoxSell1.Size;
                     textBoxNewSell.Name = "textBoxSell" + textBoxPicNum.Text;
-                    textBoxNewSell.Location = new Point(textBoxSell1.Location.X, textBoxSell1.Location.Y - 5 + 28 * (oldPicNumber - 1));
+                    textBoxNewSell.Location = new Point(textBoxSell1.Location.X, textBoxSell1.Location.Y - 5 + 28 * (picCount - 1));
                     TextBox textBoxNewPrice = new TextBox();
                     textBoxNewPrice.Size = textBoxPrice1.Size;
                     textBoxNewPrice.Name = "textBoxPrice" + textBoxPicNum.Text;
-                    textBoxNewPrice.Location = new Point(textBoxPrice1.Location.X, textBoxPrice1.Location.Y - 5 + 28 * (oldPicNumber - 1));
-                    panelPic.Controls.Add(PicIndexNew);
+                    textBoxNewPrice.Location = new Point(textBoxPrice1.Location.X, textBoxPrice1.Location.Y - 5 + 28 * (picCount - 1));
+                    panelPic.Controls.Add(indexLabel);
                     panelPic.Controls.Add(textBoxNewPic);
                     panelPic.Controls.Add(textBoxNewLink);
                     panelPic.Controls.Add(textBoxNewChange);
@@ -1615,13 +1605,13 @@ namespace TaobaoDecoration
             }
             else
             {
-                // Each pass removes the controls of row oldPicNumber, then lowers the count.
+                // Each pass removes the controls of row picCount, then lowers the count.
                 // Removal therefore always takes the last row.
-                for (int i = 0; i < rmMin; i++)
+                for (int i = 0; i < count; i++)
                 {
                     foreach (Control ctr in panelPic.Controls)
                     {
-                        if (ctr.Name == "labelPicIndex" + oldPicNumber.ToString())
+                        if (ctr.Name == "labelPicIndex" + picCount.ToString())
                         {
                             panelPic.Controls.Remove(ctr);
                             ctr.Dispose();
@@ -1629,45 +1619,45 @@ namespace TaobaoDecoration
                     }
                     foreach (Control ctr in panelPic.Controls)
                     {
-                        if (ctr.Name == "textBoxPic" + oldPicNumber.ToString())
+                        if (ctr.Name == "textBoxPic" + picCount.ToString())
                         {
                             panelPic.Controls.Remove(ctr);
                         }
                     }
                     foreach (Control ctr in panelPic.Controls)
                     {
-                        if (ctr.Name == "textBoxLink" + oldPicNumber.ToString())
+                        if (ctr.Name == "textBoxLink" + picCount.ToString())
                         {
                             panelPic.Controls.Remove(ctr);
                         }
                     }
                     foreach (Control ctr in panelPic.Controls)
                     {
-                        if (ctr.Name == "textBoxChange" + oldPicNumber.ToString())
+                        if (ctr.Name == "textBoxChange" + picCount.ToString())
                         {
                             panelPic.Controls.Remove(ctr);
                         }
                     }
                     foreach (Control ctr in panelPic.Controls)
                     {
-                        if (ctr.Name == "textBoxSell" + oldPicNumber.ToString())
+                        if (ctr.Name == "textBoxSell" + picCount.ToString())
                         {
                             panelPic.Controls.Remove(ctr);
                         }
                     }
                     foreach (Control ctr in panelPic.Controls)
                     {
-                        if (ctr.Name == "textBoxPrice" + oldPicNumber.ToString())
+                        if (ctr.Name == "textBoxPrice" + picCount.ToString())
                         {
                             panelPic.Controls.Remove(ctr);
                         }
                     }
-                    oldPicNumber--;
+                    picCount--;
                 }
-                textBoxPicNum.Text = oldPicNumber.ToString();
+                textBoxPicNum.Text = picCount.ToString();
             }
             // The picture width follows the new count, as the form's note says.
-            AutoCalculateImgWidth(oldPicNumber);
+            AutoCalculateImgWidth(picCount);
         }
         private void AutoCalculateImgWidth(int picNumber)
         {
@@ -1680,10 +1670,10 @@ namespace TaobaoDecoration
         {
             // The warning appears above 6 images. Adding still proceeds until the count reaches
             // 10.
-            if (oldPicNumber > 6) {
+            if (picCount > 6) {
                 MessageBox.Show("一排图片数量过多，建议不显示价格等信息");
             }
-            if (oldPicNumber >= 10) 
+            if (picCount >= 10) 
                 return;
             AddOrRemove(1, 1);
         }
@@ -1691,7 +1681,7 @@ namespace TaobaoDecoration
         private void buttonSub_Click(object sender, EventArgs e)
         {
             // A count of 2 still passes this check, so the row count can drop to 1.
-            if (oldPicNumber <= 1)
+            if (picCount <= 1)
             {
                 MessageBox.Show("亲,数目不能小于2!");
                 return;
@@ -1703,23 +1693,23 @@ namespace TaobaoDecoration
         private void buttonClear_Click(object sender, EventArgs e)
         {
 
-            for (int i = 1; i <= oldPicNumber; i++)
+            for (int i = 1; i <= picCount; i++)
             {
                 Control[] ctrPic = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
                 Control[] ctrLink = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
                 Control[] ctrChange = panelPic.Controls.Find("textBoxChange" + i.ToString(), false);
-                Control[] sellName = panelPic.Controls.Find("textBoxSell" + i.ToString(), false);
-                Control[] priceName = panelPic.Controls.Find("textBoxPrice" + i.ToString(), false);
+                Control[] ctrSell = panelPic.Controls.Find("textBoxSell" + i.ToString(), false);
+                Control[] ctrPrice = panelPic.Controls.Find("textBoxPrice" + i.ToString(), false);
                 if (ctrLink.Length > 0)
                     ctrLink[0].Text = "";
                 if (ctrPic.Length > 0)
                     ctrPic[0].Text = "";
                 if (ctrChange.Length > 0)
                     ctrChange[0].Text = "";
-                if (sellName.Length > 0)
-                    sellName[0].Text = "";
-                if (priceName.Length > 0)
-                    priceName[0].Text = "";
+                if (ctrSell.Length > 0)
+                    ctrSell[0].Text = "";
+                if (ctrPrice.Length > 0)
+                    ctrPrice[0].Text = "";
             }
         }
 
@@ -1729,28 +1719,28 @@ namespace TaobaoDecoration
         /// </summary>
         private void changePic_MouseLeave(object sender, EventArgs e)
         {
-            int intTemp = 4;
+            int typedCount = 4;
             try {
-                    intTemp = int.Parse(textBoxPicNum.Text);
-                    if (intTemp >= 1 && intTemp <= 10)
+                    typedCount = int.Parse(textBoxPicNum.Text);
+                    if (typedCount >= 1 && typedCount <= 10)
                     {
-                        if (intTemp - oldPicNumber >= 1)
+                        if (typedCount - picCount >= 1)
                         {
-                            AddOrRemove(1, intTemp - oldPicNumber);
+                            AddOrRemove(1, typedCount - picCount);
                         }
-                        else if (oldPicNumber - intTemp >= 1)
+                        else if (picCount - typedCount >= 1)
                         {
-                            AddOrRemove(0, oldPicNumber - intTemp);
+                            AddOrRemove(0, picCount - typedCount);
                         }
                     }
                     else
                     {
                         MessageBox.Show("亲，数值超过范围！");
-                        textBoxPicNum.Text =oldPicNumber.ToString();
+                        textBoxPicNum.Text =picCount.ToString();
                     }
             }catch {
                 MessageBox.Show("亲，输入格式错误");
-                textBoxPicNum.Text = oldPicNumber.ToString();
+                textBoxPicNum.Text = picCount.ToString();
             }
         }
         private void linkLabelShow_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -1763,7 +1753,7 @@ namespace TaobaoDecoration
             // Settings are always written to the working-directory INI on close, whatever the
             // licence state.
             SaveTextBox(INIPath);
-            SavePicNumberToINI(INIPath);
+            SavePicSettings(INIPath);
             this.DialogResult = DialogResult.OK;
         }
 
@@ -1771,14 +1761,14 @@ namespace TaobaoDecoration
         {
             try
             {
-                AutoCalculateImgWidth(oldPicNumber);
+                AutoCalculateImgWidth(picCount);
             }
             catch (FormatException) { }
         }
 
         private void labelClearPic_Click(object sender, EventArgs e)
         {
-            for (int i = 1; i <= oldPicNumber; i++)
+            for (int i = 1; i <= picCount; i++)
             {
                 Control[] ctrPic = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
                 if (ctrPic.Length > 0)
@@ -1788,7 +1778,7 @@ namespace TaobaoDecoration
 
         private void label1ClearChange_Click(object sender, EventArgs e)
         {
-            for (int i = 1; i <= oldPicNumber; i++)
+            for (int i = 1; i <= picCount; i++)
             {
                 Control[] ctrChange = panelPic.Controls.Find("textBoxChange" + i.ToString(), false);
                 if (ctrChange.Length > 0)
@@ -1810,12 +1800,10 @@ namespace TaobaoDecoration
             // Widths above 950 open the preview in "tmall" mode.
             if (int.Parse(textBoxWidth.Text) > 950)
             {
-                Preview showView = new Preview(AllDIV, "tmall");
-                showView.ShowDialog();
+                new Preview(AllDIV, "tmall").ShowDialog();
             }
             else {
-                Preview showView = new Preview(AllDIV);
-                showView.ShowDialog();
+                new Preview(AllDIV).ShowDialog();
             }
         }
 
@@ -1824,8 +1812,7 @@ namespace TaobaoDecoration
             ColorDialog dlg = new ColorDialog();
             if (dlg.ShowDialog() == DialogResult.OK)
             {
-                Color SelectColor=dlg.Color;
-                sellFontColor=ColorTranslator.ToHtml(SelectColor);
+                sellFontColor=ColorTranslator.ToHtml(dlg.Color);
                 panelSellColor.BackColor = dlg.Color;
             }
         }
@@ -1835,8 +1822,7 @@ namespace TaobaoDecoration
             ColorDialog dlg = new ColorDialog();
             if (dlg.ShowDialog() == DialogResult.OK)
             {
-                Color SelectColor = dlg.Color;
-                priceFontColor = ColorTranslator.ToHtml(SelectColor);
+                priceFontColor = ColorTranslator.ToHtml(dlg.Color);
                 panelPriceColor.BackColor = dlg.Color;
             }
         }
@@ -1846,8 +1832,7 @@ namespace TaobaoDecoration
             ColorDialog dlg = new ColorDialog();
             if (dlg.ShowDialog() == DialogResult.OK)
             {
-                Color SelectColor = dlg.Color;
-                backColor = ColorTranslator.ToHtml(SelectColor);
+                backColor = ColorTranslator.ToHtml(dlg.Color);
                 textBoxBackColor.Text = backColor;
                 btnBackColor.BackColor = dlg.Color;
             }
@@ -1865,7 +1850,7 @@ namespace TaobaoDecoration
 
         private void labelClearLink_Click(object sender, EventArgs e)
         {
-            for (int i = 1; i <= oldPicNumber; i++)
+            for (int i = 1; i <= picCount; i++)
             {
                 Control[] ctrLink = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
                 if (ctrLink.Length > 0)
@@ -1888,7 +1873,7 @@ namespace TaobaoDecoration
             }
             catch (Exception exp)
             {
-                MessageBox.Show(exp.Message.ToString());
+                MessageBox.Show(exp.Message);
             }
         }
 
