@@ -18,7 +18,7 @@ namespace TaobaoDecoration
         /// Built from the working directory at the time the form is created, not from the
         /// executable's folder. The constructor reads this file and FormClosing writes it.
         /// </summary>
-        private string exeDir = System.IO.Directory.GetCurrentDirectory() + "\\weltavik.ini";
+        private string iniPath = System.IO.Directory.GetCurrentDirectory() + "\\weltavik.ini";
         private string[] targetArray = { "_blank", "_self" };
         private string[] cartoonArray = { "scrolly", "scrollx", "fade" };
         private string[] easingArray = { "easeOutStrong", "easeInStrong", "easeBothStrong", "elasticIn", "elasticOut", "backIn", "backOut", "bounceIn", "bounceOut", "bounceBoth", "easeIn", "easeOut", "easeBoth", "easeNone" };
@@ -146,7 +146,7 @@ namespace TaobaoDecoration
             // hidden too.
             if (new LicenseChecker().RegistrationStatus() != "false")
             {
-                readINI(exeDir);
+                readINI(iniPath);
                 this.toolStripSaveFlag.Visible = false;
 
             }
@@ -204,8 +204,7 @@ namespace TaobaoDecoration
             {
                 return;
             }
-            string localFilePath = sfd.FileName.ToString(); //获得文件路径 
-            writeINI(localFilePath);
+            writeINI(sfd.FileName);
         }
 
         /// <summary>
@@ -214,9 +213,9 @@ namespace TaobaoDecoration
         /// </summary>
         private void readINI(string strINIPath)
         {
-            IniFile rw = new IniFile(strINIPath);
+            IniFile ini = new IniFile(strINIPath);
 
-            string str1 = "";
+            string storedText = "";
 
             // Rows 1 to 4 live directly in groupBoxLeft and rows 5 to 8 in groupBoxRight. Each
             // loop searches only its own box.
@@ -235,37 +234,37 @@ namespace TaobaoDecoration
                 {
                     // An empty or missing key leaves the box unchanged, so a file cannot blank out
                     // a field.
-                    if ((str1 = rw.ReadValue("左右相当", "pic" + i.ToString(), "")) != "")
+                    if ((storedText = ini.ReadValue("左右相当", "pic" + i.ToString(), "")) != "")
                     {
-                        rTextBoxPic[0].Text = str1;
+                        rTextBoxPic[0].Text = storedText;
                     }
                 }
                 if (rTextBoxLink.Length > 0)
                 {
-                    if ((str1 = rw.ReadValue("左右相当", "link" + i.ToString(), "")) != "")
+                    if ((storedText = ini.ReadValue("左右相当", "link" + i.ToString(), "")) != "")
                     {
-                        rTextBoxLink[0].Text = str1;
+                        rTextBoxLink[0].Text = storedText;
                     }
                 }
                 if (rTextBoxNaviPic.Length > 0)
                 {
-                    if ((str1 = rw.ReadValue("左右相当", "NaviPic" + i.ToString(), "")) != "")
+                    if ((storedText = ini.ReadValue("左右相当", "NaviPic" + i.ToString(), "")) != "")
                     {
-                        rTextBoxNaviPic[0].Text = str1;
+                        rTextBoxNaviPic[0].Text = storedText;
                     }
                 }
                 if (rTextBoxSell.Length > 0)
                 {
-                    if ((str1 = rw.ReadValue("左右相当", "Sell" + i.ToString(), "")) != "")
+                    if ((storedText = ini.ReadValue("左右相当", "Sell" + i.ToString(), "")) != "")
                     {
-                        rTextBoxSell[0].Text = str1;
+                        rTextBoxSell[0].Text = storedText;
                     }
                 }
                 if (rTextBoxPrice.Length > 0)
                 {
-                    if ((str1 = rw.ReadValue("左右相当", "Price" + i.ToString(), "")) != "")
+                    if ((storedText = ini.ReadValue("左右相当", "Price" + i.ToString(), "")) != "")
                     {
-                        rTextBoxPrice[0].Text = str1;
+                        rTextBoxPrice[0].Text = storedText;
                     }
                 }
             }
@@ -279,37 +278,37 @@ namespace TaobaoDecoration
 
                 if (rTextBoxPic.Length > 0)
                 {
-                    if ((str1 = rw.ReadValue("左右相当", "pic" + i.ToString(), "")) != "")
+                    if ((storedText = ini.ReadValue("左右相当", "pic" + i.ToString(), "")) != "")
                     {
-                        rTextBoxPic[0].Text = str1;
+                        rTextBoxPic[0].Text = storedText;
                     }
                 }
                 if (rTextBoxLink.Length > 0)
                 {
-                    if ((str1 = rw.ReadValue("左右相当", "link" + i.ToString(), "")) != "")
+                    if ((storedText = ini.ReadValue("左右相当", "link" + i.ToString(), "")) != "")
                     {
-                        rTextBoxLink[0].Text = str1;
+                        rTextBoxLink[0].Text = storedText;
                     }
                 }
                 if (rTextBoxNaviPic.Length > 0)
                 {
-                    if ((str1 = rw.ReadValue("左右相当", "NaviPic" + i.ToString(), "")) != "")
+                    if ((storedText = ini.ReadValue("左右相当", "NaviPic" + i.ToString(), "")) != "")
                     {
-                        rTextBoxNaviPic[0].Text = str1;
+                        rTextBoxNaviPic[0].Text = storedText;
                     }
                 }
                 if (rTextBoxSell.Length > 0)
                 {
-                    if ((str1 = rw.ReadValue("左右相当", "Sell" + i.ToString(), "")) != "")
+                    if ((storedText = ini.ReadValue("左右相当", "Sell" + i.ToString(), "")) != "")
                     {
-                        rTextBoxSell[0].Text = str1;
+                        rTextBoxSell[0].Text = storedText;
                     }
                 }
                 if (rTextBoxPrice.Length > 0)
                 {
-                    if ((str1 = rw.ReadValue("左右相当", "Price" + i.ToString(), "")) != "")
+                    if ((storedText = ini.ReadValue("左右相当", "Price" + i.ToString(), "")) != "")
                     {
-                        rTextBoxPrice[0].Text = str1;
+                        rTextBoxPrice[0].Text = storedText;
                     }
                 }
             }
@@ -323,7 +322,7 @@ namespace TaobaoDecoration
         /// </summary>
         private void writeINI(string strINIPath)
         {
-            IniFile rw = new IniFile(strINIPath);
+            IniFile ini = new IniFile(strINIPath);
 
 
             for (int i = 1; i <= 4; i++)
@@ -337,23 +336,23 @@ namespace TaobaoDecoration
                 // Empty boxes are written as empty values, so a cleared field stays cleared.
                 if (rTextBoxPic.Length > 0)
                 {
-                    rw.WriteValue("左右相当", "pic" + i.ToString(), rTextBoxPic[0].Text);
+                    ini.WriteValue("左右相当", "pic" + i.ToString(), rTextBoxPic[0].Text);
                 }
                 if (rTextBoxLink.Length > 0)
                 {
-                    rw.WriteValue("左右相当", "link" + i.ToString(), rTextBoxLink[0].Text);
+                    ini.WriteValue("左右相当", "link" + i.ToString(), rTextBoxLink[0].Text);
                 }
                 if (rTextBoxNaviPic.Length > 0)
                 {
-                    rw.WriteValue("左右相当", "NaviPic" + i.ToString(), rTextBoxNaviPic[0].Text);
+                    ini.WriteValue("左右相当", "NaviPic" + i.ToString(), rTextBoxNaviPic[0].Text);
                 }
                 if (rTextBoxSell.Length > 0)
                 {
-                    rw.WriteValue("左右相当", "Sell" + i.ToString(), rTextBoxSell[0].Text);
+                    ini.WriteValue("左右相当", "Sell" + i.ToString(), rTextBoxSell[0].Text);
                 }
                 if (rTextBoxPrice.Length > 0)
                 {
-                    rw.WriteValue("左右相当", "Price" + i.ToString(), rTextBoxPrice[0].Text);
+                    ini.WriteValue("左右相当", "Price" + i.ToString(), rTextBoxPrice[0].Text);
                 }
 
             }
@@ -367,23 +366,23 @@ namespace TaobaoDecoration
 
                 if (rTextBoxPic.Length > 0)
                 {
-                    rw.WriteValue("左右相当", "pic" + i.ToString(), rTextBoxPic[0].Text);
+                    ini.WriteValue("左右相当", "pic" + i.ToString(), rTextBoxPic[0].Text);
                 }
                 if (rTextBoxLink.Length > 0)
                 {
-                    rw.WriteValue("左右相当", "link" + i.ToString(), rTextBoxLink[0].Text);
+                    ini.WriteValue("左右相当", "link" + i.ToString(), rTextBoxLink[0].Text);
                 }
                 if (rTextBoxNaviPic.Length > 0)
                 {
-                    rw.WriteValue("左右相当", "NaviPic" + i.ToString(), rTextBoxNaviPic[0].Text);
+                    ini.WriteValue("左右相当", "NaviPic" + i.ToString(), rTextBoxNaviPic[0].Text);
                 }
                 if (rTextBoxSell.Length > 0)
                 {
-                    rw.WriteValue("左右相当", "Sell" + i.ToString(), rTextBoxSell[0].Text);
+                    ini.WriteValue("左右相当", "Sell" + i.ToString(), rTextBoxSell[0].Text);
                 }
                 if (rTextBoxPrice.Length > 0)
                 {
-                    rw.WriteValue("左右相当", "Price" + i.ToString(), rTextBoxPrice[0].Text);
+                    ini.WriteValue("左右相当", "Price" + i.ToString(), rTextBoxPrice[0].Text);
                 }
 
             }
@@ -535,15 +534,13 @@ namespace TaobaoDecoration
             // place.
             getFSCode();
 
-            PageHelper hidarr = new PageHelper();
             // This conversion happens only on copy. The preview shows the HTML without it.
-            this.strT = hidarr.ConvertLazyImages(this.strT);
+            this.strT = new PageHelper().ConvertLazyImages(this.strT);
             // For radioBtnBaseShop the HTML is wrapped again, with height "420" matching the 420px
             // panels.
             if (radioBtnBaseShop.Checked)
             {
-                PageHelper ret = new PageHelper();
-                this.strT = ret.BuildTabWidget(strT, "420");
+                this.strT = new PageHelper().BuildTabWidget(strT, "420");
             }
 
             // Clipboard.SetText throws when another process holds the clipboard, which is what the
@@ -602,7 +599,7 @@ namespace TaobaoDecoration
         /// </summary>
         private void sides8_FormClosing(object sender, FormClosingEventArgs e)
         {
-            writeINI(exeDir);
+            writeINI(iniPath);
             // The result is set here so whoever opened the form with ShowDialog sees OK however it
             // was closed.
             this.DialogResult = DialogResult.OK;
@@ -627,20 +624,20 @@ namespace TaobaoDecoration
         }
 
         /// <summary>
-        /// Clears only the link column. The local variable name is reused from the picture handler.
+        /// Clears only the link column.
         /// </summary>
         private void labelClearLink_Click(object sender, EventArgs e)
         {
             for (int i = 1; i <= 4; i++)
             {
-                Control[] rTextBoxPic = this.groupBoxLeft.Controls.Find("textBoxLink" + i.ToString(), false);
-                if (rTextBoxPic.Length > 0) rTextBoxPic[0].Text = "";
+                Control[] rTextBoxLink = this.groupBoxLeft.Controls.Find("textBoxLink" + i.ToString(), false);
+                if (rTextBoxLink.Length > 0) rTextBoxLink[0].Text = "";
             }
 
             for (int i = 5; i <= 8; i++)
             {
-                Control[] rTextBoxPic = this.groupBoxRight.Controls.Find("textBoxLink" + i.ToString(), false);
-                if (rTextBoxPic.Length > 0) rTextBoxPic[0].Text = "";
+                Control[] rTextBoxLink = this.groupBoxRight.Controls.Find("textBoxLink" + i.ToString(), false);
+                if (rTextBoxLink.Length > 0) rTextBoxLink[0].Text = "";
             }
         }
 
@@ -651,14 +648,14 @@ namespace TaobaoDecoration
         {
             for (int i = 1; i <= 4; i++)
             {
-                Control[] rTextBoxPic = this.groupBoxLeft.Controls.Find("textBoxNaviPic" + i.ToString(), false);
-                if (rTextBoxPic.Length > 0) rTextBoxPic[0].Text = "";
+                Control[] rTextBoxNaviPic = this.groupBoxLeft.Controls.Find("textBoxNaviPic" + i.ToString(), false);
+                if (rTextBoxNaviPic.Length > 0) rTextBoxNaviPic[0].Text = "";
             }
 
             for (int i = 5; i <= 8; i++)
             {
-                Control[] rTextBoxPic = this.groupBoxRight.Controls.Find("textBoxNaviPic" + i.ToString(), false);
-                if (rTextBoxPic.Length > 0) rTextBoxPic[0].Text = "";
+                Control[] rTextBoxNaviPic = this.groupBoxRight.Controls.Find("textBoxNaviPic" + i.ToString(), false);
+                if (rTextBoxNaviPic.Length > 0) rTextBoxNaviPic[0].Text = "";
             }
         }
 
@@ -689,13 +686,11 @@ namespace TaobaoDecoration
             // single-argument constructor.
             if (radioBtnTmall.Checked)
             {
-                Preview frm = new Preview(this.strT, "tmall");
-                frm.ShowDialog();
+                new Preview(this.strT, "tmall").ShowDialog();
             }
             else
             {
-                Preview frm = new Preview(this.strT);
-                frm.ShowDialog();
+                new Preview(this.strT).ShowDialog();
             }
         }
 
@@ -705,14 +700,13 @@ namespace TaobaoDecoration
         /// </summary>
         private void panelBorderColor_MouseClick(object sender, MouseEventArgs e)
         {
-            ColorDialog frm = new ColorDialog();
-            if (frm.ShowDialog() == DialogResult.OK)
+            ColorDialog colorDialog = new ColorDialog();
+            if (colorDialog.ShowDialog() == DialogResult.OK)
             {
-                Color clr = frm.Color;
                 // ToHtml gives a name such as "Red" for known colours and "#RRGGBB" otherwise.
                 // Both are valid in the CSS this goes into.
-                strBorderColor = ColorTranslator.ToHtml(clr);
-                this.panelBorderColor.BackColor = frm.Color;
+                strBorderColor = ColorTranslator.ToHtml(colorDialog.Color);
+                this.panelBorderColor.BackColor = colorDialog.Color;
             }
         }
 
@@ -722,12 +716,11 @@ namespace TaobaoDecoration
         /// </summary>
         private void panelFontColor_MouseClick(object sender, MouseEventArgs e)
         {
-            ColorDialog frm = new ColorDialog();
-            if (frm.ShowDialog() == DialogResult.OK)
+            ColorDialog colorDialog = new ColorDialog();
+            if (colorDialog.ShowDialog() == DialogResult.OK)
             {
-                Color clr = frm.Color;
-                strItemColor = ColorTranslator.ToHtml(clr);
-                this.panelFontColor.BackColor = frm.Color;
+                strItemColor = ColorTranslator.ToHtml(colorDialog.Color);
+                this.panelFontColor.BackColor = colorDialog.Color;
             }
         }
 
