@@ -127,7 +127,7 @@ namespace TaobaoDecoration
 			"bounceOut","bounceBoth","easeIn","easeOut",
 			"easeBoth","easeNone"};
 		string strRet = "";		// 返回结果
-		string offPicAndo = "";
+		string halfThumbGap = "";
 
 		string triggerClass = "";
 		string contentClass = "";
@@ -138,7 +138,7 @@ namespace TaobaoDecoration
 		string backColor = "#ffffff"; // 背景颜色
 		string textColor = "#9F452C"; // 文字颜色
 		
-		string addUrl = "";
+		string htmlCode = "";
 		int limitPageCount = 12; 	// 图片数量
 		
 		protected override void Dispose(bool disposing)
@@ -1422,84 +1422,83 @@ namespace TaobaoDecoration
 				return ;
 			}
 
-			string Path = saveFileDialog1.FileName;
-			SaveToFile(Path);
+			SaveToFile(saveFileDialog1.FileName);
 		}
 		
 		/// <summary>
 		/// 读取配置文件
 		/// </summary>
-		void ReadFromFile(string Path) 
+		void ReadFromFile(string path) 
 		{
 			// 读取ini文件
-			IniFile ini = new IniFile(Path);
-			string tmp = "";
+			IniFile ini = new IniFile(path);
+			string storedText = "";
 			int i;
 			
-			Control[] arrControl,arrControlLink,arrControlLittle;
+			Control[] arrControlPic,arrControlLink,arrControlLittle;
 			// Each row reads the keys pic, link and little plus the row number from one section. A
 			// missing or empty value leaves the box's current text.
 			for (i = 1; i <= limitPageCount; i++) 
 			{	
-				arrControl = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+				arrControlPic = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
 				arrControlLink = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
 				arrControlLittle = panelPic.Controls.Find("textBoxLittle" + i.ToString(), false);
-				if (arrControl.Length > 0) 
+				if (arrControlPic.Length > 0) 
 				{
-					tmp = ini.ReadValue("三足鼎立", "pic"+i.ToString(),"");
-					if (tmp != "") {
-						arrControl[0].Text = tmp;
+					storedText = ini.ReadValue("三足鼎立", "pic"+i.ToString(),"");
+					if (storedText != "") {
+						arrControlPic[0].Text = storedText;
 					}
 				}
 				if (arrControlLink.Length > 0) 
 				{
-					tmp = ini.ReadValue("三足鼎立", "link"+i.ToString(),"");
-					if (tmp != "") {
-						arrControlLink[0].Text = tmp;
+					storedText = ini.ReadValue("三足鼎立", "link"+i.ToString(),"");
+					if (storedText != "") {
+						arrControlLink[0].Text = storedText;
 					}
 				}
 				if (arrControlLittle.Length > 0) 
 				{
-					tmp = ini.ReadValue("三足鼎立", "little"+i.ToString(),"");
-					if (tmp != "") {
-						arrControlLittle[0].Text = tmp;
+					storedText = ini.ReadValue("三足鼎立", "little"+i.ToString(),"");
+					if (storedText != "") {
+						arrControlLittle[0].Text = storedText;
 					}
 				}
 				
 			}
-			int j = 0;
+			int storedNumber = 0;
 			// A missing key or a stored 0 reads as 0, and both leave the current value. Because of
 			// this, 0 can never be loaded into these boxes.
-			if((j = ini.ReadInt("三足鼎立", "SmallWidth",0)) != 0 )
+			if((storedNumber = ini.ReadInt("三足鼎立", "SmallWidth",0)) != 0 )
 			{
-				textBoxLitWidth.Text = j.ToString();				
+				textBoxLitWidth.Text = storedNumber.ToString();				
 			}
-			if((j = ini.ReadInt("三足鼎立", "SmallHeight",0)) != 0 )
+			if((storedNumber = ini.ReadInt("三足鼎立", "SmallHeight",0)) != 0 )
 			{
-				textBoxLitHeight.Text = j.ToString();				
+				textBoxLitHeight.Text = storedNumber.ToString();				
 			}
-			if((j = ini.ReadInt("三足鼎立", "SmallOff",0)) != 0 )
+			if((storedNumber = ini.ReadInt("三足鼎立", "SmallOff",0)) != 0 )
 			{
-				textBoxLitPicOff.Text = j.ToString();				
+				textBoxLitPicOff.Text = storedNumber.ToString();				
 			}
-			if((j = ini.ReadInt("三足鼎立", "Height",0)) != 0 )
+			if((storedNumber = ini.ReadInt("三足鼎立", "Height",0)) != 0 )
 			{
-				textBoxHeight.Text = j.ToString();				
+				textBoxHeight.Text = storedNumber.ToString();				
 			}
-			string Str = "";
+			string storedBackColor = "";
 			// backColor is only kept in the field here. The constructor paints the panel
 			// afterwards.
-			if((Str = ini.ReadValue("三足鼎立", "backColor","")) != "" )
+			if((storedBackColor = ini.ReadValue("三足鼎立", "backColor","")) != "" )
 			{
-				backColor = Str;
+				backColor = storedBackColor;
 			}
 		}
 		/// <summary>
 		/// 保存配置文件
 		/// </summary>
-		void SaveToFile(string Path) 
+		void SaveToFile(string path) 
 		{
-			IniFile ini = new IniFile(Path);
+			IniFile ini = new IniFile(path);
 			// The count is written, but ReadFromFile loops over limitPageCount and does not read
 			// it back.
 			ini.WriteInt("三足鼎立", "图片数量", limitPageCount );
@@ -1520,14 +1519,14 @@ namespace TaobaoDecoration
 			for (int i = 1; i <= limitPageCount; i++) 
 			{	
 				Control[] arrControlLink,arrControlLittle;
-				Control[] arrText = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+				Control[] arrControlPic = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
 				arrControlLink = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
 				arrControlLittle = panelPic.Controls.Find("textBoxLittle" + i.ToString(), false);
-				if (arrText.Length > 0) 
+				if (arrControlPic.Length > 0) 
 				{
 					// Empty boxes are written as empty values. Reading the file later leaves an
 					// empty key's box as it is.
-					ini.WriteValue("三足鼎立", "pic" + i.ToString(),arrText[0].Text);
+					ini.WriteValue("三足鼎立", "pic" + i.ToString(),arrControlPic[0].Text);
 						
 				}
 				if (arrControlLittle.Length > 0) 
@@ -1543,32 +1542,32 @@ namespace TaobaoDecoration
 		/// <summary>
 		/// 生成一组轮播(大图+小图)的代码
 		/// </summary>
-		/// <param name="firstCode">第一个页号 例如为2</param>
-		/// <param name="addTab">需要增加的行数</param>
-		string createPara(int firstCode, int addTab) 
+		/// <param name="firstRow">第一个页号 例如为2</param>
+		/// <param name="rowCount">需要增加的行数</param>
+		string createColumn(int firstRow, int rowCount) 
 		{
-			// Builds one column of three slides from rows firstCode to firstCode+addTab-1. For
-			// example, createPara(4,3) reads rows 4, 5 and 6. Rows textBoxPic, textBoxLittle and
+			// Builds one column of three slides from rows firstRow to firstRow+rowCount-1. For
+			// example, createColumn(4,3) reads rows 4, 5 and 6. Rows textBoxPic, textBoxLittle and
 			// textBoxLink must exist for every row in that range, because Find's result is indexed
-			// without a length check. The markup below always reads slots 0 to 2, so addTab must
+			// without a length check. The markup below always reads slots 0 to 2, so rowCount must
 			// be at least 3.
-			string strRet = "";
+			string columnHtml = "";
 			
-			TextBox[] tb1 = new TextBox[addTab];
-			TextBox[] tb3 = new TextBox[addTab];
-			TextBox[] tb4 = new TextBox[addTab];
+			TextBox[] picBoxes = new TextBox[rowCount];
+			TextBox[] littleBoxes = new TextBox[rowCount];
+			TextBox[] linkBoxes = new TextBox[rowCount];
 			
-			Control[] arrControlLittle,arrControlLink,arrControlText;
-			for (int j = firstCode; j < firstCode + addTab; j++) 
+			Control[] arrControlLittle,arrControlLink,arrControlPic;
+			for (int j = firstRow; j < firstRow + rowCount; j++) 
 			{
 				arrControlLittle = panelPic.Controls.Find("textBoxLittle" + j.ToString(), false);				
 				arrControlLink = panelPic.Controls.Find("textBoxLink" + j.ToString(), false);
-				arrControlText = panelPic.Controls.Find("textBoxPic" + j.ToString(), false);
+				arrControlPic = panelPic.Controls.Find("textBoxPic" + j.ToString(), false);
 				// The slot index is relative to the column. Row 4 lands in slot 0, row 6 in slot
 				// 2.
-				tb1[j - firstCode] = (TextBox)arrControlText[0];
-				tb3[j - firstCode] = (TextBox)arrControlLittle[0];
-				tb4[j - firstCode] = (TextBox)arrControlLink[0];
+				picBoxes[j - firstRow] = (TextBox)arrControlPic[0];
+				littleBoxes[j - firstRow] = (TextBox)arrControlLittle[0];
+				linkBoxes[j - firstRow] = (TextBox)arrControlLink[0];
 			}
 			
 			
@@ -1576,7 +1575,7 @@ namespace TaobaoDecoration
 			// loses a pixel: 10 gives 5 and 5, and 11 also gives 5 and 5. int.Parse throws
 			// FormatException if the box does not hold a whole number, and the click handlers
 			// catch it.
-			offPicAndo = (int.Parse(textBoxLitPicOff.Text) / 2)+"" ;   // 浮点数非法错误修正 +""
+			halfThumbGap = (int.Parse(textBoxLitPicOff.Text) / 2)+"" ;   // 浮点数非法错误修正 +""
 			
 				string autoPlay = "true";
 				if (checkBoxAutoPlay.Checked == false) 
@@ -1594,31 +1593,31 @@ namespace TaobaoDecoration
 			
 			// With thumbnails off, the nav list still gets three empty items, so the slide widget
 			// keeps one nav entry per slide.
-			string addUrl01 = "<ul  class=\"nav\"><li>&nbsp;</li><li>&nbsp;</li><li>&nbsp;</li>";
+			string navList = "<ul  class=\"nav\"><li>&nbsp;</li><li>&nbsp;</li><li>&nbsp;</li>";
 			//小图
 			if(checkBoxEnableLit.Checked == true)
 			{
-			 addUrl01 =  " <ul style=\"padding-bottom:5px;background-color:"+backColor+";margin:0px auto;padding-left:0px;width:" + divWidth + "px;padding-right:0px;overflow:hidden;cursor:pointer;padding-top:5px;\" class=\"nav\"> \r\n" +
-				" <li style=\"padding-bottom:2px;padding-left:"+offPicAndo+"px;padding-right:"+offPicAndo+"px;float:left;padding-top:8px;\" class=\"ks-active\"><span><img style=\"width:"+textBoxLitWidth.Text+"px;height:"+textBoxLitHeight.Text+"px;\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\"  data-ks-lazyload=\"" +tb3[0].Text+"\"></span></li> \r\n" +
-				" <li style=\"padding-bottom:2px;padding-left:"+offPicAndo+"px;padding-right:"+offPicAndo+"px;float:left;padding-top:8px;\"><span><img style=\"width:"+textBoxLitWidth.Text+"px;height:"+textBoxLitHeight.Text+"px;\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\"  data-ks-lazyload=\"" +tb3[1].Text+"\"></span></li> \r\n" +
-				" <li style=\"padding-bottom:2px;padding-left:"+offPicAndo+"px;padding-right:"+offPicAndo+"px;float:left;padding-top:8px;\"><span><img style=\"width:"+textBoxLitWidth.Text+"px;height:"+textBoxLitHeight.Text+"px;\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\"  data-ks-lazyload=\"" +tb3[2].Text+"\"></span></li>";
+			 navList =  " <ul style=\"padding-bottom:5px;background-color:"+backColor+";margin:0px auto;padding-left:0px;width:" + divWidth + "px;padding-right:0px;overflow:hidden;cursor:pointer;padding-top:5px;\" class=\"nav\"> \r\n" +
+				" <li style=\"padding-bottom:2px;padding-left:"+halfThumbGap+"px;padding-right:"+halfThumbGap+"px;float:left;padding-top:8px;\" class=\"ks-active\"><span><img style=\"width:"+textBoxLitWidth.Text+"px;height:"+textBoxLitHeight.Text+"px;\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\"  data-ks-lazyload=\"" +littleBoxes[0].Text+"\"></span></li> \r\n" +
+				" <li style=\"padding-bottom:2px;padding-left:"+halfThumbGap+"px;padding-right:"+halfThumbGap+"px;float:left;padding-top:8px;\"><span><img style=\"width:"+textBoxLitWidth.Text+"px;height:"+textBoxLitHeight.Text+"px;\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\"  data-ks-lazyload=\"" +littleBoxes[1].Text+"\"></span></li> \r\n" +
+				" <li style=\"padding-bottom:2px;padding-left:"+halfThumbGap+"px;padding-right:"+halfThumbGap+"px;float:left;padding-top:8px;\"><span><img style=\"width:"+textBoxLitWidth.Text+"px;height:"+textBoxLitHeight.Text+"px;\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\"  data-ks-lazyload=\"" +littleBoxes[2].Text+"\"></span></li>";
 			}
 			// The outer div is 7px wider than the slides: 230 gives 237 and 240 gives 247. The
 			// effect and easing names are picked by combo index, so each string array must stay in
 			// the same order as its combo's items. The duration is pasted in as typed, not parsed.
-			strRet = "<div style=\"margin-top:10px;width:"+ (divWidth+7) +"px;float:left;overflow:hidden;\" class=\"J_TWidget\" data-widget-config=\"{'effect': '"+strCartoonList[comboBoxCartoon.SelectedIndex]+"','easing':'"+strEaseList[comboBoxEasing.SelectedIndex]+"','contentCls':'content','navCls':'nav','autoplay':"+autoPlay+",'circular': true ,'duration':"+textBoxEasingTime.Text+"}\" data-widget-type=\"Slide\"> \r\n"+
+			columnHtml = "<div style=\"margin-top:10px;width:"+ (divWidth+7) +"px;float:left;overflow:hidden;\" class=\"J_TWidget\" data-widget-config=\"{'effect': '"+strCartoonList[comboBoxCartoon.SelectedIndex]+"','easing':'"+strEaseList[comboBoxEasing.SelectedIndex]+"','contentCls':'content','navCls':'nav','autoplay':"+autoPlay+",'circular': true ,'duration':"+textBoxEasingTime.Text+"}\" data-widget-type=\"Slide\"> \r\n"+
 			"<div style=\"margin:0px auto;width:"+divWidth+"px;height:"+textBoxHeight.Text+"px;overflow:hidden;\" class=\"pic-bd\"> \r\n <ul  class=\"content\"> \r\n" +
-					" <li style=\"display:block;float:left;\"><span><a href=\""+tb4[0].Text+"\" target=\""+strNewWinList[comboBoxNewWin.SelectedIndex]+"\"><img style=\"width:"+divWidth+"px;height:"+textBoxHeight.Text+"px;\" border=\"0\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\"  data-ks-lazyload=\"" +tb1[0].Text+"\"></a></span></li> \r\n" +
-					" <li style=\"display:block;float:left;\"><span><a href=\""+tb4[1].Text+"\" target=\""+strNewWinList[comboBoxNewWin.SelectedIndex]+"\"><img style=\"width:"+divWidth+"px;height:"+textBoxHeight.Text+"px;\" border=\"0\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" +tb1[1].Text+"\"></a></span></li> \r\n" +
-					" <li style=\"display:block;float:left;\"><span><a href=\""+tb4[2].Text+"\" target=\""+strNewWinList[comboBoxNewWin.SelectedIndex]+"\"><img style=\"width:"+divWidth+"px;height:"+textBoxHeight.Text+"px;\" border=\"0\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\"  data-ks-lazyload=\"" +tb1[2].Text+"\"></a></span></li></ul></div> \r\n" +
-					addUrl01 +"</ul></div> \r\n";
-			return strRet;
+					" <li style=\"display:block;float:left;\"><span><a href=\""+linkBoxes[0].Text+"\" target=\""+strNewWinList[comboBoxNewWin.SelectedIndex]+"\"><img style=\"width:"+divWidth+"px;height:"+textBoxHeight.Text+"px;\" border=\"0\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\"  data-ks-lazyload=\"" +picBoxes[0].Text+"\"></a></span></li> \r\n" +
+					" <li style=\"display:block;float:left;\"><span><a href=\""+linkBoxes[1].Text+"\" target=\""+strNewWinList[comboBoxNewWin.SelectedIndex]+"\"><img style=\"width:"+divWidth+"px;height:"+textBoxHeight.Text+"px;\" border=\"0\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" +picBoxes[1].Text+"\"></a></span></li> \r\n" +
+					" <li style=\"display:block;float:left;\"><span><a href=\""+linkBoxes[2].Text+"\" target=\""+strNewWinList[comboBoxNewWin.SelectedIndex]+"\"><img style=\"width:"+divWidth+"px;height:"+textBoxHeight.Text+"px;\" border=\"0\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\"  data-ks-lazyload=\"" +picBoxes[2].Text+"\"></a></span></li></ul></div> \r\n" +
+					navList +"</ul></div> \r\n";
+			return columnHtml;
 		}
 		
 		/// <summary>
 		/// html文件制造工厂
 		/// </summary>
-		void createAddUrl() 
+		void createHtmlCode() 
 		{
 			// 生成动态类名
 			this.triggerClass = "decorshop" + DateTime.Now.ToString("yyyyMMddHHmmss") + "trigger";
@@ -1630,28 +1629,27 @@ namespace TaobaoDecoration
 			
 			// The form has four fixed columns of three rows: 1-3, 4-6, 7-9 and 10-12. This matches
 			// limitPageCount = 12.
-			string  addUrl_left = createPara(1,3);
-			string  addUrl_middle = createPara(4,3);
-			string  addUrl_right = createPara(7,3);
-			string  vidStr = createPara(10,3);
+			string  firstColumn = createColumn(1,3);
+			string  secondColumn = createColumn(4,3);
+			string  thirdColumn = createColumn(7,3);
+			string  fourthColumn = createColumn(10,3);
 			
 			
 			   // The wrapper height adds 40px to the slide and thumbnail heights. For example, 300
 			   // + 40 + 40 = 380. Both boxes must parse as integers even when thumbnails are off.
-			   int realHeight = 40 + int.Parse(textBoxHeight.Text) + int.Parse(textBoxLitHeight.Text);
-			   string heightStr = realHeight.ToString();
+			   string wrapperHeight = (40 + int.Parse(textBoxHeight.Text) + int.Parse(textBoxLitHeight.Text)).ToString();
 			    
 			if(checkBoxEnableLit.Checked == false)
 			{
-			   heightStr = textBoxHeight.Text;
+			   wrapperHeight = textBoxHeight.Text;
 			}
 			   // The wrapper width follows the template radio: 950 by default, 990 for Tmall.
-			   string divstr = "950";
+			   string wrapperWidth = "950";
 			   if(radioBtnTmall.Checked){
-			   	divstr = "990";
+			   	wrapperWidth = "990";
 			   }
-			   addUrl = "<div style=\"width:"+divstr+"px;height:"+ heightStr+"px;\">"+
-		   			      addUrl_left + addUrl_middle + addUrl_right + vidStr
+			   htmlCode = "<div style=\"width:"+wrapperWidth+"px;height:"+ wrapperHeight+"px;\">"+
+		   			      firstColumn + secondColumn + thirdColumn + fourthColumn
 			   			  +"</div>";
 		}
 		
@@ -1684,31 +1682,29 @@ namespace TaobaoDecoration
 			}
 			try
 			{
-				createAddUrl();
+				createHtmlCode();
 			}
 			catch (FormatException)
 			{
 				MessageBox.Show("输入格式错误");
 				return;
 			}
-			PageHelper Y = new PageHelper();
-			// Only the copied code goes through ConvertLazyImages. The preview receives addUrl
-			// straight from createAddUrl.
-			addUrl = Y.ConvertLazyImages(addUrl);
+			// Only the copied code goes through ConvertLazyImages. The preview receives htmlCode
+			// straight from createHtmlCode.
+			htmlCode = new PageHelper().ConvertLazyImages(htmlCode);
 			
 			   // The tab wrapper is applied only when the basic-shop radio is checked, and it runs
 			   // after the lazy-image conversion.
 			   if(radioBtnBaseShop.Checked){
-	   		 	  PageHelper XX55 = new PageHelper();
-			      addUrl = XX55.BuildTabWidget(addUrl,textBoxHeight.Text);
+			      htmlCode = new PageHelper().BuildTabWidget(htmlCode,textBoxHeight.Text);
 			   }
 						
 			try
 			{
 
 				// Clipboard.SetText throws when another process holds the clipboard. The catch
-				// turns that into a message, and the generated code stays in addUrl.
-				Clipboard.SetText (addUrl);
+				// turns that into a message, and the generated code stays in htmlCode.
+				Clipboard.SetText (htmlCode);
 				MessageBox.Show("亲，已自动复制到剪贴板~","成功");
 			}
 			catch
@@ -1726,21 +1722,21 @@ namespace TaobaoDecoration
 			// left as they are.
 			for (int i = 1; i <= limitPageCount; i++) 
 			{	
-				Control[] arrControlLink,arrControlLitle;
-				Control[] arrText = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+				Control[] arrControlLink,arrControlLittle;
+				Control[] arrControlPic = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
 				arrControlLink = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
-				arrControlLitle = panelPic.Controls.Find("textBoxLittle" + i.ToString(), false);
+				arrControlLittle = panelPic.Controls.Find("textBoxLittle" + i.ToString(), false);
 				if (arrControlLink.Length > 0) 
 				{
 					arrControlLink[0].Text = "";
 				}
-				if (arrText.Length > 0) 
+				if (arrControlPic.Length > 0) 
 				{
-					arrText[0].Text = "";
+					arrControlPic[0].Text = "";
 				}
-				if (arrControlLitle.Length > 0) 
+				if (arrControlLittle.Length > 0) 
 				{
-					arrControlLitle[0].Text = "";
+					arrControlLittle[0].Text = "";
 				}
 				
 				
@@ -1755,13 +1751,13 @@ namespace TaobaoDecoration
 		{
 			for (int a = 1; a <= limitPageCount; a++) 
 			{	
-				Control[] arrText = panelPic.Controls.Find("textBoxPic" + a.ToString(), false);
-				Control[] arrControlLink = panelPic.Controls.Find("textBoxLittle" + a.ToString(), false);
+				Control[] arrControlPic = panelPic.Controls.Find("textBoxPic" + a.ToString(), false);
+				Control[] arrControlLittle = panelPic.Controls.Find("textBoxLittle" + a.ToString(), false);
 				// Only the big-image lookup is checked. Every row that has a textBoxPic must also
 				// have a textBoxLittle with the same number.
-				if (arrText.Length > 0) 
+				if (arrControlPic.Length > 0) 
 				{
-					arrControlLink[0].Text = arrText[0].Text;
+					arrControlLittle[0].Text = arrControlPic[0].Text;
 				}
 			}
 		}
@@ -1772,10 +1768,10 @@ namespace TaobaoDecoration
 		{
 			for (int a = 1; a <= limitPageCount; a++) 
 			{	
-				Control[] arrText = panelPic.Controls.Find("textBoxPic" + a.ToString(), false);
-				if (arrText.Length > 0) 
+				Control[] arrControlPic = panelPic.Controls.Find("textBoxPic" + a.ToString(), false);
+				if (arrControlPic.Length > 0) 
 				{
-					arrText[0].Text = "";
+					arrControlPic[0].Text = "";
 				}
 			}
 		}
@@ -1786,10 +1782,10 @@ namespace TaobaoDecoration
 		{
 			for (int a = 1; a <= limitPageCount; a++) 
 			{	
-				Control[] arrControl = panelPic.Controls.Find("textBoxLink" + a.ToString(), false);
-				if (arrControl.Length > 0) 
+				Control[] arrControlLink = panelPic.Controls.Find("textBoxLink" + a.ToString(), false);
+				if (arrControlLink.Length > 0) 
 				{
-					arrControl[0].Text = "";
+					arrControlLink[0].Text = "";
 				}
 			}
 		}
@@ -1819,54 +1815,54 @@ namespace TaobaoDecoration
 		/// </summary>
 		void textBoxPic3_MouseEnter(object sender, EventArgs e)
 		{
-			ToolTip ToolTip1 = new ToolTip();
-			ToolTip1.ShowAlways = true;
-			ToolTip1.SetToolTip(this.textBoxPic3, textBoxPic3.Text);
+			ToolTip toolTip = new ToolTip();
+			toolTip.ShowAlways = true;
+			toolTip.SetToolTip(this.textBoxPic3, textBoxPic3.Text);
 		}
 		/// <summary>
 		/// 查看大图地址恶性事件
 		/// </summary>
 		void textBoxPic1_MouseEnter(object sender, EventArgs e)
 		{
-			ToolTip ToolTip1 = new ToolTip();
-			ToolTip1.ShowAlways = true;
-			ToolTip1.SetToolTip(this.textBoxPic1, textBoxPic1.Text);
+			ToolTip toolTip = new ToolTip();
+			toolTip.ShowAlways = true;
+			toolTip.SetToolTip(this.textBoxPic1, textBoxPic1.Text);
 		}
 		/// <summary>
 		/// 查看小图地址恶性事件
 		/// </summary>
 		void textBoxLittle1_MouseEnter(object sender, EventArgs e)
 		{
-			ToolTip ToolTip1 = new ToolTip();
-			ToolTip1.ShowAlways = true;
-			ToolTip1.SetToolTip(this.textBoxLittle1, textBoxLittle1.Text);
+			ToolTip toolTip = new ToolTip();
+			toolTip.ShowAlways = true;
+			toolTip.SetToolTip(this.textBoxLittle1, textBoxLittle1.Text);
 		}
 		/// <summary>
 		/// 查看大图地址恶性事件
 		/// </summary>
 		void textBoxPic2_MouseEnter(object sender, EventArgs e)
 		{
-			ToolTip ToolTip1 = new ToolTip();
-			ToolTip1.ShowAlways = true;
-			ToolTip1.SetToolTip(this.textBoxPic2, textBoxPic2.Text);
+			ToolTip toolTip = new ToolTip();
+			toolTip.ShowAlways = true;
+			toolTip.SetToolTip(this.textBoxPic2, textBoxPic2.Text);
 		}
 		/// <summary>
 		/// 查看小图地址恶性事件
 		/// </summary>
 		void textBoxLittle2_MouseEnter(object sender, EventArgs e)
 		{
-			ToolTip ToolTip1 = new ToolTip();
-			ToolTip1.ShowAlways = true;
-			ToolTip1.SetToolTip(this.textBoxLittle2, textBoxLittle2.Text);
+			ToolTip toolTip = new ToolTip();
+			toolTip.ShowAlways = true;
+			toolTip.SetToolTip(this.textBoxLittle2, textBoxLittle2.Text);
 		}
 		/// <summary>
 		/// 查看小图地址恶性事件
 		/// </summary>
 		void textBoxLittle3_MouseEnter(object sender, EventArgs e)
 		{
-			ToolTip ToolTip1 = new ToolTip();
-			ToolTip1.ShowAlways = true;
-			ToolTip1.SetToolTip(this.textBoxLittle3, textBoxLittle3.Text);
+			ToolTip toolTip = new ToolTip();
+			toolTip.ShowAlways = true;
+			toolTip.SetToolTip(this.textBoxLittle3, textBoxLittle3.Text);
 		}
 		
 		/// <summary>
@@ -1876,7 +1872,7 @@ namespace TaobaoDecoration
 		{
 			try
 			{
-				createAddUrl();
+				createHtmlCode();
 			}
 			catch (FormatException)
 			{
@@ -1884,12 +1880,10 @@ namespace TaobaoDecoration
 				return;
 			}
 			if(radioBtnTmall.Checked){
-				Preview ys = new Preview(addUrl,"tmall");
-				ys.ShowDialog();
+				new Preview(htmlCode,"tmall").ShowDialog();
 				return;
 			}
-			Preview preview = new Preview(addUrl);
-			preview.ShowDialog();
+			new Preview(htmlCode).ShowDialog();
 		}
 		
 		/// <summary>
@@ -1897,7 +1891,7 @@ namespace TaobaoDecoration
 		/// </summary>
 		void panelBackColor_MouseClick(object sender, MouseEventArgs e)
 		{
-			// The chosen colour is stored as an HTML string because createPara pastes backColor
+			// The chosen colour is stored as an HTML string because createColumn pastes backColor
 			// straight into the style attribute.
 			ColorDialog colorSet  =   new   ColorDialog(); 
             if(colorSet.ShowDialog()   ==   DialogResult.OK) 
@@ -1925,7 +1919,7 @@ namespace TaobaoDecoration
 			if(checkBoxEnableLit.Checked == true)
 			{
 				this.groupBoxLit.Enabled = true;
-				// Each thumbnail box is toggled along with the size group. createPara still reads
+				// Each thumbnail box is toggled along with the size group. createColumn still reads
 				// textBoxLittle text when the boxes are disabled, but it only emits it while the
 				// checkbox is checked.
 				for (int j = 1; j <= limitPageCount; j++) 
@@ -1953,7 +1947,7 @@ namespace TaobaoDecoration
 		
 		void radioBtnCshop_CheckedChanged(object sender, EventArgs e)
 		{
-			// This only changes the displayed width. createPara decides the width from
+			// This only changes the displayed width. createColumn decides the width from
 			// radioBtnTmall.Checked.
 			this.textBoxBigPicWidth.Text = "230";
 		}
