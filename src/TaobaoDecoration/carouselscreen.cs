@@ -21,20 +21,20 @@ namespace TaobaoDecoration
         /// </summary>
         string INIFilePath = System.IO.Directory.GetCurrentDirectory() + "\\weltavik.ini";//配置文件地址
         //动画 
-        string[] eases = { "fade", "scrollx", "scrolly", "none" };//缩略图动画效果
+        string[] effects = { "fade", "scrollx", "scrolly", "none" };//缩略图动画效果
         /// <summary>
         /// Indexed by comboBoxNewWin.SelectedIndex; order must match its items, new window first.
         /// </summary>
         string[] targets = { "_blank", "_self" };//链接打开方式
         //动画特技
-        string[] eases3 = { "easeOutStrong", "easeInStrong", "easeBothStrong", "elasticIn", "elasticOut", "backIn", "backOut", "bounceIn", "bounceOut", "bounceBoth", "easeIn", "easeOut", "easeBoth", "easeNone" };//动画效果
+        string[] easings = { "easeOutStrong", "easeInStrong", "easeBothStrong", "elasticIn", "elasticOut", "backIn", "backOut", "bounceIn", "bounceOut", "bounceBoth", "easeIn", "easeOut", "easeBoth", "easeNone" };//动画效果
         string data = "";                   //轮播图片
-        string data2 = "";                  //缩略图内容
+        string thumbnailItems = "";         //缩略图内容
         string footDiv = "";                //最终代码
         string footDivContentString = "";
         string thumbnailWidth = "";
-        string bigpicEase = "";
-        string thumbnailEase = "";
+        string contentClass = "";
+        string triggerClass = "";
         string thumbnailTrigger = "";
         //窗体整体表情，在按下获取代码按钮后会被置为1，则在代码中可以判断进行相应的操作   
         int FSGetCodeFlag = 0;
@@ -144,9 +144,7 @@ namespace TaobaoDecoration
                 return;
             }
 
-            string filePath = saveFileDialog.FileName;
-
-            WriteDatas(filePath);
+            WriteDatas(saveFileDialog.FileName);
         }
 
         //解析已有配置文件
@@ -154,104 +152,104 @@ namespace TaobaoDecoration
         {
             IniFile iniFile = new IniFile(filePath);
 
-            int n = iniFile.ReadInt("Skeletonize", "图片数量", 0);       //图片数量
+            int savedCount = iniFile.ReadInt("Skeletonize", "图片数量", 0);       //图片数量
             // Counts outside 2..10 leave the rows as they are, including a missing key, which reads
             // as 0. The size fields below are still read.
-            if (n >= MinImportPicNum && n <= MaxImportPicNum)
+            if (savedCount >= MinImportPicNum && savedCount <= MaxImportPicNum)
             {
-                // Rows are added or removed first so that textBoxPic1..n exist before the loop
-                // fills them.
-                if (n - picNum >= 1)
+                // Rows are added or removed first so that textBoxPic1..savedCount exist before the
+                // loop fills them.
+                if (savedCount - picNum >= 1)
                 {
-                    Sub_plus(1, n - picNum);      //增加
+                    Sub_plus(1, savedCount - picNum);      //增加
                 }
-                else if (picNum - n >= 1)
+                else if (picNum - savedCount >= 1)
                 {
-                    Sub_plus(0, picNum - n);
+                    Sub_plus(0, picNum - savedCount);
                 }
 
                 string text = "";
                 for (int i = 1; i <= picNum; i++)
                 {
                     //上边
-                    Control[] picBoxs = this.panelPic.Controls.Find("textBoxPic" + i, false);
-                    Control[] linkBoxs = this.panelPic.Controls.Find("textBoxLink" + i, false);
-                    Control[] mouseBoxs = this.panelPic.Controls.Find("textBoxMouse" + i, false);
-                    Control[] littlePicBoxs = this.panelPic.Controls.Find("textBoxLittle" + i, false);
+                    Control[] picBoxes = this.panelPic.Controls.Find("textBoxPic" + i, false);
+                    Control[] linkBoxes = this.panelPic.Controls.Find("textBoxLink" + i, false);
+                    Control[] mouseBoxes = this.panelPic.Controls.Find("textBoxMouse" + i, false);
+                    Control[] littlePicBoxes = this.panelPic.Controls.Find("textBoxLittle" + i, false);
 
-                    if (picBoxs.Length > 0)
+                    if (picBoxes.Length > 0)
                     {
                         text = iniFile.ReadValue("Skeletonize", "pic" + i, "");
                         // An empty value in the file leaves the box's current text unchanged.
                         if (text != "")
-                        { picBoxs[0].Text = text; }
+                        { picBoxes[0].Text = text; }
                     }
 
-                    if (linkBoxs.Length > 0)
+                    if (linkBoxes.Length > 0)
                     {
                         text = iniFile.ReadValue("Skeletonize", "link" + i, "");
                         if (text != "")
                         {
-                            linkBoxs[0].Text = text;
+                            linkBoxes[0].Text = text;
                         }
                     }
 
-                    if (mouseBoxs.Length > 0)
+                    if (mouseBoxes.Length > 0)
                     {
                         text = iniFile.ReadValue("Skeletonize", "mouse" + i, "");
                         if (text != "")
                         {
-                            mouseBoxs[0].Text = text;
+                            mouseBoxes[0].Text = text;
                         }
                     }
 
-                    if (littlePicBoxs.Length > 0)
+                    if (littlePicBoxes.Length > 0)
                     {
                         text = iniFile.ReadValue("Skeletonize", "little" + i, "");
                         if (text != "")
                         {
-                            littlePicBoxs[0].Text = text;
+                            littlePicBoxes[0].Text = text;
                         }
                     }
                 }
             }
 
-            int n2 = 0;
+            int storedNumber = 0;
 
             // 0 means absent here, so a stored 0 for any size or offset is not restored.
-            if ((n2 = iniFile.ReadInt("Skeletonize", "Width", 0)) != 0)          //轮播宽度
+            if ((storedNumber = iniFile.ReadInt("Skeletonize", "Width", 0)) != 0)          //轮播宽度
             {
-                textBoxWidth.Text = n2.ToString();
+                textBoxWidth.Text = storedNumber.ToString();
             }
 
-            if ((n2 = iniFile.ReadInt("Skeletonize", "Height", 0)) != 0)         //轮播高度
+            if ((storedNumber = iniFile.ReadInt("Skeletonize", "Height", 0)) != 0)         //轮播高度
             {
-                textBoxHeight.Text = n2.ToString();
+                textBoxHeight.Text = storedNumber.ToString();
             }
 
-            if ((n2 = iniFile.ReadInt("Skeletonize", "SmallWidth", 0)) != 0)      //缩略图宽度
+            if ((storedNumber = iniFile.ReadInt("Skeletonize", "SmallWidth", 0)) != 0)      //缩略图宽度
             {
-                textBoxLitWidth.Text = n2.ToString();
+                textBoxLitWidth.Text = storedNumber.ToString();
             }
 
-            if ((n2 = iniFile.ReadInt("Skeletonize", "SmallHeight", 0)) != 0)      //缩略图高度
+            if ((storedNumber = iniFile.ReadInt("Skeletonize", "SmallHeight", 0)) != 0)      //缩略图高度
             {
-                textBoxLitHeight.Text = n2.ToString();
+                textBoxLitHeight.Text = storedNumber.ToString();
             }
 
-            if ((n2 = iniFile.ReadInt("Skeletonize", "SmallTop", 0)) != 0)      //缩略图上边
+            if ((storedNumber = iniFile.ReadInt("Skeletonize", "SmallTop", 0)) != 0)      //缩略图上边
             {
-                textBoxLitTop.Text = n2.ToString();
+                textBoxLitTop.Text = storedNumber.ToString();
             }
 
-            if ((n2 = iniFile.ReadInt("Skeletonize", "SmallLeft", 0)) != 0)      //缩略图左边
+            if ((storedNumber = iniFile.ReadInt("Skeletonize", "SmallLeft", 0)) != 0)      //缩略图左边
             {
-                textBoxLitLeft.Text = n2.ToString();
+                textBoxLitLeft.Text = storedNumber.ToString();
             }
 
-            if ((n2 = iniFile.ReadInt("Skeletonize", "SmallOff", 0)) != 0)      //图片间距
+            if ((storedNumber = iniFile.ReadInt("Skeletonize", "SmallOff", 0)) != 0)      //图片间距
             {
-                textBoxLitPicOff.Text = n2.ToString();
+                textBoxLitPicOff.Text = storedNumber.ToString();
             }
 
         }
@@ -281,34 +279,34 @@ namespace TaobaoDecoration
 
             for (int i = 1; i <= picNum; i++)
             {
-                Control[] picBoxs = this.panelPic.Controls.Find("textBoxPic" + i, false);
+                Control[] picBoxes = this.panelPic.Controls.Find("textBoxPic" + i, false);
 
-                Control[] littlePicBoxs = this.panelPic.Controls.Find("textBoxLittle" + i, false);
+                Control[] littlePicBoxes = this.panelPic.Controls.Find("textBoxLittle" + i, false);
 
-                Control[] linkBoxs = this.panelPic.Controls.Find("textBoxLink" + i, false);
+                Control[] linkBoxes = this.panelPic.Controls.Find("textBoxLink" + i, false);
 
-                Control[] mouseBoxs = this.panelPic.Controls.Find("textBoxMouse" + i, false);
+                Control[] mouseBoxes = this.panelPic.Controls.Find("textBoxMouse" + i, false);
 
                 // Empty boxes are written as empty values, which ImportDatas treats like missing
                 // keys.
-                if (picBoxs.Length > 0)
+                if (picBoxes.Length > 0)
                 {
-                    iniFile.WriteValue("Skeletonize", "pic" + i, picBoxs[0].Text);
+                    iniFile.WriteValue("Skeletonize", "pic" + i, picBoxes[0].Text);
                 }
 
-                if (littlePicBoxs.Length > 0)
+                if (littlePicBoxes.Length > 0)
                 {
-                    iniFile.WriteValue("Skeletonize", "little" + i, littlePicBoxs[0].Text);
+                    iniFile.WriteValue("Skeletonize", "little" + i, littlePicBoxes[0].Text);
                 }
 
-                if (linkBoxs.Length > 0)
+                if (linkBoxes.Length > 0)
                 {
-                    iniFile.WriteValue("Skeletonize", "link" + i, linkBoxs[0].Text);
+                    iniFile.WriteValue("Skeletonize", "link" + i, linkBoxes[0].Text);
                 }
 
-                if (mouseBoxs.Length > 0)
+                if (mouseBoxes.Length > 0)
                 {
-                    iniFile.WriteValue("Skeletonize", "mouse" + i, mouseBoxs[0].Text);
+                    iniFile.WriteValue("Skeletonize", "mouse" + i, mouseBoxes[0].Text);
                 }
             }
         }
@@ -319,22 +317,22 @@ namespace TaobaoDecoration
             data = "";
             for (int i = 1; i <= picNum; i++)
             {
-                Control[] picBoxs = this.panelPic.Controls.Find("textBoxPic" + i, false);
+                Control[] picBoxes = this.panelPic.Controls.Find("textBoxPic" + i, false);
 
-                Control[] linkBoxs = this.panelPic.Controls.Find("textBoxLink" + i, false);
+                Control[] linkBoxes = this.panelPic.Controls.Find("textBoxLink" + i, false);
 
-                Control[] mouseBoxs = this.panelPic.Controls.Find("textBoxMouse" + i, false);
+                Control[] mouseBoxes = this.panelPic.Controls.Find("textBoxMouse" + i, false);
 
                 // A row is emitted only when its picture is filled in. It also indexes the mouse
                 // box unchecked, which relies on Sub_plus creating all four boxes of a row
                 // together.
-                if (picBoxs.Length > 0 && linkBoxs.Length > 0 && picBoxs[0].Text != "")
+                if (picBoxes.Length > 0 && linkBoxes.Length > 0 && picBoxes[0].Text != "")
                 {
                     data = data + "  " +
                            "<div style=\"width:" + textBoxWidth.Text + "px;\">" +
                           "  <ul> <div ><a  target=\"" + targets[comboBoxNewWin.SelectedIndex] +
-                            "\" href=\"" + linkBoxs[0].Text + " \" style=\"padding:0px;margin:0px;\">" +
-                              "   <img title = \"" + mouseBoxs[0].Text + "\" data-ks-lazyload=\"" + picBoxs[0].Text + "\" width=\"" + textBoxWidth.Text +
+                            "\" href=\"" + linkBoxes[0].Text + " \" style=\"padding:0px;margin:0px;\">" +
+                              "   <img title = \"" + mouseBoxes[0].Text + "\" data-ks-lazyload=\"" + picBoxes[0].Text + "\" width=\"" + textBoxWidth.Text +
                             "px\" height=\"" + textBoxHeight.Text + "px\" border=  \"0px\" /></a> </div></ul>\t  </div> ";
                 }
             }
@@ -343,31 +341,31 @@ namespace TaobaoDecoration
         //提取缩略图内容
         void SortLittlePic()
         {
-            data2 = "";
+            thumbnailItems = "";
 
             for (int i = 1; i <= picNum; i++)
             {
-                Control[] picBoxs = this.panelPic.Controls.Find("textBoxLittle" + i, false);
+                Control[] littlePicBoxes = this.panelPic.Controls.Find("textBoxLittle" + i, false);
 
-                string x = "";
+                string paddingStyle = "";
 
                 // Left-right layout spaces thumbnails with right padding. Up-down layout uses
                 // bottom padding.
                 if (radioButtonLeftR.Checked)
                 {
-                    x = "padding-right:" + textBoxLitPicOff.Text + "px;";
+                    paddingStyle = "padding-right:" + textBoxLitPicOff.Text + "px;";
                 }
                 else
                 {
-                    x = "padding-bottom:" + textBoxLitPicOff.Text + "px;";
+                    paddingStyle = "padding-bottom:" + textBoxLitPicOff.Text + "px;";
                 }
-                if (picBoxs.Length > 0 && picBoxs[0].Text != "")
+                if (littlePicBoxes.Length > 0 && littlePicBoxes[0].Text != "")
                 {
                     // The li size goes through int.Parse and throws on non-integer text, which the
                     // click handlers catch, while the img size uses the raw text.
-                    data2 = data2 + " <li style=\"float:left;width:" + int.Parse(textBoxLitWidth.Text).ToString() +
-                        "px;height:" + int.Parse(textBoxLitHeight.Text).ToString() + "px; " + x + "\"><a target=\" " + targets[comboBoxNewWin.SelectedIndex] + " \">" +
-                          " <img style=\"float:none;margin:0px;width:" + textBoxLitWidth.Text + "px;height:" + textBoxLitHeight.Text + "px; \" data-ks-lazyload=\" " + picBoxs[0].Text + "\"></a></li> ";
+                    thumbnailItems = thumbnailItems + " <li style=\"float:left;width:" + int.Parse(textBoxLitWidth.Text).ToString() +
+                        "px;height:" + int.Parse(textBoxLitHeight.Text).ToString() + "px; " + paddingStyle + "\"><a target=\" " + targets[comboBoxNewWin.SelectedIndex] + " \">" +
+                          " <img style=\"float:none;margin:0px;width:" + textBoxLitWidth.Text + "px;height:" + textBoxLitHeight.Text + "px; \" data-ks-lazyload=\" " + littlePicBoxes[0].Text + "\"></a></li> ";
                 }
             }
             
@@ -390,9 +388,9 @@ namespace TaobaoDecoration
 
             // Class names carry a timestamp to the second, so snippets generated at different
             // times do not share selectors when placed on one page.
-            thumbnailEase = "weltavik" + System.DateTime.Now.ToString("yyyyMMddHHmmss") + "trigger";
+            triggerClass = "weltavik" + System.DateTime.Now.ToString("yyyyMMddHHmmss") + "trigger";
 
-            bigpicEase = "carousel" + System.DateTime.Now.ToString("yyyyMMddHHmmss") + "content";
+            contentClass = "carousel" + System.DateTime.Now.ToString("yyyyMMddHHmmss") + "content";
             thumbnailTrigger = "carousel" + System.DateTime.Now.ToString("yyyyMMddHHmmss") + "trigger";
             string maxWidth = "";
 
@@ -406,36 +404,36 @@ namespace TaobaoDecoration
                 maxWidth = textBoxLitWidth.Text;
             }
 
-            string flag = "";
+            string shopClass = "";
 
             // Adds an extra class to the thumbnail list that depends on the chosen shop type.
             if (radioBtnTmall.Checked)
             {
-                flag = "sn-simple-logo";
+                shopClass = "sn-simple-logo";
             }
             else
             {
-                flag = "footer-more-trigger";
+                shopClass = "footer-more-trigger";
             }
-            // The combo box indexes pick from eases and eases3 directly, so both arrays must stay
+            // The combo box indexes pick from effects and easings directly, so both arrays must stay
             // in the same order as the combo items. The outer height is carousel height plus
             // thumbnail height plus 5. Example: 450 + 50 + 5 = 505, and the inner frame is 455.
-            footDiv = " <div data-widget-config=\"{       'contentCls': '" + bigpicEase + " " +
+            footDiv = " <div data-widget-config=\"{       'contentCls': '" + contentClass + " " +
                                               "',     'triggerCls': '" + thumbnailTrigger + "'," +
                                             "    'navCls': '" + thumbnailTrigger + "'," +
     "    'triggerType': 'mouse'," +
-    "    'effect': '" + eases[comboBoxCartoon.SelectedIndex] + "'," +
+    "    'effect': '" + effects[comboBoxCartoon.SelectedIndex] + "'," +
      "     'steps': 1," +
         "        'autoplay': " + auto + "," +
-           "   'easing': '" + eases3[comboBoxEasing.SelectedIndex] + "'," +
+           "   'easing': '" + easings[comboBoxEasing.SelectedIndex] + "'," +
      "     'circular': true ,'duration':" + textBoxEasingTime.Text + " }\"" +
 " data-widget-type=\"Tabs\" class=\"J_TWidget\" style=\"z-index:10;top:0px;padding:0px;margin:0px;width:" + textBoxWidth.Text + "px;height:" +
 (int.Parse(textBoxHeight.Text) + int.Parse(textBoxLitHeight.Text) + 5).ToString() + "; \"> \r\n " +
            "<div style=\"height:" + (int.Parse(textBoxHeight.Text) + 5).ToString() +
            "px;width:" + textBoxWidth.Text + "px;overflow:hidden;padding:0px;margin:0px;\">" +
-           "    <div class=\"" + bigpicEase + "\" > " + data + "</div></div>" +
-           "<ul class=\" " + thumbnailTrigger + " " + flag + " \"  style=\"z-index:99;width:" + maxWidth + "px; height:" + textBoxLitHeight.Text + "px;padding:0px;border:none;left:" +
-           textBoxLitLeft.Text + "px;top:" + textBoxLitTop.Text + "px; \"> " + data2 + "</ul>" + head + "</div>";
+           "    <div class=\"" + contentClass + "\" > " + data + "</div></div>" +
+           "<ul class=\" " + thumbnailTrigger + " " + shopClass + " \"  style=\"z-index:99;width:" + maxWidth + "px; height:" + textBoxLitHeight.Text + "px;padding:0px;border:none;left:" +
+           textBoxLitLeft.Text + "px;top:" + textBoxLitTop.Text + "px; \"> " + thumbnailItems + "</ul>" + head + "</div>";
 
         }
 
@@ -479,11 +477,9 @@ namespace TaobaoDecoration
                 MessageBox.Show("输入格式错误");
                 return;
             }
-                           PageHelper myct = new PageHelper();
-
                            // Only the copied code goes through this conversion. The preview
                            // receives footDiv as GetFinalCode built it.
-                           footDiv = myct.ConvertLazyImages(footDiv);
+                           footDiv = new PageHelper().ConvertLazyImages(footDiv);
 
                            try
                            {
@@ -494,7 +490,7 @@ namespace TaobaoDecoration
                            }
                            catch (Exception ex)
                            {
-                               MessageBox.Show("亲，剪贴板被其它程序占用，请先清空剪贴板的内容.", ex.Message.ToString());
+                               MessageBox.Show("亲，剪贴板被其它程序占用，请先清空剪贴板的内容.", ex.Message);
                            }
            
 
@@ -653,27 +649,27 @@ namespace TaobaoDecoration
         {
             for (int i = 1; i <= picNum; i++)
             {
-                Control[] picBoxs = this.panelPic.Controls.Find("textBoxPic" + i, false);
-                Control[] linkBoxs = this.panelPic.Controls.Find("textBoxLink" + i, false);
-                Control[] mouseBoxs = this.panelPic.Controls.Find("textBoxMouse" + i, false);
-                Control[] littlePicBoxs = this.panelPic.Controls.Find("textBoxLittle" + i, false);
+                Control[] picBoxes = this.panelPic.Controls.Find("textBoxPic" + i, false);
+                Control[] linkBoxes = this.panelPic.Controls.Find("textBoxLink" + i, false);
+                Control[] mouseBoxes = this.panelPic.Controls.Find("textBoxMouse" + i, false);
+                Control[] littlePicBoxes = this.panelPic.Controls.Find("textBoxLittle" + i, false);
 
-                if (linkBoxs.Length > 0)
+                if (linkBoxes.Length > 0)
                 {
-                    linkBoxs[0].Text = "";
+                    linkBoxes[0].Text = "";
                 }
-                if (picBoxs.Length > 0)
+                if (picBoxes.Length > 0)
                 {
-                    picBoxs[0].Text = "";
+                    picBoxes[0].Text = "";
                 }
-                if (mouseBoxs.Length > 0)
+                if (mouseBoxes.Length > 0)
                 {
-                    mouseBoxs[0].Text = "";
+                    mouseBoxes[0].Text = "";
                 }
-                if (littlePicBoxs.Length > 0)
+                if (littlePicBoxes.Length > 0)
                 {
 
-                    littlePicBoxs[0].Text = "";
+                    littlePicBoxes[0].Text = "";
                 }
             }
         }
@@ -682,15 +678,15 @@ namespace TaobaoDecoration
         {
             for (int i = 1; i <= picNum; i++)
             {
-                Control[] picBoxs = this.panelPic.Controls.Find("textBoxPic" + i, false);
+                Control[] picBoxes = this.panelPic.Controls.Find("textBoxPic" + i, false);
 
-                Control[] littlePicBoxs = this.panelPic.Controls.Find("textBoxLittle" + i, false);
+                Control[] littlePicBoxes = this.panelPic.Controls.Find("textBoxLittle" + i, false);
 
-                if (picBoxs.Length > 0)
+                if (picBoxes.Length > 0)
                 {
                     // Indexes the thumbnail box after checking only the picture box. Both are
                     // created together.
-                    littlePicBoxs[0].Text = picBoxs[0].Text;
+                    littlePicBoxes[0].Text = picBoxes[0].Text;
                 }
             }
         }
@@ -700,11 +696,11 @@ namespace TaobaoDecoration
         {
             for (int i = 1; i <= picNum; i++)
             {
-                Control[] picBoxs = this.panelPic.Controls.Find("textBoxPic" + i, false);
+                Control[] picBoxes = this.panelPic.Controls.Find("textBoxPic" + i, false);
 
-                if (picBoxs.Length > 0)
+                if (picBoxes.Length > 0)
                 {
-                    picBoxs[0].Text = "";
+                    picBoxes[0].Text = "";
                 }
             }
         }
@@ -713,11 +709,11 @@ namespace TaobaoDecoration
         {
             for (int i = 1; i <= picNum; i++)
             {
-                Control[] linkBoxs = this.panelPic.Controls.Find("textBoxLink" + i, false);
+                Control[] linkBoxes = this.panelPic.Controls.Find("textBoxLink" + i, false);
 
-                if (linkBoxs.Length > 0)
+                if (linkBoxes.Length > 0)
                 {
-                    linkBoxs[0].Text = "";
+                    linkBoxes[0].Text = "";
                 }
             }
         }
@@ -732,16 +728,16 @@ namespace TaobaoDecoration
             {
                 // Also bound to Load and to the form's MouseLeave, so a typed count is applied
                 // when the mouse leaves. On startup this re-checks the count shown in the box.
-                int temp = int.Parse(textBoxPicNum.Text);
-                if (temp >= 2 && temp <= 10)
+                int typedCount = int.Parse(textBoxPicNum.Text);
+                if (typedCount >= 2 && typedCount <= 10)
                 {
-                    if (temp - picNum >= 1)
+                    if (typedCount - picNum >= 1)
                     {
-                        Sub_plus(1, temp - picNum);      //增加
+                        Sub_plus(1, typedCount - picNum);      //增加
                     }
-                    else if (picNum - temp >= 1)
+                    else if (picNum - typedCount >= 1)
                     {
-                        Sub_plus(0, picNum - temp);
+                        Sub_plus(0, picNum - typedCount);
                     }
                 }
                 else
@@ -847,8 +843,7 @@ namespace TaobaoDecoration
                 MessageBox.Show("输入格式错误");
                 return;
             }
-            Preview preview = new Preview(footDiv);
-            preview.ShowDialog();
+            new Preview(footDiv).ShowDialog();
         }
 
         private void comboBoxEasing_SelectedIndexChanged(object sender, EventArgs e)
@@ -863,12 +858,12 @@ namespace TaobaoDecoration
 
         private void linkLabelToLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            FillPlus(panelPic, "textBoxLink");
+            ParseLinks(panelPic, "textBoxLink");
         }
 
         private void linkLabelToPic_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            FillPlus(panelPic, "textBoxPic");
+            ParseLinks(panelPic, "textBoxPic");
         }
 
 
@@ -877,54 +872,54 @@ namespace TaobaoDecoration
             richTextBoxData.Text = "";
         }
 
-        private void FillPlus(Panel panel, string indexname)
+        private void ParseLinks(Panel panel, string prefix)
         {
-            string stemp = richTextBoxData.Text;
-            int intIndex;
-            // Everything before the first "http:" is dropped, so stemp always starts with a URL
-            // and lastIndex below is 0.
-            if ((intIndex = stemp.IndexOf("http:")) != -1)
+            string remaining = richTextBoxData.Text;
+            int firstIndex;
+            // Everything before the first "http:" is dropped, so remaining always starts with a
+            // URL and startIndex below is 0.
+            if ((firstIndex = remaining.IndexOf("http:")) != -1)
             {
 
-                stemp = stemp.Substring(intIndex);
+                remaining = remaining.Substring(firstIndex);
                 int j = 1;
                 for (; j <= picNum; j++)
                 {
-                    int lastIndex;
+                    int startIndex;
                     int nextIndex;
-                    string saveResult = "";
+                    string piece = "";
 
-                    if ((lastIndex = stemp.IndexOf("http:")) >= 0)
+                    if ((startIndex = remaining.IndexOf("http:")) >= 0)
                     {
-                        if ((nextIndex = stemp.Substring(lastIndex + 5).IndexOf("http:")) >= 0 || stemp.Length <= 5)
+                        if ((nextIndex = remaining.Substring(startIndex + 5).IndexOf("http:")) >= 0 || remaining.Length <= 5)
                         {
-                            saveResult = stemp.Substring(0, nextIndex + 5);
+                            piece = remaining.Substring(0, nextIndex + 5);
                             
-                            if (saveResult.Length >5)
+                            if (piece.Length >5)
                             {
 
-                                Control[] textBox = panel.Controls.Find(indexname + j, false);
-                                if (textBox.Length > 0)
+                                Control[] targetBoxes = panel.Controls.Find(prefix + j, false);
+                                if (targetBoxes.Length > 0)
                                 {
-                                    textBox[0].Text = saveResult;
+                                    targetBoxes[0].Text = piece;
                                 }
 
                                 // Continues from the start of the next URL. If there are more URLs
                                 // than rows, only the first picNum are used and the message
                                 // reports picNum.
-                                stemp = stemp.Substring(nextIndex + 5);
+                                remaining = remaining.Substring(nextIndex + 5);
                             }
                           
                         }
                         else
                         {
                             //最后一个图片
-                            Control[] textBox = panel.Controls.Find(indexname + j, false);
+                            Control[] targetBoxes = panel.Controls.Find(prefix + j, false);
                             // With no further "http:", the rest of the text becomes this row's
                             // entry, and j is the number of rows filled.
-                            if (textBox.Length > 0)
+                            if (targetBoxes.Length > 0)
                             {
-                                textBox[0].Text = stemp;
+                                targetBoxes[0].Text = remaining;
                             }
                             MessageBox.Show("亲，解析到" + j + "条数据！");
                             return;
