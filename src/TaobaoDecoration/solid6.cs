@@ -646,18 +646,18 @@ namespace TaobaoDecoration
         private void btnView_Click(object sender, EventArgs e)
         {
             this.BuildCode();
-            Preview f;
+            Preview preview;
             // Preview gets a "tmall" hint only for the 990 template, matching the wider markup
             // BuildCode produced.
             if (!this.radioBtnTmall.Checked)
             {
-                f = new Preview(this.generatedHtml);
-                f.ShowDialog();
+                preview = new Preview(this.generatedHtml);
+                preview.ShowDialog();
             }
             else
             {
-                f = new Preview(this.generatedHtml, "tmall");
-                f.ShowDialog();
+                preview = new Preview(this.generatedHtml, "tmall");
+                preview.ShowDialog();
             }
         }
 
@@ -667,20 +667,20 @@ namespace TaobaoDecoration
             // skipped by the length checks.
             for (int i = 1; i <= this.pictureCount; i++)
             {
-                Control[] controlArray = this.panelPic.Controls.Find("textBoxPic" + Convert.ToString(i), false);
-                Control[] controlArray2 = this.panelPic.Controls.Find("textBoxLink" + Convert.ToString(i), false);
-                Control[] controlArray3 = this.panelPic.Controls.Find("textBoxNaviPic" + Convert.ToString(i), false);
-                if (controlArray2.Length > 0)
+                Control[] picBoxes = this.panelPic.Controls.Find("textBoxPic" + Convert.ToString(i), false);
+                Control[] linkBoxes = this.panelPic.Controls.Find("textBoxLink" + Convert.ToString(i), false);
+                Control[] naviPicBoxes = this.panelPic.Controls.Find("textBoxNaviPic" + Convert.ToString(i), false);
+                if (linkBoxes.Length > 0)
                 {
-                    controlArray2[0].Text = "";
+                    linkBoxes[0].Text = "";
                 }
-                if (controlArray.Length > 0)
+                if (picBoxes.Length > 0)
                 {
-                    controlArray[0].Text = "";
+                    picBoxes[0].Text = "";
                 }
-                if (controlArray3.Length > 0)
+                if (naviPicBoxes.Length > 0)
                 {
-                    controlArray3[0].Text = "";
+                    naviPicBoxes[0].Text = "";
                 }
             }
         }
@@ -736,10 +736,10 @@ namespace TaobaoDecoration
         {
             for (int i = 1; i <= this.pictureCount; i++)
             {
-                Control[] controlArray = this.panelPic.Controls.Find("textBoxLink" + Convert.ToString(i), false);
-                if (controlArray.Length > 0)
+                Control[] linkBoxes = this.panelPic.Controls.Find("textBoxLink" + Convert.ToString(i), false);
+                if (linkBoxes.Length > 0)
                 {
-                    controlArray[0].Text = "";
+                    linkBoxes[0].Text = "";
                 }
             }
         }
@@ -748,10 +748,10 @@ namespace TaobaoDecoration
         {
             for (int i = 1; i <= this.pictureCount; i++)
             {
-                Control[] controlArray = this.panelPic.Controls.Find("textBoxNaviPic" + Convert.ToString(i), false);
-                if (controlArray.Length > 0)
+                Control[] naviPicBoxes = this.panelPic.Controls.Find("textBoxNaviPic" + Convert.ToString(i), false);
+                if (naviPicBoxes.Length > 0)
                 {
-                    controlArray[0].Text = "";
+                    naviPicBoxes[0].Text = "";
                 }
             }
         }
@@ -760,10 +760,10 @@ namespace TaobaoDecoration
         {
             for (int i = 1; i <= this.pictureCount; i++)
             {
-                Control[] controlArray = this.panelPic.Controls.Find("textBoxPic" + Convert.ToString(i), false);
-                if (controlArray.Length > 0)
+                Control[] picBoxes = this.panelPic.Controls.Find("textBoxPic" + Convert.ToString(i), false);
+                if (picBoxes.Length > 0)
                 {
-                    controlArray[0].Text = "";
+                    picBoxes[0].Text = "";
                 }
             }
         }
@@ -772,59 +772,59 @@ namespace TaobaoDecoration
         {
             for (int i = 1; i <= this.pictureCount; i++)
             {
-                Control[] controlArray = this.panelPic.Controls.Find("textBoxPic" + Convert.ToString(i), false);
-                Control[] controlArray2 = this.panelPic.Controls.Find("textBoxNaviPic" + Convert.ToString(i), false);
-                if (controlArray.Length > 0)
+                Control[] picBoxes = this.panelPic.Controls.Find("textBoxPic" + Convert.ToString(i), false);
+                Control[] naviPicBoxes = this.panelPic.Controls.Find("textBoxNaviPic" + Convert.ToString(i), false);
+                if (picBoxes.Length > 0)
                 {
                     // The navigation box for the same index receives the picture address, so the
                     // two columns stay aligned row by row.
-                    controlArray2[0].Text = controlArray[0].Text;
+                    naviPicBoxes[0].Text = picBoxes[0].Text;
                 }
             }
         }
 
         private void LoadConfig(string fileName)
         {
-            int num3;
+            int i;
             IniFile ini = new IniFile(fileName);
-            int num = ini.ReadInt("六图立体", "图片数量", 0);
+            int storedCount = ini.ReadInt("六图立体", "图片数量", 0);
             // Settings are applied only when the stored count equals exactly MinPictureCount and
             // MaxPictureCount (both 8). A file without the key reads 0 and leaves every box
             // unchanged.
-            if ((num >= MinPictureCount) && (num <= MaxPictureCount))
+            if ((storedCount >= MinPictureCount) && (storedCount <= MaxPictureCount))
             {
                 // The loop runs to pictureCount (8), but only six rows of boxes exist, so Find
                 // returns empty arrays for 7 and 8 and the length checks skip them.
-                for (num3 = 1; num3 <= this.pictureCount; num3++)
+                for (i = 1; i <= this.pictureCount; i++)
                 {
-                    Control[] controlArray = this.panelPic.Controls.Find("textBoxPic" + Convert.ToString(num3), false);
-                    Control[] controlArray2 = this.panelPic.Controls.Find("textBoxLink" + Convert.ToString(num3), false);
-                    Control[] controlArray3 = this.panelPic.Controls.Find("textBoxNaviPic" + Convert.ToString(num3), false);
-                    string str = "";
-                    if (controlArray.Length > 0)
+                    Control[] picBoxes = this.panelPic.Controls.Find("textBoxPic" + Convert.ToString(i), false);
+                    Control[] linkBoxes = this.panelPic.Controls.Find("textBoxLink" + Convert.ToString(i), false);
+                    Control[] naviPicBoxes = this.panelPic.Controls.Find("textBoxNaviPic" + Convert.ToString(i), false);
+                    string value = "";
+                    if (picBoxes.Length > 0)
                     {
-                        str = ini.ReadValue("六图立体", "pic" + Convert.ToString(num3), "");
+                        value = ini.ReadValue("六图立体", "pic" + Convert.ToString(i), "");
                         // An empty or missing value keeps whatever the box already shows, so a
                         // partial file overlays the current entries instead of clearing them.
-                        if (str != "")
+                        if (value != "")
                         {
-                            controlArray[0].Text = str;
+                            picBoxes[0].Text = value;
                         }
                     }
-                    if (controlArray2.Length > 0)
+                    if (linkBoxes.Length > 0)
                     {
-                        str = ini.ReadValue("六图立体", "link" + Convert.ToString(num3), "");
-                        if (str != "")
+                        value = ini.ReadValue("六图立体", "link" + Convert.ToString(i), "");
+                        if (value != "")
                         {
-                            controlArray2[0].Text = str;
+                            linkBoxes[0].Text = value;
                         }
                     }
-                    if (controlArray3.Length > 0)
+                    if (naviPicBoxes.Length > 0)
                     {
-                        str = ini.ReadValue("六图立体", "NaviPic" + Convert.ToString(num3), "");
-                        if (str != "")
+                        value = ini.ReadValue("六图立体", "NaviPic" + Convert.ToString(i), "");
+                        if (value != "")
                         {
-                            controlArray3[0].Text = str;
+                            naviPicBoxes[0].Text = value;
                         }
                     }
                 }
@@ -839,122 +839,119 @@ namespace TaobaoDecoration
             ini.WriteInt("六图立体", "图片数量", this.pictureCount);
             for (int i = 1; i <= this.pictureCount; i++)
             {
-                Control[] controlArray = this.panelPic.Controls.Find("textBoxPic" + Convert.ToString(i), false);
-                Control[] controlArray2 = this.panelPic.Controls.Find("textBoxLink" + Convert.ToString(i), false);
-                Control[] controlArray3 = this.panelPic.Controls.Find("textBoxNaviPic" + Convert.ToString(i), false);
+                Control[] picBoxes = this.panelPic.Controls.Find("textBoxPic" + Convert.ToString(i), false);
+                Control[] linkBoxes = this.panelPic.Controls.Find("textBoxLink" + Convert.ToString(i), false);
+                Control[] naviPicBoxes = this.panelPic.Controls.Find("textBoxNaviPic" + Convert.ToString(i), false);
                 // Empty boxes are written as empty values, which LoadConfig treats like missing
                 // keys.
-                if (controlArray.Length > 0)
+                if (picBoxes.Length > 0)
                 {
-                    ini.WriteValue("六图立体", "pic" + Convert.ToString(i), controlArray[0].Text);
+                    ini.WriteValue("六图立体", "pic" + Convert.ToString(i), picBoxes[0].Text);
                 }
-                if (controlArray2.Length > 0)
+                if (linkBoxes.Length > 0)
                 {
-                    ini.WriteValue("六图立体", "link" + Convert.ToString(i), controlArray2[0].Text);
+                    ini.WriteValue("六图立体", "link" + Convert.ToString(i), linkBoxes[0].Text);
                 }
-                if (controlArray3.Length > 0)
+                if (naviPicBoxes.Length > 0)
                 {
-                    ini.WriteValue("六图立体", "NaviPic" + Convert.ToString(i), controlArray3[0].Text);
+                    ini.WriteValue("六图立体", "NaviPic" + Convert.ToString(i), naviPicBoxes[0].Text);
                 }
             }
         }
 
         private void BuildNaviHtml()
         {
-            int num;
+            int i;
             this.naviHtml = string.Empty;
-            string str = "617";
+            string columnGap = "617";
             if (this.radioBtnTmall.Checked)
             {
-                str = "657";
+                columnGap = "657";
             }
             // A link of exactly "#" is replaced in the text box itself, so the user sees the shop
             // address afterwards and it is also what gets saved on close.
-            for (num = 1; num <= 6; num++)
+            for (i = 1; i <= 6; i++)
             {
-                Control[] controlArray = this.panelPic.Controls.Find("textBoxLink" + Convert.ToString(num), false);
-                if ((controlArray.Length > 0) && (controlArray[0].Text == "#"))
+                Control[] linkBoxes = this.panelPic.Controls.Find("textBoxLink" + Convert.ToString(i), false);
+                if ((linkBoxes.Length > 0) && (linkBoxes[0].Text == "#"))
                 {
-                    controlArray[0].Text = "http://shop.example";
+                    linkBoxes[0].Text = "http://shop.example";
                 }
             }
             // Each left thumbnail carries a right margin of 617 (or 657 for the 990 template),
             // pushing the next one to the far column: 160 + 617 + 160 = 937, which fits the 938 px
             // strip, and 160 + 657 + 160 = 977 fits 978. Only the first row has the 55 px top
             // margin, so both first-row divs carry it.
-            this.naviHtml = "<div style=\"margin:55px " + str + "px 15px 0px;width:160px;float:left;height:120px;overflow:hidden;\"><a href=\"" + this.textBoxLink1.Text + "\" style=\"width:160px;display:block;height:120px;\" target=\"_blank\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + this.textBoxNaviPic1.Text + "\" style=\"width:160px;height:120px;\"/></a></div><div style=\"margin:55px 0px 15px;width:160px;float:left;height:120px;overflow:hidden;\"><a href=\"" + this.textBoxLink2.Text + "\" style=\"width:160px;display:block;height:120px;\" target=\"_blank\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + this.textBoxNaviPic2.Text + "\" style=\"width:160px;height:120px;\"/></a></div><div style=\"margin:0px " + str + "px 15px 0px;width:160px;float:left;height:120px;overflow:hidden;\"><a href=\"" + this.textBoxLink3.Text + "\" style=\"width:160px;display:block;height:120px;\" target=\"_blank\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + this.textBoxNaviPic3.Text + "\" style=\"width:160px;height:120px;\"/></a></div><div style=\"width:160px;margin-bottom:15px;float:left;height:120px;overflow:hidden;\"><a href=\"" + this.textBoxLink4.Text + "\" style=\"width:160px;display:block;height:120px;\" target=\"_blank\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + this.textBoxNaviPic4.Text + "\" style=\"width:160px;height:120px;\"/></a></div><div style=\"margin:0px " + str + "px 15px 0px;width:160px;float:left;height:120px;overflow:hidden;\"><a href=\"" + this.textBoxLink5.Text + "\" style=\"width:160px;display:block;height:120px;\" target=\"_blank\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + this.textBoxNaviPic5.Text + "\" style=\"width:160px;height:120px;\"/></a></div><div style=\"width:160px;margin-bottom:15px;float:left;height:120px;overflow:hidden;\"><a href=\"" + this.textBoxLink6.Text + "\" style=\"width:160px;display:block;height:120px;\" target=\"_blank\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + this.textBoxNaviPic6.Text + "\" style=\"width:160px;height:120px;\"/></a></div>";
+            this.naviHtml = "<div style=\"margin:55px " + columnGap + "px 15px 0px;width:160px;float:left;height:120px;overflow:hidden;\"><a href=\"" + this.textBoxLink1.Text + "\" style=\"width:160px;display:block;height:120px;\" target=\"_blank\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + this.textBoxNaviPic1.Text + "\" style=\"width:160px;height:120px;\"/></a></div><div style=\"margin:55px 0px 15px;width:160px;float:left;height:120px;overflow:hidden;\"><a href=\"" + this.textBoxLink2.Text + "\" style=\"width:160px;display:block;height:120px;\" target=\"_blank\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + this.textBoxNaviPic2.Text + "\" style=\"width:160px;height:120px;\"/></a></div><div style=\"margin:0px " + columnGap + "px 15px 0px;width:160px;float:left;height:120px;overflow:hidden;\"><a href=\"" + this.textBoxLink3.Text + "\" style=\"width:160px;display:block;height:120px;\" target=\"_blank\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + this.textBoxNaviPic3.Text + "\" style=\"width:160px;height:120px;\"/></a></div><div style=\"width:160px;margin-bottom:15px;float:left;height:120px;overflow:hidden;\"><a href=\"" + this.textBoxLink4.Text + "\" style=\"width:160px;display:block;height:120px;\" target=\"_blank\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + this.textBoxNaviPic4.Text + "\" style=\"width:160px;height:120px;\"/></a></div><div style=\"margin:0px " + columnGap + "px 15px 0px;width:160px;float:left;height:120px;overflow:hidden;\"><a href=\"" + this.textBoxLink5.Text + "\" style=\"width:160px;display:block;height:120px;\" target=\"_blank\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + this.textBoxNaviPic5.Text + "\" style=\"width:160px;height:120px;\"/></a></div><div style=\"width:160px;margin-bottom:15px;float:left;height:120px;overflow:hidden;\"><a href=\"" + this.textBoxLink6.Text + "\" style=\"width:160px;display:block;height:120px;\" target=\"_blank\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + this.textBoxNaviPic6.Text + "\" style=\"width:160px;height:120px;\"/></a></div>";
         }
 
         private void BuildContentHtml()
         {
             this.contentHtml = string.Empty;
-            string str = "570";
+            string pictureWidth = "570";
             if (this.radioBtnTmall.Checked)
             {
-                str = "610";
+                pictureWidth = "610";
             }
             // Index 0 finds no "textBoxPic0", so nothing is emitted for it. Only picture 1
             // starts visible; the Tabs widget reveals the rest in turn.
             for (int i = 0; i <= 6; i++)
             {
-                Control[] controlArray = this.panelPic.Controls.Find("textBoxPic" + Convert.ToString(i), false);
-                Control[] controlArray2 = this.panelPic.Controls.Find("textBoxLink" + Convert.ToString(i), false);
-                string str2 = "display:none;";
+                Control[] picBoxes = this.panelPic.Controls.Find("textBoxPic" + Convert.ToString(i), false);
+                Control[] linkBoxes = this.panelPic.Controls.Find("textBoxLink" + Convert.ToString(i), false);
+                string display = "display:none;";
                 if (i == 1)
                 {
-                    str2 = "display:block;";
+                    display = "display:block;";
                 }
-                if (controlArray.Length > 0)
+                if (picBoxes.Length > 0)
                 {
-                    if ((controlArray2.Length > 0) && (controlArray2[0].Text == "#"))
+                    if ((linkBoxes.Length > 0) && (linkBoxes[0].Text == "#"))
                     {
-                        controlArray2[0].Text = "http://shop.example";
+                        linkBoxes[0].Text = "http://shop.example";
                     }
-                    object obj2 = this.contentHtml;
                     // The content pane uses the main picture column, while the thumbnails in
                     // BuildNaviHtml use the navigation picture column. Both reuse the same link per
                     // index.
                     this.contentHtml = string.Concat(new object[] { 
-                        obj2, "<div style=\"", str2, "\"><a href=\"", controlArray2[0].Text, "\" style=\"width:", str, "px;display:block;height:430px;\" target=\"_blank\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"", controlArray[0].Text, "\" style=\"width:", str, "px;height:430px;\"/></a></div>" });
+                        this.contentHtml, "<div style=\"", display, "\"><a href=\"", linkBoxes[0].Text, "\" style=\"width:", pictureWidth, "px;display:block;height:430px;\" target=\"_blank\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"", picBoxes[0].Text, "\" style=\"width:", pictureWidth, "px;height:430px;\"/></a></div>" });
                 }
             }
         }
 
         private void BuildCode()
         {
-            DateTime now = DateTime.Now;
             // Both class names take their time stamp from separate DateTime.Now reads at
             // one-second precision, so they may differ by a second; the tNav and tCon suffixes
             // keep them distinct either way. Two blocks generated within the same second share
             // names, and the Tabs widget finds its parts by these names.
-            string str = "weltavik-taobao-com" + now.ToString("yyMMddHHmmss") + "tNav";
-            now = DateTime.Now;
-            string str2 = "weltavik-taobao-com" + now.ToString("yyMMddHHmmss") + "tCon";
+            string navClass = "weltavik-taobao-com" + DateTime.Now.ToString("yyMMddHHmmss") + "tNav";
+            string contentClass = "weltavik-taobao-com" + DateTime.Now.ToString("yyMMddHHmmss") + "tCon";
             this.BuildNaviHtml();
             this.BuildContentHtml();
-            string str4 = "";
+            string background = "";
             if (this.checkBoxBackPic.Checked)
             {
-                str4 = "background:url(" + this.textBoxBackPic.Text + ");";
+                background = "background:url(" + this.textBoxBackPic.Text + ");";
             }
             else
             {
-                str4 = "";
+                background = "";
             }
-            string str5 = "950";
-            string str6 = "938";
-            string str7 = "570";
+            string outerWidth = "950";
+            string navWidth = "938";
+            string pictureWidth = "570";
             if (this.radioBtnTmall.Checked)
             {
-                str5 = "990";
-                str6 = "978";
-                str7 = "610";
+                outerWidth = "990";
+                navWidth = "978";
+                pictureWidth = "610";
             }
             // Outer width is 950 or 990 with the background. The nav strip is 12 px narrower (938
             // or 978). The large picture sits 570 or 610 wide, shifted up 430 px and right 192 px
             // so it overlays the space between the two thumbnail columns: 192 + 570 = 762, which
             // stays inside 950.
-            this.generatedHtml = "<div class=\"J_TWidget\" data-widget-config=\"{'png':true,'png_bg':true}\" data-widget-type=\"Compatible\" style=\"width:" + str5 + "px;" + str4 + "height:500px;overflow:hidden;\"> <div class=\"J_TWidget\" data-widget-config=\"{'effect': '" + this.effects[this.comboBoxCartoon.SelectedIndex] + "','easing': '" + this.easings[this.comboBoxEasing.SelectedIndex] + "','duration': " + this.textBoxEasingTime.Text + ",'autoplay': 'true','circular': true,'navCls': '" + str + "','contentCls': '" + str2 + "'}\" data-widget-type=\"Tabs\"><div class=\"" + str + "\" style=\"margin:0px auto;width:" + str6 + "px;\"> " + this.naviHtml + "</div><div class=\"" + str2 + "\" style=\"position:relative;width:" + str7 + "px;height:430px;clear:both;top:-430px;left:192px;\">" + this.contentHtml + "</div></div></div>";
+            this.generatedHtml = "<div class=\"J_TWidget\" data-widget-config=\"{'png':true,'png_bg':true}\" data-widget-type=\"Compatible\" style=\"width:" + outerWidth + "px;" + background + "height:500px;overflow:hidden;\"> <div class=\"J_TWidget\" data-widget-config=\"{'effect': '" + this.effects[this.comboBoxCartoon.SelectedIndex] + "','easing': '" + this.easings[this.comboBoxEasing.SelectedIndex] + "','duration': " + this.textBoxEasingTime.Text + ",'autoplay': 'true','circular': true,'navCls': '" + navClass + "','contentCls': '" + contentClass + "'}\" data-widget-type=\"Tabs\"><div class=\"" + navClass + "\" style=\"margin:0px auto;width:" + navWidth + "px;\"> " + this.naviHtml + "</div><div class=\"" + contentClass + "\" style=\"position:relative;width:" + pictureWidth + "px;height:430px;clear:both;top:-430px;left:192px;\">" + this.contentHtml + "</div></div></div>";
         }
 
         private void radioBtnBaseShop_CheckedChanged(object sender, EventArgs e)
