@@ -830,28 +830,28 @@ namespace TaobaoDecoration
             IniFile ini = new IniFile(path);
             // A file is applied only when its picture count is exactly 8, because MinPicCount and
             // MaxPicCount are equal. A missing count reads as 0, so the whole file is ignored.
-            int num = ini.ReadInt("八图立体", "图片数量", 0);
-            if (num >= MinPicCount && num <= MaxPicCount)
+            int storedCount = ini.ReadInt("八图立体", "图片数量", 0);
+            if (storedCount >= MinPicCount && storedCount <= MaxPicCount)
             {
-                string text = "";
+                string value = "";
                 for (int i = 1; i <= this.picCount; i++)
                 {
-                    Control[] array = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
-                    Control[] array2 = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
-                    Control[] array3 = this.panelPic.Controls.Find("textBoxNaviPic" + i.ToString(), false);
+                    Control[] picBoxes = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+                    Control[] linkBoxes = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+                    Control[] naviPicBoxes = this.panelPic.Controls.Find("textBoxNaviPic" + i.ToString(), false);
                     // An empty or missing value leaves the current box text in place, so a partial
                     // file only overwrites the keys it has.
-                    if (array.Length > 0 && (text = ini.ReadValue("八图立体", "pic" + i.ToString(), "")) != "")
+                    if (picBoxes.Length > 0 && (value = ini.ReadValue("八图立体", "pic" + i.ToString(), "")) != "")
                     {
-                        array[0].Text = text;
+                        picBoxes[0].Text = value;
                     }
-                    if (array2.Length > 0 && (text = ini.ReadValue("八图立体", "link" + i.ToString(), "")) != "")
+                    if (linkBoxes.Length > 0 && (value = ini.ReadValue("八图立体", "link" + i.ToString(), "")) != "")
                     {
-                        array2[0].Text = text;
+                        linkBoxes[0].Text = value;
                     }
-                    if (array3.Length > 0 && (text = ini.ReadValue("八图立体", "NaviPic" + i.ToString(), "")) != "")
+                    if (naviPicBoxes.Length > 0 && (value = ini.ReadValue("八图立体", "NaviPic" + i.ToString(), "")) != "")
                     {
-                        array3[0].Text = text;
+                        naviPicBoxes[0].Text = value;
                     }
                 }
             }
@@ -864,22 +864,22 @@ namespace TaobaoDecoration
             ini.WriteInt("八图立体", "图片数量", this.picCount);
             for (int i = 1; i <= this.picCount; i++)
             {
-                Control[] array = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
-                Control[] array2 = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
-                Control[] array3 = this.panelPic.Controls.Find("textBoxNaviPic" + i.ToString(), false);
+                Control[] picBoxes = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+                Control[] linkBoxes = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+                Control[] naviPicBoxes = this.panelPic.Controls.Find("textBoxNaviPic" + i.ToString(), false);
                 // Empty boxes are written as empty values, which LoadConfig treats like missing
                 // keys.
-                if (array.Length > 0)
+                if (picBoxes.Length > 0)
                 {
-                    ini.WriteValue("八图立体", "pic" + i.ToString(), array[0].Text);
+                    ini.WriteValue("八图立体", "pic" + i.ToString(), picBoxes[0].Text);
                 }
-                if (array2.Length > 0)
+                if (linkBoxes.Length > 0)
                 {
-                    ini.WriteValue("八图立体", "link" + i.ToString(), array2[0].Text);
+                    ini.WriteValue("八图立体", "link" + i.ToString(), linkBoxes[0].Text);
                 }
-                if (array3.Length > 0)
+                if (naviPicBoxes.Length > 0)
                 {
-                    ini.WriteValue("八图立体", "NaviPic" + i.ToString(), array3[0].Text);
+                    ini.WriteValue("八图立体", "NaviPic" + i.ToString(), naviPicBoxes[0].Text);
                 }
             }
         }
@@ -890,29 +890,29 @@ namespace TaobaoDecoration
             // 938px nav width of the 950 template. For the 990 template it is 130 + 717 + 130 =
             // 977px, which fits within 978px. If the margin or the widths change, the second
             // thumbnail wraps onto the next row.
-            string text = "677";
+            string columnGap = "677";
             if (this.radioBtnTmall.Checked)
             {
-                text = "717";
+                columnGap = "717";
             }
             for (int i = 1; i <= 8; i++)
             {
-                Control[] array = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+                Control[] linkBoxes = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
                 // This rewrite of "#" links changes the visible text boxes before any HTML is
                 // built.
-                if (array.Length > 0 && array[0].Text == "#")
+                if (linkBoxes.Length > 0 && linkBoxes[0].Text == "#")
                 {
-                    array[0].Text = "http://shop.example";
+                    linkBoxes[0].Text = "http://shop.example";
                 }
             }
-            this.naviHtml = "<div style=\"margin:20px " + text + "px 15px 0px;width:130px;float:left;height:100px;overflow:hidden;\"><a href=\"" + this.textBoxLink1.Text + "\" style=\"width:130px;display:block;height:100px;\" target=\"_blank\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + this.textBoxNaviPic1.Text + "\" style=\"width:130px;height:100px;\"/></a></div>" + (("<div style=\"margin:20px 0px 15px;width:130px;float:left;height:100px;overflow:hidden;\"><a href=\"" + this.textBoxLink2.Text + "\" style=\"width:130px;display:block;height:100px;\" target=\"_blank\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + this.textBoxNaviPic2.Text + "\" style=\"width:130px;height:100px;\"/></a></div>" + ("<div style=\"margin:0px ") + text + "px 15px 0px;width:130px;float:left;height:100px;overflow:hidden;\"><a href=\"" + this.textBoxLink3.Text + "\" style=\"width:130px;display:block;height:100px;\" target=\"_blank\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + this.textBoxNaviPic3.Text + "\" style=\"width:130px;height:100px;\"/></a></div>") + "<div style=\"width:130px;margin-bottom:15px;float:left;height:100px;overflow:hidden;\"><a href=\"" + this.textBoxLink4.Text + "\" style=\"width:130px;display:block;height:100px;\" target=\"_blank\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + this.textBoxNaviPic4.Text + "\" style=\"width:130px;height:100px;\"/></a></div>" + "<div style=\"margin:0px " + text + "px 15px 0px;width:130px;float:left;height:100px;overflow:hidden;\"><a href=\"" + this.textBoxLink5.Text + "\" style=\"width:130px;display:block;height:100px;\" target=\"_blank\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + this.textBoxNaviPic5.Text + "\" style=\"width:130px;height:100px;\"/></a></div>" + "<div style=\"width:130px;margin-bottom:15px;float:left;height:100px;overflow:hidden;\"><a href=\"" + this.textBoxLink6.Text + "\" style=\"width:130px;display:block;height:100px;\" target=\"_blank\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + this.textBoxNaviPic6.Text + "\" style=\"width:130px;height:100px;\"/></a></div>") + "<div style=\"margin:0px " + text + "px 15px 0px;width:130px;float:left;height:100px;overflow:hidden;\"><a href=\"" + this.textBoxLink7.Text + "\" style=\"width:130px;display:block;height:100px;\" target=\"_blank\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + this.textBoxNaviPic7.Text + "\" style=\"width:130px;height:100px;\"/></a></div>" + "<div style=\"width:130px;margin-bottom:15px;float:left;height:100px;overflow:hidden;\"><a href=\"" + this.textBoxLink8.Text + "\" style=\"width:130px;display:block;height:100px;\" target=\"_blank\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + this.textBoxNaviPic8.Text + "\" style=\"width:130px;height:100px;\"/></a></div>";
+            this.naviHtml = "<div style=\"margin:20px " + columnGap + "px 15px 0px;width:130px;float:left;height:100px;overflow:hidden;\"><a href=\"" + this.textBoxLink1.Text + "\" style=\"width:130px;display:block;height:100px;\" target=\"_blank\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + this.textBoxNaviPic1.Text + "\" style=\"width:130px;height:100px;\"/></a></div>" + (("<div style=\"margin:20px 0px 15px;width:130px;float:left;height:100px;overflow:hidden;\"><a href=\"" + this.textBoxLink2.Text + "\" style=\"width:130px;display:block;height:100px;\" target=\"_blank\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + this.textBoxNaviPic2.Text + "\" style=\"width:130px;height:100px;\"/></a></div>" + ("<div style=\"margin:0px ") + columnGap + "px 15px 0px;width:130px;float:left;height:100px;overflow:hidden;\"><a href=\"" + this.textBoxLink3.Text + "\" style=\"width:130px;display:block;height:100px;\" target=\"_blank\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + this.textBoxNaviPic3.Text + "\" style=\"width:130px;height:100px;\"/></a></div>") + "<div style=\"width:130px;margin-bottom:15px;float:left;height:100px;overflow:hidden;\"><a href=\"" + this.textBoxLink4.Text + "\" style=\"width:130px;display:block;height:100px;\" target=\"_blank\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + this.textBoxNaviPic4.Text + "\" style=\"width:130px;height:100px;\"/></a></div>" + "<div style=\"margin:0px " + columnGap + "px 15px 0px;width:130px;float:left;height:100px;overflow:hidden;\"><a href=\"" + this.textBoxLink5.Text + "\" style=\"width:130px;display:block;height:100px;\" target=\"_blank\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + this.textBoxNaviPic5.Text + "\" style=\"width:130px;height:100px;\"/></a></div>" + "<div style=\"width:130px;margin-bottom:15px;float:left;height:100px;overflow:hidden;\"><a href=\"" + this.textBoxLink6.Text + "\" style=\"width:130px;display:block;height:100px;\" target=\"_blank\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + this.textBoxNaviPic6.Text + "\" style=\"width:130px;height:100px;\"/></a></div>") + "<div style=\"margin:0px " + columnGap + "px 15px 0px;width:130px;float:left;height:100px;overflow:hidden;\"><a href=\"" + this.textBoxLink7.Text + "\" style=\"width:130px;display:block;height:100px;\" target=\"_blank\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + this.textBoxNaviPic7.Text + "\" style=\"width:130px;height:100px;\"/></a></div>" + "<div style=\"width:130px;margin-bottom:15px;float:left;height:100px;overflow:hidden;\"><a href=\"" + this.textBoxLink8.Text + "\" style=\"width:130px;display:block;height:100px;\" target=\"_blank\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + this.textBoxNaviPic8.Text + "\" style=\"width:130px;height:100px;\"/></a></div>";
         }
         private void BuildContentHtml()
         {
-            string text = "610";
+            string pictureWidth = "610";
             if (this.radioBtnTmall.Checked)
             {
-                text = "650";
+                pictureWidth = "650";
             }
             this.contentHtml = string.Empty;
             // A slide is added only when a textBoxPic control exists for that index. A link
@@ -920,32 +920,32 @@ namespace TaobaoDecoration
             // after generating.
             for (int i = 0; i <= this.picCount; i++)
             {
-                Control[] array = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
-                Control[] array2 = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
-                string text2 = "display:none;";
+                Control[] picBoxes = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+                Control[] linkBoxes = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+                string display = "display:none;";
                 if (i == 1)
                 {
-                    text2 = "display:block;";
+                    display = "display:block;";
                 }
-                if (array.Length > 0)
+                if (picBoxes.Length > 0)
                 {
-                    if (array2.Length > 0 && array2[0].Text == "#")
+                    if (linkBoxes.Length > 0 && linkBoxes[0].Text == "#")
                     {
-                        array2[0].Text = "http://shop.example";
+                        linkBoxes[0].Text = "http://shop.example";
                     }
                     this.contentHtml = string.Concat(new string[]
                     {
                         this.contentHtml,
                         "<div style=\"",
-                        text2,
+                        display,
                         "\"><a href=\"",
-                        array2[0].Text,
+                        linkBoxes[0].Text,
                         "\" style=\"width:",
-                        text,
+                        pictureWidth,
                         "px;display:block;height:430px;\" target=\"_blank\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"",
-                        array[0].Text,
+                        picBoxes[0].Text,
                         "\" style=\"width:",
-                        text,
+                        pictureWidth,
                         "px;height:430px;\"/></a></div>"
                     });
                 }
@@ -957,55 +957,55 @@ namespace TaobaoDecoration
             // pasted on one page get separate names. The Tabs widget pairs navCls with contentCls
             // through these names, so each name must match its config entry and its div class
             // exactly.
-            string text = "weltavik-taobao-com" + DateTime.Now.ToString("yyMMddHHmmss") + "tNav";
-            string text2 = "weltavik-taobao-com" + DateTime.Now.ToString("yyMMddHHmmss") + "tCon";
+            string navClass = "weltavik-taobao-com" + DateTime.Now.ToString("yyMMddHHmmss") + "tNav";
+            string contentClass = "weltavik-taobao-com" + DateTime.Now.ToString("yyMMddHHmmss") + "tCon";
             this.BuildNaviHtml();
             this.BuildContentHtml();
-            string text4 = "";
+            string background = "";
             if (this.checkBoxBackPic.Checked)
             {
-                text4 = "background:url(" + this.textBoxBackPic.Text + ");";
+                background = "background:url(" + this.textBoxBackPic.Text + ");";
             }
             else
             {
-                text4 = "";
+                background = "";
             }
             // The outer width, nav width and large-picture width change together with the template
             // radio buttons. The content div is pulled up by top:-450px and moved right by
             // left:172px so it overlays the gap between the thumbnail columns.
-            string text5 = "950";
-            string text6 = "938";
-            string text7 = "610";
+            string outerWidth = "950";
+            string navWidth = "938";
+            string pictureWidth = "610";
             if (this.radioBtnTmall.Checked)
             {
-                text5 = "990";
-                text6 = "978";
-                text7 = "650";
+                outerWidth = "990";
+                navWidth = "978";
+                pictureWidth = "650";
             }
             this.codeHtml = string.Concat(new string[]
             {
                 "<div class=\"J_TWidget\" data-widget-config=\"{'png':true,'png_bg':true}\" data-widget-type=\"Compatible\" style=\"width:",
-                text5,
+                outerWidth,
                 "px;",
-                text4,
+                background,
                 "height:500px;overflow:hidden;\"> <div class=\"J_TWidget\" data-widget-config=\"{'effect': 'fade','easing': '",
                 this.easings[this.comboBoxEasing.SelectedIndex],
                 "','duration': ",
                 this.textBoxEasingTime.Text,
                 ",'autoplay': 'true','circular': true,'navCls': '",
-                text,
+                navClass,
                 "','contentCls': '",
-                text2,
+                contentClass,
                 "'}\" data-widget-type=\"Tabs\"><div class=\"",
-                text,
+                navClass,
                 "\" style=\"margin:0px auto;width:",
-                text6,
+                navWidth,
                 "px;\"> ",
                 this.naviHtml,
                 "</div><div class=\"",
-                text2,
+                contentClass,
                 "\" style=\"position:relative;width:",
-                text7,
+                pictureWidth,
                 "px;height:430px;clear:both;top:-450px;left:172px;\">",
                 this.contentHtml,
                 "</div></div></div>"
@@ -1069,20 +1069,20 @@ namespace TaobaoDecoration
         {
             for (int i = 1; i <= this.picCount; i++)
             {
-                Control[] array = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
-                Control[] array2 = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
-                Control[] array3 = this.panelPic.Controls.Find("textBoxNaviPic" + i.ToString(), false);
-                if (array2.Length > 0)
+                Control[] picBoxes = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+                Control[] linkBoxes = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+                Control[] naviPicBoxes = this.panelPic.Controls.Find("textBoxNaviPic" + i.ToString(), false);
+                if (linkBoxes.Length > 0)
                 {
-                    array2[0].Text = "";
+                    linkBoxes[0].Text = "";
                 }
-                if (array.Length > 0)
+                if (picBoxes.Length > 0)
                 {
-                    array[0].Text = "";
+                    picBoxes[0].Text = "";
                 }
-                if (array3.Length > 0)
+                if (naviPicBoxes.Length > 0)
                 {
-                    array3[0].Text = "";
+                    naviPicBoxes[0].Text = "";
                 }
             }
         }
@@ -1097,10 +1097,10 @@ namespace TaobaoDecoration
         {
             for (int i = 1; i <= this.picCount; i++)
             {
-                Control[] array = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
-                if (array.Length > 0)
+                Control[] picBoxes = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+                if (picBoxes.Length > 0)
                 {
-                    array[0].Text = "";
+                    picBoxes[0].Text = "";
                 }
             }
         }
@@ -1108,10 +1108,10 @@ namespace TaobaoDecoration
         {
             for (int i = 1; i <= this.picCount; i++)
             {
-                Control[] array = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
-                if (array.Length > 0)
+                Control[] linkBoxes = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+                if (linkBoxes.Length > 0)
                 {
-                    array[0].Text = "";
+                    linkBoxes[0].Text = "";
                 }
             }
         }
@@ -1119,10 +1119,10 @@ namespace TaobaoDecoration
         {
             for (int i = 1; i <= this.picCount; i++)
             {
-                Control[] array = this.panelPic.Controls.Find("textBoxNaviPic" + i.ToString(), false);
-                if (array.Length > 0)
+                Control[] naviPicBoxes = this.panelPic.Controls.Find("textBoxNaviPic" + i.ToString(), false);
+                if (naviPicBoxes.Length > 0)
                 {
-                    array[0].Text = "";
+                    naviPicBoxes[0].Text = "";
                 }
             }
         }
@@ -1131,24 +1131,22 @@ namespace TaobaoDecoration
             this.BuildCode();
             if (this.radioBtnTmall.Checked)
             {
-                Preview preview = new Preview(this.codeHtml, "tmall");
-                preview.ShowDialog();
+                new Preview(this.codeHtml, "tmall").ShowDialog();
                 return;
             }
-            Preview preview2 = new Preview(this.codeHtml);
-            preview2.ShowDialog();
+            new Preview(this.codeHtml).ShowDialog();
         }
         private void labelCopyToRight_Click(object sender, EventArgs e)
         {
             for (int i = 1; i <= this.picCount; i++)
             {
-                Control[] array = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
-                Control[] array2 = this.panelPic.Controls.Find("textBoxNaviPic" + i.ToString(), false);
-                if (array.Length > 0)
+                Control[] picBoxes = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+                Control[] naviPicBoxes = this.panelPic.Controls.Find("textBoxNaviPic" + i.ToString(), false);
+                if (picBoxes.Length > 0)
                 {
                     // The copy assumes a textBoxNaviPic box exists for every index that has a
                     // textBoxPic box.
-                    array2[0].Text = array[0].Text;
+                    naviPicBoxes[0].Text = picBoxes[0].Text;
                 }
             }
         }
