@@ -115,22 +115,22 @@ namespace TaobaoDecoration
         private void ini(string fileName)
         {
             IniFile iniFile = new IniFile(fileName);
-            int num = iniFile.ReadInt("VSPlay", "图片数量", 0);
-            if (num >= MinPicNum && num <= MaxPicNum)
+            int storedCount = iniFile.ReadInt("VSPlay", "图片数量", 0);
+            if (storedCount >= MinPicNum && storedCount <= MaxPicNum)
             {
                 // The difference decides whether rows are added or removed. Loading 7 over the
                 // current 5 adds 2 rows, and loading 3 removes 2.
-                int x = num - PicNum;
-                if (x  >= 1)
+                int rowDifference = storedCount - PicNum;
+                if (rowDifference  >= 1)
                 {
-                    addSub(1, num - PicNum);
+                    addSub(1, storedCount - PicNum);
                 }
-                else if ((x = PicNum - num) >= 1)
+                else if ((rowDifference = PicNum - storedCount) >= 1)
                 {
-                    addSub(0, PicNum - num);
+                    addSub(0, PicNum - storedCount);
                 }
                 #region 赋值
-                string s = ""; 
+                string value = ""; 
                 for (int i = 1; i <= PicNum; i++)
                 {  
                     Control[] textBoxPic = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
@@ -140,44 +140,44 @@ namespace TaobaoDecoration
                     Control[] textBoxRLink = panelPic.Controls.Find("textBoxRLink" + i.ToString(), false);
                     if (textBoxPic.Length > 0)
                     {
-                        s = iniFile.ReadValue("VSPlay", "pic" + i.ToString(), "");
+                        value = iniFile.ReadValue("VSPlay", "pic" + i.ToString(), "");
                         // An empty or missing key keeps whatever the box already holds, so a
                         // partial file only overwrites the fields it contains.
-                        if (s != "")
+                        if (value != "")
                         {
-                            textBoxPic[0].Text = s;
+                            textBoxPic[0].Text = value;
                         }
                     }
                     if (textBoxLink.Length > 0)
                     {
-                        s = iniFile.ReadValue("VSPlay", "link" + i.ToString(), "");
-                        if (s != "")
+                        value = iniFile.ReadValue("VSPlay", "link" + i.ToString(), "");
+                        if (value != "")
                         {
-                            textBoxLink[0].Text = s;
+                            textBoxLink[0].Text = value;
                         }
                     }
                     if (textBoxTheme.Length > 0)
                     {
-                        s = iniFile.ReadValue("VSPlay", "theme" + i.ToString(), "");
-                        if (s != "")
+                        value = iniFile.ReadValue("VSPlay", "theme" + i.ToString(), "");
+                        if (value != "")
                         {
-                            textBoxTheme[0].Text = s;
+                            textBoxTheme[0].Text = value;
                         }
                     }
                     if (textBoxRtPic.Length > 0)
                     {
-                        s = iniFile.ReadValue("VSPlay", "rpic" + i.ToString(), "");
-                        if (s != "")
+                        value = iniFile.ReadValue("VSPlay", "rpic" + i.ToString(), "");
+                        if (value != "")
                         {
-                            textBoxRtPic[0].Text = s;
+                            textBoxRtPic[0].Text = value;
                         }
                     }
                     if (textBoxRLink.Length > 0)
                     {
-                        s = iniFile.ReadValue("VSPlay", "rlink" + i.ToString(), "");
-                        if (s != "")
+                        value = iniFile.ReadValue("VSPlay", "rlink" + i.ToString(), "");
+                        if (value != "")
                         {
-                            textBoxRLink[0].Text = s;
+                            textBoxRLink[0].Text = value;
                         }
                     }
                 }
@@ -245,9 +245,9 @@ namespace TaobaoDecoration
         /// by row index, so row i on the left, row i on the right and theme i share one slide
         /// position. The height text is inserted as typed in every place it appears.
         /// </summary>
-        private void methoud1()
+        private void BuildCode()
         {
-            string buildLeft = "", buildTop = "", buildTemp = "";
+            string leftSlides = "", rightSlides = "", themeNav = "";
             for (int i = 1; i <= PicNum; i++)
             {
                 Control[] textBoxRightPic = panelPic.Controls.Find("textBoxRPic" + i.ToString(), false);
@@ -260,28 +260,28 @@ namespace TaobaoDecoration
                     // Each image points at a placeholder and carries the real address in
                     // data-ks-lazyload. The real address is filled in later by
                     // PageHelper.ConvertLazyImages when code is copied, but not for the preview.
-                    buildLeft += " <div><a href=\"" + textBoxLink[0].Text + "\" target=\"_blank\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + textBoxPic[0].Text + "\" width=\"405px\" height=\"" + textBoxHeight.Text + "px\"></a></div> \r\n";
+                    leftSlides += " <div><a href=\"" + textBoxLink[0].Text + "\" target=\"_blank\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + textBoxPic[0].Text + "\" width=\"405px\" height=\"" + textBoxHeight.Text + "px\"></a></div> \r\n";
                 }
                 if (textBoxRightPic.Length > 0 && textBoxRLink.Length > 0)
                 {
-                    buildTop += " <div><a href=\"" + textBoxRLink[0].Text + "\" target=\"_blank\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + textBoxRightPic[0].Text + "\" width=\"405px\" height=\"" + textBoxHeight.Text + "px\"></a></div> \r\n";
+                    rightSlides += " <div><a href=\"" + textBoxRLink[0].Text + "\" target=\"_blank\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + textBoxRightPic[0].Text + "\" width=\"405px\" height=\"" + textBoxHeight.Text + "px\"></a></div> \r\n";
                 }
                 if (textBoxTheme.Length > 0)
                 {
-                    buildTemp += " <div style=\"cursor:pointer;border-bottom:#CCCCCC 1px solid;height:33px; background-color:" + themeBColor + "; \"><a><font color=\"" + themeFColor + "\">" + textBoxTheme[0].Text + "</font></a></div> \r\n";
+                    themeNav += " <div style=\"cursor:pointer;border-bottom:#CCCCCC 1px solid;height:33px; background-color:" + themeBColor + "; \"><a><font color=\"" + themeFColor + "\">" + textBoxTheme[0].Text + "</font></a></div> \r\n";
                 }
             }
             // The border checkbox sets the border width in pixels for the outer box and the middle
             // column: 1 when checked and 0 when unchecked.
-            string cbBorderFlag = "0";
+            string borderWidth = "0";
             if (cbBorder.Checked)
             {
-                cbBorderFlag = "1";
+                borderWidth = "1";
             }
             // The two nested Slide widgets drive the left column (listmain/listnav) and the right
             // column (listmain2/listnav2) from the same theme list, which carries both nav
             // classes, so both sides switch together.
-            getcode = " <div style=\"height:" + textBoxHeight.Text + "px;\"> \r\n <div class=\"J_TWidget\" data-widget-type=\"Tabs\" data-widget-config=\"{&#10; &#13;&#13;'effect': 'fade',&#10; 'circular': true ,&#10; 'navCls':'weltavik-nav',&#10; &#13;&#13;'activeTriggerCls':'weltavik-cls',&#10; 'contentCls':'piaofu'&#10; }\">  \r\n <ul class=\"weltavik-nav\" style=\"display:none;\">  \r\n <li class=\"weltavik-cls\"></li></ul><div class=\"piaofu\">  \r\n <div style=\"z-index:99;background:#FFFFFF;width:950px;height:" + textBoxHeight.Text + "px;\">  \r\n <div class=\"aaa\">  \r\n <table height=\"" + textBoxHeight.Text + "\" cellspacing=\"0\" cellpadding=\"0\" width=\"950\" align=\"left\" border=\"0\"> \r\n <tbody> \r\n <tr>   \r\n <td>  \r\n <div class=\"J_TWidget\" style=\"border-right:#CCCCCC " + cbBorderFlag + "px solid;border-top:#CCCCCC " + cbBorderFlag + "px solid;border-left:#CCCCCC " + cbBorderFlag + "px solid;width:948px;border-bottom:#CCCCCC " + cbBorderFlag + "px solid;height:" + textBoxHeight.Text + "px;\" data-widget-type=\"Slide\" data-widget-config=\"{'effect':'fade','easing':'easeOutStrong','contentCls': 'listmain', 'navCls': 'listnav', 'activeTriggerCls':'selected','duration':'1','autoplay':1,'interval':3}\"> \r\n <div class=\"J_TWidget\" data-widget-type=\"Slide\" data-widget-config=\"{'effect':'fade','easing':'easeOutStrong','contentCls': 'listmain2', 'navCls': 'listnav2', 'activeTriggerCls':'selected','duration':'1','autoplay':1,'interval':3}\"> \r\n <div class=\"slider-promo\" style=\"display:block;float:left;width:405px;height:" + textBoxHeight.Text + "px;\"> \r\n <div class=\"listmain\"> \r\n" + buildLeft + "</div></div> \r\n <div style=\"border-right:#CCCCCC " + cbBorderFlag + "px solid;float:left;border-left:#CCCCCC " + cbBorderFlag + "px solid;width:135px;height:" + textBoxHeight.Text + "px;\"> \r\n <div style=\"width:135px;border-bottom:#CCCCCC 1px solid;height:98px;\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + textBoxUp.Text + "\" width=\"135px\" height=\"98px\"></div> \r\n <div class=\"listnav listnav2\" style=\"font-weight:bold;font-size:14px;color:" + themeFColor + ";line-height:32px;height:199px;text-align:center;\"> \r\n" + buildTemp + "</div> \r\n <div style=\"width:135px;border-top:#CCCCCC 1px solid;height:98px;\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + textBoxDown.Text + "\" width=\"135px\" height=\"98px\"></div> \r\n</div> \r\n <div class=\"slider-promo\" style=\"display:block;float:left;width:405px;height:" + textBoxHeight.Text + "px;\"> \r\n <div class=\"listmain2\"> \r\n" + buildTop + " </div> \r\n </div></div></div></td></tr></tbody></table></div></div></div></div></div> ";
+            getcode = " <div style=\"height:" + textBoxHeight.Text + "px;\"> \r\n <div class=\"J_TWidget\" data-widget-type=\"Tabs\" data-widget-config=\"{&#10; &#13;&#13;'effect': 'fade',&#10; 'circular': true ,&#10; 'navCls':'weltavik-nav',&#10; &#13;&#13;'activeTriggerCls':'weltavik-cls',&#10; 'contentCls':'piaofu'&#10; }\">  \r\n <ul class=\"weltavik-nav\" style=\"display:none;\">  \r\n <li class=\"weltavik-cls\"></li></ul><div class=\"piaofu\">  \r\n <div style=\"z-index:99;background:#FFFFFF;width:950px;height:" + textBoxHeight.Text + "px;\">  \r\n <div class=\"aaa\">  \r\n <table height=\"" + textBoxHeight.Text + "\" cellspacing=\"0\" cellpadding=\"0\" width=\"950\" align=\"left\" border=\"0\"> \r\n <tbody> \r\n <tr>   \r\n <td>  \r\n <div class=\"J_TWidget\" style=\"border-right:#CCCCCC " + borderWidth + "px solid;border-top:#CCCCCC " + borderWidth + "px solid;border-left:#CCCCCC " + borderWidth + "px solid;width:948px;border-bottom:#CCCCCC " + borderWidth + "px solid;height:" + textBoxHeight.Text + "px;\" data-widget-type=\"Slide\" data-widget-config=\"{'effect':'fade','easing':'easeOutStrong','contentCls': 'listmain', 'navCls': 'listnav', 'activeTriggerCls':'selected','duration':'1','autoplay':1,'interval':3}\"> \r\n <div class=\"J_TWidget\" data-widget-type=\"Slide\" data-widget-config=\"{'effect':'fade','easing':'easeOutStrong','contentCls': 'listmain2', 'navCls': 'listnav2', 'activeTriggerCls':'selected','duration':'1','autoplay':1,'interval':3}\"> \r\n <div class=\"slider-promo\" style=\"display:block;float:left;width:405px;height:" + textBoxHeight.Text + "px;\"> \r\n <div class=\"listmain\"> \r\n" + leftSlides + "</div></div> \r\n <div style=\"border-right:#CCCCCC " + borderWidth + "px solid;float:left;border-left:#CCCCCC " + borderWidth + "px solid;width:135px;height:" + textBoxHeight.Text + "px;\"> \r\n <div style=\"width:135px;border-bottom:#CCCCCC 1px solid;height:98px;\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + textBoxUp.Text + "\" width=\"135px\" height=\"98px\"></div> \r\n <div class=\"listnav listnav2\" style=\"font-weight:bold;font-size:14px;color:" + themeFColor + ";line-height:32px;height:199px;text-align:center;\"> \r\n" + themeNav + "</div> \r\n <div style=\"width:135px;border-top:#CCCCCC 1px solid;height:98px;\"><img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" data-ks-lazyload=\"" + textBoxDown.Text + "\" width=\"135px\" height=\"98px\"></div> \r\n</div> \r\n <div class=\"slider-promo\" style=\"display:block;float:left;width:405px;height:" + textBoxHeight.Text + "px;\"> \r\n <div class=\"listmain2\"> \r\n" + rightSlides + " </div> \r\n </div></div></div></td></tr></tbody></table></div></div></div></div></div> ";
 
         }
 
@@ -317,7 +317,7 @@ namespace TaobaoDecoration
             else
             {
 
-                methoud1();
+                BuildCode();
 
 
                 PageHelper code = new PageHelper();
@@ -440,10 +440,10 @@ namespace TaobaoDecoration
         {
             for (int i = 1; i <= PicNum; i++)
             {
-                Control[] textBoxPic4 = panelPic.Controls.Find("textBoxRPic" + i.ToString(), false);
-                if (textBoxPic4.Length > 0)
+                Control[] textBoxRPic = panelPic.Controls.Find("textBoxRPic" + i.ToString(), false);
+                if (textBoxRPic.Length > 0)
                 {
-                    textBoxPic4[0].Text = "";
+                    textBoxRPic[0].Text = "";
                 }
             }
         }
@@ -451,21 +451,21 @@ namespace TaobaoDecoration
 
 
         /// <summary>
-        /// Adds (flag 1) or removes (any other flag) i rows at the end of the picture list and
+        /// Adds (mode 1) or removes (any other mode) count rows at the end of the picture list and
         /// keeps PicNum and textBoxPicNum in step. Every row is a set of controls named with the
         /// row number as suffix, because all other methods locate row fields by name through
         /// panelPic.Controls.Find. A count below 1 changes nothing.
         /// </summary>
-        private void addSub(int flag,int i)
+        private void addSub(int mode,int count)
         {
-            if (i < 1)
+            if (count < 1)
             {
                 return;
             }
            
-            if (flag == 1)//add
+            if (mode == 1)//add
             {
-                for (int j = 0; j < i; j++)
+                for (int j = 0; j < count; j++)
                 {
                     textBoxPicNum.Text = (++PicNum).ToString();
                     TextBox textBoxPic = new TextBox();
@@ -505,7 +505,7 @@ namespace TaobaoDecoration
                 }
             }else{
                 // del
-                for (int j = 0; j < i; j++)
+                for (int j = 0; j < count; j++)
                 {
                         foreach (Control c in panelPic.Controls)
                         {
@@ -588,11 +588,10 @@ namespace TaobaoDecoration
 
         private void btnView_Click(object sender, EventArgs e)
         {
-            // The preview shows getcode exactly as methoud1 builds it, without the lazy-image
+            // The preview shows getcode exactly as BuildCode builds it, without the lazy-image
             // conversion or shop wrapping done on copy.
-            methoud1();
-            Preview pv = new Preview(getcode);
-            pv.ShowDialog();
+            BuildCode();
+            new Preview(getcode).ShowDialog();
 
         }
     }
