@@ -76,12 +76,12 @@ namespace TaobaoDecoration
 
         string fontColor= "#ffffff";
 
-        string dialCorlor= "#FF278D";
+        string dialColor= "#FF278D";
 
 
-        string priceCorlor = "#cf3035";
+        string priceColor = "#cf3035";
 
-        string titleCorlor = "#111111";
+        string titleColor = "#111111";
 
         int picCount = 5;
 
@@ -95,8 +95,8 @@ namespace TaobaoDecoration
 
             // The colour swatches start with the field defaults. They are not read from the
             // settings file.
-            panelPriceColor.BackColor = System.Drawing.ColorTranslator.FromHtml(priceCorlor);
-            panelTitleColor.BackColor = System.Drawing.ColorTranslator.FromHtml(titleCorlor);
+            panelPriceColor.BackColor = System.Drawing.ColorTranslator.FromHtml(priceColor);
+            panelTitleColor.BackColor = System.Drawing.ColorTranslator.FromHtml(titleColor);
             panelFontColor.BackColor = System.Drawing.ColorTranslator.FromHtml(fontColor);
         }
 
@@ -109,16 +109,16 @@ namespace TaobaoDecoration
             IniFile ini = new IniFile(iniFilePath);
 
             //取图片数量
-            int piccount = ini.ReadInt("红色手风琴", "图片数量", 0);//数据读取
+            int storedCount = ini.ReadInt("红色手风琴", "图片数量", 0);//数据读取
             // Saved entries load only when the stored count is exactly PIC_COUNT. A missing key
             // reads as 0, so the designer defaults stay in place.
-            if (piccount < PIC_COUNT || piccount > PIC_COUNT) { return; }
+            if (storedCount < PIC_COUNT || storedCount > PIC_COUNT) { return; }
             Control[] picCon;
             Control[] linkCon;
             Control[] themeCon;
             Control[] titleCon;
             Control[] priceCon;
-            string ivalue = "";
+            string value = "";
             // Find(..., false) searches only the direct children of panelPic. The text boxes must
             // stay in that panel, and their names must keep the numeric suffix 1..picCount.
             for (int i = 1; i <= picCount; i++)//图片数量
@@ -130,30 +130,30 @@ namespace TaobaoDecoration
                 priceCon = panelPic.Controls.Find("textBoxPrice" + i, false);
                 if (picCon.Length > 0)
                 {
-                    ivalue = ini.ReadValue("红色手风琴", "pic" + i, "");
+                    value = ini.ReadValue("红色手风琴", "pic" + i, "");
                     // An empty stored value leaves the designer default in the box instead of
                     // blanking it.
-                    if (ivalue != "") { picCon[0].Text = ivalue; }
+                    if (value != "") { picCon[0].Text = value; }
                 }
                 if (linkCon.Length > 0)
                 {
-                    ivalue = ini.ReadValue("红色手风琴", "link" + i, "");
-                    if (ivalue != "") { linkCon[0].Text = ivalue; }
+                    value = ini.ReadValue("红色手风琴", "link" + i, "");
+                    if (value != "") { linkCon[0].Text = value; }
                 }
                 if (themeCon.Length > 0)
                 {
-                    ivalue = ini.ReadValue("红色手风琴", "Theme" + i, "");
-                    if (ivalue != "") { themeCon[0].Text = ivalue; }
+                    value = ini.ReadValue("红色手风琴", "Theme" + i, "");
+                    if (value != "") { themeCon[0].Text = value; }
                 }
                 if (titleCon.Length > 0)
                 {
-                    ivalue = ini.ReadValue("红色手风琴", "Title" + i, "");
-                    if (ivalue != "") { titleCon[0].Text = ivalue; }
+                    value = ini.ReadValue("红色手风琴", "Title" + i, "");
+                    if (value != "") { titleCon[0].Text = value; }
                 }
                 if (priceCon.Length > 0)
                 {
-                    ivalue = ini.ReadValue("红色手风琴", "Price" + i, "");
-                    if (ivalue != "") { priceCon[0].Text = ivalue; }
+                    value = ini.ReadValue("红色手风琴", "Price" + i, "");
+                    if (value != "") { priceCon[0].Text = value; }
                 }
             }
         }
@@ -161,7 +161,7 @@ namespace TaobaoDecoration
         /// <summary>
         /// 存数据
         /// </summary>
-        private void UpFile()
+        private void SaveConfig()
         {
             string iniFilePath = System.IO.Directory.GetCurrentDirectory() + "\\weltavik.ini";
             IniFile ini = new IniFile(iniFilePath);//文件路径
@@ -239,12 +239,12 @@ namespace TaobaoDecoration
                 {
                     // User text is concatenated into the HTML as typed. A quote in a link or
                     // picture address ends the attribute early.
-                    redCss += @"<DIV class=""biaoti " + activeClass + @"""><DIV class=ks-icon><TABLE height=30 cellSpacing=0 cellPadding=0 width=180 align=center><TBODY><TR><TD align=middle width=60>TOP" + i + @"</TD><TD><font color=""#CF3035"">" + themeCon[0].Text  + @"</font></TD></TR></TBODY></TABLE></DIV></DIV></TD></TR></TBODY></TABLE><DIV class=neirong style=""display: " + display + @"""><TABLE height=25 cellSpacing=0 cellPadding=0 width=190><TBODY><TR> <TD background=http://img04.taobaocdn.com/imgextra/i4/T2V6RBXa0XXXXXXXXX-31125926.gif></TD></TR></TBODY></TABLE><TABLE style=""BORDER-RIGHT: #9d080d 1px double; BORDER-LEFT: #9d080d 1px double"" cellSpacing=0 cellPadding=0 width=190><TBODY><TR><TD align=middle><TABLE cellSpacing=0 cellPadding=0 width=170 border=0><TBODY><TR><TD vAlign=center align=middle width=170 height=170><DIV class=n056-tu align=center><A href=""" + linkCon[0].Text + @""" target=_blank><img height=160 src=""" + picCon[0].Text + @""" width=160></A></DIV></TD></TR><TR><TD vAlign=top height=50><P style=""PADDING-LEFT: 10px; FONT-SIZE: 12px; MARGIN-BOTTOM: 5px; COLOR: #666666; LINE-HEIGHT: 16px""><span style=""font-weight: 700; color: " + titleCorlor + @""">" + titleCon[0].Text  + @"</font><br>一口价￥</span><span style=""font-weight: bold; COLOR: " + priceCorlor + @""">" + priceCon[0].Text + @"</span><span style=""font-weight: bold; COLOR: #cf3035"">元</span></P></TD></TR></TBODY></TABLE></TD></TR></TBODY></TABLE>" + elseInfo + @"<TABLE height=" + tableHight + @" cellSpacing=0 cellPadding=0 width=190><TBODY><TR><TD background=" + bgiPic + "> \r\n";
+                    redCss += @"<DIV class=""biaoti " + activeClass + @"""><DIV class=ks-icon><TABLE height=30 cellSpacing=0 cellPadding=0 width=180 align=center><TBODY><TR><TD align=middle width=60>TOP" + i + @"</TD><TD><font color=""#CF3035"">" + themeCon[0].Text  + @"</font></TD></TR></TBODY></TABLE></DIV></DIV></TD></TR></TBODY></TABLE><DIV class=neirong style=""display: " + display + @"""><TABLE height=25 cellSpacing=0 cellPadding=0 width=190><TBODY><TR> <TD background=http://img04.taobaocdn.com/imgextra/i4/T2V6RBXa0XXXXXXXXX-31125926.gif></TD></TR></TBODY></TABLE><TABLE style=""BORDER-RIGHT: #9d080d 1px double; BORDER-LEFT: #9d080d 1px double"" cellSpacing=0 cellPadding=0 width=190><TBODY><TR><TD align=middle><TABLE cellSpacing=0 cellPadding=0 width=170 border=0><TBODY><TR><TD vAlign=center align=middle width=170 height=170><DIV class=n056-tu align=center><A href=""" + linkCon[0].Text + @""" target=_blank><img height=160 src=""" + picCon[0].Text + @""" width=160></A></DIV></TD></TR><TR><TD vAlign=top height=50><P style=""PADDING-LEFT: 10px; FONT-SIZE: 12px; MARGIN-BOTTOM: 5px; COLOR: #666666; LINE-HEIGHT: 16px""><span style=""font-weight: 700; color: " + titleColor + @""">" + titleCon[0].Text  + @"</font><br>一口价￥</span><span style=""font-weight: bold; COLOR: " + priceColor + @""">" + priceCon[0].Text + @"</span><span style=""font-weight: bold; COLOR: #cf3035"">元</span></P></TD></TR></TBODY></TABLE></TD></TR></TBODY></TABLE>" + elseInfo + @"<TABLE height=" + tableHight + @" cellSpacing=0 cellPadding=0 width=190><TBODY><TR><TD background=" + bgiPic + "> \r\n";
                 }
             }
         }
         //提前设定的CSS
-        private void setCss()
+        private void BuildCode()
         {
             guding();
             // guding must run before this assignment, because redCss is spliced into the innermost
@@ -275,11 +275,11 @@ data-widget-type=""Accordion"">
             { DialogResult dr = MessageBox.Show("试用时间已到，注册后可永久使用!", "提示:", MessageBoxButtons.YesNo); if (dr == DialogResult.Yes) { RegisterForm so = new RegisterForm(); so.ShowDialog(); } return; }
 
 
-            setCss();
-            PageHelper cry = new PageHelper();
+            BuildCode();
+            PageHelper pageHelper = new PageHelper();
             // Lazy-image conversion is applied only to the copied code. The preview at btnView
-            // receives the code as built by setCss.
-            code = cry.ConvertLazyImages(code);
+            // receives the code as built by BuildCode.
+            code = pageHelper.ConvertLazyImages(code);
             try
             {
                 // Clipboard.SetText throws when the clipboard is held by another process. Any such
@@ -293,7 +293,7 @@ data-widget-type=""Accordion"">
 
         /// <summary>
         /// This clears all five fields of every row but not the slogan or colours. The cleared
-        /// state is what UpFile sees on close.
+        /// state is what SaveConfig sees on close.
         /// </summary>
         private void buttonClear_Click(object sender, EventArgs e)
         {
@@ -319,7 +319,7 @@ data-widget-type=""Accordion"">
         /// </summary>
         private void redAccordion_FormClosing(object sender, FormClosingEventArgs e)
         {
-            UpFile();
+            SaveConfig();
             // Setting DialogResult lets a caller using ShowDialog see OK however the window was
             // closed.
             DialogResult = DialogResult.OK;
@@ -345,20 +345,19 @@ data-widget-type=""Accordion"">
         {
             for (int i = 1; i <= picCount; ++i) //循环写数据  //图片数量
             {
-                Control[] picCon = panelPic.Controls.Find("textBoxLink" + i, false);
-                if (picCon.Length > 0) picCon[0].Text = "";
+                Control[] linkCon = panelPic.Controls.Find("textBoxLink" + i, false);
+                if (linkCon.Length > 0) linkCon[0].Text = "";
             }
         }
 
         /// <summary>
-        /// setCss rebuilds code from the current boxes each time, so the preview always reflects
+        /// BuildCode rebuilds code from the current boxes each time, so the preview always reflects
         /// the latest edits and colours.
         /// </summary>
         private void btnView_Click(object sender, EventArgs e)
         {
-            setCss();
-            Preview p = new Preview(code);
-            p.ShowDialog();
+            BuildCode();
+            new Preview(code).ShowDialog();
         }
 
         private void panelPriceColor_MouseClick(object sender, MouseEventArgs e)
@@ -369,7 +368,7 @@ data-widget-type=""Accordion"">
                 System.Drawing.Color selectColor = colorDialog.Color;
                 // ToHtml may return a colour name such as "Red" instead of a #rrggbb value. HTML
                 // accepts both in the color attributes used.
-                priceCorlor = ColorTranslator.ToHtml(selectColor);
+                priceColor = ColorTranslator.ToHtml(selectColor);
                 panelPriceColor.BackColor = selectColor;
             }
         }
@@ -380,7 +379,7 @@ data-widget-type=""Accordion"">
             if (colorDialog.ShowDialog() == DialogResult.OK)
             {
                 System.Drawing.Color selectColor = colorDialog.Color;
-                titleCorlor = ColorTranslator.ToHtml(selectColor);
+                titleColor = ColorTranslator.ToHtml(selectColor);
                 panelTitleColor.BackColor = selectColor;
             }
         }
