@@ -68,13 +68,13 @@ namespace TaobaoDecoration
 /*12*/            "easeBoth",
 /*13*/            "easeNone"
                  };
-		private string face_text_main="";
-		private string face_text_main2="";
+		private string slidesHtml="";
+		private string dotsHtml="";
 		private string width_screen="";
 		private string height_screen="";
 		private string face_text="";
-		private string unique_code="";
-		private string unique_code2="";
+		private string contentClass="";
+		private string navClass="";
 		//程序运行路径
 		private string appPath=Directory.GetCurrentDirectory()+"\\weltavik.ini";
 		/// <summary>
@@ -161,7 +161,7 @@ namespace TaobaoDecoration
 			// unregistered warning hidden.
 			if (new LicenseChecker().RegistrationStatus() != "false")
 			{
-                Analyze(appPath);
+                LoadConfig(appPath);
                 toolStripSaveFlag.Visible = false;
 			}
             // For this channel the Tmall output option is hidden, which leaves the C-shop and
@@ -909,105 +909,105 @@ namespace TaobaoDecoration
 
         #region INI
         //导入配置文件
-		private void Analyze(string inpath)
+		private void LoadConfig(string path)
         {
-            IniFile lyrics = new IniFile(inpath);
+            IniFile iniFile = new IniFile(path);
 
               // A count of 0, meaning the key is absent, or any count outside 2..6 skips all the
               // row data, and only width and height are read.
-              int pic_num= lyrics.ReadInt("DotScreen", "图片数量", 0);
-              if (pic_num >= 2 && pic_num <= 6)
+              int storedCount= iniFile.ReadInt("DotScreen", "图片数量", 0);
+              if (storedCount >= MiniPicNum && storedCount <= MaxPicNum)
               {
                   // The rows are first brought to the file's count so that keys pic1..picN each
                   // have a text box to land in.
-                  if (pic_num - PicNum >= 1)
+                  if (storedCount - PicNum >= 1)
                   {                      
-                      addTextBox(1, pic_num - PicNum);
+                      addTextBox(1, storedCount - PicNum);
                   }
-                  else if (PicNum - pic_num >= 1)
+                  else if (PicNum - storedCount >= 1)
                   {
-                      addTextBox(0, PicNum - pic_num);
+                      addTextBox(0, PicNum - storedCount);
                   }
                   string value = "";
 
                   for (int i = 1; i <= PicNum; i++)
                   {
-                      Control[] picindex = panelPic.Controls.Find("textBoxPic" + i.ToString(),false);
-                      Control[] linkindex = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
-                      Control[] mouseindex = panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
+                      Control[] picBoxes = panelPic.Controls.Find("textBoxPic" + i.ToString(),false);
+                      Control[] linkBoxes = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+                      Control[] mouseBoxes = panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
 
-                      if (picindex.Length > 0)
+                      if (picBoxes.Length > 0)
                       {
                           // An empty or missing value keeps the box's current text instead of
                           // clearing it.
-                          value = lyrics.ReadValue("DotScreen", "pic" + i.ToString(),"");
+                          value = iniFile.ReadValue("DotScreen", "pic" + i.ToString(),"");
                           if (value != "")
                           {
-                              picindex[0].Text = value;
+                              picBoxes[0].Text = value;
                               
                           }
                       }
-                      if (linkindex.Length > 0)
+                      if (linkBoxes.Length > 0)
                       {
-                          value = lyrics.ReadValue("DotScreen", "link" + i.ToString(), "");
+                          value = iniFile.ReadValue("DotScreen", "link" + i.ToString(), "");
                           if (value != "")
                           {
-                              linkindex[0].Text = value;
+                              linkBoxes[0].Text = value;
                           }
                       }
-                      if (mouseindex.Length > 0)
+                      if (mouseBoxes.Length > 0)
                       {
-                          value = lyrics.ReadValue("DotScreen", "mouse" + i.ToString(), "");
+                          value = iniFile.ReadValue("DotScreen", "mouse" + i.ToString(), "");
                           if (value != "")
                           {
-                              mouseindex[0].Text = value;
+                              mouseBoxes[0].Text = value;
                           }
                       }
                   }
               }
-            int width = 0;
+            int size = 0;
             // A value of 0 means absent, so width and height stay as they are. The same variable
             // is reused for height.
-            if((width=lyrics.ReadInt("DotScreen", "Width", 0))!=0)
+            if((size=iniFile.ReadInt("DotScreen", "Width", 0))!=0)
             {
-                textBoxWidth.Text = width.ToString();
+                textBoxWidth.Text = size.ToString();
             }
-            if((width=lyrics.ReadInt("DotScreen", "Height", 0))!=0)
+            if((size=iniFile.ReadInt("DotScreen", "Height", 0))!=0)
             {
-                textBoxHeight.Text = width.ToString();
+                textBoxHeight.Text = size.ToString();
             }
 
         }
         //导出配置文件
-        private void ini_import(string outpath)
+        private void SaveConfig(string path)
         {
 
            // The same writer serves both manual export and the autosave on close.
-           IniFile initIniFile = new IniFile(outpath);
-           initIniFile.WriteInt("DotScreen", "图片数量", PicNum);
+           IniFile iniFile = new IniFile(path);
+           iniFile.WriteInt("DotScreen", "图片数量", PicNum);
            // A non-numeric width or height is not written, and the rows are still written.
            int size;
            if (int.TryParse(textBoxWidth.Text, out size))
-               initIniFile.WriteInt("DotScreen", "Width", size);
+               iniFile.WriteInt("DotScreen", "Width", size);
            if (int.TryParse(textBoxHeight.Text, out size))
-               initIniFile.WriteInt("DotScreen", "Height", size);
+               iniFile.WriteInt("DotScreen", "Height", size);
             for (int i = 1; i <= PicNum; i++)
             {
-                Control[] picindex = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
-                Control[] linkindex = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
-               Control[] mouseindex = panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
-                if (picindex.Length > 0)
+                Control[] picBoxes = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+                Control[] linkBoxes = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+               Control[] mouseBoxes = panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
+                if (picBoxes.Length > 0)
                 {
                     // Empty fields are written empty, so a cleared field does not come back.
-                    initIniFile.WriteValue("DotScreen", "pic"+i.ToString(),picindex[0].Text);
+                    iniFile.WriteValue("DotScreen", "pic"+i.ToString(),picBoxes[0].Text);
                 }
-                if (linkindex.Length > 0)
+                if (linkBoxes.Length > 0)
                 {
-                    initIniFile.WriteValue("DotScreen", "link" + i.ToString(), linkindex[0].Text);
+                    iniFile.WriteValue("DotScreen", "link" + i.ToString(), linkBoxes[0].Text);
                 }
-                if (mouseindex.Length > 0)
+                if (mouseBoxes.Length > 0)
                 {
-                    initIniFile.WriteValue("DotScreen", "mouse" + i.ToString(), mouseindex[0].Text);
+                    iniFile.WriteValue("DotScreen", "mouse" + i.ToString(), mouseBoxes[0].Text);
                 }
 
             }
@@ -1033,20 +1033,18 @@ namespace TaobaoDecoration
         //导入
         private void toolStripInport_Click(object sender, EventArgs e)
         {
-            string Path;
-            using (OpenFileDialog MyFileDialog = new OpenFileDialog())
+            using (OpenFileDialog dialog = new OpenFileDialog())
             {
-                MyFileDialog.Title = "选择INI配置文件(淘宝装修助手http://shop.example)";
-                MyFileDialog.InitialDirectory = @"";
-                MyFileDialog.Filter = "INI Document(*.INI)|*.INI|Text Document(*.txt)|*.txt|All Files|*.*";
-                MyFileDialog.FilterIndex = 1;
+                dialog.Title = "选择INI配置文件(淘宝装修助手http://shop.example)";
+                dialog.InitialDirectory = @"";
+                dialog.Filter = "INI Document(*.INI)|*.INI|Text Document(*.txt)|*.txt|All Files|*.*";
+                dialog.FilterIndex = 1;
 
-                if (MyFileDialog.ShowDialog() == DialogResult.OK)
+                if (dialog.ShowDialog() == DialogResult.OK)
                 {
-                    Path = MyFileDialog.FileName;
-                    // Analyze changes the row count and the fields in place, and the count is kept
+                    // LoadConfig changes the row count and the fields in place, and the count is kept
                     // only when it lies within 2..6.
-                    Analyze(Path);
+                    LoadConfig(dialog.FileName);
                     MessageBox.Show("导入完成！");
                 }
             }
@@ -1085,7 +1083,7 @@ namespace TaobaoDecoration
                 return;
 
             string Path = MyFileDialog.FileName;
-            ini_import(Path);
+            SaveConfig(Path);
         }
         #endregion
 
@@ -1094,32 +1092,32 @@ namespace TaobaoDecoration
 
 		#region 基础处理
         //数值检查
-        private void data_check()
+        private void BuildSlides()
         {
             // The string is rebuilt from scratch on every call, so rows removed since the last
             // call do not linger.
-            face_text_main = "";
+            slidesHtml = "";
             for (int i = 1; i <= PicNum; i++)
             {
-                Control[] tempPic,temp1Link,temp1Mouse;
+                Control[] picBoxes,linkBoxes,mouseBoxes;
                  
                 //图片来源
-                tempPic = panelPic.Controls.Find("textBoxPic" + i.ToString(),false);
-                temp1Link = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
-                temp1Mouse = panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
-                string stitle = "";
+                picBoxes = panelPic.Controls.Find("textBoxPic" + i.ToString(),false);
+                linkBoxes = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+                mouseBoxes = panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
+                string titleAttribute = "";
                 // A title attribute is emitted only when the hover text is non-empty.
-                if (temp1Mouse[0].Text != "")
+                if (mouseBoxes[0].Text != "")
                 {
-                    stitle = "title = \" " + temp1Mouse[0].Text + "\"";
+                    titleAttribute = "title = \" " + mouseBoxes[0].Text + "\"";
                 }
                 // A row with an empty picture address produces no slide at all.
-                if (tempPic.Length>0 &&temp1Link.Length >0 && tempPic[0].Text !="")
+                if (picBoxes.Length>0 &&linkBoxes.Length >0 && picBoxes[0].Text !="")
                 {
                     // Each slide uses a placeholder image and puts the real address in
                     // data-ks-lazyload. The link gets its target from comboBoxNewWin.
-                    face_text_main = face_text_main + " <li style=\"width:" + textBoxWidth.Text + "px;height:" + textBoxHeight.Text + "px;\"><span><span><span><a " + stitle + " href=\" " + temp1Link[0].Text + " \" target=\""
-                    + target[comboBoxNewWin.SelectedIndex] + "\">   <img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" border=\"0\" data-ks-lazyload=\" " + tempPic[0].Text
+                    slidesHtml = slidesHtml + " <li style=\"width:" + textBoxWidth.Text + "px;height:" + textBoxHeight.Text + "px;\"><span><span><span><a " + titleAttribute + " href=\" " + linkBoxes[0].Text + " \" target=\""
+                    + target[comboBoxNewWin.SelectedIndex] + "\">   <img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" border=\"0\" data-ks-lazyload=\" " + picBoxes[0].Text
                     + "\"  width=\"" + textBoxWidth.Text + "px\" height=\"" + textBoxHeight.Text
                     + "px\" ></a></span></span></span></li>  ";
 
@@ -1127,16 +1125,16 @@ namespace TaobaoDecoration
             }
         }
         //更改最下面的按钮区域
-        private void data2_get()
+        private void BuildDots()
         {
-            face_text_main2 = "";
+            dotsHtml = "";
             for (int i = 1; i <= PicNum; i++)
             {
                 // The first dot carries class "hidden", which the config names as
                 // activeTriggerCls, and it has no left margin.
                 if (i == 1)
                 {
-                    face_text_main2 += " <li class=\"hidden\" style=\"display:inline;float:left;cursor:pointer;\">"
+                    dotsHtml += " <li class=\"hidden\" style=\"display:inline;float:left;cursor:pointer;\">"
                         + "   <div style=\"background:url(http://img.example/dot-sprite.png) no-repeat 0px -11px;width:11px;height:11px;\">" +
                         "<span><span><span></span></span></span>"
                         + "</div></li> ";
@@ -1145,7 +1143,7 @@ namespace TaobaoDecoration
                 {
                     // Each later dot shifts the sprite 26px further left and adds a 15px margin.
                     // For example, dot 2 uses -26px and dot 3 uses -52px.
-                    face_text_main2 = face_text_main2 + " <li style=\"display:inline;float:left;margin-left:15px;cursor:pointer;\">"
+                    dotsHtml = dotsHtml + " <li style=\"display:inline;float:left;margin-left:15px;cursor:pointer;\">"
                         + "   <div style=\"background:url(http://img.example/dot-sprite.png) no-repeat " + (-26 * (i - 1)).ToString() + "px -11px;width:11px;height:11px;\">" +
                         "<span><span><span></span></span></span>"
                         + "</div></li>  ";
@@ -1153,23 +1151,23 @@ namespace TaobaoDecoration
             }
         }
         //中心代码
-        private String getString()
+        private String BuildCode()
         {
             // Both helpers must run first because their fields are spliced into the result. Width
             // 880 gives width_screen (950-880)/2 = 35. The dot bar width is 26*PicNum-8, so 3
             // pictures give 70px. The class names carry a timestamp to the second, so two codes
             // generated within one second share the same names. A non-numeric width leaves
             // width_screen empty.
-            data_check();
-            data2_get();
+            BuildSlides();
+            BuildDots();
             //footer-more-trigger  --亮点默认类
             //1.计算出效果图片的位置： 显示880
             int widthValue;
             width_screen = int.TryParse(textBoxWidth.Text, out widthValue) ? (950 - widthValue) / 2 + "" : "";
             //2.生成于页面不重合的区域
-            unique_code = "carousel" + DateTime.Now.ToString("yyyyMMddHHmmss")+"content";
+            contentClass = "carousel" + DateTime.Now.ToString("yyyyMMddHHmmss")+"content";
             //3.按钮不重合
-            this.unique_code2 = "carouseltincal-taobao-com-" + DateTime.Now.ToString("yyMMddHHmmss")+"trigger";
+            this.navClass = "carouseltincal-taobao-com-" + DateTime.Now.ToString("yyMMddHHmmss")+"trigger";
             //4.备选数据
             string autoPlay="true";
             // The value goes into the widget config as a bare true or false literal, not as a
@@ -1180,29 +1178,27 @@ namespace TaobaoDecoration
             }
           
             //5.获取备选数据
-            string _canChoosePosation = "footer-more-trigger";
+            string navExtraClass = "footer-more-trigger";
             //C店采用天猫布局
             if (this.radioBtnTmall.Checked)
             {
                 // The Tmall option swaps the dot bar's extra class. The C-shop and base-shop
                 // options keep footer-more-trigger.
-                _canChoosePosation = "sn-simple-logo";
+                navExtraClass = "sn-simple-logo";
             }
             //6.结果
-            string faceResult =
+            return
                    "<div  style=\"height:" + textBoxHeight.Text + "px;\">\r\n" +
-"<div data-widget-config=\"{'contentCls': '" + this.unique_code + "','navCls': '" + this.unique_code2 + "','effect': '" + style[this.comboBoxCartoon.SelectedIndex] + "','easing': '" 
+"<div data-widget-config=\"{'contentCls': '" + this.contentClass + "','navCls': '" + this.navClass + "','effect': '" + style[this.comboBoxCartoon.SelectedIndex] + "','easing': '" 
 + easing[this.comboBoxEasing.SelectedIndex] + "','prevBtnCls':'prev','nextBtnCls':'next','autoplay': " + autoPlay + ",'viewSize':[" + this.textBoxWidth.Text
 + "],'circular': true,'activeTriggerCls':'hidden','duration':" + this.textBoxEasingTime.Text + "}\" data-widget-type=\"Carousel\" class=\"J_TWidget g_foot\">\r\n" +
 "<div style=\"height:" + textBoxHeight.Text + "px;width:" + textBoxWidth.Text + "px;overflow:hidden;padding:0px;margin:0px;\" >\r\n"
-+ "<ul class=\"" + this.unique_code + "\" style=\"height:" + textBoxHeight.Text + "px;width:" + textBoxWidth.Text 
++ "<ul class=\"" + this.contentClass + "\" style=\"height:" + textBoxHeight.Text + "px;width:" + textBoxWidth.Text 
 + "px;padding:0px;margin:0px;\">\r\n"
-+ face_text_main + "</ul>\r\n</div>\r\n  <ul class=\"" + this.unique_code2 + " " + _canChoosePosation + "\" "
++ slidesHtml + "</ul>\r\n</div>\r\n  <ul class=\"" + this.navClass + " " + navExtraClass + "\" "
 + "style=\"border-right:0px;padding-right:0px;border-top:0px;padding-left:0px;z-index:99;background:url(http://img.example/dot-sprite.png) no-repeat 0px 0px;left:" + textBoxLeft.Text +
 "px;padding-bottom:0px;border-left:0px;width:" + (26 * this.PicNum - 8) + "px;text-indent:0px;line-height:11px;padding-top:0px;border-bottom:0px;top:" + textBoxTop.Text + "px;height:11px;\">  "
-+ face_text_main2 + "</ul>  \r\n</div>\r\n";
-
-            return faceResult;
++ dotsHtml + "</ul>  \r\n</div>\r\n";
            
         }
         #endregion
@@ -1226,7 +1222,7 @@ namespace TaobaoDecoration
                 if (new LicenseChecker().IsRegistered() && new LicenseChecker().RegistrationStatus() != "false")
                 {
                     //1.先检查最下面按钮的代码
-                    face_text = getString();
+                    face_text = BuildCode();
                     PageHelper my = new PageHelper();
                     // Lazy images are converted before the base-shop wrapper is applied, so the
                     // wrapper receives the converted markup.
@@ -1259,34 +1255,34 @@ namespace TaobaoDecoration
       
         #region 轮播图片
         //动态增加/减少控件
-        private void addTextBox(int direct, int num)
+        private void addTextBox(int mode, int count)
         {
-            // Any direct value other than 1 removes rows. Callers keep the resulting count within
+            // Any mode value other than 1 removes rows. Callers keep the resulting count within
             // 2..6.
-            if (num < 1) return;
-            if (direct == 1)
+            if (count < 1) return;
+            if (mode == 1)
             {
                 //增加
-                for (int i = 0; i < num; i++)
+                for (int i = 0; i < count; i++)
                 {
                     //序号加1
                     this.textBoxPicNum.Text = (++PicNum).ToString();
                     //添加Txt1
-                    TextBox txtadd = new TextBox();
-                    txtadd.Name = "textBoxPic" + this.textBoxPicNum.Text;
+                    TextBox txtPic = new TextBox();
+                    txtPic.Name = "textBoxPic" + this.textBoxPicNum.Text;
                     // Row n sits 28px below the previous one, measured from row 1 minus 5px. With
                     // row 1 at Y=67, row 4 lands at 67-5+84 = 146.
-                    txtadd.Location = new Point(textBoxPic1.Location.X, textBoxPic1.Location.Y - 5 + 28 * (PicNum - 1));
-                    txtadd.Size = this.textBoxPic1.Size;
+                    txtPic.Location = new Point(textBoxPic1.Location.X, textBoxPic1.Location.Y - 5 + 28 * (PicNum - 1));
+                    txtPic.Size = this.textBoxPic1.Size;
 
                     //添加Label1
-                    Label labadd = new Label();
-                    labadd.Name = "labelPicIndex"+ this.textBoxPicNum.Text;
-                    labadd.Location = new Point(labelPicIndex1.Location.X, labelPicIndex1.Location.Y - 10+ 28 * (PicNum-1));
+                    Label labelPicIndex = new Label();
+                    labelPicIndex.Name = "labelPicIndex"+ this.textBoxPicNum.Text;
+                    labelPicIndex.Location = new Point(labelPicIndex1.Location.X, labelPicIndex1.Location.Y - 10+ 28 * (PicNum-1));
                     // The label is padded to two digits, for example 4 becomes "04", to match the
                     // designer's "01".."03".
-                    labadd.Text = ((PicNum).ToString().PadLeft(2,'0')).ToString();
-                    labadd.Size = labelPicIndex1.Size;
+                    labelPicIndex.Text = PicNum.ToString().PadLeft(2,'0');
+                    labelPicIndex.Size = labelPicIndex1.Size;
 
 
                     //添加txt2
@@ -1303,8 +1299,8 @@ namespace TaobaoDecoration
 
                     // The new controls are named with the new count, so Find by "textBoxPic"+i
                     // locates them later.
-                    panelPic.Controls.Add(labadd);
-                    panelPic.Controls.Add(txtadd);
+                    panelPic.Controls.Add(labelPicIndex);
+                    panelPic.Controls.Add(txtPic);
                     panelPic.Controls.Add(txtLink);
                     panelPic.Controls.Add(txtMouse);
                 }
@@ -1312,37 +1308,37 @@ namespace TaobaoDecoration
             else
             {
                 //减去
-                for (int i = 0; i < num; i++)
+                for (int i = 0; i < count; i++)
                 {
                     //把最后一排删除
-                    foreach (Control c3 in panelPic.Controls)
+                    foreach (Control c in panelPic.Controls)
                     {
 
-                        if (c3.Name == "labelPicIndex" + PicNum.ToString())
+                        if (c.Name == "labelPicIndex" + PicNum.ToString())
                         {
-                            panelPic.Controls.Remove(c3);
-                            c3.Dispose();
+                            panelPic.Controls.Remove(c);
+                            c.Dispose();
                         }
                     }
-                    foreach (Control c1 in panelPic.Controls)
+                    foreach (Control c in panelPic.Controls)
                     {
-                        if (c1.Name == "textBoxPic" + PicNum.ToString())
+                        if (c.Name == "textBoxPic" + PicNum.ToString())
                         {
-                            panelPic.Controls.Remove(c1);
+                            panelPic.Controls.Remove(c);
                         }
                     }
-                    foreach (Control c2 in panelPic.Controls)
+                    foreach (Control c in panelPic.Controls)
                     {
-                        if (c2.Name == "textBoxLink" + PicNum.ToString())
+                        if (c.Name == "textBoxLink" + PicNum.ToString())
                         {
-                            panelPic.Controls.Remove(c2);
+                            panelPic.Controls.Remove(c);
                         }
                     }
-                    foreach (Control c1 in panelPic.Controls)
+                    foreach (Control c in panelPic.Controls)
                     {
-                        if (c1.Name == "textBoxMouse" + PicNum.ToString())
+                        if (c.Name == "textBoxMouse" + PicNum.ToString())
                         {
-                            panelPic.Controls.Remove(c1);
+                            panelPic.Controls.Remove(c);
                         }
                     }
                     // The count is decremented only after every control carrying the current
@@ -1350,7 +1346,7 @@ namespace TaobaoDecoration
                     PicNum--;
                    
                 }
-                this.textBoxPicNum.Text = (PicNum).ToString();
+                this.textBoxPicNum.Text = PicNum.ToString();
             }
 
 
@@ -1382,21 +1378,21 @@ namespace TaobaoDecoration
         {
             for (int i = 1; i <= PicNum; i++)
             {
-              Control[] pic1,link1,mouse1;
-               pic1 = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
-               link1 = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
-               mouse1 = panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
-               if (link1.Length > 0)
+              Control[] picBoxes,linkBoxes,mouseBoxes;
+               picBoxes = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+               linkBoxes = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+               mouseBoxes = panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
+               if (linkBoxes.Length > 0)
                {
-                   link1[0].Text = "";
+                   linkBoxes[0].Text = "";
                }
-               if (pic1.Length > 0)
+               if (picBoxes.Length > 0)
                {
-                   pic1[0].Text = "";
+                   picBoxes[0].Text = "";
                }
-               if (mouse1.Length > 0)
+               if (mouseBoxes.Length > 0)
                {
-                   mouse1[0].Text = "";
+                   mouseBoxes[0].Text = "";
                }
             }
         }
@@ -1408,18 +1404,18 @@ namespace TaobaoDecoration
             {
                 // This runs on form Load and on MouseLeave of the form and the count box. A
                 // non-numeric entry throws and the catch restores the current count.
-                int a = int.Parse(this.textBoxPicNum.Text);
+                int typedCount = int.Parse(this.textBoxPicNum.Text);
                 // An in-range value resizes the rows to match it. An out-of-range value is
                 // rejected, and the box is reset to PicNum.
-                if (a >= 2 && a <= 6)
+                if (typedCount >= MiniPicNum && typedCount <= MaxPicNum)
                 {
-                    if (a - PicNum >= 1)
+                    if (typedCount - PicNum >= 1)
                     {
-                        addTextBox(1, a - PicNum);
+                        addTextBox(1, typedCount - PicNum);
                     }
-                    else if (PicNum - a >= 1)
+                    else if (PicNum - typedCount >= 1)
                     {
-                        addTextBox(0, PicNum - a);
+                        addTextBox(0, PicNum - typedCount);
                     }
                 }
                 else
@@ -1447,7 +1443,7 @@ namespace TaobaoDecoration
         {
             // Every close autosaves to weltavik.ini in the working directory, whatever the license
             // state.
-            ini_import(appPath);
+            SaveConfig(appPath);
             DialogResult = DialogResult.OK;
         }
        //教程链接
@@ -1461,11 +1457,11 @@ namespace TaobaoDecoration
         {
             for (int i = 1; i <= PicNum; i++)
             {
-                Control[] pic1 = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+                Control[] picBoxes = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
 
-                if (pic1.Length > 0)
+                if (picBoxes.Length > 0)
                 {
-                    pic1[0].Text = "";
+                    picBoxes[0].Text = "";
                 }
             }
         }
@@ -1474,10 +1470,10 @@ namespace TaobaoDecoration
         {
             for (int i = 1; i <= PicNum; i++)
             {
-                Control[] link1 = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
-                if (link1.Length > 0)
+                Control[] linkBoxes = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+                if (linkBoxes.Length > 0)
                 {
-                    link1[0].Text = "";
+                    linkBoxes[0].Text = "";
                 }
             }
         }
@@ -1488,16 +1484,14 @@ namespace TaobaoDecoration
         {
             // The preview uses the same markup as generation but skips the license checks and the
             // lazy-image conversion.
-            string tempResult = getString();
+            string code = BuildCode();
             if (radioBtnTmall.Checked)
             {
-               Preview _frm = new Preview(tempResult,"tmall");
-               _frm.ShowDialog();
+               new Preview(code,"tmall").ShowDialog();
             }
             else
             {
-                Preview _frm = new Preview(tempResult);
-                _frm.ShowDialog();
+                new Preview(code).ShowDialog();
             }
             
             
