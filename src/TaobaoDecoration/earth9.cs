@@ -1919,41 +1919,41 @@ namespace TaobaoDecoration
         }
 
         //加载配置
-        private void loadConfig(string save_config)
+        private void loadConfig(string path)
         {
-            IniFile toIniFile = new IniFile(save_config);
+            IniFile iniFile = new IniFile(path);
 
-            int intPicNum = toIniFile.ReadInt("earth9", "图片数量", 0);
+            int storedCount = iniFile.ReadInt("earth9", "图片数量", 0);
             Control[] bigPic;
             Control[] bigLink;
             Control[] bigNO;
             Control[] bigID;
             Control[] bigTitle;
             Control[] litPic;
-            Control[] priceMony;
+            Control[] bigPrice;
 
             // Only counts from 2 to 10 resize the grid. A missing key reads as 0 and leaves the
             // current rows and texts as they are.
-            if (intPicNum >= 2 && intPicNum <= 10)
+            if (storedCount >= 2 && storedCount <= 10)
             {
                 // The grid is resized first so that the Find calls below can reach every row
                 // number stored in the file.
-                if (intPicNum - jtNum >= 1)
+                if (storedCount - jtNum >= 1)
                 {
-                    barUpdate(1, intPicNum - jtNum);
+                    updateRows(1, storedCount - jtNum);
                 }
-                else if (jtNum - intPicNum >= 1)
+                else if (jtNum - storedCount >= 1)
                 {
-                    barUpdate(0, jtNum - intPicNum);
+                    updateRows(0, jtNum - storedCount);
                 }
-                String strConfig = "";
+                String value = "";
                 for (int i = 1; i <= jtNum; i++)
                 {
                     bigPic = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
                     bigLink = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
                     bigTitle = panelPic.Controls.Find("textBoxTitle" + i.ToString(), false);
                     litPic = panelPic.Controls.Find("textBoxLittle" + i.ToString(), false);
-                    priceMony = panelPic.Controls.Find("textBoxPrice" + i.ToString(), false);
+                    bigPrice = panelPic.Controls.Find("textBoxPrice" + i.ToString(), false);
                     bigNO = panelPic.Controls.Find("textBoxNO" + i.ToString(), false);
                     bigID = panelPic.Controls.Find("textBoxID" + i.ToString(), false);
 
@@ -1961,57 +1961,57 @@ namespace TaobaoDecoration
                     {
                         // An empty or missing value leaves the text box as it is, so a partial
                         // file only overwrites the fields it contains.
-                        if ((strConfig = toIniFile.ReadValue("earth9", "pic" + i.ToString(), "")) != "")
+                        if ((value = iniFile.ReadValue("earth9", "pic" + i.ToString(), "")) != "")
                         {
-                            bigPic[0].Text = strConfig;
+                            bigPic[0].Text = value;
 
                         }
                     }
                     if (bigLink.Length > 0)
                     {
-                        if ((strConfig = toIniFile.ReadValue("earth9", "link" + i.ToString(), "")) != "")
+                        if ((value = iniFile.ReadValue("earth9", "link" + i.ToString(), "")) != "")
                         {
-                            bigLink[0].Text = strConfig;
+                            bigLink[0].Text = value;
 
                         }
                     }
                     if (bigTitle.Length > 0)
                     {
-                        if ((strConfig = toIniFile.ReadValue("earth9", "Title" + i.ToString(), "")) != "")
+                        if ((value = iniFile.ReadValue("earth9", "Title" + i.ToString(), "")) != "")
                         {
-                            bigTitle[0].Text = strConfig;
+                            bigTitle[0].Text = value;
 
                         }
                     }
                     if (litPic.Length > 0)
                     {
-                        if ((strConfig = toIniFile.ReadValue("earth9", "little" + i.ToString(), "")) != "")
+                        if ((value = iniFile.ReadValue("earth9", "little" + i.ToString(), "")) != "")
                         {
-                            litPic[0].Text = strConfig;
+                            litPic[0].Text = value;
 
                         }
                     }
-                    if (priceMony.Length > 0)
+                    if (bigPrice.Length > 0)
                     {
-                        if ((strConfig = toIniFile.ReadValue("earth9", "Price" + i.ToString(), "")) != "")
+                        if ((value = iniFile.ReadValue("earth9", "Price" + i.ToString(), "")) != "")
                         {
-                            priceMony[0].Text = strConfig;
+                            bigPrice[0].Text = value;
 
                         }
                     }
                     if (bigNO.Length > 0)
                     {
-                        if ((strConfig = toIniFile.ReadValue("earth9", "NO" + i.ToString(), "")) != "")
+                        if ((value = iniFile.ReadValue("earth9", "NO" + i.ToString(), "")) != "")
                         {
-                            bigNO[0].Text = strConfig;
+                            bigNO[0].Text = value;
 
                         }
                     }
                     if (bigID.Length > 0)
                     {
-                        if ((strConfig = toIniFile.ReadValue("earth9", "ID" + i.ToString(), "")) != "")
+                        if ((value = iniFile.ReadValue("earth9", "ID" + i.ToString(), "")) != "")
                         {
-                            bigID[0].Text = strConfig;
+                            bigID[0].Text = value;
 
                         }
                     }
@@ -2019,65 +2019,65 @@ namespace TaobaoDecoration
                 }
             }
 
-            int nT = 0;
+            int size = 0;
             // A value of 0 is treated as "not set", so a stored size of 0 can never be restored.
-            if ((nT = toIniFile.ReadInt("earth9", "SmallWidth", 0)) != 0)
+            if ((size = iniFile.ReadInt("earth9", "SmallWidth", 0)) != 0)
             {
-                this.textBoxLitWidth.Text = nT.ToString();
+                this.textBoxLitWidth.Text = size.ToString();
             }
-            if ((nT = toIniFile.ReadInt("earth9", "SmallHeight", 0)) != 0)
+            if ((size = iniFile.ReadInt("earth9", "SmallHeight", 0)) != 0)
             {
-                this.textBoxLitHeight.Text = nT.ToString();
+                this.textBoxLitHeight.Text = size.ToString();
             }
 
-            if ((nT = toIniFile.ReadInt("earth9", "SmallOff", 0)) != 0)
+            if ((size = iniFile.ReadInt("earth9", "SmallOff", 0)) != 0)
             {
-                this.textBoxLitPicOff.Text = nT.ToString();
+                this.textBoxLitPicOff.Text = size.ToString();
             }
 
             // Loaded colours are kept as strings only. The constructor paints the swatch panels
             // after this runs, so an import made later does not repaint them.
-            string strT = "";
-            if ((strT = toIniFile.ReadValue("earth9", "backColor", "")) != "")
+            string color = "";
+            if ((color = iniFile.ReadValue("earth9", "backColor", "")) != "")
             {
-                backgroundC = strT;
+                backgroundC = color;
             }
-            if ((strT = toIniFile.ReadValue("earth9", "borderColor", "")) != "")
+            if ((color = iniFile.ReadValue("earth9", "borderColor", "")) != "")
             {
-                borderC = strT;
+                borderC = color;
             }
-            if ((strT = toIniFile.ReadValue("earth9", "fontColor", "")) != "")
+            if ((color = iniFile.ReadValue("earth9", "fontColor", "")) != "")
             {
-                fontC = strT;
+                fontC = color;
             }
-            if ((strT = toIniFile.ReadValue("earth9", "priceFontColor", "")) != "")
+            if ((color = iniFile.ReadValue("earth9", "priceFontColor", "")) != "")
             {
-                priceFont = strT;
+                priceFont = color;
             }
         }
 
         //拼装*.ini配置内容
-        private void saveConfig(string save_config)
+        private void saveConfig(string path)
         {
-            IniFile toIniFile = new IniFile(save_config);
+            IniFile iniFile = new IniFile(path);
 
             // The row count is written first so that loadConfig can rebuild the grid before it
             // reads the per-row keys.
-            toIniFile.WriteInt("earth9", "图片数量", jtNum);
+            iniFile.WriteInt("earth9", "图片数量", jtNum);
             // A size box that is not a whole number is not written, and the rest is still saved;
             // this also runs when the form closes.
-            int nSize;
-            if (int.TryParse(textBoxLitWidth.Text, out nSize))
-                toIniFile.WriteInt("earth9", "SmallWidth", nSize);
-            if (int.TryParse(textBoxLitHeight.Text, out nSize))
-                toIniFile.WriteInt("earth9", "SmallHeight", nSize);
-            if (int.TryParse(textBoxLitPicOff.Text, out nSize))
-                toIniFile.WriteInt("earth9", "SmallOff", nSize);
+            int size;
+            if (int.TryParse(textBoxLitWidth.Text, out size))
+                iniFile.WriteInt("earth9", "SmallWidth", size);
+            if (int.TryParse(textBoxLitHeight.Text, out size))
+                iniFile.WriteInt("earth9", "SmallHeight", size);
+            if (int.TryParse(textBoxLitPicOff.Text, out size))
+                iniFile.WriteInt("earth9", "SmallOff", size);
 
-            toIniFile.WriteValue("earth9", "backColor", backgroundC);
-            toIniFile.WriteValue("earth9", "borderColor", borderC);
-            toIniFile.WriteValue("earth9", "fontColor", fontC);
-            toIniFile.WriteValue("earth9", "priceFontColor", priceFont);
+            iniFile.WriteValue("earth9", "backColor", backgroundC);
+            iniFile.WriteValue("earth9", "borderColor", borderC);
+            iniFile.WriteValue("earth9", "fontColor", fontC);
+            iniFile.WriteValue("earth9", "priceFontColor", priceFont);
 
             for (int i = 1; i <= jtNum; i++)
             {
@@ -2085,66 +2085,66 @@ namespace TaobaoDecoration
                 Control[] bigLink = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
                 Control[] bigTitle = panelPic.Controls.Find("textBoxTitle" + i.ToString(), false);
                 Control[] litPic = panelPic.Controls.Find("textBoxLittle" + i.ToString(), false);
-                Control[] priceMony = panelPic.Controls.Find("textBoxPrice" + i.ToString(), false);
+                Control[] bigPrice = panelPic.Controls.Find("textBoxPrice" + i.ToString(), false);
                 Control[] bigNO = panelPic.Controls.Find("textBoxNO" + i.ToString(), false);
                 Control[] bigID = panelPic.Controls.Find("textBoxID" + i.ToString(), false);
 
                 // Empty fields are written as blanks, which loadConfig treats as missing.
                 if (bigPic.Length > 0)
                 {
-                    toIniFile.WriteValue("earth9", "pic" + i.ToString(), bigPic[0].Text);
+                    iniFile.WriteValue("earth9", "pic" + i.ToString(), bigPic[0].Text);
                 }
                 if (litPic.Length > 0)
                 {
-                    toIniFile.WriteValue("earth9", "little" + i.ToString(), litPic[0].Text);
+                    iniFile.WriteValue("earth9", "little" + i.ToString(), litPic[0].Text);
                 }
                 if (bigLink.Length > 0)
                 {
-                    toIniFile.WriteValue("earth9", "link" + i.ToString(), bigLink[0].Text);
+                    iniFile.WriteValue("earth9", "link" + i.ToString(), bigLink[0].Text);
                 }
                 if (bigTitle.Length > 0)
                 {
-                    toIniFile.WriteValue("earth9", "Title" + i.ToString(), bigTitle[0].Text);
+                    iniFile.WriteValue("earth9", "Title" + i.ToString(), bigTitle[0].Text);
                 }
-                if (priceMony.Length > 0)
+                if (bigPrice.Length > 0)
                 {
-                    toIniFile.WriteValue("earth9", "Price" + i.ToString(), priceMony[0].Text);
+                    iniFile.WriteValue("earth9", "Price" + i.ToString(), bigPrice[0].Text);
                 }
                 if (bigNO.Length > 0)
                 {
-                    toIniFile.WriteValue("earth9", "NO" + i.ToString(), bigNO[0].Text);
+                    iniFile.WriteValue("earth9", "NO" + i.ToString(), bigNO[0].Text);
                 }
                 if (bigID.Length > 0)
                 {
-                    toIniFile.WriteValue("earth9", "ID" + i.ToString(), bigID[0].Text);
+                    iniFile.WriteValue("earth9", "ID" + i.ToString(), bigID[0].Text);
                 }
 
             }
         }
 
         //透明图片大轮播转条条
-        private void configLink()
+        private void buildSlides()
         {
             this.htmlPic = "";
             for (int i = 1; i <= jtNum; i++)    //代码小轮转条条内容
             {
-                Control[] LittlePic = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+                Control[] BigPic = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
                 Control[] BigLink = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
 
-                int link3H;
+                int rightSpacerWidth;
                 Control[] BigTitle = panelPic.Controls.Find("textBoxTitle" + i.ToString(), false);   //宝贝标题
                 Control[] BigPrice = panelPic.Controls.Find("textBoxPrice" + i.ToString(), false);   //宝贝价格
                 Control[] BigNO = panelPic.Controls.Find("textBoxNO" + i.ToString(), false);     //宝贝NO号
 
                 Control[] BigID = panelPic.Controls.Find("textBoxID" + i.ToString(), false);     //宝贝ID
 
-                string strID = ""; //宝贝收藏使用
+                string favoriteUrl = ""; //宝贝收藏使用
                 if (BigID.Length > 0)
                 {
                     // Spaces are stripped in the text box itself, so the user sees the cleaned ID
                     // afterwards.
                     BigID[0].Text = BigID[0].Text.Replace(" ", "");
-                    strID = "http://favorite.taobao.com/popup/add_collection.htm?id=" + BigID[0].Text + "&itemtype=1&scjjc=1";
+                    favoriteUrl = "http://favorite.taobao.com/popup/add_collection.htm?id=" + BigID[0].Text + "&itemtype=1&scjjc=1";
                 }
 
                 string htmlBorder = "";
@@ -2156,22 +2156,22 @@ namespace TaobaoDecoration
                     htmlBorder = "<div style=\"z-index:99;border-bottom:rgb(153,153,153) 1px solid;border-left:rgb(153,153,153) 1px solid;background:rgb(255,255,255);height:25px;border-top:rgb(153,153,153) 1px solid;border-right:rgb(153,153,153) 1px solid;\"> \r\n";
                     htmlNO = "<td height=\"25\"><span>" + BigLink[0].Text + "</span></td>";
                 }
-                link3H = 9;
+                rightSpacerWidth = 9;
 
                 // The right spacer cell is 9 pixels on a 950 shop and 29 pixels otherwise, which
                 // absorbs the extra 40 pixels of a 990 layout.
                 if (radioBtnShop.Checked == true)
                 {
-                    link3H = 9;
+                    rightSpacerWidth = 9;
                 }
                 else
                 {
-                    link3H = 29;
+                    rightSpacerWidth = 29;
                 }
 
                 // A row is emitted only when its large-image field has text. Blank rows drop out
                 // of the carousel without leaving a gap.
-                if (LittlePic.Length > 0 && BigLink.Length > 0 && LittlePic[0].Text != "")
+                if (BigPic.Length > 0 && BigLink.Length > 0 && BigPic[0].Text != "")
                 {
                     // The slide is 4 pixels narrower than the outer container. For example, a 950
                     // shop gives slides 946 pixels wide.
@@ -2193,9 +2193,9 @@ namespace TaobaoDecoration
                     this.htmlPic += "								<div style=\"border-bottom:rgb(255,255,255) 3px solid;border-left:rgb(255,255,255) 3px solid;width:310px;display:block;background:rgb(255,255,255);height:310px;margin-left:1px;border-top:rgb(255,255,255) 3px solid;border-right:rgb(255,255,255) 3px solid;\"> \r\n";
                     // Images use data-ks-lazyload instead of src. For output copied through
                     // buttonFSGetCode, PageHelper.ConvertLazyImages post-processes the markup.
-                    this.htmlPic += "									<a href=\"" + BigLink[0].Text + "\" target=\"" + target[comboBoxNewWin.SelectedIndex] + "\"><span style=\"color:rgb(0,0,0);\"><img alt=\"\" height=\"310\" data-ks-lazyload=\"" + LittlePic[0].Text + "\" style=\"margin:0px;float:none;\" width=\"310\" /></span></a></div> \r\n";
+                    this.htmlPic += "									<a href=\"" + BigLink[0].Text + "\" target=\"" + target[comboBoxNewWin.SelectedIndex] + "\"><span style=\"color:rgb(0,0,0);\"><img alt=\"\" height=\"310\" data-ks-lazyload=\"" + BigPic[0].Text + "\" style=\"margin:0px;float:none;\" width=\"310\" /></span></a></div> \r\n";
                     this.htmlPic += "							</td> \r\n";
-                    this.htmlPic += "							<td width=\"" + link3H + "\"> \r\n";
+                    this.htmlPic += "							<td width=\"" + rightSpacerWidth + "\"> \r\n";
                     this.htmlPic += "								<span style=\"color:rgb(0,0,0);\">&nbsp;</span></td> \r\n";
                     this.htmlPic += "						</tr> \r\n";
                     this.htmlPic += "					</tbody> \r\n";
@@ -2275,7 +2275,7 @@ namespace TaobaoDecoration
                     this.htmlPic += "											<td width=\"10\"> \r\n";
                     this.htmlPic += "											</td> \r\n";
                     this.htmlPic += "											<td align=\"middle\" bgcolor=\"#000000\" valign=\"center\" width=\"100\"> \r\n";
-                    this.htmlPic += "												<span style=\"font-family:宋体;color:rgb(0,0,0);font-size:14px;\"><a href=\"" + strID + "\" target=\"_blank\" title=\"\"><span style=\"color:rgb(255,255,255);\">收藏宝贝</span></a></span></td> \r\n";
+                    this.htmlPic += "												<span style=\"font-family:宋体;color:rgb(0,0,0);font-size:14px;\"><a href=\"" + favoriteUrl + "\" target=\"_blank\" title=\"\"><span style=\"color:rgb(255,255,255);\">收藏宝贝</span></a></span></td> \r\n";
                     this.htmlPic += "											<td width=\"10\"> \r\n";
                     this.htmlPic += "											</td> \r\n";
                     this.htmlPic += "											<td align=\"middle\" bgcolor=\"#9f452c\" valign=\"center\" width=\"100\"> \r\n";
@@ -2299,7 +2299,7 @@ namespace TaobaoDecoration
         }
 
         //小图轮播连接
-        private void configLink2()
+        private void buildThumbnails()
         {
             this.htmlLink = "";
             for (int i = 1; i <= jtNum; i++)    //代码小轮转条条内容
@@ -2309,13 +2309,12 @@ namespace TaobaoDecoration
 
                 // Each thumbnail slot is 6 pixels wider than the image, because the image has a
                 // 3-pixel margin on each side. For example, a width of 80 gives an 86-pixel slot.
-                int w = int.Parse(textBoxLitWidth.Text) + 6;   //图片预留宽度
-                string strW = w.ToString();
+                int slotWidth = int.Parse(textBoxLitWidth.Text) + 6;   //图片预留宽度
                 if (litPic.Length > 0 && litPic[0].Text != "")
                 {
                     // Margin, width and sizes are pasted in as raw text, so the values typed in
                     // the boxes go straight into the CSS.
-                    this.htmlLink += " <li  style=\"border-bottom:" + borderC + " 2px solid;border-left:" + borderC + " 2px solid;margin:20px " + textBoxLitPicOff.Text + "px 15px;width:" + strW + "px; \r\n";
+                    this.htmlLink += " <li  style=\"border-bottom:" + borderC + " 2px solid;border-left:" + borderC + " 2px solid;margin:20px " + textBoxLitPicOff.Text + "px 15px;width:" + slotWidth.ToString() + "px; \r\n";
                     this.htmlLink += "display:block;background:rgb(255,255,255);float:left;height:86px;border-top:" + borderC + " 2px solid;border-right:" + borderC + " 2px solid;\"> \r\n";
                     this.htmlLink += "<a href=\"" + BigLink[0].Text + "\" target=\"" + target[comboBoxNewWin.SelectedIndex] + "\"> \r\n";
                     this.htmlLink += "   <img data-ks-lazyload=\"" + litPic[0].Text + "\" style=\"margin:3px;width:" + textBoxLitWidth.Text + "px;float:none;height:" + textBoxLitHeight.Text + "px;\" /></a></li> \r\n";
@@ -2326,9 +2325,9 @@ namespace TaobaoDecoration
         }
 
         //组装代码
-        private void configAll()
+        private void buildCode()
         {
-            // widthPic is set here, before configLink runs, because configLink reads it for every
+            // widthPic is set here, before buildSlides runs, because buildSlides reads it for every
             // slide.
             if (radioBtnShop.Checked == true)
             {
@@ -2340,13 +2339,13 @@ namespace TaobaoDecoration
             }
 
             // Both fragments must be rebuilt before they are spliced into codes below.
-            configLink();  //大图转条条
-            configLink2(); //小图转条条
+            buildSlides();  //大图转条条
+            buildThumbnails(); //小图转条条
 
-            string auto = "true";
+            string autoPlay = "true";
             if (checkBoxAutoPlay.Checked == false)
             {
-                auto = "false";
+                autoPlay = "false";
             }
 
             // The class names carry a timestamp to the second, so two carousels generated in
@@ -2359,7 +2358,7 @@ namespace TaobaoDecoration
             this.codes = "<div style=\"z-index:99;border-bottom:#CCCCCC 1px solid;border-left:#CCCCCC 1px solid;width:" + (this.widthPic - 2) + "px;background:" + backgroundC + ";float:left;height:462px;font-size:12px;border-top:#CCCCCC 1px solid;border-right:#CCCCCC 1px solid;width:" + (this.widthPic) + "px;\"> \r\n";
             // The combo indexes select entries in cartoon and easingList, so the order of the
             // combo items must match those arrays. The duration is inserted as typed.
-            this.codes += "<div class=\"J_TWidget\" data-widget-config=\"{'effect':'" + this.cartoon[comboBoxCartoon.SelectedIndex] + "','easing':'" + this.easingList[comboBoxEasing.SelectedIndex] + "','prevBtnCls':'prev','nextBtnCls':'next','navCls':'" + rndID + "','contentCls':'" + rndContentID + "','activeTriggerCls':'active','autoplay':" + auto + ",'duration':" + textBoxEasingTime.Text + "}\"  data-widget-type=\"Carousel\"> \r\n";
+            this.codes += "<div class=\"J_TWidget\" data-widget-config=\"{'effect':'" + this.cartoon[comboBoxCartoon.SelectedIndex] + "','easing':'" + this.easingList[comboBoxEasing.SelectedIndex] + "','prevBtnCls':'prev','nextBtnCls':'next','navCls':'" + rndID + "','contentCls':'" + rndContentID + "','activeTriggerCls':'active','autoplay':" + autoPlay + ",'duration':" + textBoxEasingTime.Text + "}\"  data-widget-type=\"Carousel\"> \r\n";
             this.codes += "<div align=\"left\" style=\"overflow:hidden;width:" + (this.widthPic - 4) + "px;float:left;\">  \r\n";
             this.codes += "<div style=\"width:" + (this.widthPic - 4) + "px;font-family:arial;height:340px;overflow:hidden;\"> \r\n";
             this.codes += "<ul class=\"" + this.rndContentID + "\" style=\"width:" + (this.widthPic - 4) + "px;float:left;\">	 \r\n";
@@ -2406,7 +2405,7 @@ namespace TaobaoDecoration
 
             try
             {
-                configAll();  //配置代码
+                buildCode();  //配置代码
             }
             catch (FormatException)
             {
@@ -2415,15 +2414,13 @@ namespace TaobaoDecoration
             }
 
 
-            PageHelper hot = new PageHelper();
-            this.codes = hot.ConvertLazyImages(this.codes);
+            this.codes = new PageHelper().ConvertLazyImages(this.codes);
 
             // The C-shop base version gets an extra wrapping step with a height of 460, applied
             // after lazy-image conversion.
             if (radioBtnBaseShop.Checked == true)
             {
-                PageHelper bs = new PageHelper();
-                this.codes = bs.BuildTabWidget(this.codes, "460");
+                this.codes = new PageHelper().BuildTabWidget(this.codes, "460");
             }
 
 
@@ -2447,89 +2444,88 @@ namespace TaobaoDecoration
         }
 
         //移动
-        private void barUpdate(int left_or_add, int num)
+        private void updateRows(int mode, int count)
         {
             // A count of zero or less does nothing, so callers can pass the raw difference between
             // two counts.
-            if (num < 1)
+            if (count < 1)
             {
                 return;
             }
-            int y;
-            // left_or_add is 1 to add rows and any other value to remove them.
-            if (left_or_add == 1)
+            // mode is 1 to add rows and any other value to remove them.
+            if (mode == 1)
             {
-                for (int j = 0; j < num; j++)
+                for (int j = 0; j < count; j++)
                 {
                     // Each added row takes the next index, and this box keeps showing the live
                     // count so the later handlers read the same number.
-                    this.textBoxPicNum.Text = (y = ++jtNum).ToString();
-                    TextBox t = new TextBox();
+                    this.textBoxPicNum.Text = (++jtNum).ToString();
+                    TextBox txtPic = new TextBox();
                     // Every other handler finds row controls by the name prefix plus the row
                     // number, so these names must keep that exact pattern.
-                    t.Name = "textBoxPic" + textBoxPicNum.Text;
+                    txtPic.Name = "textBoxPic" + textBoxPicNum.Text;
                     // New rows are placed from row 1's position at a 28-pixel pitch. For example,
                     // row 10 gets Y = 67 - 5 + 28 * 9 = 314.
-                    t.Location = new Point(textBoxPic1.Location.X, textBoxPic1.Location.Y - 5 + 28 * (jtNum - 1));
-                    t.Size = textBoxPic1.Size;
+                    txtPic.Location = new Point(textBoxPic1.Location.X, textBoxPic1.Location.Y - 5 + 28 * (jtNum - 1));
+                    txtPic.Size = textBoxPic1.Size;
 
 
-                    Label Ln = new Label();
-                    Ln.Name = "labelPicIndex" + textBoxPicNum.Text;
+                    Label labelPicIndex = new Label();
+                    labelPicIndex.Name = "labelPicIndex" + textBoxPicNum.Text;
                     // Labels sit 10 pixels higher than row 1's label instead of 5. For example,
                     // row 10 gets Y = 76 - 10 + 28 * 9 = 318.
-                    Ln.Location = new Point(labelPicIndex1.Location.X, labelPicIndex1.Location.Y - 10 + 28 * (jtNum - 1));
-                    Ln.Text = jtNum.ToString().PadLeft(2, '0');
-                    Ln.Size = labelPicIndex1.Size;
+                    labelPicIndex.Location = new Point(labelPicIndex1.Location.X, labelPicIndex1.Location.Y - 10 + 28 * (jtNum - 1));
+                    labelPicIndex.Text = jtNum.ToString().PadLeft(2, '0');
+                    labelPicIndex.Size = labelPicIndex1.Size;
 
-                    TextBox t2 = new TextBox();
-                    t2.Size = textBoxLink1.Size;
-                    t2.Name = "textBoxLink" + textBoxPicNum.Text;
-                    t2.Location = new Point(textBoxLink1.Location.X, textBoxLink1.Location.Y - 5 + 28 * (jtNum - 1));
+                    TextBox txtLink = new TextBox();
+                    txtLink.Size = textBoxLink1.Size;
+                    txtLink.Name = "textBoxLink" + textBoxPicNum.Text;
+                    txtLink.Location = new Point(textBoxLink1.Location.X, textBoxLink1.Location.Y - 5 + 28 * (jtNum - 1));
 
-                    TextBox t3 = new TextBox();
-                    t3.Size = textBoxTitle1.Size;
-                    t3.Name = "textBoxTitle" + textBoxPicNum.Text;
-                    t3.Location = new Point(textBoxTitle1.Location.X, textBoxTitle1.Location.Y - 5 + 28 * (jtNum - 1));
+                    TextBox txtTitle = new TextBox();
+                    txtTitle.Size = textBoxTitle1.Size;
+                    txtTitle.Name = "textBoxTitle" + textBoxPicNum.Text;
+                    txtTitle.Location = new Point(textBoxTitle1.Location.X, textBoxTitle1.Location.Y - 5 + 28 * (jtNum - 1));
 
-                    TextBox t4 = new TextBox();
-                    t4.Size = textBoxLittle1.Size;
-                    t4.Name = "textBoxLittle" + textBoxPicNum.Text;
-                    t4.Location = new Point(textBoxLittle1.Location.X, textBoxLittle1.Location.Y - 5 + 28 * (jtNum - 1));
+                    TextBox txtLittle = new TextBox();
+                    txtLittle.Size = textBoxLittle1.Size;
+                    txtLittle.Name = "textBoxLittle" + textBoxPicNum.Text;
+                    txtLittle.Location = new Point(textBoxLittle1.Location.X, textBoxLittle1.Location.Y - 5 + 28 * (jtNum - 1));
 
-                    TextBox t5 = new TextBox();
-                    t5.Size = textBoxPrice1.Size;
-                    t5.Name = "textBoxPrice" + textBoxPicNum.Text;
-                    t5.Location = new Point(textBoxPrice1.Location.X, textBoxPrice1.Location.Y - 5 + 28 * (jtNum - 1));
+                    TextBox txtPrice = new TextBox();
+                    txtPrice.Size = textBoxPrice1.Size;
+                    txtPrice.Name = "textBoxPrice" + textBoxPicNum.Text;
+                    txtPrice.Location = new Point(textBoxPrice1.Location.X, textBoxPrice1.Location.Y - 5 + 28 * (jtNum - 1));
 
-                    TextBox t6 = new TextBox();
-                    t6.Size = textBoxNO1.Size;
-                    t6.Name = "textBoxNO" + textBoxPicNum.Text;
-                    t6.Location = new Point(textBoxNO1.Location.X, textBoxNO1.Location.Y - 5 + 28 * (jtNum - 1));
+                    TextBox txtNO = new TextBox();
+                    txtNO.Size = textBoxNO1.Size;
+                    txtNO.Name = "textBoxNO" + textBoxPicNum.Text;
+                    txtNO.Location = new Point(textBoxNO1.Location.X, textBoxNO1.Location.Y - 5 + 28 * (jtNum - 1));
 
-                    TextBox t7 = new TextBox();
-                    t7.Size = textBoxID1.Size;
-                    t7.Name = "textBoxID" + textBoxPicNum.Text;
-                    t7.Location = new Point(textBoxID1.Location.X, textBoxID1.Location.Y - 5 + 28 * (jtNum - 1));
+                    TextBox txtID = new TextBox();
+                    txtID.Size = textBoxID1.Size;
+                    txtID.Name = "textBoxID" + textBoxPicNum.Text;
+                    txtID.Location = new Point(textBoxID1.Location.X, textBoxID1.Location.Y - 5 + 28 * (jtNum - 1));
 
 
                     // A new row has its index label and seven text boxes, one per column. The
-                    // column lists in loadConfig, saveConfig, configLink and buttonClear must
+                    // column lists in loadConfig, saveConfig, buildSlides and buttonClear must
                     // match this set.
-                    panelPic.Controls.Add(Ln);
-                    panelPic.Controls.Add(t);
-                    panelPic.Controls.Add(t2);
-                    panelPic.Controls.Add(t3);
-                    panelPic.Controls.Add(t4);
-                    panelPic.Controls.Add(t5);
-                    panelPic.Controls.Add(t6);
-                    panelPic.Controls.Add(t7);
+                    panelPic.Controls.Add(labelPicIndex);
+                    panelPic.Controls.Add(txtPic);
+                    panelPic.Controls.Add(txtLink);
+                    panelPic.Controls.Add(txtTitle);
+                    panelPic.Controls.Add(txtLittle);
+                    panelPic.Controls.Add(txtPrice);
+                    panelPic.Controls.Add(txtNO);
+                    panelPic.Controls.Add(txtID);
                 }
                 return;
             }
             // Rows are taken off from the highest number down, so rows 1..jtNum stay numbered
             // without gaps.
-            for (int j = 0; j < num; j++)
+            for (int j = 0; j < count; j++)
             {
                 foreach (Control myControl in panelPic.Controls)
                 {
@@ -2613,7 +2609,7 @@ namespace TaobaoDecoration
             {
                 return;
             }
-            barUpdate(1, 1);
+            updateRows(1, 1);
         }
 
         //按钮减少轮旋数
@@ -2625,7 +2621,7 @@ namespace TaobaoDecoration
                 System.Windows.Forms.MessageBox.Show("轮播数目不能小于2!");
                 return;
             }
-            barUpdate(0, 1);
+            updateRows(0, 1);
         }
 
         //清空内容
@@ -2683,13 +2679,13 @@ namespace TaobaoDecoration
         {
             for (int i = 1; i <= jtNum; i++)
             {
-                Control[] Lpic = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
-                Control[] Lcopy = panelPic.Controls.Find("textBoxLittle" + i.ToString(), false);
-                if (Lpic.Length > 0)
+                Control[] picBoxes = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+                Control[] littleBoxes = panelPic.Controls.Find("textBoxLittle" + i.ToString(), false);
+                if (picBoxes.Length > 0)
                 {
-                    // Lcopy is indexed without a length check, so each row with a large-image box
-                    // must also have a thumbnail box.
-                    Lcopy[0].Text = Lpic[0].Text;
+                    // littleBoxes is indexed without a length check, so each row with a large-image
+                    // box must also have a thumbnail box.
+                    littleBoxes[0].Text = picBoxes[0].Text;
                 }
 
             }
@@ -2700,11 +2696,11 @@ namespace TaobaoDecoration
         {
             for (int i = 1; i <= jtNum; i++)
             {
-                Control[] Lpic = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+                Control[] picBoxes = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
 
-                if (Lpic.Length > 0)
+                if (picBoxes.Length > 0)
                 {
-                    Lpic[0].Text = "";
+                    picBoxes[0].Text = "";
                 }
 
             }
@@ -2715,11 +2711,11 @@ namespace TaobaoDecoration
         {
             for (int i = 1; i <= jtNum; i++)
             {
-                Control[] Lpic = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+                Control[] linkBoxes = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
 
-                if (Lpic.Length > 0)
+                if (linkBoxes.Length > 0)
                 {
-                    Lpic[0].Text = "";
+                    linkBoxes[0].Text = "";
                 }
 
             }
@@ -2730,26 +2726,26 @@ namespace TaobaoDecoration
         {
             // This handler runs on form load and when the mouse leaves the count box or the form,
             // so it applies typed counts without needing a button.
-            int tx;
+            int typedCount;
             try
             {
-                tx = int.Parse(textBoxPicNum.Text);
+                typedCount = int.Parse(textBoxPicNum.Text);
                 // An out-of-range or unparsable entry is reverted to the current count, and the
                 // grid is left unchanged.
-                if (tx >= 2 && tx <= 10)
+                if (typedCount >= 2 && typedCount <= 10)
                 {
-                    if (tx - jtNum >= 1)
+                    if (typedCount - jtNum >= 1)
                     {
-                        barUpdate(1, tx - jtNum);
+                        updateRows(1, typedCount - jtNum);
                     }
-                    else if (jtNum - tx >= 1)
+                    else if (jtNum - typedCount >= 1)
                     {
-                        barUpdate(0, jtNum - tx);
+                        updateRows(0, jtNum - typedCount);
                     }
                     return;
                 }
                 MessageBox.Show("数值超过范围！");
-                this.textBoxPicNum.Text = jtNum.ToString(); ;
+                this.textBoxPicNum.Text = jtNum.ToString();
 
 
 
@@ -2757,7 +2753,7 @@ namespace TaobaoDecoration
             catch
             {
                 MessageBox.Show("输入格式错误");
-                this.textBoxPicNum.Text = jtNum.ToString(); ;
+                this.textBoxPicNum.Text = jtNum.ToString();
             }
         }
 
@@ -2782,9 +2778,9 @@ namespace TaobaoDecoration
         {
             // The tooltip always shows textBoxPic3's text, even when the handler is attached to
             // rows 6 and 9.
-            ToolTip tooltip1 = new ToolTip();
-            tooltip1.ShowAlways = true;
-            tooltip1.SetToolTip(textBoxPic3, textBoxPic3.Text);
+            ToolTip toolTip = new ToolTip();
+            toolTip.ShowAlways = true;
+            toolTip.SetToolTip(textBoxPic3, textBoxPic3.Text);
 
         }
 
@@ -2792,9 +2788,9 @@ namespace TaobaoDecoration
         private void textBoxPic1_MouseEnter(object sender, EventArgs e)
         {
             // This handler is shared by rows 1, 4 and 7 but always shows row 1's text.
-            ToolTip tooltip1 = new ToolTip();
-            tooltip1.ShowAlways = true;
-            tooltip1.SetToolTip(textBoxPic1, textBoxPic1.Text);
+            ToolTip toolTip = new ToolTip();
+            toolTip.ShowAlways = true;
+            toolTip.SetToolTip(textBoxPic1, textBoxPic1.Text);
 
         }
 
@@ -2802,33 +2798,33 @@ namespace TaobaoDecoration
         private void textBoxLittle1_MouseEnter(object sender, EventArgs e)
         {
             // This handler is shared by thumbnail rows 1, 4 and 7 but always shows row 1's text.
-            ToolTip tooltip1 = new ToolTip();
-            tooltip1.ShowAlways = true;
-            tooltip1.SetToolTip(textBoxLittle1, textBoxLittle1.Text);
+            ToolTip toolTip = new ToolTip();
+            toolTip.ShowAlways = true;
+            toolTip.SetToolTip(textBoxLittle1, textBoxLittle1.Text);
 
         }
 
         private void textBoxPic2_MouseEnter(object sender, EventArgs e)
         {
-            ToolTip tooltip1 = new ToolTip();
-            tooltip1.ShowAlways = true;
-            tooltip1.SetToolTip(textBoxPic2, textBoxPic2.Text);
+            ToolTip toolTip = new ToolTip();
+            toolTip.ShowAlways = true;
+            toolTip.SetToolTip(textBoxPic2, textBoxPic2.Text);
 
         }
 
         private void textBoxLittle2_MouseEnter(object sender, EventArgs e)
         {
-            ToolTip tooltip1 = new ToolTip();
-            tooltip1.ShowAlways = true;
-            tooltip1.SetToolTip(textBoxLittle2, textBoxLittle2.Text);
+            ToolTip toolTip = new ToolTip();
+            toolTip.ShowAlways = true;
+            toolTip.SetToolTip(textBoxLittle2, textBoxLittle2.Text);
 
         }
 
         private void textBoxLittle3_MouseEnter(object sender, EventArgs e)
         {
-            ToolTip tooltip1 = new ToolTip();
-            tooltip1.ShowAlways = true;
-            tooltip1.SetToolTip(textBoxLittle3, textBoxLittle3.Text);
+            ToolTip toolTip = new ToolTip();
+            toolTip.ShowAlways = true;
+            toolTip.SetToolTip(textBoxLittle3, textBoxLittle3.Text);
 
         }
 
@@ -2839,7 +2835,7 @@ namespace TaobaoDecoration
             // registration checks and the lazy-image post-processing.
             try
             {
-                this.configAll();
+                this.buildCode();
             }
             catch (FormatException)
             {
@@ -2851,14 +2847,12 @@ namespace TaobaoDecoration
             {
                 // The 990 setting previews with the "tmall" mode. Every other setting uses the
                 // default preview.
-                Preview preview = new Preview(this.codes, "tmall");  //新版预览
-                preview.ShowDialog();
+                new Preview(this.codes, "tmall").ShowDialog();  //新版预览
 
             }
             else
             {
-                Preview preview = new Preview(this.codes);
-                preview.ShowDialog();
+                new Preview(this.codes).ShowDialog();
             }
 
         }
@@ -2866,27 +2860,27 @@ namespace TaobaoDecoration
         //选颜色
         private void panelBackColor_MouseClick(object sender, MouseEventArgs e)
         {
-            ColorDialog thiscolor = new ColorDialog();
-            if (thiscolor.ShowDialog() == DialogResult.OK)
+            ColorDialog colorDialog = new ColorDialog();
+            if (colorDialog.ShowDialog() == DialogResult.OK)
             {
-                Color getcolor = thiscolor.Color;
+                Color color = colorDialog.Color;
                 // The colour is stored as an HTML string because that is what the generated markup
                 // and the INI file use.
-                this.backgroundC = ColorTranslator.ToHtml(getcolor);
-                panelBackColor.BackColor = getcolor;
+                this.backgroundC = ColorTranslator.ToHtml(color);
+                panelBackColor.BackColor = color;
             }
         }
 
         //选边框颜色
         private void panelBorderColor_Click(object sender, EventArgs e)
         {
-            ColorDialog thiscolor = new ColorDialog();
-            if (thiscolor.ShowDialog() == DialogResult.OK)
+            ColorDialog colorDialog = new ColorDialog();
+            if (colorDialog.ShowDialog() == DialogResult.OK)
             {
-                Color getcolor = thiscolor.Color;
+                Color color = colorDialog.Color;
 
-                this.borderC = ColorTranslator.ToHtml(getcolor);
-                panelBorderColor.BackColor = getcolor;
+                this.borderC = ColorTranslator.ToHtml(color);
+                panelBorderColor.BackColor = color;
             }
         }
 
@@ -2908,26 +2902,26 @@ namespace TaobaoDecoration
         //选择字体颜色
         private void panelFontColor_MouseClick(object sender, MouseEventArgs e)
         {
-            ColorDialog thiscolor = new ColorDialog();
-            if (thiscolor.ShowDialog() == DialogResult.OK)
+            ColorDialog colorDialog = new ColorDialog();
+            if (colorDialog.ShowDialog() == DialogResult.OK)
             {
-                Color getcolor = thiscolor.Color;
+                Color color = colorDialog.Color;
 
-                this.fontC = ColorTranslator.ToHtml(getcolor);
-                panelFontColor.BackColor = thiscolor.Color;
+                this.fontC = ColorTranslator.ToHtml(color);
+                panelFontColor.BackColor = colorDialog.Color;
             }
         }
 
         //选择价格字体颜色
         private void panelPriceColor_MouseClick(object sender, MouseEventArgs e)
         {
-            ColorDialog thiscolor = new ColorDialog();
-            if (thiscolor.ShowDialog() == DialogResult.OK)
+            ColorDialog colorDialog = new ColorDialog();
+            if (colorDialog.ShowDialog() == DialogResult.OK)
             {
-                Color getcolor = thiscolor.Color;
+                Color color = colorDialog.Color;
 
-                this.priceFont = ColorTranslator.ToHtml(getcolor);
-                panelPriceColor.BackColor = thiscolor.Color;
+                this.priceFont = ColorTranslator.ToHtml(color);
+                panelPriceColor.BackColor = colorDialog.Color;
             }
         }
 
