@@ -1040,14 +1040,12 @@ namespace TaobaoDecoration
             // ConvertLazyImages runs on the finished code here. Preview shows BuildCode output
             // without that conversion.
             this.BuildCode();
-            PageHelper helper = new PageHelper();
-            this.codeHtml = helper.ConvertLazyImages(this.codeHtml);
+            this.codeHtml = new PageHelper().ConvertLazyImages(this.codeHtml);
             if (this.radioBtnBaseShop.Checked)
             {
-                PageHelper helper2 = new PageHelper();
                 // The height "500" passed here matches the 500px height of the outer container in
                 // BuildCode.
-                this.codeHtml = helper2.BuildTabWidget(this.codeHtml, "500");
+                this.codeHtml = new PageHelper().BuildTabWidget(this.codeHtml, "500");
             }
             // SetText throws if another process holds the clipboard. The message then shows the
             // exception text as its title.
