@@ -320,14 +320,12 @@ namespace TaobaoDecoration
                 BuildCode();
 
 
-                PageHelper code = new PageHelper();
-                getcode = code.ConvertLazyImages(getcode);
+                getcode = new PageHelper().ConvertLazyImages(getcode);
                 // The base shop option wraps the converted code through BuildTabWidget using the
                 // height text, and the other option copies it unchanged.
                 if (radioBtnBaseShop.Checked)
                 {
-                    PageHelper xd = new PageHelper();
-                    getcode = xd.BuildTabWidget(getcode, this.textBoxHeight.Text);
+                    getcode = new PageHelper().BuildTabWidget(getcode, this.textBoxHeight.Text);
                 }
 
 
