@@ -276,10 +276,9 @@ data-widget-type=""Accordion"">
 
 
             BuildCode();
-            PageHelper pageHelper = new PageHelper();
             // Lazy-image conversion is applied only to the copied code. The preview at btnView
             // receives the code as built by BuildCode.
-            code = pageHelper.ConvertLazyImages(code);
+            code = new PageHelper().ConvertLazyImages(code);
             try
             {
                 // Clipboard.SetText throws when the clipboard is held by another process. Any such
