@@ -1223,16 +1223,14 @@ namespace TaobaoDecoration
                 {
                     //1.先检查最下面按钮的代码
                     face_text = BuildCode();
-                    PageHelper my = new PageHelper();
                     // Lazy images are converted before the base-shop wrapper is applied, so the
                     // wrapper receives the converted markup.
-                    face_text = my.ConvertLazyImages(face_text);
+                    face_text = new PageHelper().ConvertLazyImages(face_text);
                     //a.基础版代码
 
                     if (radioBtnBaseShop.Checked)
                     {
-                        PageHelper my2 = new PageHelper();
-                        face_text = my2.BuildTabWidget(face_text,textBoxHeight.Text);
+                        face_text = new PageHelper().BuildTabWidget(face_text,textBoxHeight.Text);
                     }
 
                     // Clipboard.SetText throws when another process holds the clipboard, and any
