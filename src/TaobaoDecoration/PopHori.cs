@@ -21,12 +21,12 @@ namespace TaobaoDecoration
         private string picHtml = "";
         private string popupHtml = "";
         string backColor = "#ffffff";
-        private string jsStr = "";
+        private string codeHtml = "";
         private string[] effectItem = { "fade", "scrollx", "scrolly", "none" };
         private string[] openLink = { "_blank", "_self" };
 
-        private string cstr = "#fff";
-        private string cstr1 = "#fff";
+        private string sellColor = "#fff";
+        private string priceColor = "#fff";
         private const int picMaxNum = 6;
         private const int picMinNum = 2;
         private IContainer components = null;
@@ -802,8 +802,8 @@ namespace TaobaoDecoration
             }
             // Colours are applied after the file is read, so loaded values show in the swatches.
             // The strings must be HTML colours that ColorTranslator.FromHtml accepts.
-            panelSellColor.BackColor = System.Drawing.ColorTranslator.FromHtml(this.cstr);
-            panelPriceColor.BackColor = System.Drawing.ColorTranslator.FromHtml(this.cstr1);
+            panelSellColor.BackColor = System.Drawing.ColorTranslator.FromHtml(this.sellColor);
+            panelPriceColor.BackColor = System.Drawing.ColorTranslator.FromHtml(this.priceColor);
             btnBackColor.BackColor = System.Drawing.ColorTranslator.FromHtml(this.backColor);
         }
         /// <summary>
@@ -875,98 +875,98 @@ namespace TaobaoDecoration
         /// <param name="fileNamePath">配置文件路径</param>
         private void ReadINIFile(string fileNamePath)
         {
-            IniFile iniFilePath = new IniFile(fileNamePath);
-            int picTemp = iniFilePath.ReadInt("横向弹出", "图片数量", 0);
+            IniFile iniFile = new IniFile(fileNamePath);
+            int storedCount = iniFile.ReadInt("横向弹出", "图片数量", 0);
             // The image count from the file is applied only in the range 2 to 6. Outside that
             // range, the rows stay as they are, but the colours, sizes and fonts below are still
             // read.
-            if (picTemp >= 2 && picTemp <= 6)
+            if (storedCount >= picMinNum && storedCount <= picMaxNum)
             {
-                if (picTemp - picNum >= 1)
+                if (storedCount - picNum >= 1)
                 {
-                    OperationPanel(1, picTemp - picNum);
+                    OperationPanel(1, storedCount - picNum);
                 }
-                else if (picNum - picTemp >= 1)
+                else if (picNum - storedCount >= 1)
                 {
-                    OperationPanel(0, picNum - picTemp);
+                    OperationPanel(0, picNum - storedCount);
                 }
 
-                string strTemp = "";
+                string value = "";
                 // Runs after the resize, so picNum already equals the count from the file and
                 // every row named here exists.
                 for (int j = 1; j <= picNum; j++)
                 {
                     Control[] searchPicControls = panelPic.Controls.Find("textBoxPic" + j.ToString(), false);
                     Control[] searchLinkControls = panelPic.Controls.Find("textBoxLink" + j.ToString(), false);
-                    Control[] searchChangeControls = panelPic.Controls.Find("textBoxSell" + j.ToString(), false);
+                    Control[] searchSellControls = panelPic.Controls.Find("textBoxSell" + j.ToString(), false);
                     Control[] searchPriceControls = panelPic.Controls.Find("textBoxPrice" + j.ToString(), false);
                     if (searchPicControls.Length > 0)
                     {
                         // An empty or missing value leaves the current text in the box. The intro
                         // boxes are not read from the file.
-                        if ((strTemp = iniFilePath.ReadValue("横向弹出", "pic" + j.ToString(), "")) != "")
+                        if ((value = iniFile.ReadValue("横向弹出", "pic" + j.ToString(), "")) != "")
                         {
-                            searchPicControls[0].Text = strTemp;
+                            searchPicControls[0].Text = value;
                         }
                     }
                     if (searchLinkControls.Length > 0)
                     {
-                        if ((strTemp = iniFilePath.ReadValue("横向弹出", "link" + j.ToString(), "")) != "")
+                        if ((value = iniFile.ReadValue("横向弹出", "link" + j.ToString(), "")) != "")
                         {
-                            searchLinkControls[0].Text = strTemp;
+                            searchLinkControls[0].Text = value;
                         }
                     }
-                    if (searchChangeControls.Length > 0)
+                    if (searchSellControls.Length > 0)
                     {
-                        if ((strTemp = iniFilePath.ReadValue("横向弹出", "Sell" + j.ToString(), "")) != "")
+                        if ((value = iniFile.ReadValue("横向弹出", "Sell" + j.ToString(), "")) != "")
                         {
-                            searchChangeControls[0].Text = strTemp;
+                            searchSellControls[0].Text = value;
                         }
                     }
                     if (searchPriceControls.Length > 0)
                     {
-                        if ((strTemp = iniFilePath.ReadValue("横向弹出", "Price" + j.ToString(), "")) != "")
+                        if ((value = iniFile.ReadValue("横向弹出", "Price" + j.ToString(), "")) != "")
                         {
-                            searchPriceControls[0].Text = strTemp;
+                            searchPriceControls[0].Text = value;
                         }
                     }
                 }
             }
 
-            string strTextTemp = "";
-            if ((strTextTemp = iniFilePath.ReadValue("横向弹出", "sellColor", "")) != "")//设置颜色
+            string color = "";
+            if ((color = iniFile.ReadValue("横向弹出", "sellColor", "")) != "")//设置颜色
             {
-                this.cstr = strTextTemp;
+                this.sellColor = color;
             }
-            if ((strTextTemp = iniFilePath.ReadValue("横向弹出", "priceColor", "")) != "")//设置颜色
+            if ((color = iniFile.ReadValue("横向弹出", "priceColor", "")) != "")//设置颜色
             {
-                this.cstr1 = strTextTemp;
+                this.priceColor = color;
             }
-            if ((strTextTemp = iniFilePath.ReadValue("横向弹出", "backColor", "")) != "")//设置颜色
+            if ((color = iniFile.ReadValue("横向弹出", "backColor", "")) != "")//设置颜色
             {
-                this.backColor = strTextTemp;
+                this.backColor = color;
             }
 
-            int widthTemp = 0;
+            int number = 0;
             // A width or height of 0, or a missing one, means "keep the current value".
-            if ((widthTemp = iniFilePath.ReadInt("横向弹出", "Width", 0)) != 0)
+            if ((number = iniFile.ReadInt("横向弹出", "Width", 0)) != 0)
             {
-                textBoxWidth.Text = widthTemp.ToString();
+                textBoxWidth.Text = number.ToString();
                 CalcPicWidth(picNum);
             }
-            if ((widthTemp = iniFilePath.ReadInt("横向弹出", "Height", 0)) != 0)
+            if ((number = iniFile.ReadInt("横向弹出", "Height", 0)) != 0)
             {
-                textBoxHeight.Text = widthTemp.ToString();
+                textBoxHeight.Text = number.ToString();
             }
             // Index 0 is treated as "not set", so a saved choice of the first font is not restored
             // and the current selection stays.
-            if ((widthTemp = iniFilePath.ReadInt("横向弹出", "sellFont", 0)) != 0)
+            if ((number = iniFile.ReadInt("横向弹出", "sellFont", 0)) != 0)
             {
-                this.comboBoxSellFont.SelectedIndex = widthTemp;
+                this.comboBoxSellFont.SelectedIndex = number;
             }
-            if ((widthTemp = iniFilePath.ReadInt("横向弹出", "priceFont", 0)) != 0)
+            if ((number = iniFile.ReadInt("横向弹出", "priceFont", 0)) != 0)
             {
-                this.comboBoxPriceFont.SelectedIndex = widthTemp;
+                this.comboBoxPriceFont.SelectedIndex = number;
             }
         }
 
@@ -976,67 +976,65 @@ namespace TaobaoDecoration
         /// <param name="fileNamePath">配置文件路径</param>
         private void WriteINIFile(string fileNamePath)
         {
-            IniFile Iniset = new IniFile(fileNamePath);
-            Iniset.WriteInt("横向弹出", "图片数量", picNum);
+            IniFile iniFile = new IniFile(fileNamePath);
+            iniFile.WriteInt("横向弹出", "图片数量", picNum);
             // A width or height that is not an integer is not written, and the rest is still saved.
-            int sizeTemp;
-            if (int.TryParse(textBoxWidth.Text, out sizeTemp))
-                Iniset.WriteInt("横向弹出", "Width", sizeTemp);
-            if (int.TryParse(textBoxHeight.Text, out sizeTemp))
-                Iniset.WriteInt("横向弹出", "Height", sizeTemp);
-            Iniset.WriteInt("横向弹出", "sellFont", this.comboBoxSellFont.SelectedIndex);
-            Iniset.WriteInt("横向弹出", "priceFont", this.comboBoxPriceFont.SelectedIndex);
-            Iniset.WriteValue("横向弹出", "sellColor", this.cstr);//设置颜色
-            Iniset.WriteValue("横向弹出", "priceColor", this.cstr1);//设置颜色
-            Iniset.WriteValue("横向弹出", "backColor", this.backColor);//设置颜色
+            int size;
+            if (int.TryParse(textBoxWidth.Text, out size))
+                iniFile.WriteInt("横向弹出", "Width", size);
+            if (int.TryParse(textBoxHeight.Text, out size))
+                iniFile.WriteInt("横向弹出", "Height", size);
+            iniFile.WriteInt("横向弹出", "sellFont", this.comboBoxSellFont.SelectedIndex);
+            iniFile.WriteInt("横向弹出", "priceFont", this.comboBoxPriceFont.SelectedIndex);
+            iniFile.WriteValue("横向弹出", "sellColor", this.sellColor);//设置颜色
+            iniFile.WriteValue("横向弹出", "priceColor", this.priceColor);//设置颜色
+            iniFile.WriteValue("横向弹出", "backColor", this.backColor);//设置颜色
 
             for (int j = 1; j <= picNum; j++)
             {
                 Control[] searchPicControls = panelPic.Controls.Find("textBoxPic" + j.ToString(), false);
                 Control[] searchLinkControls = panelPic.Controls.Find("textBoxLink" + j.ToString(), false);
-                Control[] searchChangeControls = panelPic.Controls.Find("textBoxSell" + j.ToString(), false);
+                Control[] searchSellControls = panelPic.Controls.Find("textBoxSell" + j.ToString(), false);
                 Control[] searchPriceControls = panelPic.Controls.Find("textBoxPrice" + j.ToString(), false);
                 if (searchPicControls.Length > 0)
                 {
                     // Empty fields are written empty, so a cleared field does not come back.
-                    Iniset.WriteValue("横向弹出", "pic" + j.ToString(), searchPicControls[0].Text);
+                    iniFile.WriteValue("横向弹出", "pic" + j.ToString(), searchPicControls[0].Text);
                 }
                 if (searchLinkControls.Length > 0)
                 {
-                    Iniset.WriteValue("横向弹出", "link" + j.ToString(), searchLinkControls[0].Text);
+                    iniFile.WriteValue("横向弹出", "link" + j.ToString(), searchLinkControls[0].Text);
                 }
-                if (searchChangeControls.Length > 0)
+                if (searchSellControls.Length > 0)
                 {
-                    Iniset.WriteValue("横向弹出", "Sell" + j.ToString(), searchChangeControls[0].Text);
+                    iniFile.WriteValue("横向弹出", "Sell" + j.ToString(), searchSellControls[0].Text);
                 }
                 if (searchPriceControls.Length > 0)
                 {
-                    Iniset.WriteValue("横向弹出", "Price" + j.ToString(), searchPriceControls[0].Text);
+                    iniFile.WriteValue("横向弹出", "Price" + j.ToString(), searchPriceControls[0].Text);
                 }
             }
         } 
         #endregion
         #region//获取代码
-        private void GetPopupChangeCode()
+        private void BuildRowsHtml()
         {
             picHtml = "";
             popupHtml = "";
-            string popTempId = "pop";
-            DateTime newtime = DateTime.Now;
-            string popId = popTempId + newtime.ToString("yymmddHHmmss");
+            string popId = "pop" + DateTime.Now.ToString("yymmddHHmmss");
 
             for (int i = 1; i <= picNum; i++)
             {
                 Control[] searchPicControls = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
                 Control[] searchLinkControls = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
-                Control[] searchChangeControls = panelPic.Controls.Find("textBoxSell" + i.ToString(), false);
+                Control[] searchSellControls = panelPic.Controls.Find("textBoxSell" + i.ToString(), false);
                 Control[] searchPriceControls = panelPic.Controls.Find("textBoxPrice" + i.ToString(), false);
                 Control[] searchIntroControls = panelPic.Controls.Find("textBoxIntro" + i.ToString(), false);
 
 
                 // This per-image class name is both the popup's trigger and its align node. That
                 // is how each popup attaches to its own picture. Two rows must never share it.
-                string id_para = popId + i.ToString();
+                string popClass = popId + i.ToString();
 
                 if (searchPicControls.Length > 0 && searchLinkControls.Length > 0 && searchPicControls[0].Text != "")
                 {
@@ -1047,12 +1045,12 @@ namespace TaobaoDecoration
                     }
                     // Every image after the first gets a 5px left margin, so that n images plus
                     // their gaps add up to the width that CalcPicWidth assumed.
-                    picHtml += "<div  class=\"" + id_para + "\" style=\" overflow:hidden; float:left; margin-left:" + marginWidth + "px; margin-top:7px; width:" + textBoxPicWidth.Text + "px; height:" + textBoxPicHeight.Text + "px\"><a href=\"" + searchLinkControls[0].Text + "\" target=\"_blank\"><img src=\"" + searchPicControls[0].Text + "\" width=\"" + textBoxPicWidth.Text + "\" height=\"" + textBoxPicHeight.Text + "\"/></a></div>";
+                    picHtml += "<div  class=\"" + popClass + "\" style=\" overflow:hidden; float:left; margin-left:" + marginWidth + "px; margin-top:7px; width:" + textBoxPicWidth.Text + "px; height:" + textBoxPicHeight.Text + "px\"><a href=\"" + searchLinkControls[0].Text + "\" target=\"_blank\"><img src=\"" + searchPicControls[0].Text + "\" width=\"" + textBoxPicWidth.Text + "\" height=\"" + textBoxPicHeight.Text + "\"/></a></div>";
 
                     // Each row with a picture gets one hidden Popup widget. Its caption, text and
-                    // price are filled from the same row index i. Its colours come from cstr and
-                    // cstr1.
-                    popupHtml += "             <div class=\"J_TWidget hidden\" data-widget-config=\"{'trigger':'."+id_para+"','align':{'node':'."+id_para+"','offset':[0,0],'points':['bc','bc']}}\" data-widget-type=\"Popup\" style=\"display:none\">\r\n          <div style=\"width:"+textBoxPicWidth.Text+"px;height:90px; overflow:hidden\">\r\n            <marquee behavior=\"slide\" direction=\"left\" scrollamount=\"30\" scrolldelay=\"0\" style=\"width:"+textBoxPicWidth.Text+"px;height:90px;color:#Fff;font-size:12px; text-align:center;\">\r\n            <div style=\"width:"+textBoxPicWidth.Text+"px;height:90px;background:url(http://img.example/popup-bg.png); overflow:hidden\">\r\n                          <div style=\" width:"+textBoxPicWidth.Text+"px; height:40px; text-align:center;font-family:" + this.comboBoxSellFont.Text + "; color:" + this.cstr + "; font-size:22px; line-height:40px;\">" + searchChangeControls[0].Text + "</div>\r\n                          <div style=\" width:" + textBoxPicWidth.Text + "px; height:50px;background:url(http://img.example/popup-bar.png);\">             <div style=\" width:200px; height:90px; color:" + this.cstr1 + ";float:left; font-size:18px;line-height:50px;font-family:microsoft yahei;\">" + searchIntroControls[0].Text + "</div>\r\n                            <div style=\" width:105px; height:90px; float:left; font-size:22px;font-family:" + this.comboBoxPriceFont.Text + ";line-height:50px;\">￥" + searchPriceControls[0].Text + "</div></div>\r\n                          </div>\r\n            </marquee>\r\n                        </div></div>\r\n";
+                    // price are filled from the same row index i. Its colours come from sellColor
+                    // and priceColor.
+                    popupHtml += "             <div class=\"J_TWidget hidden\" data-widget-config=\"{'trigger':'."+popClass+"','align':{'node':'."+popClass+"','offset':[0,0],'points':['bc','bc']}}\" data-widget-type=\"Popup\" style=\"display:none\">\r\n          <div style=\"width:"+textBoxPicWidth.Text+"px;height:90px; overflow:hidden\">\r\n            <marquee behavior=\"slide\" direction=\"left\" scrollamount=\"30\" scrolldelay=\"0\" style=\"width:"+textBoxPicWidth.Text+"px;height:90px;color:#Fff;font-size:12px; text-align:center;\">\r\n            <div style=\"width:"+textBoxPicWidth.Text+"px;height:90px;background:url(http://img.example/popup-bg.png); overflow:hidden\">\r\n                          <div style=\" width:"+textBoxPicWidth.Text+"px; height:40px; text-align:center;font-family:" + this.comboBoxSellFont.Text + "; color:" + this.sellColor + "; font-size:22px; line-height:40px;\">" + searchSellControls[0].Text + "</div>\r\n                          <div style=\" width:" + textBoxPicWidth.Text + "px; height:50px;background:url(http://img.example/popup-bar.png);\">             <div style=\" width:200px; height:90px; color:" + this.priceColor + ";float:left; font-size:18px;line-height:50px;font-family:microsoft yahei;\">" + searchIntroControls[0].Text + "</div>\r\n                            <div style=\" width:105px; height:90px; float:left; font-size:22px;font-family:" + this.comboBoxPriceFont.Text + ";line-height:50px;\">￥" + searchPriceControls[0].Text + "</div></div>\r\n                          </div>\r\n            </marquee>\r\n                        </div></div>\r\n";
                 }
             }
         }
@@ -1063,20 +1061,20 @@ namespace TaobaoDecoration
         {
             if (checkBoxSell.Checked || checkBoxPrice.Checked)
             {
-                int heightTemp, picHeightTemp;
-                if (int.TryParse(textBoxHeight.Text, out heightTemp) && int.TryParse(textBoxPicHeight.Text, out picHeightTemp) && heightTemp <= picHeightTemp)
+                int height, picHeight;
+                if (int.TryParse(textBoxHeight.Text, out height) && int.TryParse(textBoxPicHeight.Text, out picHeight) && height <= picHeight)
                 {
                     // When a caption or price is shown, the container must be taller than the
                     // pictures. If it is not, it becomes picture height + 40. For example, a
                     // picture height of 335 gives 375. The default of 345 is already taller, so it
                     // stays.
-                    textBoxHeight.Text = (picHeightTemp + 40).ToString();
+                    textBoxHeight.Text = (picHeight + 40).ToString();
                 }
             }
-            GetPopupChangeCode();
+            BuildRowsHtml();
             // The popups are appended after the container div, not inside it. The container size
             // and background colour come from the text boxes at the moment of the call.
-            jsStr = "<div style=\" width:" + textBoxWidth.Text + "px; height:" + textBoxHeight.Text + "px;background-color:" + this.backColor + "\">\r\n" + picHtml + "</div>  " + popupHtml;
+            codeHtml = "<div style=\" width:" + textBoxWidth.Text + "px; height:" + textBoxHeight.Text + "px;background-color:" + this.backColor + "\">\r\n" + picHtml + "</div>  " + popupHtml;
         }
         /// <summary>
         /// 获取代码
@@ -1107,7 +1105,7 @@ namespace TaobaoDecoration
                 return;
             }
             // Needs at least the first two picture addresses before it builds the code. Rows
-            // further down with an empty address are skipped in GetPopupChangeCode.
+            // further down with an empty address are skipped in BuildRowsHtml.
             if (textBoxPic1.Text != "" && textBoxPic2.Text != "")
             {
                 GetCode();
@@ -1115,14 +1113,13 @@ namespace TaobaoDecoration
                 // with the container height.
                 if (radioBtnBaseShop.Checked)
                 {
-                    PageHelper baseShop = new PageHelper();
-                    jsStr = baseShop.BuildTabWidget(jsStr, textBoxHeight.Text);
+                    codeHtml = new PageHelper().BuildTabWidget(codeHtml, textBoxHeight.Text);
                 }
                 try
                 {
                     // SetText throws when another program holds the clipboard. The catch reports
                     // this instead of crashing.
-                    System.Windows.Forms.Clipboard.SetText(jsStr);
+                    System.Windows.Forms.Clipboard.SetText(codeHtml);
                     MessageBox.Show("亲，已自动复制到剪贴板~", "成功");
                 }
                 catch
@@ -1165,10 +1162,10 @@ namespace TaobaoDecoration
                     textBoxLink.Name = "textBoxLink" + this.textBoxPicNum.Text;
                     textBoxLink.Location = new Point(this.textBoxLink1.Location.X, this.textBoxLink1.Location.Y - 5 + 28 * (picNum - 1));
 
-                    TextBox textBoxChange = new TextBox();
-                    textBoxChange.Size = this.textBoxSell1.Size;
-                    textBoxChange.Name = "textBoxSell" + this.textBoxPicNum.Text;
-                    textBoxChange.Location = new Point(this.textBoxSell1.Location.X, this.textBoxSell1.Location.Y - 5 + 28 * (picNum - 1));
+                    TextBox textBoxSell = new TextBox();
+                    textBoxSell.Size = this.textBoxSell1.Size;
+                    textBoxSell.Name = "textBoxSell" + this.textBoxPicNum.Text;
+                    textBoxSell.Location = new Point(this.textBoxSell1.Location.X, this.textBoxSell1.Location.Y - 5 + 28 * (picNum - 1));
 
                     TextBox textBoxPrice = new TextBox();
                     textBoxPrice.Size = this.textBoxPrice1.Size;
@@ -1184,7 +1181,7 @@ namespace TaobaoDecoration
                     this.panelPic.Controls.Add(labelIndexPic);
                     this.panelPic.Controls.Add(textBoxPic);
                     this.panelPic.Controls.Add(textBoxLink);
-                    this.panelPic.Controls.Add(textBoxChange);
+                    this.panelPic.Controls.Add(textBoxSell);
                     this.panelPic.Controls.Add(textBoxPrice);
                     this.panelPic.Controls.Add(textBoxIntro);
                 }
@@ -1252,7 +1249,7 @@ namespace TaobaoDecoration
         {
             // Splits the total width into num equal images with a 5px gap between neighbours,
             // using integer division. For example, (950 - 5 * 2) / 3 = 313, which is the default
-            // picture width. This must match the margin-left rule in GetPopupChangeCode. Throws if
+            // picture width. This must match the margin-left rule in BuildRowsHtml. Throws if
             // textBoxWidth does not hold an integer.
             textBoxPicWidth.Text = ((int.Parse(textBoxWidth.Text) - 5 * (num - 1)) / num).ToString();
         }
@@ -1281,7 +1278,7 @@ namespace TaobaoDecoration
 
                 Control[] searchPicControls = panelPic.Controls.Find("textBoxPic" + j.ToString(), false);
                 Control[] searchLinkControls = panelPic.Controls.Find("textBoxLink" + j.ToString(), false);
-                Control[] searchChangeControls = panelPic.Controls.Find("textBoxIntro" + j.ToString(), false);
+                Control[] searchIntroControls = panelPic.Controls.Find("textBoxIntro" + j.ToString(), false);
                 Control[] searchSellControls = panelPic.Controls.Find("textBoxSell" + j.ToString(), false);
                 Control[] searchPriceControls = panelPic.Controls.Find("textBoxPrice" + j.ToString(), false);
                 if (searchLinkControls.Length > 0)
@@ -1292,9 +1289,9 @@ namespace TaobaoDecoration
                 {
                     searchPicControls[0].Text = "";
                 }
-                if (searchChangeControls.Length > 0)
+                if (searchIntroControls.Length > 0)
                 {
-                    searchChangeControls[0].Text = "";
+                    searchIntroControls[0].Text = "";
                 }
                 if (searchSellControls.Length > 0)
                 {
@@ -1313,18 +1310,18 @@ namespace TaobaoDecoration
             {
                 // A non-numeric entry falls into the catch and restores the current count. The
                 // Load event also routes here.
-                int tempNum = int.Parse(textBoxPicNum.Text);
+                int typedCount = int.Parse(textBoxPicNum.Text);
                 // In-range values add or remove the difference in rows. Out-of-range values are
                 // reset without changing anything.
-                if (tempNum >= picMinNum && tempNum <= picMaxNum)//判断图片数量是否在设定的范围
+                if (typedCount >= picMinNum && typedCount <= picMaxNum)//判断图片数量是否在设定的范围
                 {
-                    if (tempNum - picNum >= 1)
+                    if (typedCount - picNum >= 1)
                     {
-                        OperationPanel(1, tempNum - picNum);
+                        OperationPanel(1, typedCount - picNum);
                     }
-                    else if (picNum - tempNum >= 1)
+                    else if (picNum - typedCount >= 1)
                     {
-                        OperationPanel(0, picNum - tempNum);
+                        OperationPanel(0, picNum - typedCount);
                     }
                 }
                 else //超过范围，复原数值
@@ -1349,8 +1346,8 @@ namespace TaobaoDecoration
 
         private void textBoxWidth_MouseLeave(object sender, EventArgs e)
         {
-            int widthTemp;
-            if (!int.TryParse(textBoxWidth.Text, out widthTemp)) return;
+            int width;
+            if (!int.TryParse(textBoxWidth.Text, out width)) return;
             CalcPicWidth(picNum);
         }
 
@@ -1373,8 +1370,7 @@ namespace TaobaoDecoration
         {
             // GetCode can raise textBoxHeight, so previewing can change the height field.
             GetCode();
-            Preview previewForm = new Preview(jsStr);
-            previewForm.ShowDialog();
+            new Preview(codeHtml).ShowDialog();
         }
 
         private void panelSellColor_MouseClick(object sender, MouseEventArgs e)
@@ -1385,7 +1381,7 @@ namespace TaobaoDecoration
                 System.Drawing.Color selectColor = colorDlg.Color;
                 // Stored as an HTML colour string, so it can go straight into the generated CSS
                 // and the INI file.
-                this.cstr = System.Drawing.ColorTranslator.ToHtml(selectColor);
+                this.sellColor = System.Drawing.ColorTranslator.ToHtml(selectColor);
                 panelSellColor.BackColor = colorDlg.Color;
             }
         }
@@ -1396,7 +1392,7 @@ namespace TaobaoDecoration
             if (colorDlg.ShowDialog() == DialogResult.OK)
             {
                 System.Drawing.Color selectColor = colorDlg.Color;
-                this.cstr1 = System.Drawing.ColorTranslator.ToHtml(selectColor);
+                this.priceColor = System.Drawing.ColorTranslator.ToHtml(selectColor);
                 panelPriceColor.BackColor = colorDlg.Color;
             }
         }
