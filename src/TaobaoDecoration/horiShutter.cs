@@ -17,21 +17,21 @@ namespace TaobaoDecoration
         string strFontColor = "#FFFFFF";
         string sStyle = "";
         string[] aStyle;
-        string tagFocus;
-        string tagShade;
-        string tagHide;
+        string activeClass;
+        string panelClass;
+        string triggerClass;
 
         private const int minNum = 2;
         private const int maxNum = 10;
-        private int iTimes = 3;
+        private int picCount = 3;
         private string strContent;
 
         public horiShutter(string updateSet)
         {
             aStyle = new string[] { "fade", "scrollx", "scrolly", "none" };
-            tagFocus = "";
-            tagShade = "";
-            tagHide = "";
+            activeClass = "";
+            panelClass = "";
+            triggerClass = "";
 
             InitializeComponent();
             
@@ -99,25 +99,25 @@ namespace TaobaoDecoration
         //加载或输入配置文件内容
         private void LoadDecoration(string sPath)
         {
-            IniFile iOut = new IniFile(sPath);
+            IniFile iniFile = new IniFile(sPath);
             //判断是否有修改,如有更新,加载数据
-            int nums = iOut.ReadInt("梦幻百叶窗", "图片数量", 0);
+            int storedCount = iniFile.ReadInt("梦幻百叶窗", "图片数量", 0);
             // A saved count outside 2..10 skips the picture rows entirely, but width and height
             // below are still loaded.
-            if (nums >= minNum && nums <= maxNum)
+            if (storedCount >= minNum && storedCount <= maxNum)
             {
                 //移除
-                if (nums - iTimes >= 1)
+                if (storedCount - picCount >= 1)
                 {
-                    AddPicTable(1, nums - iTimes);
+                    AddPicTable(1, storedCount - picCount);
                 }
-                else if (iTimes - nums >= 1)
+                else if (picCount - storedCount >= 1)
                 {
-                    AddPicTable(0, iTimes - nums);
+                    AddPicTable(0, picCount - storedCount);
                 }
                 
-                string sI;
-                for (int i = 1; i <= iTimes; i++)
+                string value;
+                for (int i = 1; i <= picCount; i++)
                 {
                     Control[] textPic = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
                     Control[] textLink = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
@@ -126,56 +126,56 @@ namespace TaobaoDecoration
                     {
                         // An empty or missing key leaves the box's current text in place instead
                         // of blanking it.
-                        if ((sI = iOut.ReadValue("梦幻百叶窗", "pic" + i.ToString(), "")) != "")
+                        if ((value = iniFile.ReadValue("梦幻百叶窗", "pic" + i.ToString(), "")) != "")
                         {
-                            textPic[0].Text = sI;
+                            textPic[0].Text = value;
                         }
                     }
                     if (textLink.Length > 0)
                     {
-                        if ((sI = iOut.ReadValue("梦幻百叶窗", "link" + i.ToString(), "")) != "")
+                        if ((value = iniFile.ReadValue("梦幻百叶窗", "link" + i.ToString(), "")) != "")
                         {
-                            textLink[0].Text = sI;
+                            textLink[0].Text = value;
                         }
                     }
                     if (textTheme.Length > 0)
                     {
-                        if ((sI = iOut.ReadValue("梦幻百叶窗", "Theme" + i.ToString(), "")) != "")
+                        if ((value = iniFile.ReadValue("梦幻百叶窗", "Theme" + i.ToString(), "")) != "")
                         {
-                            textTheme[0].Text = sI;
+                            textTheme[0].Text = value;
                         }
                     }
                 }
             }
 
-            int intTmp = 0;
+            int size = 0;
             // A value of 0 is treated as "not stored", so the current width and height are kept.
-            if ((intTmp = iOut.ReadInt("梦幻百叶窗", "Width", 0)) != 0)
+            if ((size = iniFile.ReadInt("梦幻百叶窗", "Width", 0)) != 0)
             {
-                textBoxWidth.Text = intTmp.ToString();
+                textBoxWidth.Text = size.ToString();
             }
-            if ((intTmp = iOut.ReadInt("梦幻百叶窗", "Height", 0)) != 0)
+            if ((size = iniFile.ReadInt("梦幻百叶窗", "Height", 0)) != 0)
             {
-                textBoxHeight.Text = intTmp.ToString();
+                textBoxHeight.Text = size.ToString();
             }
         }
 
         //保存到配置文件
         private void SaveDecoration(string sPath)
         {
-            IniFile iOut = new IniFile(sPath);
+            IniFile iniFile = new IniFile(sPath);
 
-            iOut.WriteInt("梦幻百叶窗", "图片数量", iTimes);
+            iniFile.WriteInt("梦幻百叶窗", "图片数量", picCount);
             
             // A width or height box that is not a whole number is not written, and the picture
             // keys are still written.
-            int iSize;
-            if (int.TryParse(textBoxWidth.Text, out iSize))
-                iOut.WriteInt("梦幻百叶窗", "Width", iSize);
-            if (int.TryParse(textBoxHeight.Text, out iSize))
-                iOut.WriteInt("梦幻百叶窗", "Height", iSize);
+            int size;
+            if (int.TryParse(textBoxWidth.Text, out size))
+                iniFile.WriteInt("梦幻百叶窗", "Width", size);
+            if (int.TryParse(textBoxHeight.Text, out size))
+                iniFile.WriteInt("梦幻百叶窗", "Height", size);
 
-            for (int i = 1; i <= iTimes; i++)
+            for (int i = 1; i <= picCount; i++)
             {
                 Control[] textPic = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
                 Control[] textLink = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
@@ -183,41 +183,41 @@ namespace TaobaoDecoration
                 // Empty fields are written as empty values, which LoadDecoration treats as missing.
                 if (textPic.Length > 0)
                 {
-                    iOut.WriteValue("梦幻百叶窗", "pic" + i.ToString(), textPic[0].Text);
+                    iniFile.WriteValue("梦幻百叶窗", "pic" + i.ToString(), textPic[0].Text);
                 }
                 if (textLink.Length > 0)
                 {
-                    iOut.WriteValue("梦幻百叶窗", "link" + i.ToString(), textLink[0].Text);
+                    iniFile.WriteValue("梦幻百叶窗", "link" + i.ToString(), textLink[0].Text);
                 }
                 if (textTheme.Length > 0)
                 {
-                    iOut.WriteValue("梦幻百叶窗", "Theme" + i.ToString(), textTheme[0].Text);
+                    iniFile.WriteValue("梦幻百叶窗", "Theme" + i.ToString(), textTheme[0].Text);
                 }
             }
         }
 
         //拼合内容
-        private void CreateTH()
+        private void BuildPanels()
         {
             // Clears strContent and the focus tag so repeated generation starts fresh instead of
             // appending to the last result.
             strContent = "";
-            tagFocus = "";
-            string sDisplay = "";
-            for (int i = 1; i <= iTimes; i++)
+            activeClass = "";
+            string display = "";
+            for (int i = 1; i <= picCount; i++)
             {
                 Control[] textPic = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
                 Control[] textLink = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
                 Control[] textTheme = panelPic.Controls.Find("textBoxTheme" + i.ToString(), false);
                 if (i == 1)
                 {
-                    tagFocus = "ks-active";
-                    sDisplay = "display:block"; 
+                    activeClass = "ks-active";
+                    display = "display:block"; 
                 }
                 else 
                 {
-                    sDisplay="display:none"; 
-                    tagFocus = "";
+                    display="display:none"; 
+                    activeClass = "";
                 }
                 if (textPic.Length > 0 && textLink.Length > 0 && textPic[0].Text != "")
                 {
@@ -226,41 +226,41 @@ namespace TaobaoDecoration
                     // panel (panel class) holding the lazy-loaded image. Only picture 1 gets
                     // "ks-active" and display:block, so it is the open panel when the page first
                     // renders. A row is skipped when its picture text is empty, so the output may
-                    // hold fewer panels than iTimes.
-                    strContent = strContent + "<div class=\"" + tagHide + " " + tagFocus + "\" style=\"border-right:#DDDDDD 1px solid;float:left;padding-bottom:0px;overflow:hidden;width:30px;cursor:pointer;  padding-top:0px;height:" + textBoxHeight.Text + "px;background-color:" + strBackColor + ";\" align=\"center\">  <table cellspacing=\"0\" cellpadding=\"0\" width=\"15\" border=\"0\">  <tbody>  <tr>  <td height=\"" + textBoxHeight.Text + "\"><a style=\"font-weight:normal;color:" + strFontColor + ";line-height:14px;\" >" + textTheme[0].Text + "</a></td></tr></tbody></table></div>  <div class=\"" + tagShade + " te\" style=\"" + sDisplay + ";float:left;overflow:hidden;width:" + textBoxBestPicWidth.Text + "px;height:" + textBoxHeight.Text + "px;\"><a href=\"" + textLink[0].Text + "\" target=\"_blank\"   data-attr-replace=\"[http://shop.example ]\">  <img style=\"width:" + textBoxBestPicWidth.Text + "px;height:" + textBoxHeight.Text + "px;\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" border=\"0\" data-attr-replace=\"[http:shop.example ]\"   data-ks-lazyload=\"" + textPic[0].Text + "\"></a></div> \r\n";
+                    // hold fewer panels than picCount.
+                    strContent = strContent + "<div class=\"" + triggerClass + " " + activeClass + "\" style=\"border-right:#DDDDDD 1px solid;float:left;padding-bottom:0px;overflow:hidden;width:30px;cursor:pointer;  padding-top:0px;height:" + textBoxHeight.Text + "px;background-color:" + strBackColor + ";\" align=\"center\">  <table cellspacing=\"0\" cellpadding=\"0\" width=\"15\" border=\"0\">  <tbody>  <tr>  <td height=\"" + textBoxHeight.Text + "\"><a style=\"font-weight:normal;color:" + strFontColor + ";line-height:14px;\" >" + textTheme[0].Text + "</a></td></tr></tbody></table></div>  <div class=\"" + panelClass + " te\" style=\"" + display + ";float:left;overflow:hidden;width:" + textBoxBestPicWidth.Text + "px;height:" + textBoxHeight.Text + "px;\"><a href=\"" + textLink[0].Text + "\" target=\"_blank\"   data-attr-replace=\"[http://shop.example ]\">  <img style=\"width:" + textBoxBestPicWidth.Text + "px;height:" + textBoxHeight.Text + "px;\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" border=\"0\" data-attr-replace=\"[http:shop.example ]\"   data-ks-lazyload=\"" + textPic[0].Text + "\"></a></div> \r\n";
                 }
             }
         }
         //计算最优宽度
-        private void ColorBestPicWidth()
+        private void CalcBestPicWidth()
         {
             // Best picture width is the total width minus one 30px title strip and 2px per
             // picture. Example with the defaults: 950 - 2*3 - 3*30 = 854. This overwrites whatever
             // is in the box, including the designer's 855.
-            textBoxBestPicWidth.Text = (int.Parse(textBoxWidth.Text) - 2 * iTimes - ((iTimes) * 30)).ToString();
+            textBoxBestPicWidth.Text = (int.Parse(textBoxWidth.Text) - 2 * picCount - ((picCount) * 30)).ToString();
         }
         //合成结果字符串
-        private void CompurtePicStr()
+        private void BuildCode()
         {
             brandUrl = "";
-            // The best width must be recomputed before CreateTH, because each panel and image
+            // The best width must be recomputed before BuildPanels, because each panel and image
             // takes its width from textBoxBestPicWidth.
-            ColorBestPicWidth();
+            CalcBestPicWidth();
             // The class names carry a timestamp to the second, so banners made at different times
             // get different class names when placed on one page.
-            tagHide = "weltavik-taobao-com" + System.DateTime.Now.ToString("yyMMddHHmmss") + "tri";
-            tagShade = "weltavik-taobao-com" + System.DateTime.Now.ToString("yyMMddHHmmss") + "panelCls";
-            string sAutoPlay = "true";
+            triggerClass = "weltavik-taobao-com" + System.DateTime.Now.ToString("yyMMddHHmmss") + "tri";
+            panelClass = "weltavik-taobao-com" + System.DateTime.Now.ToString("yyMMddHHmmss") + "panelCls";
+            string autoPlay = "true";
 
             if (checkBoxAutoPlay.Checked == false)
             {
-                sAutoPlay = "false";
+                autoPlay = "false";
             }
-            CreateTH();
-            // The widget config names the same trigger and panel classes that CreateTH stamped on
-            // each div. So tagHide and tagShade must be set before CreateTH runs, or the accordion
-            // finds no triggers or panels.
-            strContent = "<div class=\"J_TWidget\" data-widget-config=\"{'triggerType': 'mouse','autoplay':" + sAutoPlay + ", 'triggerCls':'" + tagHide + "', 'panelCls':'" + tagShade + "', 'multiple':false,'hasTriggers':true}\" data-widget-type=\"Accordion\">\r\n"
+            BuildPanels();
+            // The widget config names the same trigger and panel classes that BuildPanels stamped
+            // on each div. So triggerClass and panelClass must be set before BuildPanels runs, or
+            // the accordion finds no triggers or panels.
+            strContent = "<div class=\"J_TWidget\" data-widget-config=\"{'triggerType': 'mouse','autoplay':" + autoPlay + ", 'triggerCls':'" + triggerClass + "', 'panelCls':'" + panelClass + "', 'multiple':false,'hasTriggers':true}\" data-widget-type=\"Accordion\">\r\n"
                     + "<div class=\"J_TWidget section2\" style=\"float:left;margin-left:0px;width:" + textBoxWidth.Text + "px;height:" + textBoxHeight.Text + "px;\">\r\n" + strContent + "</div><div data-attr-replace=\"[淘宝装修助手：http://shop.example]\"></div>\r\n</div>";
         }
         //获取代码，计算结果
@@ -293,7 +293,7 @@ namespace TaobaoDecoration
 
             try
             {
-                CompurtePicStr();
+                BuildCode();
             }
             catch (FormatException)
             {
@@ -302,18 +302,15 @@ namespace TaobaoDecoration
             }
 
             //生成代码
-            PageHelper ioDo = new PageHelper();
             // The lazy-load markup is converted before the optional base-shop wrapping, so the
             // wrapper receives the converted HTML.
-            strContent = ioDo.ConvertLazyImages(strContent);
+            strContent = new PageHelper().ConvertLazyImages(strContent);
 
             // Only the base-shop option wraps the code. "Other shop" copies the accordion HTML as
             // built.
             if (this.radioBtnBaseShop.Checked == true)
             {
-                PageHelper ioSrcIn = new PageHelper();
-
-                strContent = ioSrcIn.BuildTabWidget(strContent, textBoxHeight.Text);
+                strContent = new PageHelper().BuildTabWidget(strContent, textBoxHeight.Text);
             }
             // Clipboard.SetText throws when another process holds the clipboard. That case is
             // reported instead of crashing the form.
@@ -329,45 +326,45 @@ namespace TaobaoDecoration
         }
 
         //加载或移除图片table
-        private void AddPicTable(int iType, int iAdd)
+        private void AddPicTable(int mode, int count)
         {
             // A count below 1 does nothing, so callers can pass a difference without checking its
             // sign.
-            if (iAdd < 1) return;
-            switch (iType)
+            if (count < 1) return;
+            switch (mode)
             {
                 case 1://添加
                     {
-                        for (int number = 0; number < iAdd; number++)
+                        for (int number = 0; number < count; number++)
                         {
-                            // iTimes is incremented before the controls are built, so the new
+                            // picCount is incremented before the controls are built, so the new
                             // row's number and name suffix equal the new count. Rows sit 28px
                             // apart, measured from row 1's boxes.
-                            textBoxPicNum.Text = (++iTimes).ToString();
+                            textBoxPicNum.Text = (++picCount).ToString();
                          
                             //加表格
                             TextBox textBoxPic = new TextBox();
                             textBoxPic.Name = "textBoxPic" + textBoxPicNum.Text;
-                            textBoxPic.Location = new System.Drawing.Point(textBoxPic1.Location.X, (textBoxPic1.Location.Y - 5) + (iTimes - 1) * 28);
+                            textBoxPic.Location = new System.Drawing.Point(textBoxPic1.Location.X, (textBoxPic1.Location.Y - 5) + (picCount - 1) * 28);
                             textBoxPic.Size = textBoxPic1.Size;
 
                             Label labelPicIndex = new Label();
                             labelPicIndex.Name = "labelPicIndex" + textBoxPicNum.Text;
-                            labelPicIndex.Location = new System.Drawing.Point(labelPicIndex1.Location.X, (labelPicIndex1.Location.Y - 10) + (iTimes - 1) * 28);
+                            labelPicIndex.Location = new System.Drawing.Point(labelPicIndex1.Location.X, (labelPicIndex1.Location.Y - 10) + (picCount - 1) * 28);
                             // The label shows two digits, e.g. 4 becomes "04".
-                            labelPicIndex.Text = iTimes.ToString().PadLeft(2, '0');
+                            labelPicIndex.Text = picCount.ToString().PadLeft(2, '0');
                             labelPicIndex.Size = labelPicIndex1.Size;
                             
 
                             TextBox textBoxLink = new TextBox();
                             textBoxLink.Size = textBoxLink1.Size;
                             textBoxLink.Name = "textBoxLink" + textBoxPicNum.Text;
-                            textBoxLink.Location = new System.Drawing.Point(textBoxLink1.Location.X, (textBoxLink1.Location.Y - 5) + (iTimes - 1) * 28); ;
+                            textBoxLink.Location = new System.Drawing.Point(textBoxLink1.Location.X, (textBoxLink1.Location.Y - 5) + (picCount - 1) * 28);
 
                             TextBox textBoxTheme = new TextBox();
                             textBoxTheme.Size = textBoxTheme1.Size;
                             textBoxTheme.Name = "textBoxTheme" + textBoxPicNum.Text;
-                            textBoxTheme.Location = new System.Drawing.Point(textBoxTheme1.Location.X, (textBoxTheme1.Location.Y - 5) + (iTimes - 1) * 28);
+                            textBoxTheme.Location = new System.Drawing.Point(textBoxTheme1.Location.X, (textBoxTheme1.Location.Y - 5) + (picCount - 1) * 28);
 
                             Label labelCopyUp = new Label();
                             // Every added copy label shares one handler, which tells rows apart by
@@ -376,8 +373,8 @@ namespace TaobaoDecoration
                             labelCopyUp.Size = labelCopyUp2.Size;
                             labelCopyUp.Name = "labelCopyUp" + textBoxPicNum.Text;
                             // Copy labels are positioned from row 2's label, since row 1 has none.
-                            // That is why the offset uses iTimes - 2.
-                            labelCopyUp.Location = new System.Drawing.Point(labelCopyUp2.Location.X, labelCopyUp2.Location.Y + (iTimes - 2) * 28);
+                            // That is why the offset uses picCount - 2.
+                            labelCopyUp.Location = new System.Drawing.Point(labelCopyUp2.Location.X, labelCopyUp2.Location.Y + (picCount - 2) * 28);
                             labelCopyUp.Text = "↓";
 
                             this.panelPic.Controls.Add(labelPicIndex);
@@ -391,13 +388,13 @@ namespace TaobaoDecoration
                 case 0://移除
                     {
                         // Rows are always removed from the highest number down. All five controls
-                        // of row iTimes are dropped before the count is decremented.
-                        for (int number = 0; number < iAdd; number++)
+                        // of row picCount are dropped before the count is decremented.
+                        for (int number = 0; number < count; number++)
                         {                            
                             //移除表格序号
                             foreach (Control ctrLabel in this.panelPic.Controls)
                             {
-                                if (ctrLabel.Name == "labelPicIndex" + iTimes.ToString())
+                                if (ctrLabel.Name == "labelPicIndex" + picCount.ToString())
                                 {
                                     this.panelPic.Controls.Remove(ctrLabel);
                                     ctrLabel.Dispose();
@@ -407,7 +404,7 @@ namespace TaobaoDecoration
                             //移除表格图片
                             foreach (Control ctrPic in this.panelPic.Controls)
                             {
-                                if (ctrPic.Name == "textBoxPic" + iTimes.ToString())
+                                if (ctrPic.Name == "textBoxPic" + picCount.ToString())
                                 {
                                     this.panelPic.Controls.Remove(ctrPic);
                                 }
@@ -415,7 +412,7 @@ namespace TaobaoDecoration
                             //移除表格网址
                             foreach (Control ctrWeb in this.panelPic.Controls)
                             {
-                                if (ctrWeb.Name == "textBoxLink" + iTimes.ToString())
+                                if (ctrWeb.Name == "textBoxLink" + picCount.ToString())
                                 {
                                     this.panelPic.Controls.Remove(ctrWeb);
                                 }
@@ -423,7 +420,7 @@ namespace TaobaoDecoration
                             //移除表格标题
                             foreach (Control ctrTheme in this.panelPic.Controls)
                             {
-                                if (ctrTheme.Name == "textBoxTheme" + iTimes.ToString())
+                                if (ctrTheme.Name == "textBoxTheme" + picCount.ToString())
                                 {
                                     this.panelPic.Controls.Remove(ctrTheme);
                                 }
@@ -431,34 +428,34 @@ namespace TaobaoDecoration
                             //移除表格复制标签
                             foreach (Control ctrLabel in this.panelPic.Controls)
                             {
-                                if (ctrLabel.Name == "labelCopyUp" + iTimes.ToString())
+                                if (ctrLabel.Name == "labelCopyUp" + picCount.ToString())
                                 {
                                     this.panelPic.Controls.Remove(ctrLabel);
                                     ctrLabel.Dispose();
                                 }
                             }
 
-                            --iTimes;
+                            --picCount;
                         }
                         // The count box is updated once after all removals, unlike adding, which
                         // updates it per row.
-                        textBoxPicNum.Text = iTimes.ToString();
+                        textBoxPicNum.Text = picCount.ToString();
                     }
                     break;
             }
             // Any change in row count shifts the best picture width.
-            checkState(iTimes);
+            RefreshBestPicWidth(picCount);
         }
         //重新计算最佳宽度
-        private void checkState(int a_oldCount)
+        private void RefreshBestPicWidth(int count)
         {
-            ColorBestPicWidth();
+            CalcBestPicWidth();
         }
         //增加一个轮播图
         private void buttonAdd_Click(object sender, EventArgs e)
         {
             // Adding stops at 10 rows, the most that loading from a file accepts (maxNum).
-            if (iTimes >= 10)
+            if (picCount >= maxNum)
             {
                 System.Windows.Forms.MessageBox.Show("不建议设置这么多图片 ");
                 return;
@@ -469,7 +466,7 @@ namespace TaobaoDecoration
         private void buttonSub_Click(object sender, EventArgs e)
         {
             // Removing never goes below two rows, matching minNum.
-            if (iTimes <= 2)
+            if (picCount <= minNum)
             {
                 System.Windows.Forms.MessageBox.Show("轮播数目不能小于2!");
                 return;
@@ -480,7 +477,7 @@ namespace TaobaoDecoration
         //删除所有文本内容
         private void buttonClear_Click(object sender, EventArgs e)
         {
-            for (int i = 1; i <= iTimes; i++)
+            for (int i = 1; i <= picCount; i++)
             {
                 Control[] textPic = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
                 Control[] textLink = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
@@ -504,30 +501,30 @@ namespace TaobaoDecoration
         {
             try
             {
-                int tmpNum = int.Parse(this.textBoxPicNum.Text);
+                int typedCount = int.Parse(this.textBoxPicNum.Text);
                 // Typed counts are accepted from 2 to 10. The same handler also runs on form Load
                 // and when the mouse leaves the form or the count box. So the rows are resynced to
                 // the box whenever that happens.
-                if (tmpNum >= minNum && tmpNum <= 10)
+                if (typedCount >= minNum && typedCount <= maxNum)
                 {
                     //移除
-                    if (tmpNum - iTimes >= 1)
+                    if (typedCount - picCount >= 1)
                     {
-                        AddPicTable(1, tmpNum - iTimes);
+                        AddPicTable(1, typedCount - picCount);
                     }
-                    else if (iTimes - tmpNum >= 1)
+                    else if (picCount - typedCount >= 1)
                     {
-                        AddPicTable(0, iTimes - tmpNum);
+                        AddPicTable(0, picCount - typedCount);
                     }
                     return;
                 }
                 System.Windows.Forms.MessageBox.Show("数值超过范围！");
-                this.textBoxPicNum.Text = iTimes.ToString();
+                this.textBoxPicNum.Text = picCount.ToString();
             }
             catch
             {
                 System.Windows.Forms.MessageBox.Show("输入格式错误");
-                this.textBoxPicNum.Text = iTimes.ToString();
+                this.textBoxPicNum.Text = picCount.ToString();
             }
         }
         private void linkLabelShow_LinkClicked(Object sender, LinkLabelLinkClickedEventArgs e)
@@ -547,7 +544,7 @@ namespace TaobaoDecoration
         {
             try
             {
-                checkState(iTimes);
+                RefreshBestPicWidth(picCount);
             }
             catch (FormatException) { }
         }
@@ -557,12 +554,9 @@ namespace TaobaoDecoration
             ColorDialog cd = new ColorDialog();
             if (cd.ShowDialog() == DialogResult.OK)
             {
-
-                System.Drawing.Color strTmpColor = cd.Color;
-
                 // Colours are stored as HTML colour strings, the form the style attributes in
-                // CreateTH use.
-                this.strFontColor = System.Drawing.ColorTranslator.ToHtml(strTmpColor);
+                // BuildPanels use.
+                this.strFontColor = System.Drawing.ColorTranslator.ToHtml(cd.Color);
             }
         }
 
@@ -571,26 +565,22 @@ namespace TaobaoDecoration
             ColorDialog cd = new ColorDialog();
             if (cd.ShowDialog() == DialogResult.OK)
             {
-
-                System.Drawing.Color strTmpColor = cd.Color;
-
-                this.strBackColor = System.Drawing.ColorTranslator.ToHtml(strTmpColor);
+                this.strBackColor = System.Drawing.ColorTranslator.ToHtml(cd.Color);
             }
         }
 
         private void labelCopyUp_click(object sender, EventArgs e)
         {
-            Label labelTmp = (Label)sender;
+            Label clickedLabel = (Label)sender;
             // Row 1 has no generated copy label, so the search starts at 2. The clicked row
             // receives the link of the row above it.
-            for (int i = 2; i <= iTimes; i++)
+            for (int i = 2; i <= picCount; i++)
             {
-                Control[] labelControl = panelPic.Controls.Find("labelCopyUp" + i.ToString(), false);
-                if (labelTmp.Name == "labelCopyUp" + i.ToString())
+                if (clickedLabel.Name == "labelCopyUp" + i.ToString())
                 {
-                    Control[] textArray = panelPic.Controls.Find("textBoxLink" + (i - 1).ToString(), false);
-                    Control[] textForInput = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
-                    textForInput[0].Text = textArray[0].Text;
+                    Control[] linkAboveBoxes = panelPic.Controls.Find("textBoxLink" + (i - 1).ToString(), false);
+                    Control[] linkBoxes = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
+                    linkBoxes[0].Text = linkAboveBoxes[0].Text;
                 }
             }
         }
@@ -608,7 +598,7 @@ namespace TaobaoDecoration
         {
             try
             {
-                this.CompurtePicStr();
+                this.BuildCode();
             }
             catch (FormatException)
             {
@@ -619,13 +609,11 @@ namespace TaobaoDecoration
             // preview.
             if (int.Parse(this.textBoxWidth.Text) > 950)
             {
-                Preview frm = new Preview(this.strContent,"tmall");
-                frm.ShowDialog();
+                new Preview(this.strContent,"tmall").ShowDialog();
             }
             else
             {
-                Preview frm = new Preview(this.strContent);
-                frm.ShowDialog();
+                new Preview(this.strContent).ShowDialog();
             }
            
         }
