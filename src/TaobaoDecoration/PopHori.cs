@@ -1245,13 +1245,13 @@ namespace TaobaoDecoration
             CalcPicWidth(picNum);
         }
 
-        private void CalcPicWidth(int num)
+        private void CalcPicWidth(int count)
         {
-            // Splits the total width into num equal images with a 5px gap between neighbours,
+            // Splits the total width into count equal images with a 5px gap between neighbours,
             // using integer division. For example, (950 - 5 * 2) / 3 = 313, which is the default
             // picture width. This must match the margin-left rule in BuildRowsHtml. Throws if
             // textBoxWidth does not hold an integer.
-            textBoxPicWidth.Text = ((int.Parse(textBoxWidth.Text) - 5 * (num - 1)) / num).ToString();
+            textBoxPicWidth.Text = ((int.Parse(textBoxWidth.Text) - 5 * (count - 1)) / count).ToString();
         }
 
         private void buttonAdd_Click(object sender, EventArgs e)
