@@ -1056,7 +1056,7 @@ namespace TaobaoDecoration
             }
             catch (Exception ex)
             {
-                MessageBox.Show("亲，剪贴板被其它程序占用，请先清空剪贴板的内容.", ex.Message.ToString());
+                MessageBox.Show("亲，剪贴板被其它程序占用，请先清空剪贴板的内容.", ex.Message);
             }
         }
         /// <summary>
