@@ -2436,7 +2436,7 @@ namespace TaobaoDecoration
             }
             catch (System.Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show("亲，剪贴板被其它程序占用，请先清空剪贴板的内容.", ex.Message.ToString());
+                System.Windows.Forms.MessageBox.Show("亲，剪贴板被其它程序占用，请先清空剪贴板的内容.", ex.Message);
             }
 
             // The result is recorded even when the clipboard copy failed.
