@@ -7,21 +7,20 @@ using System.Security.Cryptography;
 
 class PageHelper
 {
-    public string BuildTabWidget(string button, string HH)
+    public string BuildTabWidget(string code, string height)
     {
-        string rd = "decor";
-        DateTime dt = System.DateTime.Now;
-        rd = rd + dt.ToString("yyyyMMddHHmmss") + "fu";
+        string contentClass = "decor";
+        DateTime now = System.DateTime.Now;
+        contentClass = contentClass + now.ToString("yyyyMMddHHmmss") + "fu";
 
-        // HH must be a whole number, or int.Parse throws. The content block is 10px shorter than
-        // the requested height, so "300" gives a height of 290px.
-        int i = int.Parse(HH) - 10;
-        string HH1 = i.ToString();
+        // height must be a whole number, or int.Parse throws. The content block is 10px shorter
+        // than the requested height, so "300" gives a height of 290px.
+        int contentHeight = int.Parse(height) - 10;
         // The class name given to the content block is "decor" plus a 14-digit timestamp plus
         // "fu", and the same name is passed in contentCls. Two widgets built within the same
         // second get the same name.
-        button = "<div class=\"J_TWidget\" data-widget-config=\"{'effect': 'fade', 'circular': true ,'contentCls':'" + rd + "'}\" data-widget-type=\"Tabs\"> \r\n<div class=\"" + rd + "\" style=\"height: " + HH1 + "px;\"> \r\n<div class=\"J_TWidget\" data-widget-config=\"{{&#13;&#10;}\" data-widget-type=\"Carousel\" style=\"margin: 0px; padding: 0px; left: -200px; top: -10px; width: 950px; z-index: 10;\"> \r\n" + button + "</div></div><ul class=\"ks-switchable-nav\" style=\"display:none;\"></ul></div>";
-        return button;
+        code = "<div class=\"J_TWidget\" data-widget-config=\"{'effect': 'fade', 'circular': true ,'contentCls':'" + contentClass + "'}\" data-widget-type=\"Tabs\"> \r\n<div class=\"" + contentClass + "\" style=\"height: " + contentHeight.ToString() + "px;\"> \r\n<div class=\"J_TWidget\" data-widget-config=\"{{&#13;&#10;}\" data-widget-type=\"Carousel\" style=\"margin: 0px; padding: 0px; left: -200px; top: -10px; width: 950px; z-index: 10;\"> \r\n" + code + "</div></div><ul class=\"ks-switchable-nav\" style=\"display:none;\"></ul></div>";
+        return code;
     }
 
     public string ConvertLazyImages(string row)
@@ -42,25 +41,25 @@ class PageHelper
     /// </summary>
     public string UrlEncodeNonAscii(string s)
     {
-        string sReturn = "";
+        string encoded = "";
         for (int i = 0; i < s.Length; i++)
         {
-            if (Convert.ToInt32(Convert.ToChar(s.Substring(i, 1))) >= Convert.ToInt32(Convert.ToChar(128)))
+            if (s[i] >= 128)
             {
-                byte[] bt = System.Text.Encoding.GetEncoding("utf-8").GetBytes(s.Substring(i, 1));
-                foreach (byte myByte in bt)
+                byte[] utf8Bytes = System.Text.Encoding.GetEncoding("utf-8").GetBytes(s.Substring(i, 1));
+                foreach (byte myByte in utf8Bytes)
                 {
                     // Every byte here is 0x80 or higher, so {0:X} always yields two hex digits
                     // without padding.
-                    sReturn += String.Format("%{0:X}", myByte);
+                    encoded += String.Format("%{0:X}", myByte);
                 }
             }
             else
             {
-                sReturn += s.Substring(i, 1);
+                encoded += s.Substring(i, 1);
             }
         }
-        return sReturn;
+        return encoded;
     }
     
     //将文本框和复选框的信息记录到INI文件
@@ -68,33 +67,33 @@ class PageHelper
     {
         IniFile ini = new IniFile(fileName);
 
-        foreach (Control aa1 in form.Controls)
+        foreach (Control control in form.Controls)
         {
             // Inside tab pages only text boxes are saved, plus text boxes and combo boxes one
             // group box deep. Radio buttons and check boxes on tabs are not saved.
-            if (aa1.GetType().ToString() == "System.Windows.Forms.TabControl")
+            if (control.GetType().ToString() == "System.Windows.Forms.TabControl")
             {
-                foreach (Control aa5 in aa1.Controls)
+                foreach (Control page in control.Controls)
                 {
-                    if (aa5.GetType().ToString() == "System.Windows.Forms.TabPage")
+                    if (page.GetType().ToString() == "System.Windows.Forms.TabPage")
                     {
-                        foreach (Control p in aa5.Controls)//面板中所有的控件
+                        foreach (Control child in page.Controls)//面板中所有的控件
                         {
-                            if (p.GetType().ToString() == "System.Windows.Forms.TextBox")
+                            if (child.GetType().ToString() == "System.Windows.Forms.TextBox")
                             {
-                                ini.WriteValue(section, p.Name, p.Text);
+                                ini.WriteValue(section, child.Name, child.Text);
                             }
-                            if (p.GetType().ToString() == "System.Windows.Forms.GroupBox")
+                            if (child.GetType().ToString() == "System.Windows.Forms.GroupBox")
                             {
-                                foreach (Control aa2 in p.Controls)
+                                foreach (Control groupChild in child.Controls)
                                 {
-                                    if (aa2.GetType().ToString() == "System.Windows.Forms.TextBox")
+                                    if (groupChild.GetType().ToString() == "System.Windows.Forms.TextBox")
                                     {
-                                        ini.WriteValue(section, aa2.Name, aa2.Text);
+                                        ini.WriteValue(section, groupChild.Name, groupChild.Text);
                                     }
-                                    if (aa2.GetType().ToString() == "System.Windows.Forms.ComboBox")
+                                    if (groupChild.GetType().ToString() == "System.Windows.Forms.ComboBox")
                                     {
-                                        ini.WriteValue(section, aa2.Name, aa2.Text);
+                                        ini.WriteValue(section, groupChild.Name, groupChild.Text);
                                     }
                                 }
                             }
@@ -103,71 +102,71 @@ class PageHelper
                 }
             }
 
-            if (aa1.GetType().ToString() == "System.Windows.Forms.TextBox")
+            if (control.GetType().ToString() == "System.Windows.Forms.TextBox")
             {
-                ini.WriteValue(section, aa1.Name, aa1.Text);
+                ini.WriteValue(section, control.Name, control.Text);
             }
-            if (aa1.GetType().ToString() == "System.Windows.Forms.GroupBox")
+            if (control.GetType().ToString() == "System.Windows.Forms.GroupBox")
             {
-                foreach (Control aa2 in aa1.Controls)
+                foreach (Control groupChild in control.Controls)
                 {
-                    if (aa2.GetType().ToString() == "System.Windows.Forms.TextBox")
+                    if (groupChild.GetType().ToString() == "System.Windows.Forms.TextBox")
                     {
-                        ini.WriteValue(section, aa2.Name, aa2.Text);
+                        ini.WriteValue(section, groupChild.Name, groupChild.Text);
                     }
-                    if (aa2.GetType().ToString() == "System.Windows.Forms.ComboBox")
+                    if (groupChild.GetType().ToString() == "System.Windows.Forms.ComboBox")
                     {
-                        ini.WriteValue(section, aa2.Name, aa2.Text);
+                        ini.WriteValue(section, groupChild.Name, groupChild.Text);
                     }
-                    if (aa2.GetType().ToString() == "System.Windows.Forms.RadioButton")
+                    if (groupChild.GetType().ToString() == "System.Windows.Forms.RadioButton")
                     {
                         // Booleans are written as 1 or 0 so that LoadFormFromIni can read them
                         // back with ReadInt.
-                        ini.WriteBool(section, aa2.Name, ((RadioButton)aa2).Checked);
+                        ini.WriteBool(section, groupChild.Name, ((RadioButton)groupChild).Checked);
                     }
                 }
             }
-            if (aa1.GetType().ToString() == "System.Windows.Forms.Panel")
+            if (control.GetType().ToString() == "System.Windows.Forms.Panel")
             {
-                foreach (Control p in aa1.Controls)//面板中所有的控件
+                foreach (Control child in control.Controls)//面板中所有的控件
                 {
-                    if (p.GetType().ToString() == "System.Windows.Forms.TextBox")
+                    if (child.GetType().ToString() == "System.Windows.Forms.TextBox")
                     {
-                        ini.WriteValue(section, p.Name, p.Text);
+                        ini.WriteValue(section, child.Name, child.Text);
                     }
-                    if (p.GetType().ToString() == "System.Windows.Forms.ComboBox")
+                    if (child.GetType().ToString() == "System.Windows.Forms.ComboBox")
                     {
-                        ini.WriteValue(section, p.Name, p.Text);
+                        ini.WriteValue(section, child.Name, child.Text);
                     }
-                    if (p.GetType().ToString() == "System.Windows.Forms.RadioButton")
+                    if (child.GetType().ToString() == "System.Windows.Forms.RadioButton")
                     {
-                        ini.WriteBool(section, p.Name, ((RadioButton)p).Checked);
+                        ini.WriteBool(section, child.Name, ((RadioButton)child).Checked);
                     }
 
-                    if (p.GetType().ToString() == "System.Windows.Forms.GroupBox")
+                    if (child.GetType().ToString() == "System.Windows.Forms.GroupBox")
                     {
-                        foreach (Control aa2 in p.Controls)
+                        foreach (Control groupChild in child.Controls)
                         {
-                            if (aa2.GetType().ToString() == "System.Windows.Forms.TextBox")
+                            if (groupChild.GetType().ToString() == "System.Windows.Forms.TextBox")
                             {
-                                ini.WriteValue(section, aa2.Name, aa2.Text);
+                                ini.WriteValue(section, groupChild.Name, groupChild.Text);
                             }
-                            if (aa2.GetType().ToString() == "System.Windows.Forms.ComboBox")
+                            if (groupChild.GetType().ToString() == "System.Windows.Forms.ComboBox")
                             {
-                                ini.WriteValue(section, aa2.Name, aa2.Text);
+                                ini.WriteValue(section, groupChild.Name, groupChild.Text);
                             }
                         }
                     }
                 }
             }
 
-            if (aa1.GetType().ToString() == "System.Windows.Forms.CheckBox")
+            if (control.GetType().ToString() == "System.Windows.Forms.CheckBox")
             {
-                ini.WriteBool(section, aa1.Name, ((CheckBox)aa1).Checked);
+                ini.WriteBool(section, control.Name, ((CheckBox)control).Checked);
             }
-            if (aa1.GetType().ToString() == "System.Windows.Forms.RadioButton")
+            if (control.GetType().ToString() == "System.Windows.Forms.RadioButton")
             {
-                ini.WriteBool(section, aa1.Name, ((RadioButton)aa1).Checked);
+                ini.WriteBool(section, control.Name, ((RadioButton)control).Checked);
             }
         }
     }
@@ -176,67 +175,67 @@ class PageHelper
     {
         IniFile ini = new IniFile(fileName);
         string value = "";
-        int a = 0;
-        foreach (Control aa1 in form.Controls)
+        int stored = 0;
+        foreach (Control control in form.Controls)
         {
 
-            if (aa1.GetType().ToString() == "System.Windows.Forms.CheckBox")
+            if (control.GetType().ToString() == "System.Windows.Forms.CheckBox")
             {
                 // The default of 10 marks a missing key. Only 0 or 1 changes the check state;
                 // anything above 1 leaves it as it is.
-                a = ini.ReadInt(section, aa1.Name, 10);
-                if (a <= 1)
+                stored = ini.ReadInt(section, control.Name, 10);
+                if (stored <= 1)
                 {
-                    ((CheckBox)aa1).Checked = a == 0 ? false : true;
+                    ((CheckBox)control).Checked = stored != 0;
                 }
             }
-            if (aa1.GetType().ToString() == "System.Windows.Forms.RadioButton")
+            if (control.GetType().ToString() == "System.Windows.Forms.RadioButton")
             {
-                a = ini.ReadInt(section, aa1.Name, 10);
-                if (a <= 1)
+                stored = ini.ReadInt(section, control.Name, 10);
+                if (stored <= 1)
                 {
-                    ((RadioButton)aa1).Checked = a == 0 ? false : true;
+                    ((RadioButton)control).Checked = stored != 0;
                 }
             }
             
-            if (aa1.GetType().ToString() == "System.Windows.Forms.TabControl")
+            if (control.GetType().ToString() == "System.Windows.Forms.TabControl")
             {
-                foreach (Control aa5 in aa1.Controls)
+                foreach (Control page in control.Controls)
                 {
-                    if (aa5.GetType().ToString() == "System.Windows.Forms.TabPage")
+                    if (page.GetType().ToString() == "System.Windows.Forms.TabPage")
                     {
-                        foreach (Control p in aa5.Controls)//面板中所有的控件
+                        foreach (Control child in page.Controls)//面板中所有的控件
                         {
-                            if (p.GetType().ToString() == "System.Windows.Forms.TextBox")
+                            if (child.GetType().ToString() == "System.Windows.Forms.TextBox")
                             {
-                                if ((value = ini.ReadValue(section, p.Name,"")) != "")
+                                if ((value = ini.ReadValue(section, child.Name,"")) != "")
                                 {
-                                    p.Text = value;
+                                    child.Text = value;
                                 }
                             }
-                            if (p.GetType().ToString() == "System.Windows.Forms.GroupBox")
+                            if (child.GetType().ToString() == "System.Windows.Forms.GroupBox")
                             {
-                                foreach (Control aa2 in p.Controls)
+                                foreach (Control groupChild in child.Controls)
                                 {
-                                    if (aa2.GetType().ToString() == "System.Windows.Forms.TextBox")
+                                    if (groupChild.GetType().ToString() == "System.Windows.Forms.TextBox")
                                     {
-                                        if ((value = ini.ReadValue(section, aa2.Name, "")) != "")
+                                        if ((value = ini.ReadValue(section, groupChild.Name, "")) != "")
                                         {
-                                            aa2.Text = value;
+                                            groupChild.Text = value;
                                         }
                                     }
-                                    if (aa2.GetType().ToString() == "System.Windows.Forms.ComboBox")
+                                    if (groupChild.GetType().ToString() == "System.Windows.Forms.ComboBox")
                                     {
-                                        if ((value = ini.ReadValue(section, aa2.Name, "")) != "")
+                                        if ((value = ini.ReadValue(section, groupChild.Name, "")) != "")
                                         {
-                                            for (int i = 0; i < ((ComboBox)aa2).Items.Count; i++)
+                                            for (int i = 0; i < ((ComboBox)groupChild).Items.Count; i++)
                                             {
                                                 // If several items match the stored text, the last
                                                 // match wins. If none match, the selection is
                                                 // unchanged.
-                                                if (((ComboBox)aa2).Items[i].ToString() == value)
+                                                if (((ComboBox)groupChild).Items[i].ToString() == value)
                                                 {
-                                                    ((ComboBox)aa2).SelectedIndex = i;
+                                                    ((ComboBox)groupChild).SelectedIndex = i;
                                                 }
                                             }
                                         }
@@ -248,103 +247,103 @@ class PageHelper
                 }
             }
 
-            if (aa1.GetType().ToString() == "System.Windows.Forms.TextBox")
+            if (control.GetType().ToString() == "System.Windows.Forms.TextBox")
             {
-                if ((value = ini.ReadValue(section, aa1.Name,"")) != "")
+                if ((value = ini.ReadValue(section, control.Name,"")) != "")
                 {
-                    aa1.Text = value;
+                    control.Text = value;
                 }
             }
 
-            if (aa1.GetType().ToString() == "System.Windows.Forms.GroupBox")
+            if (control.GetType().ToString() == "System.Windows.Forms.GroupBox")
             {
-                foreach (Control aa2 in aa1.Controls)
+                foreach (Control groupChild in control.Controls)
                 {
-                    if (aa2.GetType().ToString() == "System.Windows.Forms.TextBox")
+                    if (groupChild.GetType().ToString() == "System.Windows.Forms.TextBox")
                     {
-                        if ((value = ini.ReadValue(section, aa2.Name,"")) != "")
+                        if ((value = ini.ReadValue(section, groupChild.Name,"")) != "")
                         {
-                            aa2.Text = value;
+                            groupChild.Text = value;
                         }
                     }
 
-                    if (aa2.GetType().ToString() == "System.Windows.Forms.RadioButton")
+                    if (groupChild.GetType().ToString() == "System.Windows.Forms.RadioButton")
                     {
-                        a = ini.ReadInt(section, aa2.Name, 10);
-                        if (a <= 1)
+                        stored = ini.ReadInt(section, groupChild.Name, 10);
+                        if (stored <= 1)
                         {
-                            ((RadioButton)aa2).Checked = a == 0 ? false : true;
+                            ((RadioButton)groupChild).Checked = stored != 0;
                         }
                     }
                     
-                    if (aa2.GetType().ToString() == "System.Windows.Forms.ComboBox")
+                    if (groupChild.GetType().ToString() == "System.Windows.Forms.ComboBox")
                     {
-                        if ((value = ini.ReadValue(section, aa2.Name,"")) != "")
+                        if ((value = ini.ReadValue(section, groupChild.Name,"")) != "")
                         {
-                            for (int i = 0; i < ((ComboBox)aa2).Items.Count; i++)
+                            for (int i = 0; i < ((ComboBox)groupChild).Items.Count; i++)
                             {
-                                if (((ComboBox)aa2).Items[i].ToString() == value)
+                                if (((ComboBox)groupChild).Items[i].ToString() == value)
                                 {
-                                    ((ComboBox)aa2).SelectedIndex = i;
+                                    ((ComboBox)groupChild).SelectedIndex = i;
                                 }
                             }
                         }
                     }
                 }
             }
-            if (aa1.GetType().ToString() == "System.Windows.Forms.Panel")
+            if (control.GetType().ToString() == "System.Windows.Forms.Panel")
             {
-                foreach (Control p in aa1.Controls)//面板中所有的控件
+                foreach (Control child in control.Controls)//面板中所有的控件
                 {
-                    if (p.GetType().ToString() == "System.Windows.Forms.TextBox")
+                    if (child.GetType().ToString() == "System.Windows.Forms.TextBox")
                     {
-                        if ((value = ini.ReadValue(section, p.Name,"")) != "")
+                        if ((value = ini.ReadValue(section, child.Name,"")) != "")
                         {
-                            p.Text = value;
+                            child.Text = value;
                         }
                     }
-                    if (p.GetType().ToString() == "System.Windows.Forms.ComboBox")
+                    if (child.GetType().ToString() == "System.Windows.Forms.ComboBox")
                     {
-                        if ((value = ini.ReadValue(section, p.Name,"")) != "")
+                        if ((value = ini.ReadValue(section, child.Name,"")) != "")
                         {
-                            for (int i = 0; i < ((ComboBox)p).Items.Count; i++)
+                            for (int i = 0; i < ((ComboBox)child).Items.Count; i++)
                             {
-                                if (((ComboBox)p).Items[i].ToString() == value)
+                                if (((ComboBox)child).Items[i].ToString() == value)
                                 {
-                                    ((ComboBox)p).SelectedIndex = i;
+                                    ((ComboBox)child).SelectedIndex = i;
                                 }
                             }
                         }
                     }
-                    if (p.GetType().ToString() == "System.Windows.Forms.RadioButton")
+                    if (child.GetType().ToString() == "System.Windows.Forms.RadioButton")
                     {
-                        a = ini.ReadInt(section, p.Name, 10);
-                        if (a <= 1)
+                        stored = ini.ReadInt(section, child.Name, 10);
+                        if (stored <= 1)
                         {
-                            ((RadioButton)p).Checked = a == 0 ? false : true;
+                            ((RadioButton)child).Checked = stored != 0;
                         }
                     }
                     
-                    if (p.GetType().ToString() == "System.Windows.Forms.GroupBox")
+                    if (child.GetType().ToString() == "System.Windows.Forms.GroupBox")
                     {
-                        foreach (Control aa2 in p.Controls)
+                        foreach (Control groupChild in child.Controls)
                         {
-                            if (aa2.GetType().ToString() == "System.Windows.Forms.TextBox")
+                            if (groupChild.GetType().ToString() == "System.Windows.Forms.TextBox")
                             {
-                                if ((value = ini.ReadValue(section, aa2.Name,"")) != "")
+                                if ((value = ini.ReadValue(section, groupChild.Name,"")) != "")
                                 {
-                                    aa2.Text = value;
+                                    groupChild.Text = value;
                                 }
                             }
-                            if (aa2.GetType().ToString() == "System.Windows.Forms.ComboBox")
+                            if (groupChild.GetType().ToString() == "System.Windows.Forms.ComboBox")
                             {
-                                if ((value = ini.ReadValue(section, aa2.Name,"")) != "")
+                                if ((value = ini.ReadValue(section, groupChild.Name,"")) != "")
                                 {
-                                    for (int i = 0; i < ((ComboBox)aa2).Items.Count; i++)
+                                    for (int i = 0; i < ((ComboBox)groupChild).Items.Count; i++)
                                     {
-                                        if (((ComboBox)aa2).Items[i].ToString() == value)
+                                        if (((ComboBox)groupChild).Items[i].ToString() == value)
                                         {
-                                            ((ComboBox)aa2).SelectedIndex = i;
+                                            ((ComboBox)groupChild).SelectedIndex = i;
                                         }
                                     }
                                 }
@@ -364,43 +363,43 @@ class PageHelper
     /// </summary>
     public void ParseHttpLinks(Panel panel, string title, string html, int num)
     {
-        string result = html;
+        string rest = html;
 
-        int ff1 = result.IndexOf("http:");
-        if (ff1 != -1)
+        int firstLink = rest.IndexOf("http:");
+        if (firstLink != -1)
         {
             // Anything before the first link is dropped.
-            result = result.Substring(ff1);
+            rest = rest.Substring(firstLink);
             int i;
             for (i = 1; i <= num; i++)
             {
 
-                int ff2 = result.IndexOf("http:");
-                if (ff2 < 0)
+                int linkStart = rest.IndexOf("http:");
+                if (linkStart < 0)
                 {
                     return;
                 }
                 // The search starts 5 characters in, past the current "http:", so it finds the
-                // next link rather than this one. l is relative to that offset, which is why l + 5
-                // is used below.
-                int l = result.Substring(ff2 + 5).IndexOf("http:");
+                // next link rather than this one. nextLink is relative to that offset, which is why
+                // nextLink + 5 is used below.
+                int nextLink = rest.Substring(linkStart + 5).IndexOf("http:");
                 // No further link remains, so the whole remainder is the last piece and fills
                 // field i. The message reports i pieces.
-                if (l < 0 && result.Length > 5)
+                if (nextLink < 0 && rest.Length > 5)
                 {
                     Control[] last = panel.Controls.Find(title + i.ToString(), false);
-                    if (last.Length > 0) { last[0].Text = result; }
+                    if (last.Length > 0) { last[0].Text = rest; }
                     MessageBox.Show("亲，解析到" + i.ToString() + "条数据！");
                     return;
                 }
-                string result1 = result.Substring(0, l + 5);
+                string piece = rest.Substring(0, nextLink + 5);
                 // A piece of 5 characters or fewer is just "http:" with nothing after it. It is
-                // not written, and result is not advanced.
-                if (result1.Length > 5)
+                // not written, and rest is not advanced.
+                if (piece.Length > 5)
                 {
-                    Control[] aa = panel.Controls.Find(title + i.ToString(), false);
-                    if (aa.Length > 0) { aa[0].Text = result1; }
-                    result = result.Substring(l + 5);
+                    Control[] boxes = panel.Controls.Find(title + i.ToString(), false);
+                    if (boxes.Length > 0) { boxes[0].Text = piece; }
+                    rest = rest.Substring(nextLink + 5);
                 }
             }
             // The loop ran through num fields without reaching the last link, so any links after
