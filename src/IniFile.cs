@@ -36,11 +36,11 @@ class IniFile
     {
         // Values longer than 254 characters come back truncated, because the buffer holds 255
         // characters including the terminator.
-        System.Text.StringBuilder temp = new System.Text.StringBuilder(255);
+        System.Text.StringBuilder buffer = new System.Text.StringBuilder(255);
         // A missing key returns noText. A file name without a directory is looked up by Windows in
         // the Windows directory, not in the working directory.
-        GetPrivateProfileString(section, key, noText, temp, 255, filePath);
-        return temp.ToString();
+        GetPrivateProfileString(section, key, noText, buffer, 255, filePath);
+        return buffer.ToString();
     }
     /// <summary>
     /// 写入INI文件
@@ -80,14 +80,14 @@ class IniFile
     /// </summary>
     /// <param name="Section">项目名称(如[TypeName])</param>
     /// <param name="key">键</param>
-    /// <param name="noText">缺省值</param>
+    /// <param name="noBool">缺省值</param>
     /// <returns></returns>
-    public bool ReadBool(string section, string key, bool noText)
+    public bool ReadBool(string section, string key, bool noBool)
     {
         // The default is passed as 1 or 0. Any nonzero stored number reads back as true.
-        int i = noText == true ? 1 : 0;
-        int keyvakue = GetPrivateProfileInt(section, key, i, filePath);
-        if (keyvakue != 0)
+        int defaultInt = noBool ? 1 : 0;
+        int stored = GetPrivateProfileInt(section, key, defaultInt, filePath);
+        if (stored != 0)
         {
             return true;
         }
@@ -105,8 +105,8 @@ class IniFile
     public void WriteBool(string section, string key, bool Value)
     {
         // The trailing space is harmless, because the integer reader stops at the first non-digit.
-        string a = Value == true ? "1 " : "0 ";
-        WritePrivateProfileString(section, key, a, filePath);
+        string text = Value ? "1 " : "0 ";
+        WritePrivateProfileString(section, key, text, filePath);
     }
     /// <summary>
     /// 删除键
