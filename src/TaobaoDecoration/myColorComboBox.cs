@@ -27,8 +27,7 @@ namespace TaobaoDecoration
 			this.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.Items.Clear();
-            Array Colors = Enum.GetValues(typeof(System.Drawing.KnownColor));
-            foreach (KnownColor c in Colors)
+            foreach (KnownColor c in Enum.GetValues(typeof(System.Drawing.KnownColor)))
                 this.Items.Add(c.ToString());
 
 			this.SelectedIndex=0;
@@ -64,24 +63,22 @@ namespace TaobaoDecoration
 		{
 			get
 			{
-				Color cur=System.Drawing.Color.FromName(this.Text);
+				Color selected=System.Drawing.Color.FromName(this.Text);
 				
 				// Convert.ToString with base 16 drops leading zeros, so a single digit is padded
 				// to keep two per channel, e.g. R=10 gives "a" then "0a".
-				string RedHex=System.Convert.ToString(cur.R,16);
+				string RedHex=System.Convert.ToString(selected.R,16);
 				if (RedHex.Length==1)
 					RedHex="0"+RedHex;
-				string GreenHex=System.Convert.ToString(Color.FromName(this.Text).G,16);
+				string GreenHex=System.Convert.ToString(selected.G,16);
 				if (GreenHex.Length==1)
 					GreenHex="0"+GreenHex;
-				string BlueHex=System.Convert.ToString(Color.FromName(this.Text).B,16);
+				string BlueHex=System.Convert.ToString(selected.B,16);
 				if (BlueHex.Length==1)
 					BlueHex="0"+BlueHex;
 				
 				// Alpha is left out, so the result is always "#" plus six lowercase hex digits.
-				String hexColor="#"+RedHex+GreenHex+BlueHex;
-
-				return hexColor;
+				return "#"+RedHex+GreenHex+BlueHex;
 			}
 		}
 		public Color SelectColor
