@@ -157,7 +157,7 @@ namespace TaobaoDecoration
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
