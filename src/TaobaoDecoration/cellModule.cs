@@ -11,10 +11,10 @@ namespace TaobaoDecoration
         private void btnPreview_Click(object sender, EventArgs e)
         {
             
-            string cdTp = BuildDecorationHtml();//获取用户输入的数据组合成的HTML
+            string html = BuildDecorationHtml();//获取用户输入的数据组合成的HTML
 
             // Preview is modal, so the HTML it shows is the input at the time of clicking.
-            Preview preview = new Preview(cdTp);
+            Preview preview = new Preview(html);
             preview.ShowDialog();
         }
 
@@ -41,12 +41,12 @@ namespace TaobaoDecoration
             }
             else
             {
-                string s = BuildDecorationHtml();
+                string html = BuildDecorationHtml();
                 // Clipboard.SetText throws while another process holds the clipboard; the catch
                 // turns that into a message instead of a crash.
                 try
                 {
-                    Clipboard.SetText(s);
+                    Clipboard.SetText(html);
                     MessageBox.Show("亲，已自动复制到剪贴板~", "成功");
                 }
                 catch
