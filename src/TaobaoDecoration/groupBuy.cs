@@ -112,7 +112,7 @@ namespace TaobaoDecoration
             ///////////////////////////   CODE_END  /////////////////////////////////////
             #endregion
             //预览
-            Preview pr = new Preview(code); pr.ShowDialog();
+            new Preview(code).ShowDialog();
         }
     }
 }
