@@ -13,7 +13,7 @@ namespace TaobaoDecoration
 {
     public class fixBackground : MyForm
     {
-        private IContainer icontainer_0;
+        private IContainer components;
         private Button buttonFSGetCode;
         private TextBox textBoxPic1;
         private Label labelPicAdd;
@@ -28,9 +28,9 @@ namespace TaobaoDecoration
         [DebuggerNonUserCode]
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (this.icontainer_0 != null))
+            if (disposing && (this.components != null))
             {
-                this.icontainer_0.Dispose();
+                this.components.Dispose();
             }
             base.Dispose(disposing);
         }
@@ -156,19 +156,19 @@ namespace TaobaoDecoration
             }
             else
             {
-                string str = "fixed";
+                string attachment = "fixed";
                 // Index 0 and any other index, including no selection, give "fixed"; only index 1
                 // gives "scroll", so item order in the combo box must stay fixed-then-scroll.
                 if (this.cmbFixStyle.SelectedIndex == 1)
                 {
-                    str = "scroll";
+                    attachment = "scroll";
                 }
                 // The image address is inserted into the style rule exactly as typed, with no
                 // trimming or quoting; an empty box yields url() and the rule is still copied.
-                string text = "body{background-image:url(" + this.textBoxPic1.Text + ");background-repeat:no-repeat;background-position:center;background-attachment:" + str + ";}";
+                string css = "body{background-image:url(" + this.textBoxPic1.Text + ");background-repeat:no-repeat;background-position:center;background-attachment:" + attachment + ";}";
                 try
                 {
-                    Clipboard.SetText(text);
+                    Clipboard.SetText(css);
                     MessageBox.Show("亲，已自动复制到剪贴板~", "成功");
                 }
                 catch
