@@ -25,8 +25,8 @@ namespace TaobaoDecoration
 
         string userConfigPath = Directory.GetCurrentDirectory() + "\\weltavik.ini";
 
-        string codeWidth = "";
-        string m_strHtmlTaobao = "";
+        string innerLeft = "";
+        string previewHtml = "";
 
         public fullMulFix(string updateSet)
         {
@@ -53,18 +53,18 @@ namespace TaobaoDecoration
             comboBoxNewWin.SelectedIndex = 0;
         }
 
-        private void Read_Config(string config_file_path)
+        private void Read_Config(string configPath)
         {
             PageHelper pageHelper = new PageHelper();
 
-            pageHelper.LoadFormFromIni(this, config_file_path, "多背景固定");
+            pageHelper.LoadFormFromIni(this, configPath, "多背景固定");
         }
 
-        private void Write_Config(string txt)
+        private void Write_Config(string configPath)
         {
             PageHelper pageHelper = new PageHelper();
 
-            pageHelper.SaveFormToIni(this, txt, "多背景固定");
+            pageHelper.SaveFormToIni(this, configPath, "多背景固定");
 
         }
 
@@ -77,7 +77,7 @@ namespace TaobaoDecoration
             // Half the width, negated, so the inner div, anchored at left:50%, starts centred;
             // width 1920 gives -960. Integer division truncates, so 1921 also gives -960. A blank
             // or non-numeric width makes int.Parse throw here, before any HTML is built.
-            codeWidth = (-int.Parse(textBoxWidth.Text) / 2).ToString();
+            innerLeft = (-int.Parse(textBoxWidth.Text) / 2).ToString();
             string navClassName = "";
 
             if (radioBtnTmall.Checked)
@@ -94,7 +94,7 @@ namespace TaobaoDecoration
             string html = "" +
                "<div style=\"height:" + textBoxHeight.Text + "px;\">" +
                 "\r\n    <div class=\"" + navClassName + "\" style=\"left:50%;top:auto;border:none;padding:0;\">" +
-                "\r\n        <div class=\"" + navClassName + "\" style=\"left:" + codeWidth + "px;top:auto;border:none;padding:0;\">" +
+                "\r\n        <div class=\"" + navClassName + "\" style=\"left:" + innerLeft + "px;top:auto;border:none;padding:0;\">" +
                 "\r\n\t\t\t" +
                 "<table background=\"" + textBoxFixPic.Text + "\" border=\"0\" cellpadding=\"0\" cellspacing=\"0\" class=\"\" height=\"" + textBoxHeight.Text + "\" style=\"background-attachment: fixed;\" width=\"" + textBoxWidth.Text + "\">" +
                 "\t\t\t\t<tbody>" +
@@ -107,18 +107,18 @@ namespace TaobaoDecoration
 
             // Saved before the basic-storefront wrapping below, so the preview always shows the
             // plain banner, never the widget-wrapped version.
-            m_strHtmlTaobao = html;
+            previewHtml = html;
 
             if (radioBtnBaseShop.Checked)
             {
                 // A timestamp to the second keeps the content class distinct between copies made
                 // at different times; two copies within the same second get the same class.
                 var contentClassName = "weltavik" + DateTime.Now.ToString("yyyyMMddHHmmss") + "fu";
-                var lxWidgetHei = (int.Parse(textBoxHeight.Text) - heightOffset).ToString();
+                var contentHeight = (int.Parse(textBoxHeight.Text) - heightOffset).ToString();
 
                 html = "" +
                        "<div class=\"J_TWidget\" data-widget-config=\"{'effect': 'fade', 'circular': true ,'contentCls':'" + contentClassName + "'}\" data-widget-type=\"Tabs\"> \r\n" +
-                       "<div class=\"" + contentClassName + "\" style=\"height: " + lxWidgetHei + "px;\"> \r\n" +
+                       "<div class=\"" + contentClassName + "\" style=\"height: " + contentHeight + "px;\"> \r\n" +
                        "<div class=\"J_TWidget\" data-widget-config=\"{{&#13;&#10;}\" data-widget-type=\"Carousel\" style=\"margin: 0px; padding: 0px; left: -200px; top: -10px; width: 950px; z-index: 10;\"> \r\n" +
                         html +
                        "</div></div>" +
@@ -209,12 +209,10 @@ namespace TaobaoDecoration
 
             if (radioBtnTmall.Checked)
             {
-                 Preview pw = new Preview(m_strHtmlTaobao, "tmall");
-                 pw.ShowDialog();
+                 new Preview(previewHtml, "tmall").ShowDialog();
             }else
             {
-                Preview pw = new Preview(m_strHtmlTaobao);
-                pw.ShowDialog();
+                new Preview(previewHtml).ShowDialog();
             }
         }
 
