@@ -36,10 +36,10 @@ namespace TaobaoDecoration
         private const int PaddingBottom = 10;
         private string updateAble = "false";
         string dataIni = "<div data-attr-replace=\"[淘宝装修助手：http://shop.example]\"></div>\r\n";
-        private string[] EffectS = { "fade", "scrollx", "scrolly","none" };
-        private string[] target = { "_blank", "_self" };
-        private string[] easingS = { "easeOutStrong", "easeInStrong", "easeBothStrong", "elasticIn", "elasticOut", "backIn", "backOut", "bounceIn", "bounceOut", "bounceBoth", "easeIn", "easeOut", "easeBoth", "easeNone" };
-        private string Rleft = "";
+        private string[] effects = { "fade", "scrollx", "scrolly","none" };
+        private string[] linkTargets = { "_blank", "_self" };
+        private string[] easings = { "easeOutStrong", "easeInStrong", "easeBothStrong", "elasticIn", "elasticOut", "backIn", "backOut", "bounceIn", "bounceOut", "bounceBoth", "easeIn", "easeOut", "easeBoth", "easeNone" };
+        private string innerLeft = "";
         private string htmlCode = "";
 
         public singleFull(string updateSet)
@@ -69,16 +69,16 @@ namespace TaobaoDecoration
         private void loadData()
         {
             //读取ini
-            string pathIni = System.IO.Directory.GetCurrentDirectory() + "\\tincal.ini";
-            PageHelper iniDE = new PageHelper();
-            iniDE.LoadFormFromIni(this, pathIni, "单图全屏");
+            string iniPath = System.IO.Directory.GetCurrentDirectory() + "\\tincal.ini";
+            PageHelper pageHelper = new PageHelper();
+            pageHelper.LoadFormFromIni(this, iniPath, "单图全屏");
         }
         private void saveData()
         {
             //保存ini
-            string pathIni = System.IO.Directory.GetCurrentDirectory() + "\\tincal.ini";
-            PageHelper iniDE = new PageHelper();
-            iniDE.SaveFormToIni(this, pathIni, "单图全屏");
+            string iniPath = System.IO.Directory.GetCurrentDirectory() + "\\tincal.ini";
+            PageHelper pageHelper = new PageHelper();
+            pageHelper.SaveFormToIni(this, iniPath, "单图全屏");
         }
 
         private string getCode()
@@ -87,7 +87,7 @@ namespace TaobaoDecoration
             // this offset centres the banner on the page. The division is integer division, so an
             // odd width such as 1921 also gives -960. Empty or non-numeric width text makes
             // int.Parse throw, and the click handlers catch it.
-            Rleft = (-int.Parse(textBoxWidth.Text) / 2).ToString();
+            innerLeft = (-int.Parse(textBoxWidth.Text) / 2).ToString();
             string enableTitle = "";
             if (checkBoxEnableTitle.Checked)
             {
@@ -100,21 +100,21 @@ namespace TaobaoDecoration
                 // This array is indexed by the combo's position, so its order must match the combo
                 // items: new window first, same window second. initData selects index 0 for this
                 // reason.
-                enableLink = "href=\"" + textBoxLink.Text + "\" target=\"" + target[comboBoxNewWin.SelectedIndex] + "\"";
+                enableLink = "href=\"" + textBoxLink.Text + "\" target=\"" + linkTargets[comboBoxNewWin.SelectedIndex] + "\"";
             }
-            string clsType = "";
+            string navClassName = "";
             if (radioBtnTmall.Checked)
             {
-                clsType = "sn-simple-logo";
+                navClassName = "sn-simple-logo";
             }
             else
             {
-                clsType = "footer-more-trigger";
+                navClassName = "footer-more-trigger";
             }
                 // This bare banner markup is kept in htmlCode because the preview reads that
                 // field, not the value this method returns.
-                htmlCode = "<div style=\"height:" + textBoxHeight.Text + "px;\">\r\n" + "    <div class=\"" + clsType + "\" style=\"left:50%;top:auto;border:none;padding:0;\">\r\n" +
-                  "        <div class=\"" + clsType + "\" style=\"left:" + Rleft + "px;top:auto;border:none;padding:0;\">\r\n" +
+                htmlCode = "<div style=\"height:" + textBoxHeight.Text + "px;\">\r\n" + "    <div class=\"" + navClassName + "\" style=\"left:50%;top:auto;border:none;padding:0;\">\r\n" +
+                  "        <div class=\"" + navClassName + "\" style=\"left:" + innerLeft + "px;top:auto;border:none;padding:0;\">\r\n" +
                   "      <a " + enableLink + " style=\"width:" + textBoxWidth.Text + "px;height:" + textBoxHeight.Text + "px;display:block;\">\r\n" +
                   "              <img  src=\"" + textBoxPic.Text + "\" width=\"" + textBoxWidth.Text + "px\" height=\"" + textBoxHeight.Text + "px\" border=\"0\" " + enableTitle + " /></a>\r\n" +
                   "        </div>\r\n" +
@@ -126,12 +126,12 @@ namespace TaobaoDecoration
                 {
                     // The id has one-second resolution, so two codes made within the same second
                     // share the same contentCls.
-                    string tinCalId = "tincal" + DateTime.Now.ToString("yyyyMMddHHmmss") + "fu";
+                    string contentClassName = "tincal" + DateTime.Now.ToString("yyyyMMddHHmmss") + "fu";
                     // The wrapper is PaddingBottom shorter than the banner, e.g. 400 gives 390.
                     // Non-numeric height throws here and also in the banner markup above.
-                    string tCH = (int.Parse(textBoxHeight.Text) - PaddingBottom).ToString();
-                    fullCode = "<div class=\"J_TWidget\" data-widget-config=\"{'effect': 'fade', 'circular': true ,'contentCls':'" + tinCalId + "'}\" data-widget-type=\"Tabs\"> \r\n" +
-                               "<div class=\"" + tinCalId + "\" style=\"height: " + tCH + "px;\"> \r\n" +
+                    string contentHeight = (int.Parse(textBoxHeight.Text) - PaddingBottom).ToString();
+                    fullCode = "<div class=\"J_TWidget\" data-widget-config=\"{'effect': 'fade', 'circular': true ,'contentCls':'" + contentClassName + "'}\" data-widget-type=\"Tabs\"> \r\n" +
+                               "<div class=\"" + contentClassName + "\" style=\"height: " + contentHeight + "px;\"> \r\n" +
                                "<div class=\"J_TWidget\" data-widget-config=\"{{&#13;&#10;}\" data-widget-type=\"Carousel\" style=\"margin: 0px; padding: 0px; left: -200px; top: -10px; width: 950px; z-index: 10;\"> \r\n" +
                                htmlCode + "</div></div><ul class=\"ks-switchable-nav\" style=\"display:none;\"></ul></div>";
                 }
@@ -163,10 +163,10 @@ namespace TaobaoDecoration
                 }
                 return;
             }
-            string htCode;
+            string code;
             try
             {
-                htCode = getCode();
+                code = getCode();
             }
             catch (FormatException)
             {
@@ -177,7 +177,7 @@ namespace TaobaoDecoration
             // turns that into a message.
             try
             {
-                Clipboard.SetText(htCode);
+                Clipboard.SetText(code);
                 MessageBox.Show("亲，已自动复制到剪贴板~","成功");
             }
             catch
@@ -212,13 +212,11 @@ namespace TaobaoDecoration
            }
            if (radioBtnTmall.Checked)//天猫装修预览
            {
-              Preview view = new Preview(htmlCode,"tmall");
-               view.ShowDialog();
+              new Preview(htmlCode,"tmall").ShowDialog();
            }
            else
            {
-               Preview view = new Preview(htmlCode);
-               view.ShowDialog();
+               new Preview(htmlCode).ShowDialog();
            }
         }
 
