@@ -20,11 +20,11 @@ namespace TaobaoDecoration
         /// <summary>
         /// Index-aligned with comboBoxCartoon's four items.
         /// </summary>
-        private string[] divCartoon = { "fade", "scrollx", "scrolly", "none" };
+        private string[] effects = { "fade", "scrollx", "scrolly", "none" };
         /// <summary>
         /// Index-aligned with comboBoxNewWin: 0 opens in a new window, 1 in the same one.
         /// </summary>
-        private string[] linkOpen = { "_blank", "_self" };
+        private string[] linkTargets = { "_blank", "_self" };
         /// <summary>
         /// Must stay index-aligned with comboBoxEasing's 14 items, because GetCode indexes this
         /// array with the combo's SelectedIndex.
@@ -49,7 +49,7 @@ namespace TaobaoDecoration
             activeX = updateSet;
             // Sets default choices for the effect, link target and easing combos. Each index must
             // stay inside both the combo's items and the parallel string arrays above.
-            this.InCrease();
+            this.SelectDefaultChoices();
             
             if (this.activeX != "false")
             {
@@ -64,7 +64,7 @@ namespace TaobaoDecoration
                 this.radioBtnTmall.Visible = false;
             }
         }
-        private void InCrease()
+        private void SelectDefaultChoices()
         {
             comboBoxCartoon.SelectedIndex = 1;
             comboBoxNewWin.SelectedIndex = 0;
@@ -108,17 +108,16 @@ namespace TaobaoDecoration
             }
             else
             {
-                SaveFileDialog sfd = new SaveFileDialog();
-                sfd.Filter = "INI Document(*.INI)|*.INI|Text Document(*.txt)|*.txt|All Files|*.*";
+                SaveFileDialog saveFileDialog = new SaveFileDialog();
+                saveFileDialog.Filter = "INI Document(*.INI)|*.INI|Text Document(*.txt)|*.txt|All Files|*.*";
 
-                sfd.FilterIndex = 0;
-                sfd.RestoreDirectory = true;
-                sfd.CreatePrompt = true;
-                sfd.Title = "导出配置文件到";
-                if (sfd.ShowDialog() == DialogResult.OK)
+                saveFileDialog.FilterIndex = 0;
+                saveFileDialog.RestoreDirectory = true;
+                saveFileDialog.CreatePrompt = true;
+                saveFileDialog.Title = "导出配置文件到";
+                if (saveFileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    String iniPath = sfd.FileName;
-                    ExportFile(iniPath);
+                    ExportFile(saveFileDialog.FileName);
                 }
             }
         }
@@ -128,8 +127,8 @@ namespace TaobaoDecoration
         /// </summary>
         private void ExportCarousel(String iniPath)
         {
-            PageHelper tl = new PageHelper();
-            tl.LoadFormFromIni(this, iniPath, "华丽轮播");
+            PageHelper pageHelper = new PageHelper();
+            pageHelper.LoadFormFromIni(this, iniPath, "华丽轮播");
         }
 
         /// <summary>
@@ -138,8 +137,8 @@ namespace TaobaoDecoration
         /// </summary>
         private void ExportFile(String iniPath)
         {
-            PageHelper tl = new PageHelper();
-            tl.SaveFormToIni(this, iniPath, "华丽轮播");
+            PageHelper pageHelper = new PageHelper();
+            pageHelper.SaveFormToIni(this, iniPath, "华丽轮播");
         }
 
         /// <summary>
@@ -149,29 +148,29 @@ namespace TaobaoDecoration
         /// </summary>
         private void PostData()
         {
-            string[] picLink =  new string[picCount ];
-            string[] linkLink =  new string[picCount ];
+            string[] picAddresses =  new string[picCount ];
+            string[] linkAddresses =  new string[picCount ];
             listItemHtml = "";
 
             for (int m = 1; m <= picCount ; m++)
             {
 
-                Control[] textBoxPicTemp
+                Control[] picBoxes
                     = panelPic.Controls.Find("textBoxPic" + m.ToString(),false);
-                Control[] textBoxLinkTemp
+                Control[] linkBoxes
                     = panelPic.Controls.Find("textBoxLink" + m.ToString(),false);
 
 
                 // Clears earlier red highlights before the duplicate check runs again.
-                textBoxPicTemp[0].BackColor = textBoxLinkTemp[0].BackColor  =Color.White;
+                picBoxes[0].BackColor = linkBoxes[0].BackColor  =Color.White;
                     
-                if (textBoxPicTemp .Length > 0 && textBoxLinkTemp .Length > 0)
+                if (picBoxes .Length > 0 && linkBoxes .Length > 0)
                 {
                     // A bare "#" link is replaced in the text box itself, so the change stays
                     // visible after generation.
-                    if (textBoxLinkTemp[0].Text == "#")
+                    if (linkBoxes[0].Text == "#")
                     {
-                        textBoxLinkTemp[0].Text = "http://decoshop.example";
+                        linkBoxes[0].Text = "http://decoshop.example";
                     }
                     string imageSrc = "src";
                     if (checkBoxBorrow.Checked == true)
@@ -179,19 +178,19 @@ namespace TaobaoDecoration
                         imageSrc = "data-ks-lazyload";
                     }
                     // Rows with an empty picture address add no list item, and their slots in
-                    // picLink and linkLink stay null.
-                    if (textBoxPicTemp[0].Text != "")
+                    // picAddresses and linkAddresses stay null.
+                    if (picBoxes[0].Text != "")
                     {
 
-                        picLink[m - 1] = textBoxPicTemp[0].Text;
-                        linkLink[m - 1] = textBoxLinkTemp[0].Text;
+                        picAddresses[m - 1] = picBoxes[0].Text;
+                        linkAddresses[m - 1] = linkBoxes[0].Text;
                         this.listItemHtml += "<li style=\"width:" + textBoxWidth.Text
                 + "px;height:" + textBoxHeight.Text
                 + "px;padding:0px;margin:0px;\"><a target=\""
-                + linkOpen[comboBoxNewWin.SelectedIndex ]
-                + "\"  href=\"" + textBoxLinkTemp[0].Text + "\" style=\"padding:0px;margin:0px;\"><img "
+                + linkTargets[comboBoxNewWin.SelectedIndex ]
+                + "\"  href=\"" + linkBoxes[0].Text + "\" style=\"padding:0px;margin:0px;\"><img "
                 + imageSrc
-                + "=\"" + textBoxPicTemp[0].Text + "\" width=\"" + textBoxWidth.Text
+                + "=\"" + picBoxes[0].Text + "\" width=\"" + textBoxWidth.Text
                 + "px\" height=\"" + textBoxHeight.Text
                 + "px\" border=\"0px\"></a></li> \r\n";
                     }
@@ -203,29 +202,29 @@ namespace TaobaoDecoration
                 {
                     for (int p = m + 1; p < picCount; p++)
                     {
-                        if (picLink[m] == picLink[p])
+                        if (picAddresses[m] == picAddresses[p])
                         {
-                          Control[] mt = panelPic.Controls.Find("textBoxPic" + (m+1).ToString(),false);
+                          Control[] firstBoxes = panelPic.Controls.Find("textBoxPic" + (m+1).ToString(),false);
 
-                          Control[] pt = panelPic.Controls.Find("textBoxPic" + (p + 1).ToString(),false);
+                          Control[] secondBoxes = panelPic.Controls.Find("textBoxPic" + (p + 1).ToString(),false);
 
                             
-                              mt[0].BackColor = Color.Red  ;
-                             pt [0].BackColor =Color.Red   ;
+                              firstBoxes[0].BackColor = Color.Red  ;
+                             secondBoxes [0].BackColor =Color.Red   ;
                               labelCheckRepeat.Text = "提示：有重复，已标红显示~";
                               break;
 
                         }
-                        if (linkLink[m] == linkLink[p])
+                        if (linkAddresses[m] == linkAddresses[p])
                         {
-                            Control[] mt = panelPic.Controls.Find("textBoxLink" + (m + 1).ToString(), false);
+                            Control[] firstBoxes = panelPic.Controls.Find("textBoxLink" + (m + 1).ToString(), false);
 
-                            Control[] pt = panelPic.Controls.Find("textBoxLink" + (p + 1).ToString(), false);
+                            Control[] secondBoxes = panelPic.Controls.Find("textBoxLink" + (p + 1).ToString(), false);
 
                             
                             
-                            mt[0].BackColor = Color .Red ;
-                            pt[0].BackColor = Color .Red ;
+                            firstBoxes[0].BackColor = Color .Red ;
+                            secondBoxes[0].BackColor = Color .Red ;
                             labelCheckRepeat.Text = "提示：有重复，已标红显示~";
                             break;
                         }
@@ -268,15 +267,15 @@ namespace TaobaoDecoration
 
             string shopClass = radioBtnTmall.Checked ? "sn-simple-logo" : "footer-more-trigger";
 
-            string Banner;
+            string triggerClass1;
             // The three trigger class names share the same HHmmss suffix and differ only in the
             // 1/2/3 infix. The popup configs further down select by these exact names, so the two
             // must stay in step.
-            Banner = "BannerCss3-1" + DateTime.Now.ToString("HHmmss");
-            string Banner2;
-            Banner2 = "BannerCss3-2" + DateTime.Now.ToString("HHmmss");
-            string Banner3;
-            Banner3 = "BannerCss3-3" + DateTime.Now.ToString("HHmmss");
+            triggerClass1 = "BannerCss3-1" + DateTime.Now.ToString("HHmmss");
+            string triggerClass2;
+            triggerClass2 = "BannerCss3-2" + DateTime.Now.ToString("HHmmss");
+            string triggerClass3;
+            triggerClass3 = "BannerCss3-3" + DateTime.Now.ToString("HHmmss");
 
 
             // The outer Tabs widget wraps three nested Carousel widgets. They drive the full-width
@@ -292,7 +291,7 @@ namespace TaobaoDecoration
                 + "px;display:block;opacity:1;z-index:9;\">  <div class=\"" + shopClass
                 + "\" style=\"padding:0px;border:0px solid rgb(0,0,0);left:-50%;width:" + textBoxWidth.Text
                 + "px;height:" + textBoxHeight.Text
-                + "px;\">  <div class=\"J_TWidget\" data-widget-config=\"{'contentCls': 'BannerContentCss3-bg','navCls': 'BannerNavCss3','effect': '" + divCartoon[comboBoxCartoon.SelectedIndex] + "','easing': '" + easingList[comboBoxEasing.SelectedIndex]
+                + "px;\">  <div class=\"J_TWidget\" data-widget-config=\"{'contentCls': 'BannerContentCss3-bg','navCls': 'BannerNavCss3','effect': '" + effects[comboBoxCartoon.SelectedIndex] + "','easing': '" + easingList[comboBoxEasing.SelectedIndex]
                 + "','prevBtnCls':'prev','nextBtnCls':'next','autoplay': " + autoplay
                 + ",'viewSize':[" + textBoxWidth.Text
                 + "],'circular': true,'duration':" + textBoxEasingTime.Text + ",'interval':" + this.textBoxInterval.Text
@@ -308,19 +307,19 @@ namespace TaobaoDecoration
                 + "px;background-color:black;left:-3840px;\">  <li class=\"-_-switchable-panel-internal667\" style=\"margin:0px;padding:0px;width:" + textBoxWidth.Text
                 + "px;height:" + textBoxHeight.Text
                 + "px;display:block;float:left;\"><a href=\"" + textBoxLink1.Text
-                + "\" style=\"margin:0px;padding:0px;\" target=\"" + linkOpen[comboBoxNewWin.SelectedIndex] + "\"><img border=\"0\" height=\"" + textBoxHeight.Text
+                + "\" style=\"margin:0px;padding:0px;\" target=\"" + linkTargets[comboBoxNewWin.SelectedIndex] + "\"><img border=\"0\" height=\"" + textBoxHeight.Text
                 + "\" src=\"" + textBoxPic1.Text
                 + "\" style=\"opacity:0.4;\" width=\"" + textBoxWidth.Text
                 + "\"/> </a></li> <li class=\"-_-switchable-panel-internal667\" style=\"margin:0px;padding:0px;width:" + textBoxWidth.Text
                 + "px;height:" + textBoxHeight.Text
                 + "px;display:block;float:left;\"><a href=\"" + textBoxLink2.Text
-                + "\" style=\"margin:0px;padding:0px;\" target=\"" + linkOpen[comboBoxNewWin.SelectedIndex] + "\"> <img border=\"0\" height=\"" + textBoxHeight.Text
+                + "\" style=\"margin:0px;padding:0px;\" target=\"" + linkTargets[comboBoxNewWin.SelectedIndex] + "\"> <img border=\"0\" height=\"" + textBoxHeight.Text
                 + "\" src=\"http://a.tbcdn.cn/s.gif\" data-ks-lazyload=\"" + textBoxPic2.Text
                 + "\" style=\"opacity:0.4;\" width=\"" + textBoxWidth.Text
                 + "\"/> </a></li> <li class=\"-_-switchable-panel-internal667\" style=\"margin:0px;padding:0px;width:" + textBoxWidth.Text
                 + "px;height:" + textBoxHeight.Text
                 + "px;display:block;float:left;\"><a href=\"" + textBoxLink3.Text
-                + "\" style=\"margin:0px;padding:0px;\" target=\"" + linkOpen[comboBoxNewWin.SelectedIndex] + "\"> <img border=\"0\" height=\"" + textBoxHeight.Text
+                + "\" style=\"margin:0px;padding:0px;\" target=\"" + linkTargets[comboBoxNewWin.SelectedIndex] + "\"> <img border=\"0\" height=\"" + textBoxHeight.Text
                 + "\" src=\"http://a.tbcdn.cn/s.gif\" data-ks-lazyload=\"" + textBoxPic3.Text
                 + "\" style=\"opacity:0.4;\" width=\"" + textBoxWidth.Text
                 + "\"/> </a></li></ul> </div> <div class=\"" + shopClass
@@ -333,35 +332,35 @@ namespace TaobaoDecoration
                 + "</p></li>  <li class=\"-_-switchable-panel-internal674\" style=\"margin:0px;padding:0px;width:210px;height:270px;color:rgb(200,164,255);font-size:15px;display:block;\"><p style=\"text-align:left;padding-bottom:25px;\">" + richTextBox2.Text
                 + "</p></li>  <li class=\"-_-switchable-panel-internal674\" style=\"margin:0px;padding:0px;width:210px;height:270px;color:rgb(255,246,0);font-size:15px;display:block;\"><p style=\"text-align:left;padding-bottom:25px;\">" + richTextBox3.Text
                 + "</p></li>  </ul></div>  </div>   <div style=\"margin:0px;width:570px;height:525px;overflow:hidden;padding-top:70px;padding-left:75px;float:left;\"> <div style=\"padding:0px;border:5px solid rgb(255,255,255);width:450px;height:450px;overflow:hidden;margin-top:0px;float:left;box-shadow:2px 5px 25px rgba(4,0,0,0.9);transform:rotate(-15deg);position:relative;\">  <ul class=\"BannerContentCss3\" style=\"margin:0px;padding:0px;width:450px;height:450px;top:-900px;\">  <li class=\"-_-switchable-panel-internal671\" style=\"margin:0px;padding:0px;width:450px;height:450px;display:block;\"><a href=\"" + textBoxLink1.Text
-                + "\" style=\"margin:0px;padding:0px;\" target=\"" + linkOpen[comboBoxNewWin.SelectedIndex] + "\"> <img border=\"0\" height=\"450\" src=\"http://a.tbcdn.cn/s.gif\" data-ks-lazyload=\"" + textBoxLitPic1.Text
+                + "\" style=\"margin:0px;padding:0px;\" target=\"" + linkTargets[comboBoxNewWin.SelectedIndex] + "\"> <img border=\"0\" height=\"450\" src=\"http://a.tbcdn.cn/s.gif\" data-ks-lazyload=\"" + textBoxLitPic1.Text
                 + "\" width=\"450\"/> </a></li>  <li class=\"-_-switchable-panel-internal671\" style=\"margin:0px;padding:0px;width:450px;height:450px;display:block;\"><a href=\"" + textBoxLink2.Text
-                + "\" style=\"margin:0px;padding:0px;\" target=\"" + linkOpen[comboBoxNewWin.SelectedIndex] + "\"> <img border=\"0\" height=\"450\" src=\"http://a.tbcdn.cn/s.gif\" data-ks-lazyload=\"" + textBoxLitPic2.Text
+                + "\" style=\"margin:0px;padding:0px;\" target=\"" + linkTargets[comboBoxNewWin.SelectedIndex] + "\"> <img border=\"0\" height=\"450\" src=\"http://a.tbcdn.cn/s.gif\" data-ks-lazyload=\"" + textBoxLitPic2.Text
                 + "\" width=\"450\"/> </a></li>   <li class=\"-_-switchable-panel-internal671\" style=\"margin:0px;padding:0px;width:450px;height:450px;display:block;\"><a href=\"" + textBoxLink3.Text
-                + "\" style=\"margin:0px;padding:0px;\" target=\"" + linkOpen[comboBoxNewWin.SelectedIndex] + "\"> <img border=\"0\" height=\"450\" src=\"http://a.tbcdn.cn/s.gif\" data-ks-lazyload=\"" + textBoxLitPic3.Text
+                + "\" style=\"margin:0px;padding:0px;\" target=\"" + linkTargets[comboBoxNewWin.SelectedIndex] + "\"> <img border=\"0\" height=\"450\" src=\"http://a.tbcdn.cn/s.gif\" data-ks-lazyload=\"" + textBoxLitPic3.Text
                 + "\" width=\"450\"/> </a></li> </ul></div></div>  <div style=\"margin:0px;padding:0px;width:150px;height:" + textBoxHeight.Text
                 + "px;float:left;\">  <ul class=\"BannerNavCss3\" style=\"margin:0px;padding:0px;width:150px;height:" + textBoxHeight.Text
-                + "px;float:left;\">  <li class=\"" + Banner
+                + "px;float:left;\">  <li class=\"" + triggerClass1
                 + " -_-switchable-trigger-internal666 -_-switchable-trigger-internal670 -_-switchable-trigger-internal673\"><div style=\"border-radius:75px;width:150px;height:150px;margin-top:50px;cursor:pointer;opacity:0.5;background-color:rgb(0,0,0);\"><p style=\"text-align:center;padding-top:25px;\"><strong><span style=\"color:rgb(255,255,255);\"> <span style=\"font-size:14px;\"><span style=\"font-family:arial;\">" + textBoxTri1.Text
                 + "</span></span> <span style=\"font-size:25px;\"><span style=\"font-family:microsoft yahei;\"><br> " + textBoxTri2.Text
                 + "</span></span> </span> <span style=\"font-family:arial;\"> <span style=\"font-size:20px;\"><br> <span style=\"color:rgb(111,131,172);\">" + textBoxTri3.Text
-                + "</span></span> </span> </strong></p></div></li>  <li class=\"" + Banner2
+                + "</span></span> </span> </strong></p></div></li>  <li class=\"" + triggerClass2
                 + " -_-switchable-trigger-internal666 -_-switchable-trigger-internal670 -_-switchable-trigger-internal673\"><div style=\"border-radius:75px;width:150px;height:150px;margin-top:25px;cursor:pointer;opacity:0.5;background-color:rgb(0,0,0);\"><p style=\"text-align:center;padding-top:25px;\"><strong><span style=\"color:rgb(255,255,255);\"> <span style=\"font-size:14px;\"><span style=\"font-family:arial;\">" + textBoxTri1.Text
                 + "</span></span> <span style=\"font-size:25px;\"><span style=\"font-family:microsoft yahei;\"><br> " + textBoxTri2.Text
                 + "</span></span> </span> <span style=\"font-family:arial;\"> <span style=\"font-size:20px;\"><br> <span style=\"color:rgb(172,111,111);\">" + textBoxTri3.Text
-                + "</span></span> </span> </strong></p></div></li>  <li class=\"" + Banner3
+                + "</span></span> </span> </strong></p></div></li>  <li class=\"" + triggerClass3
                 + " -_-switchable-trigger-internal666 -_-switchable-trigger-internal670 -_-switchable-trigger-internal673 ks-active\"><div style=\"border-radius:75px;width:150px;height:150px;margin-top:25px;cursor:pointer;opacity:0.5;background-color:rgb(0,0,0);\"><p style=\"text-align:center;padding-top:25px;\"><strong><span style=\"color:rgb(255,255,255);\"> <span style=\"font-size:14px;\"><span style=\"font-family:arial;\">" + textBoxTri1.Text
                 + "</span></span> <span style=\"font-size:25px;\"><span style=\"font-family:microsoft yahei;\"><br> " + textBoxTri2.Text
                 + "</span></span> </span> <span style=\"font-family:arial;\"> <span style=\"font-size:20px;\"><br> <span style=\"color:rgb(111,172,111);\">" + textBoxTri3.Text
-                + "</span></span> </span> </strong></p></div></li></ul></div>   <div class=\"J_TWidget hidden -_-popup -_-overlay -_-ext-position -_-popup-hidden -_-overlay-hidden\" data-widget-config=\"{ 'trigger':'." + Banner
-                + "',          'align':{                  'node':'." + Banner
+                + "</span></span> </span> </strong></p></div></li></ul></div>   <div class=\"J_TWidget hidden -_-popup -_-overlay -_-ext-position -_-popup-hidden -_-overlay-hidden\" data-widget-config=\"{ 'trigger':'." + triggerClass1
+                + "',          'align':{                  'node':'." + triggerClass1
                 + "',                  'offset':[0,0],                  'points':['cc','cc']                  }            }\" data-widget-type=\"Popup\" style=\"display:block;visibility:hidden;left:1115px;top:50px;z-index:99;\"> <div class=\"ks-contentbox\"> <div style=\"border-radius:75px;width:150px;height:150px;cursor:pointer;background-color:rgb(0,0,0);\"><p style=\"text-align:center;padding-top:25px;\"><strong><span style=\"color:rgb(255,255,255);\"> <span style=\"font-size:14px;\"> <span style=\"font-family:arial;\">" + textBoxTri1.Text + "</span></span> <span style=\"font-size:25px;\"><span style=\"font-family:microsoft yahei;\"><br> " + textBoxTri2.Text
                 + "</span></span> </span> <span style=\"font-family:arial;\"> <span style=\"font-size:20px;\"><br> <span style=\"color:rgb(111,131,172);\">" + textBoxTri3.Text
-                + "</span></span> </span> </strong></p></div></div></div>   <div class=\"J_TWidget hidden -_-popup -_-overlay -_-ext-position -_-popup-hidden -_-overlay-hidden\" data-widget-config=\"{          'trigger':'." + Banner2
-                + "',          'align':{                  'node':'." + Banner2
+                + "</span></span> </span> </strong></p></div></div></div>   <div class=\"J_TWidget hidden -_-popup -_-overlay -_-ext-position -_-popup-hidden -_-overlay-hidden\" data-widget-config=\"{          'trigger':'." + triggerClass2
+                + "',          'align':{                  'node':'." + triggerClass2
                 + "',                  'offset':[0,0],                  'points':['cc','cc']                  }            }\" data-widget-type=\"Popup\" style=\"display:block;visibility:hidden;left:1115px;top:225px;z-index:99;\"><div class=\"ks-contentbox\"><div style=\"border-radius:75px;width:150px;height:150px;cursor:pointer;background-color:rgb(0,0,0);\"><p style=\"text-align:center;padding-top:25px;\"><strong><span style=\"color:rgb(255,255,255);\"> <span style=\"font-size:14px;\"><span style=\"font-family:arial;\">" + textBoxTri1.Text + "</span></span> <span style=\"font-size:25px;\"><span style=\"font-family:microsoft yahei;\"><br> " + textBoxTri2.Text
                 + "</span></span> </span> <span style=\"font-family:arial;\"> <span style=\"font-size:20px;\"><br> <span style=\"color:rgb(172,111,111);\">" + textBoxTri3.Text
-                + "</span></span> </span> </strong></p></div></div></div>   <div class=\"J_TWidget hidden -_-popup -_-overlay -_-ext-position -_-popup-hidden -_-overlay-hidden\" data-widget-config=\"{          'trigger':'." + Banner3
-                + "',          'align':{                  'node':'." + Banner3
+                + "</span></span> </span> </strong></p></div></div></div>   <div class=\"J_TWidget hidden -_-popup -_-overlay -_-ext-position -_-popup-hidden -_-overlay-hidden\" data-widget-config=\"{          'trigger':'." + triggerClass3
+                + "',          'align':{                  'node':'." + triggerClass3
                 + "',                  'offset':[0,0],                  'points':['cc','cc']                  }            }\" data-widget-type=\"Popup\" style=\"display:block;visibility:hidden;left:1115px;top:400px;z-index:99;\"><div class=\"ks-contentbox\"><div style=\"border-radius:75px;width:150px;height:150px;cursor:pointer;background-color:rgb(0,0,0);\"><p style=\"text-align:center;padding-top:25px;\"><strong><span style=\"color:rgb(255,255,255);\"> <span style=\"font-size:14px;\"><span style=\"font-family:arial;\">" + textBoxTri1.Text + "</span></span> <span style=\"font-size:25px;\"><span style=\"font-family:microsoft yahei;\"><br> " + textBoxTri2.Text
                 + "</span></span> </span> <span style=\"font-family:arial;\"> <span style=\"font-size:20px;\"><br> <span>" + textBoxTri3.Text
                 + "</span></span> </span> </strong></p></div></div></div>  </div></div></div></div></div></div></div></div></div>";
@@ -371,16 +370,16 @@ namespace TaobaoDecoration
             this.previewCode = resultCode;
             if (this.checkBoxCutGap.Checked == true && radioBtnBaseShop.Checked != true)
             {
-                string cutScroll = "tincal" + DateTime.Now.ToString("yyyyMMddHHmmss") + "fu";
+                string contentClassName = "tincal" + DateTime.Now.ToString("yyyyMMddHHmmss") + "fu";
                 // The wrapper is 10px shorter than the banner and the inner block is shifted up by
                 // 10px. For the default height of 600 the wrapper is 590px. int.Parse throws on a
                 // non-numeric height, and the click handlers catch it.
-                string autoScroll = (int.Parse(textBoxHeight.Text) - 10).ToString();
+                string contentHeight = (int.Parse(textBoxHeight.Text) - 10).ToString();
                 this.resultCode = "<div class=\"J_TWidget\" data-widget-config=\"{'effect': 'fade', 'circular': true ,'contentCls':'"
-                    + cutScroll 
+                    + contentClassName 
                     + "'}\" data-widget-type=\"Tabs\"> \r\n<div class=\""
-                    + cutScroll +"\" style=\"height: "
-                    + autoScroll +"px;\"> \r\n"
+                    + contentClassName +"\" style=\"height: "
+                    + contentHeight +"px;\"> \r\n"
                     + "<div class=\"J_TWidget\" data-widget-config=\"{{&#13;&#10;}\" data-widget-type=\"Carousel\" style=\"margin: 0px; padding: 0px; top: -10px; width: 950px; z-index: 10;\"> \r\n"
                     + resultCode
                     +"</div></div></div>" ;
@@ -392,13 +391,13 @@ namespace TaobaoDecoration
             // applied.
             if (this.radioBtnBaseShop.Checked == true)
             {
-                string cutScroll = "tincal" + DateTime.Now.ToString("yyyyMMddHHmmss") + "fu";
-                string autoScroll = (int.Parse(textBoxHeight.Text) - 10).ToString();
+                string contentClassName = "tincal" + DateTime.Now.ToString("yyyyMMddHHmmss") + "fu";
+                string contentHeight = (int.Parse(textBoxHeight.Text) - 10).ToString();
                 this.resultCode = "<div class=\"J_TWidget\" data-widget-config=\"{'effect': 'fade', 'circular': true ,'contentCls':'"
-                    + cutScroll
+                    + contentClassName
                     + "'}\" data-widget-type=\"Tabs\"> \r\n<div class=\""
-                    + cutScroll + "\" style=\"height: "
-                    + autoScroll + "px;\"> \r\n"
+                    + contentClassName + "\" style=\"height: "
+                    + contentHeight + "px;\"> \r\n"
                     + "<div class=\"J_TWidget\" data-widget-config=\"{{&#13;&#10;}\" data-widget-type=\"Carousel\" style=\"margin: 0px; padding: 0px; left: -200px; top: -10px; width: 950px; z-index: 10;\"> \r\n"
                     + resultCode
                     + "</div></div><ul class=\"ks-switchable-nav\" style=\"display:none;\"></ul></div>";
@@ -472,36 +471,36 @@ namespace TaobaoDecoration
             for (int m = 1; m <= picCount ; m++)
             {
 
-                Control[] textBoxPicTemp
+                Control[] picBoxes
                     = panelPic.Controls.Find("textBoxPic" + m.ToString(), false);
-                Control[] textBoxLinkTemp
+                Control[] linkBoxes
                     = panelPic.Controls.Find("textBoxLink" + m.ToString(), false);
-                Control[] textBoxLitPicTemp
+                Control[] litPicBoxes
                     = panelPic.Controls.Find("textBoxLitPic" + m.ToString(), false);
-                Control[] textBoxDesTemp
+                Control[] descriptionBoxes
                     = panelPic.Controls.Find("richTextBox" + m.ToString(), false);
 
 
 
 
 
-                if (textBoxLinkTemp.Length > 0)
+                if (linkBoxes.Length > 0)
                 {
-                    textBoxLinkTemp[0].Text = "";
+                    linkBoxes[0].Text = "";
                 }
-                if (textBoxPicTemp.Length > 0)
+                if (picBoxes.Length > 0)
                 {
-                    textBoxPicTemp[0].Text = "";
-                }
-
-                if (textBoxLitPicTemp.Length > 0)
-                {
-                    textBoxLitPicTemp[0].Text = "";
+                    picBoxes[0].Text = "";
                 }
 
-                if (textBoxDesTemp.Length > 0)
+                if (litPicBoxes.Length > 0)
                 {
-                    textBoxDesTemp[0].Text = "";
+                    litPicBoxes[0].Text = "";
+                }
+
+                if (descriptionBoxes.Length > 0)
+                {
+                    descriptionBoxes[0].Text = "";
                 }
             }
         }
@@ -618,15 +617,12 @@ namespace TaobaoDecoration
             // Tmall previews pass the "tmallIE9" mode. Other shop kinds use the boolean overload.
             if (radioBtnTmall.Checked == true)
             {
-                 Preview g = new Preview(this.previewCode, "tmallIE9");
-                
-                g.ShowDialog();
+                 new Preview(this.previewCode, "tmallIE9").ShowDialog();
                 
             }
             else
             {
-                 Preview g = new Preview(this.previewCode, false);
-                g.ShowDialog();
+                 new Preview(this.previewCode, false).ShowDialog();
 
             }
         }
@@ -638,11 +634,11 @@ namespace TaobaoDecoration
         {
             for (int m = 1; m <= picCount ; m++)
             {
-                Control[] textBoxLinkTemp = panelPic.Controls.Find("textBoxLink" + m.ToString(), false);
+                Control[] linkBoxes = panelPic.Controls.Find("textBoxLink" + m.ToString(), false);
 
-                if (textBoxLinkTemp.Length > 0)
+                if (linkBoxes.Length > 0)
                 {
-                    textBoxLinkTemp[0].Text = "";
+                    linkBoxes[0].Text = "";
                 }
 
             }
@@ -652,11 +648,11 @@ namespace TaobaoDecoration
         {
             for (int m = 1; m <= picCount ; m++)
             {
-                Control[] textBoxPicTemp = panelPic.Controls.Find("textBoxPic" + m.ToString(), false);
+                Control[] picBoxes = panelPic.Controls.Find("textBoxPic" + m.ToString(), false);
 
-                if (textBoxPicTemp.Length > 0)
+                if (picBoxes.Length > 0)
                 {
-                    textBoxPicTemp[0].Text = "";
+                    picBoxes[0].Text = "";
                 }
             }
         }
