@@ -19,7 +19,7 @@ namespace TaobaoDecoration
         private Color mouseColor = Color.Red;//绘制矩形框的颜色
         private int deltaBottom = 50;//配置文件读取完毕后，panelSet的位置界限,与底端的距离
         private string url = "";//获取的代码
-        private string codeIndex = ""; //代码条数
+        private string previewCode = ""; //预览用的代码
         bool addFlag = true;
         #endregion
 
@@ -60,11 +60,11 @@ namespace TaobaoDecoration
             // the same flag.
             if (strPara =="true")
             {
-                Loadinfo(path);
+                LoadSettings(path);
             }
         }
 
-        //1.3.8增加 导入设置文件
+        //导入设置文件
         private void toolStripInport_Click(object sender, EventArgs e)
         {
             using (OpenFileDialog fileDialog = new OpenFileDialog())
@@ -75,7 +75,7 @@ namespace TaobaoDecoration
                 fileDialog.FilterIndex = 1;
                 if (fileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    Loadinfo(fileDialog.FileName);
+                    LoadSettings(fileDialog.FileName);
                     MessageBox.Show("导入完成！");
                 }
             }
@@ -98,45 +98,45 @@ namespace TaobaoDecoration
             }
 
 
-            SaveFileDialog openFileDialog1 = new SaveFileDialog();
-            openFileDialog1.Filter = "INI Document(*.INI)|*.INI|Text Document(*.txt)|*.txt|All Files|*.*";
-            openFileDialog1.FilterIndex = 0;
-            openFileDialog1.RestoreDirectory = true;
-            openFileDialog1.CreatePrompt = true;
-            openFileDialog1.Title = "导出配置文件到";
+            SaveFileDialog saveFileDialog = new SaveFileDialog();
+            saveFileDialog.Filter = "INI Document(*.INI)|*.INI|Text Document(*.txt)|*.txt|All Files|*.*";
+            saveFileDialog.FilterIndex = 0;
+            saveFileDialog.RestoreDirectory = true;
+            saveFileDialog.CreatePrompt = true;
+            saveFileDialog.Title = "导出配置文件到";
 
-            if (openFileDialog1.ShowDialog() != DialogResult.OK)
+            if (saveFileDialog.ShowDialog() != DialogResult.OK)
             {
                 return;
             }
-            string path1 = openFileDialog1.FileName;
+            string exportPath = saveFileDialog.FileName;
             // The file is deleted first, so no keys from an earlier export remain in it.
-            System.IO.File.Delete(path1);//如果空间中存在了该文件 先删除
-            SaveData(path1);
+            System.IO.File.Delete(exportPath);//如果空间中存在了该文件 先删除
+            SaveData(exportPath);
         }
 
         //导入其它店的代码的时候
-        private void Loadinfo(string path)
+        private void LoadSettings(string path)
         {
             // All keys are in one section. Hotspot i uses link{i}, mou{i}, left{i}, top{i},
             // width{i} and height{i}, numbered from 1 up to the saved count.
             IniFile ini = new IniFile(path);
-            Image pic = pictureBox1.Image;//先删除已有的热点，图片保留
+            Image image = pictureBox1.Image;//先删除已有的热点，图片保留
             btnClearPic_Click(null, null);
-            pictureBox1.Image = pic;
+            pictureBox1.Image = image;
             textBoxMapNum = ini.ReadInt("全屏热点", "热点数", 0);
             this.textBoxMapNum_Num.Text = textBoxMapNum.ToString();
-            string temp = "";
+            string value = "";
             {
 
-                if ((temp = ini.ReadValue("全屏热点", "openPath", "")) != "")
+                if ((value = ini.ReadValue("全屏热点", "openPath", "")) != "")
                 {
-                    this.textBoxPath.Text = temp;
+                    this.textBoxPath.Text = value;
                     // A missing or unreadable image only shows a message; the hotspots below are
                     // still rebuilt.
                     try
                     {
-                        LoadPicEvent(temp);
+                        LoadPicEvent(value);
                     }
                     catch (Exception ex)
                     {
@@ -144,23 +144,23 @@ namespace TaobaoDecoration
                     }
                 }
 
-                if ((temp = ini.ReadValue("全屏热点", "url", "")) != "")
+                if ((value = ini.ReadValue("全屏热点", "url", "")) != "")
                 {
-                    this.textBoxUrl.Text = temp;
+                    this.textBoxUrl.Text = value;
                 }
 
                 // Saved sizes are applied after the image loads, so they override the size taken
                 // from the image. A non-numeric value makes int.Parse throw.
-                if ((temp = ini.ReadValue("全屏热点", "picWidth", "")) != "")
+                if ((value = ini.ReadValue("全屏热点", "picWidth", "")) != "")
                 {
-                    this.textBoxPicWidth.Text = temp;
-                    pictureBox1.Width = int.Parse(temp);
+                    this.textBoxPicWidth.Text = value;
+                    pictureBox1.Width = int.Parse(value);
                 }
 
-                if ((temp = ini.ReadValue("全屏热点", "picHeight", "")) != "")
+                if ((value = ini.ReadValue("全屏热点", "picHeight", "")) != "")
                 {
-                    this.textBoxPicHeight.Text = temp;
-                    pictureBox1.Height = int.Parse(temp);
+                    this.textBoxPicHeight.Text = value;
+                    pictureBox1.Height = int.Parse(value);
                 }
 
                 // The rows are rebuilt to match the naming rule used everywhere else: index{i},
@@ -176,9 +176,9 @@ namespace TaobaoDecoration
                     link.Name = "link" + i.ToString();
                     link.Size = new Size(240, 21);
                     link.Location = new Point(labelLink.Location.X, labelLink.Location.Y + 25 * (i));
-                    if ((temp = ini.ReadValue("全屏热点", "link" + i.ToString(), "")) != "")
+                    if ((value = ini.ReadValue("全屏热点", "link" + i.ToString(), "")) != "")
                     {
-                        link.Text = temp;
+                        link.Text = value;
                     }
                     panelSet.Controls.Add(link);
 
@@ -187,9 +187,9 @@ namespace TaobaoDecoration
                     mou.Name = "mou" + i.ToString();
                     mou.Size = new Size(90, 21);
                     mou.Location = new Point(labelMou.Location.X, labelMou.Location.Y + 25 * (i));
-                    if ((temp = ini.ReadValue("全屏热点", "mou" + i.ToString(), "")) != "")
+                    if ((value = ini.ReadValue("全屏热点", "mou" + i.ToString(), "")) != "")
                     {
-                        mou.Text = temp;
+                        mou.Text = value;
                     }
                     panelSet.Controls.Add(mou);
 
@@ -213,7 +213,7 @@ namespace TaobaoDecoration
                     pictureBox1.Controls.Add(map);
                     // The same wrapper is used when a hotspot is drawn, so loaded hotspots behave
                     // like drawn ones.
-                    BarcodeControl dd = new BarcodeControl(map);
+                    new BarcodeControl(map);
                 }
 
             }
@@ -235,24 +235,24 @@ namespace TaobaoDecoration
             // number.
             for (int i = 1; i <= textBoxMapNum; i++)
             {
-                Control[] tbLink = panelSet.Controls.Find("link" + i.ToString(), false);
-                Control[] tbMou = panelSet.Controls.Find("mou" + i.ToString(), false);
-                Control[] pcMap = pictureBox1.Controls.Find("map" + i.ToString(), false);
-                if (tbLink.Length > 0)
+                Control[] linkBoxes = panelSet.Controls.Find("link" + i.ToString(), false);
+                Control[] hoverBoxes = panelSet.Controls.Find("mou" + i.ToString(), false);
+                Control[] mapButtons = pictureBox1.Controls.Find("map" + i.ToString(), false);
+                if (linkBoxes.Length > 0)
                 {
-                    ini.WriteValue("全屏热点", "link" + i.ToString(), tbLink[0].Text);
+                    ini.WriteValue("全屏热点", "link" + i.ToString(), linkBoxes[0].Text);
                 }
-                if (tbMou.Length > 0)
+                if (hoverBoxes.Length > 0)
                 {
-                    ini.WriteValue("全屏热点", "mou" + i.ToString(), tbMou[0].Text);
+                    ini.WriteValue("全屏热点", "mou" + i.ToString(), hoverBoxes[0].Text);
                 }
-                if (pcMap.Length > 0)
+                if (mapButtons.Length > 0)
                 {
-                    ini.WriteValue("全屏热点", "map" + i.ToString(), pcMap[0].Text);
-                    ini.WriteInt("全屏热点", "left" + i.ToString(), pcMap[0].Left);
-                    ini.WriteInt("全屏热点", "top" + i.ToString(), pcMap[0].Top);
-                    ini.WriteInt("全屏热点", "height" + i.ToString(), pcMap[0].Height);
-                    ini.WriteInt("全屏热点", "width" + i.ToString(), pcMap[0].Width);
+                    ini.WriteValue("全屏热点", "map" + i.ToString(), mapButtons[0].Text);
+                    ini.WriteInt("全屏热点", "left" + i.ToString(), mapButtons[0].Left);
+                    ini.WriteInt("全屏热点", "top" + i.ToString(), mapButtons[0].Top);
+                    ini.WriteInt("全屏热点", "height" + i.ToString(), mapButtons[0].Height);
+                    ini.WriteInt("全屏热点", "width" + i.ToString(), mapButtons[0].Width);
                 }
             }
         }
@@ -266,11 +266,11 @@ namespace TaobaoDecoration
                 pictureBox1.Capture = true;
                 // This rectangle is in form coordinates, the picture offset by its panel, because
                 // RectangleToScreen below is called on the form.
-                Rectangle rect = new Rectangle(pictureBox1.Location.X + panel1.Location.X, pictureBox1.Location.Y + panel1.Location.Y, pictureBox1.Width, pictureBox1.Height);
+                Rectangle clipRect = new Rectangle(pictureBox1.Location.X + panel1.Location.X, pictureBox1.Location.Y + panel1.Location.Y, pictureBox1.Width, pictureBox1.Height);
 
                 //将鼠标限制在某个矩形区域内
                 //光标的位置将约束在该矩形区域内
-                Cursor.Clip = this.RectangleToScreen(rect);
+                Cursor.Clip = this.RectangleToScreen(clipRect);
 
                 // rect is in picture-box coordinates and starts at zero size. Its width and height
                 // grow in DrawMouseDone.
@@ -283,26 +283,26 @@ namespace TaobaoDecoration
         /// DrawReversibleFrame inverts the pixels on screen, so drawing the same frame twice
         /// removes it.
         /// </summary>
-        private void DrawMouseTrac()
+        private void DrawMouseTrack()
         {
             //窗体坐标转换为屏幕坐标
-            Rectangle rectShow = pictureBox1.RectangleToScreen(this.rect);
+            Rectangle screenRect = pictureBox1.RectangleToScreen(this.rect);
             //绘制一个可逆矩形，这里用白色
-            ControlPaint.DrawReversibleFrame(rectShow, Color.White, FrameStyle.Dashed);
+            ControlPaint.DrawReversibleFrame(screenRect, Color.White, FrameStyle.Dashed);
         }
 
         private void DrawMouseDone(Point p)
         {
             // The erase must come before rect changes. If it is done after, the old frame stays on
             // screen.
-            DrawMouseTrac();//先抹去之前的矩形框
+            DrawMouseTrack();//先抹去之前的矩形框
 
             // Dragging up or left makes width or height negative. MouseUp then rejects the
             // rectangle because of its minimum size check.
             rect.Width = p.X - rect.Left;
             rect.Height = p.Y - rect.Top;
 
-            DrawMouseTrac();//再绘制当前矩形框
+            DrawMouseTrack();//再绘制当前矩形框
         }
 
         //鼠标移动发生的动作
@@ -341,7 +341,7 @@ namespace TaobaoDecoration
             drag = false;
             // drag is already false, so this final inverted frame removes the last one drawn by
             // MouseMove.
-            DrawMouseTrac();    //抹去该矩形框
+            DrawMouseTrack();    //抹去该矩形框
             //以防没有载入图片 鼠标拖动画矩形框
             if (pictureBox1.Image == null && rect.Width >= deltaBottom / 5 && rect.Height >= deltaBottom / 5)
             {
@@ -394,7 +394,7 @@ namespace TaobaoDecoration
             }
         }
         /// <summary>
-        /// 8.12增加记录打开文件的链接，有时候打开过半消失，用这个方法可以快捷的弄开
+        /// 记录打开文件的链接，有时候打开过半消失，用这个方法可以快捷的弄开
         /// </summary>
         private void btnOpenLast_Click(object sender, EventArgs e)
         {
@@ -415,22 +415,20 @@ namespace TaobaoDecoration
             pictureBox1.Image = null;
             //先删除 pictureBox1的图片
 
-            string strIndex;
-            string strMapName;
+            string mapName;
 
             // Each removal raises pictureBox1_ControlRemoved, which also deletes the matching row,
             // renumbers the later hotspots and lowers the count.
             for (int i = 1; i <= textBoxMapNum; i++)
             {
-                strIndex = i.ToString();
-                strMapName = "map" + strIndex;
+                mapName = "map" + i.ToString();
                 //先删除picturebox1所有的地图区域
-                foreach (Control pboxcol in pictureBox1.Controls)
+                foreach (Control hotspot in pictureBox1.Controls)
                 {
-                    if (pboxcol.Name == strMapName)
+                    if (hotspot.Name == mapName)
                     {          //if条件放在空间遍历内
-                        pictureBox1.Controls.Remove(pboxcol);
-                        pboxcol.Dispose();
+                        pictureBox1.Controls.Remove(hotspot);
+                        hotspot.Dispose();
                     }
                 }
             }
@@ -459,7 +457,7 @@ namespace TaobaoDecoration
             btn.ForeColor = Color.White;
             btn.Text = textBoxMapNum.ToString();
             pictureBox1.Controls.Add(btn);
-            BarcodeControl bc = new BarcodeControl(btn);
+            new BarcodeControl(btn);
 
             //添加欲添加的指定位置的按钮
             //为按钮设置名字
@@ -494,52 +492,52 @@ namespace TaobaoDecoration
 
                     if (e.Control.Name == "map" + i.ToString())
                     {
-                        Control[] tbLink = panelSet.Controls.Find("link" + i.ToString(), false);
-                        Control[] btnIndex = panelSet.Controls.Find("index" + i.ToString(), false);
-                        Control[] tbMous = panelSet.Controls.Find("mou" + i.ToString(), false);
-                        if (tbLink.Length > 0)
+                        Control[] linkBoxes = panelSet.Controls.Find("link" + i.ToString(), false);
+                        Control[] indexLabels = panelSet.Controls.Find("index" + i.ToString(), false);
+                        Control[] hoverBoxes = panelSet.Controls.Find("mou" + i.ToString(), false);
+                        if (linkBoxes.Length > 0)
                         {
-                            panelSet.Controls.Remove(tbLink[0]);
+                            panelSet.Controls.Remove(linkBoxes[0]);
                         }
-                        if (btnIndex.Length > 0)
+                        if (indexLabels.Length > 0)
                         {
-                            panelSet.Controls.Remove(btnIndex[0]);
-                            tbLink[0].Dispose();
+                            panelSet.Controls.Remove(indexLabels[0]);
+                            linkBoxes[0].Dispose();
                         }
-                        if (tbMous.Length > 0)
+                        if (hoverBoxes.Length > 0)
                         {
-                            panelSet.Controls.Remove(tbMous[0]);
+                            panelSet.Controls.Remove(hoverBoxes[0]);
                         }
                         //删除后 把后面的按钮都上移一格
                         for (int j = i + 1; j <= textBoxMapNum; j++)
                         {
-                            Control[] tbLinkj = panelSet.Controls.Find("link" + j.ToString(), false);
-                            Control[] btnIndexj = panelSet.Controls.Find("index" + j.ToString(), false);
-                            Control[] tbMousj = panelSet.Controls.Find("mou" + j.ToString(), false);
-                            if (tbLinkj.Length > 0)
+                            Control[] nextLinkBoxes = panelSet.Controls.Find("link" + j.ToString(), false);
+                            Control[] nextIndexLabels = panelSet.Controls.Find("index" + j.ToString(), false);
+                            Control[] nextHoverBoxes = panelSet.Controls.Find("mou" + j.ToString(), false);
+                            if (nextLinkBoxes.Length > 0)
                             {
-                                tbLinkj[0].Name = "link" + (j - 1).ToString();
-                                tbLinkj[0].Location = new Point(labelLink.Location.X, labelLink.Location.Y + 25 * (j - 1));
+                                nextLinkBoxes[0].Name = "link" + (j - 1).ToString();
+                                nextLinkBoxes[0].Location = new Point(labelLink.Location.X, labelLink.Location.Y + 25 * (j - 1));
                             }
-                            if (tbMousj.Length > 0)
+                            if (nextHoverBoxes.Length > 0)
                             {
-                                tbMousj[0].Name = "mou" + (j - 1).ToString();
-                                tbMousj[0].Location = new Point(labelMou.Location.X, labelMou.Location.Y + 25 * (j - 1));
+                                nextHoverBoxes[0].Name = "mou" + (j - 1).ToString();
+                                nextHoverBoxes[0].Location = new Point(labelMou.Location.X, labelMou.Location.Y + 25 * (j - 1));
                             }
 
-                            if (btnIndexj.Length > 0)
+                            if (nextIndexLabels.Length > 0)
                             {
-                                btnIndexj[0].Name = "index" + (j - 1).ToString();
-                                btnIndexj[0].Text = (j - 1).ToString();
-                                btnIndexj[0].Location = new Point(labelIndex.Location.X, labelIndex.Location.Y + 25 * (j - 1));
+                                nextIndexLabels[0].Name = "index" + (j - 1).ToString();
+                                nextIndexLabels[0].Text = (j - 1).ToString();
+                                nextIndexLabels[0].Location = new Point(labelIndex.Location.X, labelIndex.Location.Y + 25 * (j - 1));
                             }
                             // The hotspot button is renamed as well, so GetCode and SaveData,
                             // which look it up by number, find it.
-                            Control[] controls = pictureBox1.Controls.Find("map" + j.ToString(), false);
-                            if (controls.Length > 0)
+                            Control[] mapButtons = pictureBox1.Controls.Find("map" + j.ToString(), false);
+                            if (mapButtons.Length > 0)
                             {
-                                controls[0].Text = (j - 1).ToString();
-                                controls[0].Name = "map" + (j - 1).ToString();
+                                mapButtons[0].Text = (j - 1).ToString();
+                                mapButtons[0].Name = "map" + (j - 1).ToString();
                             }
                         }
                         // The count drops only once the later entries have been renamed, so
@@ -554,82 +552,82 @@ namespace TaobaoDecoration
         private void GetCode()
         {
             //生成Chart链接的代码
-            string strLinks = "";
-            string links = "";//Chart地址拼接
-            string mouser = "";//鼠标说明的内容Chart
+            string areas = "";
+            string href = "";//Chart地址拼接
+            string titleAttribute = "";//鼠标说明的内容Chart
             // Hotspots are written in number order. A number with no button is skipped.
             for (int i = 1; i <= textBoxMapNum; i++)
             {
-                Control[] pcMap = pictureBox1.Controls.Find("map" + i.ToString(), false);//按钮对象 添加到pictureBox1中
-                Control[] tbLink = panelSet.Controls.Find("link" + i.ToString(), false);//对应的链接
-                Control[] tbMouser = panelSet.Controls.Find("mou" + i.ToString(), false);//鼠标悬浮说明的内容
-                if (pcMap.Length > 0)
+                Control[] mapButtons = pictureBox1.Controls.Find("map" + i.ToString(), false);//按钮对象 添加到pictureBox1中
+                Control[] linkBoxes = panelSet.Controls.Find("link" + i.ToString(), false);//对应的链接
+                Control[] hoverBoxes = panelSet.Controls.Find("mou" + i.ToString(), false);//鼠标悬浮说明的内容
+                if (mapButtons.Length > 0)
                 {
-                    if (tbLink.Length > 0)
+                    if (linkBoxes.Length > 0)
                     {
-                        links = tbLink[0].Text;
+                        href = linkBoxes[0].Text;
                     }
                     else
                     {
                         // With no link text box, "#" is used so the area still has an href.
-                        links = "#";
+                        href = "#";
                     }
-                    if (tbMouser.Length > 0) {
-                        mouser = "title=\"" + tbMouser[0].Text + "\"";
+                    if (hoverBoxes.Length > 0) {
+                        titleAttribute = "title=\"" + hoverBoxes[0].Text + "\"";
                     }
                     else {
-                        mouser = "";
+                        titleAttribute = "";
                     }
                     // Area coords are left,top,right,bottom. A button at (174,38) that is 78 wide
                     // and 123 high gives "174,38,252,161".
-                    string v2 = pcMap[0].Location.X.ToString();
-                    string v1 = pcMap[0].Location.Y.ToString();
-                    string v3 = (pcMap[0].Location.X + pcMap[0].Width).ToString();
-                    string v4 = (pcMap[0].Location.Y + pcMap[0].Height).ToString();
-                    strLinks = strLinks + "<area shape=\"rect\" coords=\""
-                        + v2 + "," + v1 + "," + v3 + "," + v4
-                        + "\" href=\"" + links + "\" " +mouser+ " target=\"_blank\"/>";
+                    string left = mapButtons[0].Location.X.ToString();
+                    string top = mapButtons[0].Location.Y.ToString();
+                    string right = (mapButtons[0].Location.X + mapButtons[0].Width).ToString();
+                    string bottom = (mapButtons[0].Location.Y + mapButtons[0].Height).ToString();
+                    areas = areas + "<area shape=\"rect\" coords=\""
+                        + left + "," + top + "," + right + "," + bottom
+                        + "\" href=\"" + href + "\" " +titleAttribute+ " target=\"_blank\"/>";
                 }
             }//生成<area shape="rect" coords="174,38,252,161" href="#" target="_blank"/>
             //生成定制的Chartmap模版Str
             string mapId = "weltavik-taobao-com-" + DateTime.Now.ToString("yyMMddHHmmss");
             // The map name is built from the time to the second, so codes generated at different
             // seconds do not share a name on one page.
-            string rong = "";
-            string rong1 = "";
-            string part = "footer-more-trigger";//模块
+            string wideOpen = "";
+            string wideClose = "";
+            string shopClass = "footer-more-trigger";//模块
             if (radioBtnTmall.Checked)
             {
-                part = "sn-simple-logo";
+                shopClass = "sn-simple-logo";
             }
-            int baseRong = 950;
+            int contentWidth = 950;
             if (radioBtnTmall.Checked)
             {
-                baseRong = 990;
+                contentWidth = 990;
             }
             // Images wider than the shop's content width (950, or 990 for Tmall) are wrapped in
             // nested divs shifted by left:50% and then -50%, which centres the wide image across
-            // the page. The three divs opened here are closed by rong1.
-            if (int.Parse(textBoxPicWidth.Text) > baseRong)
+            // the page. The three divs opened here are closed by wideClose.
+            if (int.Parse(textBoxPicWidth.Text) > contentWidth)
             {
-                rong = "<div style=\"height:" + textBoxPicHeight.Text + "px;\"> \r\n"
-                    + "<div class=\"" + part + "\" style=\"width:"
+                wideOpen = "<div style=\"height:" + textBoxPicHeight.Text + "px;\"> \r\n"
+                    + "<div class=\"" + shopClass + "\" style=\"width:"
                     + textBoxPicWidth.Text + "px;height:" + textBoxPicHeight.Text + "px;top:auto;padding:0px;border:none;left:50%;\"> \r\n"
-                    + "<div class=\"" + part + "\" style=\"width:"
+                    + "<div class=\"" + shopClass + "\" style=\"width:"
                     + textBoxPicWidth.Text + "px;height:" + textBoxPicHeight.Text + "px;padding:0px;border:none;left:-50%;\"> \r\n";
-                rong1 = "</div></div></div>";
+                wideClose = "</div></div></div>";
             }
             string src = "src=\"" + this.textBoxUrl.Text + "\"";
-            string link = rong + "<p style=\"text-align:center;\"><img " + src + " usemap=\"#" + mapId + "\" border=\"0\"/>\r\n"
-                                 + "<map name=\"" + mapId + "\">\r\n" + strLinks 
-                                 + "</map></p> \r\n" + rong1;//这里面是正常图片分块的图片 开头和结束就多了5行代码
+            string html = wideOpen + "<p style=\"text-align:center;\"><img " + src + " usemap=\"#" + mapId + "\" border=\"0\"/>\r\n"
+                                 + "<map name=\"" + mapId + "\">\r\n" + areas 
+                                 + "</map></p> \r\n" + wideClose;//这里面是正常图片分块的图片 开头和结束就多了5行代码
 
             {
                 {
                     // The result is kept in url, which the code button wraps further, and in
-                    // codeIndex, which the preview uses.
-                    this.url = link;
-                    codeIndex = url;
+                    // previewCode, which the preview uses.
+                    this.url = html;
+                    previewCode = url;
                 }
             }
         }
@@ -682,7 +680,7 @@ namespace TaobaoDecoration
 
             //导航 C模式代码 head高度为0
             string top = "0";
-            string picHeigh = textBoxPicHeight.Text;
+            string contentHeight = textBoxPicHeight.Text;
             // Removing the gap shifts the content up and shortens the box by the gap height.
             // Example: height 400 with gap 10 gives top "-10" and height 390. A non-numeric gap
             // shows a message and keeps the full height.
@@ -691,19 +689,19 @@ namespace TaobaoDecoration
                 top = "-" + textBoxGapHeight.Text;
                 try
                 {
-                    picHeigh = (int.Parse(picHeigh) - int.Parse(textBoxGapHeight.Text)).ToString();
+                    contentHeight = (int.Parse(contentHeight) - int.Parse(textBoxGapHeight.Text)).ToString();
                 }
-                catch (Exception ex) { MessageBox.Show(ex.Message.ToString()); }
+                catch (Exception ex) { MessageBox.Show(ex.Message); }
             }
 
             //以文件形式 C模式
             int heightValue;
             if (radioBtnBaseShop.Checked && int.TryParse(textBoxPicHeight.Text, out heightValue) && heightValue > 150)
             {
-                string chartFtype = "weltavik" + DateTime.Now.ToString("yyyyMMddHHmmss") + "fu";
+                string contentClassName = "weltavik" + DateTime.Now.ToString("yyyyMMddHHmmss") + "fu";
                 url =
-"<div class=\"J_TWidget\" data-widget-config=\"{'effect': 'fade', 'circular': true ,'contentCls':'" + chartFtype + "'}\" data-widget-type=\"Tabs\"> \r\n"
-+"<div class=\""+ chartFtype+"\" style=\"height: "+picHeigh+"px;\"> \r\n"
+"<div class=\"J_TWidget\" data-widget-config=\"{'effect': 'fade', 'circular': true ,'contentCls':'" + contentClassName + "'}\" data-widget-type=\"Tabs\"> \r\n"
++"<div class=\""+ contentClassName+"\" style=\"height: "+contentHeight+"px;\"> \r\n"
 + "<div class=\"J_TWidget\" data-widget-config=\"{{&#13;&#10;}\" data-widget-type=\"Carousel\" style=\"margin: 0px; padding: 0px; left: -200px; top: "+top+"px; width: 950px; z-index: 10;\"> \r\n"
  + url + "</div></div><ul class=\"ks-switchable-nav\" style=\"display:none;\"></ul></div>";
             }
@@ -711,10 +709,10 @@ namespace TaobaoDecoration
             //以文件形式 C模式
             if (checkBoxRemGap.Checked &&!radioBtnBaseShop.Checked && int.TryParse(textBoxPicHeight.Text, out heightValue) && heightValue > 150)
             {
-                string chartFtype = "weltavik" + DateTime.Now.ToString("yyyyMMddHHmmss") + "fu";
+                string contentClassName = "weltavik" + DateTime.Now.ToString("yyyyMMddHHmmss") + "fu";
                 url =
-"<div class=\"J_TWidget\" data-widget-config=\"{'effect': 'fade', 'circular': true ,'contentCls':'" + chartFtype + "'}\" data-widget-type=\"Tabs\"> \r\n"
-+ "<div class=\"" + chartFtype + "\" style=\"height: " + picHeigh + "px;\"> \r\n"
+"<div class=\"J_TWidget\" data-widget-config=\"{'effect': 'fade', 'circular': true ,'contentCls':'" + contentClassName + "'}\" data-widget-type=\"Tabs\"> \r\n"
++ "<div class=\"" + contentClassName + "\" style=\"height: " + contentHeight + "px;\"> \r\n"
 + "<div class=\"J_TWidget\" data-widget-config=\"{{&#13;&#10;}\" data-widget-type=\"Carousel\" style=\"margin: 0px; padding: 0px; left: 0px; top: " + top + "px; width: 950px; z-index: 10;\"> \r\n"
  + url + "</div></div><ul class=\"ks-switchable-nav\" style=\"display:none;\"></ul></div>";
             }
@@ -791,12 +789,12 @@ namespace TaobaoDecoration
             {
                 // The Tmall preview gets a separate mode argument, matching the 990 px width used
                 // in GetCode.
-                Preview preview = new Preview(codeIndex,"tmall");
+                Preview preview = new Preview(previewCode,"tmall");
                 preview.ShowDialog();
             }
             else
             {
-                Preview preview = new Preview(codeIndex);
+                Preview preview = new Preview(previewCode);
                 preview.ShowDialog();
             }
         }
@@ -832,10 +830,10 @@ namespace TaobaoDecoration
         {
             for (int i = 1; i <= textBoxMapNum; i++)
             {
-                Control [] cList= panelSet.Controls.Find("link" + i.ToString(), false);
-                if (cList.Length > 0)
+                Control [] linkBoxes= panelSet.Controls.Find("link" + i.ToString(), false);
+                if (linkBoxes.Length > 0)
                 {
-                    cList[0].Text = "";
+                    linkBoxes[0].Text = "";
                 }
             }
         }
@@ -845,10 +843,10 @@ namespace TaobaoDecoration
         {
             for (int i = 1; i <= textBoxMapNum; i++)
             {
-                Control[] cList = panelSet.Controls.Find("mou" + i.ToString(), false);
-                if (cList.Length > 0)
+                Control[] hoverBoxes = panelSet.Controls.Find("mou" + i.ToString(), false);
+                if (hoverBoxes.Length > 0)
                 {
-                    cList[0].Text = "";
+                    hoverBoxes[0].Text = "";
                 }
             }
         }
@@ -858,7 +856,7 @@ namespace TaobaoDecoration
             try
             {
                 System.Diagnostics.Process.Start("iexplore.exe", "http://bbs.forum.example/forum.php?mod=viewthread&tid=4&fromuid=1");
-            }catch(Exception ex){ MessageBox.Show("请手动复制链接到浏览器打开: http://bbs.forum.example/forum.php?mod=viewthread&tid=4&fromuid=1",ex.Message.ToString()); }
+            }catch(Exception ex){ MessageBox.Show("请手动复制链接到浏览器打开: http://bbs.forum.example/forum.php?mod=viewthread&tid=4&fromuid=1",ex.Message); }
         }
     }
 }
