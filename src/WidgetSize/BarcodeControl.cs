@@ -97,7 +97,7 @@ namespace WidgetSize
                 // The handles are placed around the nudged position before adjustControlPos runs.
                 // If that call pulls the control back inside the parent, the handles stay one
                 // pixel off until the next repositioning.
-                getWindowPos();
+                placeHandles();
 
                 adjustControlPos();
                 // adjustControlPos hides the control whenever it clamps it, so it is shown again
@@ -108,9 +108,9 @@ namespace WidgetSize
             {
                 // Delete removes the handles, the control and the key TextBox from their parents.
                 // The event subscriptions made in the constructor are left in place.
-                foreach (Label lab in handles)
+                foreach (Label handle in handles)
                 {
-                    targetControl.Parent.Controls.Remove(lab);
+                    targetControl.Parent.Controls.Remove(handle);
                 }
 
                 targetControl.Parent.Controls.Remove(targetControl);
@@ -134,7 +134,7 @@ namespace WidgetSize
             //仅仅做焦点切换
             targetControl = sender as Control;
 
-            getWindowPos();
+            placeHandles();
 
 
             if (_IsCtrlKey == false)
@@ -172,7 +172,7 @@ namespace WidgetSize
                 targetControl.Parent.Controls.Add(handles[i]);
                 handles[i].BringToFront();
             }
-            hiddenHandles();//隐藏控制手柄
+            hideHandles();//隐藏控制手柄
         }
 
         //鼠标抬起
@@ -180,7 +180,7 @@ namespace WidgetSize
         {
             isMoving = false;
 
-            getWindowPos();
+            placeHandles();
             showHandles();//显示控制手柄
             targetControl.Visible = true;
         }
@@ -232,7 +232,7 @@ namespace WidgetSize
             startWidth = targetControl.Width;
             startHeight = targetControl.Height;
 
-            hiddenHandles();//隐藏控制手柄
+            hideHandles();//隐藏控制手柄
         }
 
         //移动
@@ -252,41 +252,41 @@ namespace WidgetSize
                         // The left or top edge may move at most to 10 pixels short of the fixed
                         // opposite edge. Example: startLeft 100, startWidth 50 gives a limit of x
                         // = 140.
-                        x = (startLeft + e.X < (startLeft + startWidth - 10)) ? startLeft + e.X : startLeft + startWidth - 10;
-                        y = (startTop + e.Y < (startTop + startHeight - 10)) ? startTop + e.Y : startTop + startHeight - 10;
+                        x = (startLeft + e.X < (startLeft + startWidth - MinSize)) ? startLeft + e.X : startLeft + startWidth - MinSize;
+                        y = (startTop + e.Y < (startTop + startHeight - MinSize)) ? startTop + e.Y : startTop + startHeight - MinSize;
                         // The width and height are measured from the new x and y, so the opposite
                         // edges stay where they were at mouse down.
                         ctrWidth = (startLeft + startWidth - x);
                         ctrHeight = (startTop + startHeight - y);
                         break;
                     case 1:
-                        y = (startTop + e.Y < (startTop + startHeight - 10)) ? startTop + e.Y : startTop + startHeight - 10;
+                        y = (startTop + e.Y < (startTop + startHeight - MinSize)) ? startTop + e.Y : startTop + startHeight - MinSize;
                         ctrHeight = (startTop + startHeight - y);
                         break;
                     case 2:
                         // The right and bottom edges grow by the drag offset, with a floor of 10.
                         // Example: startWidth 50 and e.X -45 gives a width of 10.
-                        ctrWidth = (startWidth + e.X > 10) ? startWidth + e.X : 10;
-                        y = (startTop + e.Y < (startTop + startHeight - 10)) ? startTop + e.Y : startTop + startHeight - 10;
+                        ctrWidth = (startWidth + e.X > MinSize) ? startWidth + e.X : MinSize;
+                        y = (startTop + e.Y < (startTop + startHeight - MinSize)) ? startTop + e.Y : startTop + startHeight - MinSize;
                         ctrHeight = (startTop + startHeight - y);
                         break;
                     case 3:
-                        ctrWidth = (startWidth + e.X > 10) ? startWidth + e.X : 10;
+                        ctrWidth = (startWidth + e.X > MinSize) ? startWidth + e.X : MinSize;
                         break;
                     case 4:
-                        ctrWidth = (startWidth + e.X > 10) ? startWidth + e.X : 10;
-                        ctrHeight = (startHeight + e.Y > 10) ? startHeight + e.Y : 10;
+                        ctrWidth = (startWidth + e.X > MinSize) ? startWidth + e.X : MinSize;
+                        ctrHeight = (startHeight + e.Y > MinSize) ? startHeight + e.Y : MinSize;
                         break;
                     case 5:
-                        ctrHeight = (startHeight + e.Y > 10) ? startHeight + e.Y : 10;
+                        ctrHeight = (startHeight + e.Y > MinSize) ? startHeight + e.Y : MinSize;
                         break;
                     case 6:
-                        x = (startLeft + e.X < (startLeft + startWidth - 10)) ? startLeft + e.X : startLeft + startWidth - 10;
+                        x = (startLeft + e.X < (startLeft + startWidth - MinSize)) ? startLeft + e.X : startLeft + startWidth - MinSize;
                         ctrWidth = (startLeft + startWidth - x);
-                        ctrHeight = (startHeight + e.Y > 10) ? startHeight + e.Y : 10;
+                        ctrHeight = (startHeight + e.Y > MinSize) ? startHeight + e.Y : MinSize;
                         break;
                     case 7:
-                        x = (startLeft + e.X < (startLeft + startWidth - 10)) ? startLeft + e.X : startLeft + startWidth - 10;
+                        x = (startLeft + e.X < (startLeft + startWidth - MinSize)) ? startLeft + e.X : startLeft + startWidth - MinSize;
                         ctrWidth = (startLeft + startWidth - x);
                         break;
                 }
@@ -304,14 +304,14 @@ namespace WidgetSize
         private void handle_MouseUp(object sender, MouseEventArgs e)
         {
             isResizing = false;
-            getWindowPos();
+            placeHandles();
             showHandles();//显示控制手柄
         }
 
         //初始化控制手柄(默认隐藏)
         private void initHandles()
         {
-            hiddenHandles();
+            hideHandles();
         }
 
         //初始化辅助TextBox，保证定位的控件可以捕获删除键值
@@ -362,26 +362,26 @@ namespace WidgetSize
         }
 
         //隐藏控制手柄
-        private void hiddenHandles()
+        private void hideHandles()
         {
             for (int i = 0; i < 8; i++)
                 handles[i].Visible = false;
         }
 
         //定位控制手柄
-        private void getWindowPos()
+        private void placeHandles()
         {
             //计算八个控制手柄的位置
             int x = targetControl.Left - 7;
             int y = targetControl.Top - 7;
-            int wid = targetControl.Width + 7;
-            int hei = targetControl.Height + 7;
+            int width = targetControl.Width + 7;
+            int height = targetControl.Height + 7;
             //左上 上中 右上 右中 右下 底中 左下 左中
-            int[] int_BarCorX = { x + 3, x + wid / 2, x + wid - 3, x + wid - 3, x + wid - 3, x + wid / 2, x + 3, x + 3 };
-            int[] int_BarCorY = { y + 3, y + 3, y + 3, y + hei / 2, y + hei - 3, y + hei - 3, y + hei - 3, y + hei / 2 };
+            int[] handleXs = { x + 3, x + width / 2, x + width - 3, x + width - 3, x + width - 3, x + width / 2, x + 3, x + 3 };
+            int[] handleYs = { y + 3, y + 3, y + 3, y + height / 2, y + height - 3, y + height - 3, y + height - 3, y + height / 2 };
 
             for (int i = 0; i < 8; i++)
-                handles[i].SetBounds(int_BarCorX[i], int_BarCorY[i], 7, 7);
+                handles[i].SetBounds(handleXs[i], handleYs[i], HandleSize, HandleSize);
         }
 
         //显示八个控制手柄
