@@ -84,16 +84,16 @@ namespace WidgetGroupSize
                     targetControl.Left += 1;
                 else if (e.KeyValue == 40)
                     targetControl.Top += 1;
-                getWindowPos();
+                placeHandles();
 
                 adjustControlPos();
                 targetControl.Visible = true;
             }
             else if (e.KeyValue == 46) //delete键删除
             {
-                foreach (Label lab in handles)
+                foreach (Label handle in handles)
                 {
-                    targetControl.Parent.Controls.Remove(lab);
+                    targetControl.Parent.Controls.Remove(handle);
                 }
                 targetControl.Parent.Controls.Remove(targetControl);
                 // Removing the TextBox leaves its KeyDown handler attached.
@@ -115,7 +115,7 @@ namespace WidgetGroupSize
             //仅仅做焦点切换
             targetControl = sender as Control;
 
-            getWindowPos();
+            placeHandles();
 
             if (_IsCtrlKey == false)
             {
@@ -146,7 +146,7 @@ namespace WidgetGroupSize
                 handles[i].BringToFront();
             }
 
-            hiddenHandles();//隐藏控制手柄
+            hideHandles();//隐藏控制手柄
         }
 
         //鼠标抬起
@@ -154,7 +154,7 @@ namespace WidgetGroupSize
         {
             isMoving = false;
 
-            getWindowPos();
+            placeHandles();
             showHandles();//显示控制手柄
             targetControl.Visible = true;
         }
@@ -195,7 +195,7 @@ namespace WidgetGroupSize
             startWidth = targetControl.Width;
             startHeight = targetControl.Height;
 
-            hiddenHandles();//隐藏控制手柄
+            hideHandles();//隐藏控制手柄
         }
 
         //移动
@@ -213,41 +213,41 @@ namespace WidgetGroupSize
                     case 0:
                         // The left or top edge stops 10 pixels short of the opposite edge captured
                         // at mouse down.
-                        x = (startLeft + e.X < (startLeft + startWidth - 10)) ? startLeft + e.X : startLeft + startWidth - 10;
-                        y = (startTop + e.Y < (startTop + startHeight - 10)) ? startTop + e.Y : startTop + startHeight - 10;
+                        x = (startLeft + e.X < (startLeft + startWidth - MinSize)) ? startLeft + e.X : startLeft + startWidth - MinSize;
+                        y = (startTop + e.Y < (startTop + startHeight - MinSize)) ? startTop + e.Y : startTop + startHeight - MinSize;
                         // The width and height come from the new x and y, so the opposite edges
                         // stay put.
                         ctrWidth = (startLeft + startWidth - x);
                         ctrHeight = (startTop + startHeight - y);
                         break;
                     case 1:
-                        y = (startTop + e.Y < (startTop + startHeight - 10)) ? startTop + e.Y : startTop + startHeight - 10;
+                        y = (startTop + e.Y < (startTop + startHeight - MinSize)) ? startTop + e.Y : startTop + startHeight - MinSize;
                         ctrHeight = (startTop + startHeight - y);
                         break;
                     case 2:
                         // The right or bottom edge follows the drag offset, with a floor of 10
                         // pixels.
-                        ctrWidth = (startWidth + e.X > 10) ? startWidth + e.X : 10;
-                        y = (startTop + e.Y < (startTop + startHeight - 10)) ? startTop + e.Y : startTop + startHeight - 10;
+                        ctrWidth = (startWidth + e.X > MinSize) ? startWidth + e.X : MinSize;
+                        y = (startTop + e.Y < (startTop + startHeight - MinSize)) ? startTop + e.Y : startTop + startHeight - MinSize;
                         ctrHeight = (startTop + startHeight - y);
                         break;
                     case 3:
-                        ctrWidth = (startWidth + e.X > 10) ? startWidth + e.X : 10;
+                        ctrWidth = (startWidth + e.X > MinSize) ? startWidth + e.X : MinSize;
                         break;
                     case 4:
-                        ctrWidth = (startWidth + e.X > 10) ? startWidth + e.X : 10;
-                        ctrHeight = (startHeight + e.Y > 10) ? startHeight + e.Y : 10;
+                        ctrWidth = (startWidth + e.X > MinSize) ? startWidth + e.X : MinSize;
+                        ctrHeight = (startHeight + e.Y > MinSize) ? startHeight + e.Y : MinSize;
                         break;
                     case 5:
-                        ctrHeight = (startHeight + e.Y > 10) ? startHeight + e.Y : 10;
+                        ctrHeight = (startHeight + e.Y > MinSize) ? startHeight + e.Y : MinSize;
                         break;
                     case 6:
-                        x = (startLeft + e.X < (startLeft + startWidth - 10)) ? startLeft + e.X : startLeft + startWidth - 10;
+                        x = (startLeft + e.X < (startLeft + startWidth - MinSize)) ? startLeft + e.X : startLeft + startWidth - MinSize;
                         ctrWidth = (startLeft + startWidth - x);
-                        ctrHeight = (startHeight + e.Y > 10) ? startHeight + e.Y : 10;
+                        ctrHeight = (startHeight + e.Y > MinSize) ? startHeight + e.Y : MinSize;
                         break;
                     case 7:
-                        x = (startLeft + e.X < (startLeft + startWidth - 10)) ? startLeft + e.X : startLeft + startWidth - 10;
+                        x = (startLeft + e.X < (startLeft + startWidth - MinSize)) ? startLeft + e.X : startLeft + startWidth - MinSize;
                         ctrWidth = (startLeft + startWidth - x);
                         break;
                 }
@@ -261,7 +261,7 @@ namespace WidgetGroupSize
 
                 // Runs on every mouse move during a resize, so neighbours are trimmed step by step
                 // as the drag goes on.
-                adjustControlsRandP(x, y, ctrWidth, ctrHeight);
+                trimOverlappedSiblings(x, y, ctrWidth, ctrHeight);
             }
         }
 
@@ -270,42 +270,42 @@ namespace WidgetGroupSize
         /// shrinks it by the overlap. Siblings must also overlap vertically or horizontally
         /// respectively.
         /// </summary>
-        private void adjustControlsRandP(int newx, int newy, int newWidth, int newHeight)
+        private void trimOverlappedSiblings(int newx, int newy, int newWidth, int newHeight)
         {
             // The type name is compared exactly, so a parent that derives from Panel gets no
             // trimming.
             if (targetControl.Parent.GetType().ToString() == "System.Windows.Forms.Panel")
             {
-                Panel rp = (Panel)targetControl.Parent;
+                Panel panel = (Panel)targetControl.Parent;
 
-                foreach (Control rc in rp.Controls)
+                foreach (Control sibling in panel.Controls)
                 {
                     // The strict comparisons leave the target itself out, since its right edge
                     // equals newx + newWidth. A sibling that starts exactly at the edge is also
                     // left out.
-                    if (rc.Left + rc.Width > (newx + newWidth) && rc.Left < (newx + newWidth))
+                    if (sibling.Left + sibling.Width > (newx + newWidth) && sibling.Left < (newx + newWidth))
                     {
-                        if ((rc.Top > newy && rc.Top < (newy + newHeight)) ||
-                            (rc.Top + rc.Height > newy && rc.Top + rc.Height < (newy + newHeight)))
+                        if ((sibling.Top > newy && sibling.Top < (newy + newHeight)) ||
+                            (sibling.Top + sibling.Height > newy && sibling.Top + sibling.Height < (newy + newHeight)))
                         {
                             // Example: right edge 150, sibling Left 140 and Width 40 gives Width
                             // 30 and Left 150. The width is set before Left, because it is
                             // computed from the old Left.
-                            rc.Width = rc.Width - (newx + newWidth - rc.Left);
-                            rc.Left = newx + newWidth;
+                            sibling.Width = sibling.Width - (newx + newWidth - sibling.Left);
+                            sibling.Left = newx + newWidth;
                         }
                     }
                     // The same trim on the bottom edge. It runs after the right-edge trim, so it
                     // sees any Left or Width changed above.
-                    if (rc.Top + rc.Height > (newy + newHeight) && rc.Top < (newy + newHeight))
+                    if (sibling.Top + sibling.Height > (newy + newHeight) && sibling.Top < (newy + newHeight))
                     {
-                        if ((rc.Left > newx && rc.Left < (newx + newWidth)) ||
-                            (rc.Left + rc.Width > newx && rc.Left + rc.Width < (newx + newWidth)))
+                        if ((sibling.Left > newx && sibling.Left < (newx + newWidth)) ||
+                            (sibling.Left + sibling.Width > newx && sibling.Left + sibling.Width < (newx + newWidth)))
                         {
                             // Height is reduced before Top moves, because the overlap is measured
                             // from the old Top.
-                            rc.Height = rc.Height - (newy + newHeight - rc.Top);
-                            rc.Top = newy + newHeight;
+                            sibling.Height = sibling.Height - (newy + newHeight - sibling.Top);
+                            sibling.Top = newy + newHeight;
                         }
                     }
 
@@ -319,14 +319,14 @@ namespace WidgetGroupSize
         private void handle_MouseUp(object sender, MouseEventArgs e)
         {
             isResizing = false;
-            getWindowPos();
+            placeHandles();
             showHandles();//显示控制手柄
         }
 
         //初始化控制手柄(默认隐藏)
         private void initHandles()
         {
-            hiddenHandles();
+            hideHandles();
         }
 
         //初始化辅助TextBox，保证定位的控件可以捕获删除键值
@@ -374,26 +374,26 @@ namespace WidgetGroupSize
         }
 
         //隐藏手柄
-        private void hiddenHandles()
+        private void hideHandles()
         {
             for (int i = 0; i < 8; i++)
                 handles[i].Visible = false;
         }
 
         //定位控制手柄
-        private void getWindowPos()
+        private void placeHandles()
         {
             //计算八个控制手柄的位置
             int x = targetControl.Left - 7;
             int y = targetControl.Top - 7;
-            int wid = targetControl.Width + 7;
-            int hei = targetControl.Height + 7;
+            int width = targetControl.Width + 7;
+            int height = targetControl.Height + 7;
             //左上 上中 右上 右中 右下 底中 左下 左中
-            int[] int_BarCorX = { x + 3, x + wid / 2, x + wid - 3, x + wid - 3, x + wid - 3, x + wid / 2, x + 3, x + 3 };
-            int[] int_BarCorY = { y + 3, y + 3, y + 3, y + hei / 2, y + hei - 3, y + hei - 3, y + hei - 3, y + hei / 2 };
+            int[] handleXs = { x + 3, x + width / 2, x + width - 3, x + width - 3, x + width - 3, x + width / 2, x + 3, x + 3 };
+            int[] handleYs = { y + 3, y + 3, y + 3, y + height / 2, y + height - 3, y + height - 3, y + height - 3, y + height / 2 };
 
             for (int i = 0; i < 8; i++)
-                handles[i].SetBounds(int_BarCorX[i], int_BarCorY[i], 7, 7);
+                handles[i].SetBounds(handleXs[i], handleYs[i], HandleSize, HandleSize);
         }
 
         //显示八个控制手柄
