@@ -119,13 +119,11 @@ namespace TaobaoDecoration
             this.BuildHtml();
             if (this.radioBtnTmall.Checked)
             {
-                Preview preview = new Preview(this.htmlCode, "tmall");
-                preview.ShowDialog();
+                new Preview(this.htmlCode, "tmall").ShowDialog();
             }
             else
             {
-                Preview preview = new Preview(this.htmlCode);
-                preview.ShowDialog();
+                new Preview(this.htmlCode).ShowDialog();
             }
         }
 
@@ -175,12 +173,10 @@ namespace TaobaoDecoration
             else
             {
                 this.BuildHtml();
-                PageHelper helper = new PageHelper();
-                this.htmlCode = helper.ConvertLazyImages(this.htmlCode);
+                this.htmlCode = new PageHelper().ConvertLazyImages(this.htmlCode);
                 if (this.radioBtnBaseShop.Checked)
                 {
-                    PageHelper widgetHelper = new PageHelper();
-                    this.htmlCode = widgetHelper.BuildTabWidget(this.htmlCode, "500");
+                    this.htmlCode = new PageHelper().BuildTabWidget(this.htmlCode, "500");
                 }
                 // Clipboard.SetText throws when another process holds the clipboard. The catch
                 // turns that into a message rather than a crash.
@@ -205,7 +201,7 @@ namespace TaobaoDecoration
         {
             IniFile iniFile = new IniFile(path);
             int count = iniFile.ReadInt("换图翻转5", "图片数量", 0);
-            if ((count >= 8) && (count <= 8))
+            if (count == 8)
             {
                 string value = "";
                 for (int i = 1; i <= this.picCount; i++)
@@ -303,7 +299,7 @@ namespace TaobaoDecoration
             }
             catch (Exception exception)
             {
-                MessageBox.Show(exception.Message.ToString());
+                MessageBox.Show(exception.Message);
             }
             // The table height is the large image height. The small cells sit in two rows
             // separated by a 2-pixel spacer row, and the large cell spans all three rows. Each
@@ -468,8 +464,7 @@ namespace TaobaoDecoration
                 };
                 if (dialog.ShowDialog() == DialogResult.OK)
                 {
-                    string fileName = dialog.FileName;
-                    this.SaveConfig(fileName);
+                    this.SaveConfig(dialog.FileName);
                 }
             }
         }
