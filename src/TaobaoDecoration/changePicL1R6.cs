@@ -172,8 +172,7 @@ namespace TaobaoDecoration
                 dialog.Title = "\x5bfc\x51fa\x914d\x7f6e\x6587\x4ef6\x5230";
                 if (dialog.ShowDialog() == DialogResult.OK)
                 {
-                    string fileName = dialog.FileName;
-                    SaveSettings(fileName);
+                    SaveSettings(dialog.FileName);
                 }
             }
             else
@@ -256,19 +255,19 @@ namespace TaobaoDecoration
             // All seven class names end in the same 14-digit timestamp, to the second. Banners
             // generated in different seconds therefore get distinct class names and their pop-ups
             // do not bind to each other's anchors.
-            string id1 = "weltavik1" + DateTime.Now.ToString("yyyyMMddHHmmss");
-            string id2 = "weltavik2" + DateTime.Now.ToString("yyyyMMddHHmmss");
-            string id3 = "weltavik3" + DateTime.Now.ToString("yyyyMMddHHmmss");
-            string id4 = "weltavik4" + DateTime.Now.ToString("yyyyMMddHHmmss");
-            string id5 = "weltavik5" + DateTime.Now.ToString("yyyyMMddHHmmss");
-            string id6 = "weltavik6" + DateTime.Now.ToString("yyyyMMddHHmmss");
-            string id7 = "weltavik7" + DateTime.Now.ToString("yyyyMMddHHmmss");
+            string popupClass1 = "weltavik1" + DateTime.Now.ToString("yyyyMMddHHmmss");
+            string popupClass2 = "weltavik2" + DateTime.Now.ToString("yyyyMMddHHmmss");
+            string popupClass3 = "weltavik3" + DateTime.Now.ToString("yyyyMMddHHmmss");
+            string popupClass4 = "weltavik4" + DateTime.Now.ToString("yyyyMMddHHmmss");
+            string popupClass5 = "weltavik5" + DateTime.Now.ToString("yyyyMMddHHmmss");
+            string popupClass6 = "weltavik6" + DateTime.Now.ToString("yyyyMMddHHmmss");
+            string popupClass7 = "weltavik7" + DateTime.Now.ToString("yyyyMMddHHmmss");
             string bigPopup = "";
             if (checkBoxEnableBigChange.Checked)
             {
-                // The pop-up's trigger and align node both point at the id1 class. That class is
+                // The pop-up's trigger and align node both point at popupClass1. That class is
                 // placed on the large picture's anchor below, so the two names must stay in step.
-                bigPopup = "<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'." + id1 + "','align':{ 'node':'." + id1 + "','offset':[0,0], 'points':['cc','cc'] }}\" data-widget-type=\"Popup\" style=\"display:none;\"> <a href=\"" + textBoxLink1.Text + "\" target=\"_blank\"><img data-ks-lazyload=\"" + textBoxNaviPic1.Text + "\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" style=\"width:" + textBoxBigWidth.Text + "px;height:" + textBoxBigHeight.Text + "px;\" /></a></div> ";
+                bigPopup = "<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'." + popupClass1 + "','align':{ 'node':'." + popupClass1 + "','offset':[0,0], 'points':['cc','cc'] }}\" data-widget-type=\"Popup\" style=\"display:none;\"> <a href=\"" + textBoxLink1.Text + "\" target=\"_blank\"><img data-ks-lazyload=\"" + textBoxNaviPic1.Text + "\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" style=\"width:" + textBoxBigWidth.Text + "px;height:" + textBoxBigHeight.Text + "px;\" /></a></div> ";
             }
             string litWidth = "";
             string litHeight = "";
@@ -283,14 +282,14 @@ namespace TaobaoDecoration
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
             // The large cell spans three rows: the top row holds pictures 2 to 4, the middle row
             // is the 2-pixel spacer, and the bottom row holds 5 to 7. Each small cell's pop-up
             // reuses that cell's own id as trigger and anchor class.
-            htmlCode = "<table border=\"0\" cellpadding=\"0\" cellspacing=\"0\" class=\"\" height=\"" + textBoxBigHeight.Text + "\" width=\"" + textBoxWidth.Text + "\"> \t<tbody> \t\t<tr> \t\t\t<td rowspan=\"3\"> " + bigPopup + "\t\t\t\t<a class=\"" + id1 + "\" href=\"" + textBoxLink1.Text + "\" target=\"_blank\"><img alt=\"\" data-ks-lazyload=\"" + textBoxPic1.Text + "\" height=\"" + textBoxBigHeight.Text + "\" width=\"" + textBoxBigWidth.Text + "\" /></a></td> \t\t\t<td> ";
-            htmlCode += "\t\t\t\t<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'." + id2 + "','align':{ 'node':'." + id2 + "','offset':[0,0], 'points':['cc','cc'] }}\" data-widget-type=\"Popup\" style=\"display:none;\"> \t\t\t\t\t<a href=\"" + textBoxLink2.Text + "\" target=\"_blank\"><img data-ks-lazyload=\"" + textBoxNaviPic2.Text + "\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" style=\"width:" + litWidth + "px;height:" + litHeight + "px;\" /></a></div> \t\t\t\t<div align=\"right\"> \t\t\t\t\t<a class=\"" + id2 + "\"><img alt=\"\" data-ks-lazyload=\"" + textBoxPic2.Text + "\" height=\"" + litHeight + "\" width=\"" + litWidth + "\" /></a></div> \t\t\t</td> <td width=\"2\"></td>\t\t\t<td> ";
-            htmlCode += "\t\t\t\t<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'." + id3 + "','align':{ 'node':'." + id3 + "','offset':[0,0], 'points':['cc','cc'] }}\" data-widget-type=\"Popup\" style=\"display:none;\"> \t\t\t\t\t<a href=\"" + textBoxLink3.Text + "\" target=\"_blank\"><img data-ks-lazyload=\"" + textBoxNaviPic3.Text + "\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" style=\"width:" + litWidth + "px;height:" + litHeight + "px;\" /></a></div> \t\t\t\t<div align=\"right\"> \t\t\t\t\t<a class=\"" + id3 + "\"><img alt=\"\" data-ks-lazyload=\"" + textBoxPic3.Text + "\" height=\"" + litHeight + "\" width=\"" + litWidth + "\" /></a></div> \t\t\t</td> <td width=\"2\"></td>\t\t\t<td> \t\t\t\t<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'." + id4 + "','align':{ 'node':'." + id4 + "','offset':[0,0], 'points':['cc','cc'] }}\" data-widget-type=\"Popup\" style=\"display:none;\"> \t\t\t\t\t<a href=\"" + textBoxLink4.Text + "\" target=\"_blank\"><img data-ks-lazyload=\"" + textBoxNaviPic4.Text + "\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" style=\"width:" + litWidth + "px;height:" + litHeight + "px;\" /></a></div> \t\t\t\t<div align=\"right\"> \t\t\t\t\t<a class=\"" + id4 + "\"><img alt=\"\" data-ks-lazyload=\"" + textBoxPic4.Text + "\" height=\"" + litHeight + "\" width=\"" + litWidth + "\" /></a></div> \t\t\t</td> \t\t</tr> \t\t<tr height=\"2\"> \t\t</tr> \t\t<tr> \t\t\t<td> \t\t\t\t<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'." + id5 + "','align':{ 'node':'." + id5 + "','offset':[0,0], 'points':['cc','cc'] }}\" data-widget-type=\"Popup\" style=\"display:none;\"> \t\t\t\t\t<a href=\"" + textBoxLink5.Text + "\" target=\"_blank\"><img data-ks-lazyload=\"" + textBoxNaviPic5.Text + "\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" style=\"width:" + litWidth + "px;height:" + litHeight + "px;\" /></a></div> \t\t\t\t<div align=\"right\"> \t\t\t\t\t<a class=\"" + id5 + "\"><img alt=\"\" data-ks-lazyload=\"" + textBoxPic5.Text + "\" height=\"" + litHeight + "\" width=\"" + litWidth + "\" /></a></div> \t\t\t</td> <td width=\"2\"></td>\t\t\t<td> \t\t\t\t<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'." + id6 + "','align':{ 'node':'." + id6 + "','offset':[0,0], 'points':['cc','cc'] }}\" data-widget-type=\"Popup\" style=\"display:none;\"> \t\t\t\t\t<a href=\"" + textBoxLink6.Text + "\" target=\"_blank\"><img data-ks-lazyload=\"" + textBoxNaviPic6.Text + "\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" style=\"width:" + litWidth + "px;height:" + litHeight + "px;\" /></a></div> \t\t\t\t<div align=\"right\"> \t\t\t\t\t<a class=\"" + id6 + "\"><img alt=\"\" data-ks-lazyload=\"" + textBoxPic6.Text + "\" height=\"" + litHeight + "\" width=\"" + litWidth + "\" /></a></div> \t\t\t</td> <td width=\"2\"></td>\t\t\t<td> \t\t\t\t<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'." + id7 + "','align':{ 'node':'." + id7 + "','offset':[0,0], 'points':['cc','cc'] }}\" data-widget-type=\"Popup\" style=\"display:none;\"> \t\t\t\t\t<a href=\"" + textBoxLink7.Text + "\" target=\"_blank\"><img data-ks-lazyload=\"" + textBoxNaviPic7.Text + "\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" style=\"width:" + litWidth + "px;height:" + litHeight + "px;\" /></a></div> \t\t\t\t<div align=\"right\"> \t\t\t\t\t<a class=\"" + id7 + "\"><img alt=\"\" data-ks-lazyload=\"" + textBoxPic7.Text + "\" height=\"" + litHeight + "\" width=\"" + litWidth + "\" /></a></div> \t\t\t</td> \t\t</tr> \t</tbody> </table> ";
+            htmlCode = "<table border=\"0\" cellpadding=\"0\" cellspacing=\"0\" class=\"\" height=\"" + textBoxBigHeight.Text + "\" width=\"" + textBoxWidth.Text + "\"> \t<tbody> \t\t<tr> \t\t\t<td rowspan=\"3\"> " + bigPopup + "\t\t\t\t<a class=\"" + popupClass1 + "\" href=\"" + textBoxLink1.Text + "\" target=\"_blank\"><img alt=\"\" data-ks-lazyload=\"" + textBoxPic1.Text + "\" height=\"" + textBoxBigHeight.Text + "\" width=\"" + textBoxBigWidth.Text + "\" /></a></td> \t\t\t<td> ";
+            htmlCode += "\t\t\t\t<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'." + popupClass2 + "','align':{ 'node':'." + popupClass2 + "','offset':[0,0], 'points':['cc','cc'] }}\" data-widget-type=\"Popup\" style=\"display:none;\"> \t\t\t\t\t<a href=\"" + textBoxLink2.Text + "\" target=\"_blank\"><img data-ks-lazyload=\"" + textBoxNaviPic2.Text + "\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" style=\"width:" + litWidth + "px;height:" + litHeight + "px;\" /></a></div> \t\t\t\t<div align=\"right\"> \t\t\t\t\t<a class=\"" + popupClass2 + "\"><img alt=\"\" data-ks-lazyload=\"" + textBoxPic2.Text + "\" height=\"" + litHeight + "\" width=\"" + litWidth + "\" /></a></div> \t\t\t</td> <td width=\"2\"></td>\t\t\t<td> ";
+            htmlCode += "\t\t\t\t<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'." + popupClass3 + "','align':{ 'node':'." + popupClass3 + "','offset':[0,0], 'points':['cc','cc'] }}\" data-widget-type=\"Popup\" style=\"display:none;\"> \t\t\t\t\t<a href=\"" + textBoxLink3.Text + "\" target=\"_blank\"><img data-ks-lazyload=\"" + textBoxNaviPic3.Text + "\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" style=\"width:" + litWidth + "px;height:" + litHeight + "px;\" /></a></div> \t\t\t\t<div align=\"right\"> \t\t\t\t\t<a class=\"" + popupClass3 + "\"><img alt=\"\" data-ks-lazyload=\"" + textBoxPic3.Text + "\" height=\"" + litHeight + "\" width=\"" + litWidth + "\" /></a></div> \t\t\t</td> <td width=\"2\"></td>\t\t\t<td> \t\t\t\t<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'." + popupClass4 + "','align':{ 'node':'." + popupClass4 + "','offset':[0,0], 'points':['cc','cc'] }}\" data-widget-type=\"Popup\" style=\"display:none;\"> \t\t\t\t\t<a href=\"" + textBoxLink4.Text + "\" target=\"_blank\"><img data-ks-lazyload=\"" + textBoxNaviPic4.Text + "\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" style=\"width:" + litWidth + "px;height:" + litHeight + "px;\" /></a></div> \t\t\t\t<div align=\"right\"> \t\t\t\t\t<a class=\"" + popupClass4 + "\"><img alt=\"\" data-ks-lazyload=\"" + textBoxPic4.Text + "\" height=\"" + litHeight + "\" width=\"" + litWidth + "\" /></a></div> \t\t\t</td> \t\t</tr> \t\t<tr height=\"2\"> \t\t</tr> \t\t<tr> \t\t\t<td> \t\t\t\t<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'." + popupClass5 + "','align':{ 'node':'." + popupClass5 + "','offset':[0,0], 'points':['cc','cc'] }}\" data-widget-type=\"Popup\" style=\"display:none;\"> \t\t\t\t\t<a href=\"" + textBoxLink5.Text + "\" target=\"_blank\"><img data-ks-lazyload=\"" + textBoxNaviPic5.Text + "\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" style=\"width:" + litWidth + "px;height:" + litHeight + "px;\" /></a></div> \t\t\t\t<div align=\"right\"> \t\t\t\t\t<a class=\"" + popupClass5 + "\"><img alt=\"\" data-ks-lazyload=\"" + textBoxPic5.Text + "\" height=\"" + litHeight + "\" width=\"" + litWidth + "\" /></a></div> \t\t\t</td> <td width=\"2\"></td>\t\t\t<td> \t\t\t\t<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'." + popupClass6 + "','align':{ 'node':'." + popupClass6 + "','offset':[0,0], 'points':['cc','cc'] }}\" data-widget-type=\"Popup\" style=\"display:none;\"> \t\t\t\t\t<a href=\"" + textBoxLink6.Text + "\" target=\"_blank\"><img data-ks-lazyload=\"" + textBoxNaviPic6.Text + "\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" style=\"width:" + litWidth + "px;height:" + litHeight + "px;\" /></a></div> \t\t\t\t<div align=\"right\"> \t\t\t\t\t<a class=\"" + popupClass6 + "\"><img alt=\"\" data-ks-lazyload=\"" + textBoxPic6.Text + "\" height=\"" + litHeight + "\" width=\"" + litWidth + "\" /></a></div> \t\t\t</td> <td width=\"2\"></td>\t\t\t<td> \t\t\t\t<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'." + popupClass7 + "','align':{ 'node':'." + popupClass7 + "','offset':[0,0], 'points':['cc','cc'] }}\" data-widget-type=\"Popup\" style=\"display:none;\"> \t\t\t\t\t<a href=\"" + textBoxLink7.Text + "\" target=\"_blank\"><img data-ks-lazyload=\"" + textBoxNaviPic7.Text + "\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" style=\"width:" + litWidth + "px;height:" + litHeight + "px;\" /></a></div> \t\t\t\t<div align=\"right\"> \t\t\t\t\t<a class=\"" + popupClass7 + "\"><img alt=\"\" data-ks-lazyload=\"" + textBoxPic7.Text + "\" height=\"" + litHeight + "\" width=\"" + litWidth + "\" /></a></div> \t\t\t</td> \t\t</tr> \t</tbody> </table> ";
         }
 
         private void buttonFSGetCode_Click(object sender, EventArgs e)
@@ -385,9 +384,8 @@ namespace TaobaoDecoration
             ColorDialog dialog = new ColorDialog();
             if (dialog.ShowDialog() == DialogResult.OK)
             {
-                Color color = dialog.Color;
                 // ToHtml gives a "#RRGGBB" string, or a color name for named colors.
-                backColor = ColorTranslator.ToHtml(color);
+                backColor = ColorTranslator.ToHtml(dialog.Color);
             }
         }
 
@@ -435,13 +433,11 @@ namespace TaobaoDecoration
             {
                 // The preview shows the raw output of BuildCode. It skips the lazy-image
                 // conversion and tab wrapping applied when the code is copied.
-                Preview tmallPreview = new Preview(htmlCode,"tmall");
-                tmallPreview.ShowDialog();
+                new Preview(htmlCode,"tmall").ShowDialog();
             }
             else
             {
-                Preview preview = new Preview(htmlCode);
-                preview.ShowDialog();
+                new Preview(htmlCode).ShowDialog();
             }
         }
 
