@@ -152,172 +152,170 @@ namespace TaobaoDecoration
 
             // The handler below only forwards sender and e to the TextChanged handlers and never
             // inspects them, so placeholder objects are enough.
-            object sender = new object();
-            System.EventArgs e = new EventArgs();
 
             // This call applies the initial colour or picture mode: panel visibility, text box
             // enabling and preview images. It runs once the colours are set, so colour mode clears
             // any background images loaded while readFile filled the URL boxes.
-            radioBtnPic_CheckedChanged(sender, e);
+            radioBtnPic_CheckedChanged(new object(), new EventArgs());
 
         }
 
         //文件读取
-        private void readFile(string Filepath)
+        private void readFile(string filePath)
         {
             // Every key falls back to an empty string when missing. An empty result leaves the
             // current value in place, so a partial INI overrides only the keys it contains.
-            IniFile weltavikIni = new IniFile(Filepath);
-            string tmp;
+            IniFile ini = new IniFile(filePath);
+            string value;
             //色框
-            if ((tmp = weltavikIni.ReadValue("导航CSS", "导航背景颜色", "")) != "")
+            if ((value = ini.ReadValue("导航CSS", "导航背景颜色", "")) != "")
             {
-                bC = tmp;
+                bC = value;
             }
-            if ((tmp = weltavikIni.ReadValue("导航CSS", "导航文字颜色", "")) != "")
+            if ((value = ini.ReadValue("导航CSS", "导航文字颜色", "")) != "")
             {
-                tC = tmp;
+                tC = value;
             }
-            if ((tmp = weltavikIni.ReadValue("导航CSS", "导航分割线颜色", "")) != "")
+            if ((value = ini.ReadValue("导航CSS", "导航分割线颜色", "")) != "")
             {
-                boC = tmp;
+                boC = value;
             }
-            if ((tmp = weltavikIni.ReadValue("导航CSS", "鼠标选中,导航背景颜色", "")) != "")
+            if ((value = ini.ReadValue("导航CSS", "鼠标选中,导航背景颜色", "")) != "")
             {
-                bCMou = tmp;
+                bCMou = value;
             }
-            if ((tmp = weltavikIni.ReadValue("导航CSS", "鼠标选中,导航文字颜色", "")) != "")
+            if ((value = ini.ReadValue("导航CSS", "鼠标选中,导航文字颜色", "")) != "")
             {
-                tCMou = tmp;
+                tCMou = value;
             }
-            if ((tmp = weltavikIni.ReadValue("导航CSS", "所有分类背景颜色", "")) != "")
+            if ((value = ini.ReadValue("导航CSS", "所有分类背景颜色", "")) != "")
             {
-                allBC = tmp;
+                allBC = value;
             }
-            if ((tmp = weltavikIni.ReadValue("导航CSS", "所有分类文字颜色", "")) != "")
+            if ((value = ini.ReadValue("导航CSS", "所有分类文字颜色", "")) != "")
             {
-                allTC = tmp;
+                allTC = value;
             }
-            if ((tmp = weltavikIni.ReadValue("导航CSS", "鼠标选中,所有分类背景颜色", "")) != "")
+            if ((value = ini.ReadValue("导航CSS", "鼠标选中,所有分类背景颜色", "")) != "")
             {
-                allBCMou = tmp;
+                allBCMou = value;
             }
-            if ((tmp = weltavikIni.ReadValue("导航CSS", "鼠标选中,所有分类文字颜色", "")) != "")
+            if ((value = ini.ReadValue("导航CSS", "鼠标选中,所有分类文字颜色", "")) != "")
             {
-                allTCMou = tmp;
+                allTCMou = value;
             }
-            if ((tmp = weltavikIni.ReadValue("导航CSS", "一级下拉菜单背景颜色", "")) != "")
+            if ((value = ini.ReadValue("导航CSS", "一级下拉菜单背景颜色", "")) != "")
             {
-                firBC = tmp;
+                firBC = value;
             }
-            if ((tmp = weltavikIni.ReadValue("导航CSS", "一级下拉菜单文字颜色", "")) != "")
+            if ((value = ini.ReadValue("导航CSS", "一级下拉菜单文字颜色", "")) != "")
             {
-                firTC = tmp;
+                firTC = value;
             }
-            if ((tmp = weltavikIni.ReadValue("导航CSS", "一级下拉菜单上边款颜色", "")) != "")
+            if ((value = ini.ReadValue("导航CSS", "一级下拉菜单上边款颜色", "")) != "")
             {
-                firBoC = tmp;
+                firBoC = value;
             }
-            if ((tmp = weltavikIni.ReadValue("导航CSS", "鼠标选中,一级下拉菜单背景颜色", "")) != "")
+            if ((value = ini.ReadValue("导航CSS", "鼠标选中,一级下拉菜单背景颜色", "")) != "")
             {
-                firBC_H = tmp;
+                firBC_H = value;
             }
-            if ((tmp = weltavikIni.ReadValue("导航CSS", "鼠标选中,一级下拉菜单文字颜色", "")) != "")
+            if ((value = ini.ReadValue("导航CSS", "鼠标选中,一级下拉菜单文字颜色", "")) != "")
             {
-                firTC_H = tmp;
+                firTC_H = value;
             }
-            if ((tmp = weltavikIni.ReadValue("导航CSS", "二级下拉菜单背景颜色", "")) != "")
+            if ((value = ini.ReadValue("导航CSS", "二级下拉菜单背景颜色", "")) != "")
             {
-                sndBC = tmp;
+                sndBC = value;
             }
-            if ((tmp = weltavikIni.ReadValue("导航CSS", "二级下拉菜单文字颜色", "")) != "")
+            if ((value = ini.ReadValue("导航CSS", "二级下拉菜单文字颜色", "")) != "")
             {
-                sndTC = tmp;
+                sndTC = value;
             }
-            if ((tmp = weltavikIni.ReadValue("导航CSS", "鼠标选中,二级下拉菜单背景颜色", "")) != "")
+            if ((value = ini.ReadValue("导航CSS", "鼠标选中,二级下拉菜单背景颜色", "")) != "")
             {
-                sndBC_H = tmp;
+                sndBC_H = value;
             }
-            if ((tmp = weltavikIni.ReadValue("导航CSS", "鼠标选中,二级下拉菜单文字颜色", "")) != "")
+            if ((value = ini.ReadValue("导航CSS", "鼠标选中,二级下拉菜单文字颜色", "")) != "")
             {
-                sndTC_H = tmp;
+                sndTC_H = value;
             }
 
             //图片url
-            if ((tmp = weltavikIni.ReadValue("导航CSS", "导航背景图片", "")) != "")
+            if ((value = ini.ReadValue("导航CSS", "导航背景图片", "")) != "")
             {
                 // Setting the URL text fires TextChanged for the normal-state boxes (navigation,
                 // all categories, first and second level). That downloads the image or shows a
                 // warning while the form is still being built. The hover boxes have no such
                 // handler.
-                this.textBoxNaviPic.Text = tmp;
+                this.textBoxNaviPic.Text = value;
             }
-            if ((tmp = weltavikIni.ReadValue("导航CSS", "鼠标选中导航背景图片", "")) != "")
+            if ((value = ini.ReadValue("导航CSS", "鼠标选中导航背景图片", "")) != "")
             {
-                this.textBoxNaviPicMou.Text = tmp;
+                this.textBoxNaviPicMou.Text = value;
             }
-            if ((tmp = weltavikIni.ReadValue("导航CSS", "所有分类背景图片", "")) != "")
+            if ((value = ini.ReadValue("导航CSS", "所有分类背景图片", "")) != "")
             {
-                this.textBoxAllPic.Text = tmp;
+                this.textBoxAllPic.Text = value;
             }
-            if ((tmp = weltavikIni.ReadValue("导航CSS", "鼠标选中所有分类背景图片", "")) != "")
+            if ((value = ini.ReadValue("导航CSS", "鼠标选中所有分类背景图片", "")) != "")
             {
-                this.textBoxAllPicMou.Text = tmp;
+                this.textBoxAllPicMou.Text = value;
             }
-            if ((tmp = weltavikIni.ReadValue("导航CSS", "一级菜单背景图片", "")) != "")
+            if ((value = ini.ReadValue("导航CSS", "一级菜单背景图片", "")) != "")
             {
-                this.textBoxFirPic.Text = tmp;
+                this.textBoxFirPic.Text = value;
             }
-            if ((tmp = weltavikIni.ReadValue("导航CSS", "鼠标选中一级菜单背景图片", "")) != "")
+            if ((value = ini.ReadValue("导航CSS", "鼠标选中一级菜单背景图片", "")) != "")
             {
-                this.textBoxFirPicMou.Text = tmp;
+                this.textBoxFirPicMou.Text = value;
             }
-            if ((tmp = weltavikIni.ReadValue("导航CSS", "二级菜单背景图片", "")) != "")
+            if ((value = ini.ReadValue("导航CSS", "二级菜单背景图片", "")) != "")
             {
-                this.textBoxSndPic.Text = tmp;
+                this.textBoxSndPic.Text = value;
             }
-            if ((tmp = weltavikIni.ReadValue("导航CSS", "鼠标选中二级菜单背景图片", "")) != "")
+            if ((value = ini.ReadValue("导航CSS", "鼠标选中二级菜单背景图片", "")) != "")
             {
-                this.textBoxSndPicMou.Text = tmp;
+                this.textBoxSndPicMou.Text = value;
             }
         }
 
         //文件保存
-        private void writeFile(string Filepath)
+        private void writeFile(string filePath)
         {
             // All keys are written every time, including empty URL boxes. An empty value reads
             // back as "keep the default".
-            IniFile weltavikIni = new IniFile(Filepath);
+            IniFile ini = new IniFile(filePath);
 
             //色框
-            weltavikIni.WriteValue("导航CSS", "导航背景颜色", bC);
-            weltavikIni.WriteValue("导航CSS", "导航文字颜色", tC);
-            weltavikIni.WriteValue("导航CSS", "导航分割线颜色", boC);
-            weltavikIni.WriteValue("导航CSS", "鼠标选中,导航背景颜色", bCMou);
-            weltavikIni.WriteValue("导航CSS", "鼠标选中,导航文字颜色", tCMou);
-            weltavikIni.WriteValue("导航CSS", "所有分类背景颜色", allBC);
-            weltavikIni.WriteValue("导航CSS", "所有分类文字颜色", allTC);
-            weltavikIni.WriteValue("导航CSS", "鼠标选中,所有分类背景颜色", allBCMou);
-            weltavikIni.WriteValue("导航CSS", "鼠标选中,所有分类文字颜色", allTCMou);
-            weltavikIni.WriteValue("导航CSS", "一级下拉菜单背景颜色", firBC);
-            weltavikIni.WriteValue("导航CSS", "一级下拉菜单文字颜色", firTC);
-            weltavikIni.WriteValue("导航CSS", "一级下拉菜单上边款颜色", firBoC);
-            weltavikIni.WriteValue("导航CSS", "鼠标选中,一级下拉菜单背景颜色", firBC_H);
-            weltavikIni.WriteValue("导航CSS", "鼠标选中,一级下拉菜单文字颜色", firTC_H);
-            weltavikIni.WriteValue("导航CSS", "二级下拉菜单背景颜色", sndBC);
-            weltavikIni.WriteValue("导航CSS", "二级下拉菜单文字颜色", sndTC);
-            weltavikIni.WriteValue("导航CSS", "鼠标选中,二级下拉菜单背景颜色", sndBC_H);
-            weltavikIni.WriteValue("导航CSS", "鼠标选中,二级下拉菜单文字颜色", sndTC_H);
+            ini.WriteValue("导航CSS", "导航背景颜色", bC);
+            ini.WriteValue("导航CSS", "导航文字颜色", tC);
+            ini.WriteValue("导航CSS", "导航分割线颜色", boC);
+            ini.WriteValue("导航CSS", "鼠标选中,导航背景颜色", bCMou);
+            ini.WriteValue("导航CSS", "鼠标选中,导航文字颜色", tCMou);
+            ini.WriteValue("导航CSS", "所有分类背景颜色", allBC);
+            ini.WriteValue("导航CSS", "所有分类文字颜色", allTC);
+            ini.WriteValue("导航CSS", "鼠标选中,所有分类背景颜色", allBCMou);
+            ini.WriteValue("导航CSS", "鼠标选中,所有分类文字颜色", allTCMou);
+            ini.WriteValue("导航CSS", "一级下拉菜单背景颜色", firBC);
+            ini.WriteValue("导航CSS", "一级下拉菜单文字颜色", firTC);
+            ini.WriteValue("导航CSS", "一级下拉菜单上边款颜色", firBoC);
+            ini.WriteValue("导航CSS", "鼠标选中,一级下拉菜单背景颜色", firBC_H);
+            ini.WriteValue("导航CSS", "鼠标选中,一级下拉菜单文字颜色", firTC_H);
+            ini.WriteValue("导航CSS", "二级下拉菜单背景颜色", sndBC);
+            ini.WriteValue("导航CSS", "二级下拉菜单文字颜色", sndTC);
+            ini.WriteValue("导航CSS", "鼠标选中,二级下拉菜单背景颜色", sndBC_H);
+            ini.WriteValue("导航CSS", "鼠标选中,二级下拉菜单文字颜色", sndTC_H);
 
             //图片url
-            weltavikIni.WriteValue("导航CSS", "导航背景图片", textBoxNaviPic.Text);
-            weltavikIni.WriteValue("导航CSS", "鼠标选中导航背景图片", textBoxNaviPicMou.Text);
-            weltavikIni.WriteValue("导航CSS", "所有分类背景图片", textBoxAllPic.Text);
-            weltavikIni.WriteValue("导航CSS", "鼠标选中所有分类背景图片", textBoxAllPicMou.Text);
-            weltavikIni.WriteValue("导航CSS", "一级菜单背景图片", textBoxFirPic.Text);
-            weltavikIni.WriteValue("导航CSS", "鼠标选中一级菜单背景图片", textBoxFirPicMou.Text);
-            weltavikIni.WriteValue("导航CSS", "二级菜单背景图片", textBoxSndPic.Text);
-            weltavikIni.WriteValue("导航CSS", "鼠标选中二级菜单背景图片", textBoxSndPicMou.Text);
+            ini.WriteValue("导航CSS", "导航背景图片", textBoxNaviPic.Text);
+            ini.WriteValue("导航CSS", "鼠标选中导航背景图片", textBoxNaviPicMou.Text);
+            ini.WriteValue("导航CSS", "所有分类背景图片", textBoxAllPic.Text);
+            ini.WriteValue("导航CSS", "鼠标选中所有分类背景图片", textBoxAllPicMou.Text);
+            ini.WriteValue("导航CSS", "一级菜单背景图片", textBoxFirPic.Text);
+            ini.WriteValue("导航CSS", "鼠标选中一级菜单背景图片", textBoxFirPicMou.Text);
+            ini.WriteValue("导航CSS", "二级菜单背景图片", textBoxSndPic.Text);
+            ini.WriteValue("导航CSS", "鼠标选中二级菜单背景图片", textBoxSndPicMou.Text);
 
 
         }
@@ -350,21 +348,19 @@ namespace TaobaoDecoration
         //导出配置
         private void toolStripOut_Click(object sender, EventArgs e)
         {
-            SaveFileDialog myDialog = new SaveFileDialog();
-            myDialog.Filter = "INI Document(*.INI)|*.INI|Text Document(*.txt)|*.txt|All Files|*.*";
-            myDialog.FilterIndex = 0;
-            myDialog.RestoreDirectory = true;
+            SaveFileDialog dialog = new SaveFileDialog();
+            dialog.Filter = "INI Document(*.INI)|*.INI|Text Document(*.txt)|*.txt|All Files|*.*";
+            dialog.FilterIndex = 0;
+            dialog.RestoreDirectory = true;
             // CreatePrompt asks before creating a file that does not exist yet. The INI is then
             // written through IniFile.
-            myDialog.CreatePrompt = true;
-            myDialog.Title = "导出配置文件到";
+            dialog.CreatePrompt = true;
+            dialog.Title = "导出配置文件到";
 
-            if (myDialog.ShowDialog() != DialogResult.OK)
+            if (dialog.ShowDialog() != DialogResult.OK)
                 return;
 
-            string fileName = myDialog.FileName;
-
-            writeFile(fileName);
+            writeFile(dialog.FileName);
         }
 
         //取html颜色码
@@ -387,22 +383,17 @@ namespace TaobaoDecoration
                 {
                     rColor = "0" + rColor;
                 }
-                // Each FromName call on the same name yields the same components, so reading G
-                // from a fresh lookup gives the same result as reading it from rgbColor.
-                string gColor = Convert.ToString(System.Drawing.Color.FromName(color).G, 16);
+                string gColor = Convert.ToString(rgbColor.G, 16);
                 if (gColor.Length == 1)
                 {
                     gColor = "0" + gColor;
                 }
-                rgbColor = System.Drawing.Color.FromName(color);
                 string bColor = Convert.ToString(rgbColor.B, 16);
                 if (bColor.Length == 1)
                 {
                     bColor = "0" + bColor;
                 }
-                string htmlColor = "#" + rColor + gColor + bColor;
-
-                return htmlColor;
+                return "#" + rColor + gColor + bColor;
             }
         }
         //色框改变事件
@@ -481,9 +472,7 @@ namespace TaobaoDecoration
             {
                 try
                 {
-                    string imgUrl = textBoxNaviPicMou.Text;
-                    WebClient MyWebClient = new WebClient();
-                    Stream imgStream = MyWebClient.OpenRead(imgUrl);
+                    Stream imgStream = new WebClient().OpenRead(textBoxNaviPicMou.Text);
                     btnNavi1.BackgroundImage = Image.FromStream(imgStream);
                     btnNavi1.BackgroundImageLayout = ImageLayout.Tile;
                     imgStream.Dispose();
@@ -509,9 +498,7 @@ namespace TaobaoDecoration
             {
                 try
                 {
-                    string imgUrl = textBoxNaviPicMou.Text;
-                    WebClient MyWebClient = new WebClient();
-                    Stream imgStream = MyWebClient.OpenRead(imgUrl);
+                    Stream imgStream = new WebClient().OpenRead(textBoxNaviPicMou.Text);
                     btnNavi2.BackgroundImage = Image.FromStream(imgStream);
                     btnNavi2.BackgroundImageLayout = ImageLayout.Tile;
                     imgStream.Dispose();
@@ -537,9 +524,7 @@ namespace TaobaoDecoration
 
                 try
                 {
-                    string imgUrl = textBoxNaviPic.Text;
-                    WebClient MyWebClient = new WebClient();
-                    Stream imgStream = MyWebClient.OpenRead(imgUrl);
+                    Stream imgStream = new WebClient().OpenRead(textBoxNaviPic.Text);
                     btnNavi1.BackgroundImage = Image.FromStream(imgStream);
                     btnNavi1.BackgroundImageLayout = ImageLayout.Tile;
                     imgStream.Dispose();
@@ -562,9 +547,7 @@ namespace TaobaoDecoration
             {
                 // This download has no try/catch. Network or image errors propagate from the
                 // MouseLeave handler, and the same holds for the handlers below without one.
-                string imgUrl = textBoxNaviPic.Text;
-                WebClient MyWebClient = new WebClient();
-                Stream imgStream = MyWebClient.OpenRead(imgUrl);
+                Stream imgStream = new WebClient().OpenRead(textBoxNaviPic.Text);
                 btnNavi2.BackgroundImage = Image.FromStream(imgStream);
                 btnNavi2.BackgroundImageLayout = ImageLayout.Tile;
                 imgStream.Dispose();
@@ -581,9 +564,7 @@ namespace TaobaoDecoration
             }
             else if (textBoxAllPicMou.Text.Contains("http:"))
             {
-                string imgUrl = textBoxAllPicMou.Text;
-                WebClient MyWebClient = new WebClient();
-                Stream imgStream = MyWebClient.OpenRead(imgUrl);
+                Stream imgStream = new WebClient().OpenRead(textBoxAllPicMou.Text);
                 btnAllCat.BackgroundImage = Image.FromStream(imgStream);
                 btnAllCat.BackgroundImageLayout = ImageLayout.Tile;
                 imgStream.Dispose();
@@ -599,9 +580,7 @@ namespace TaobaoDecoration
             }
             else if (textBoxAllPic.Text.Contains("http:"))
             {
-                string imgUrl = textBoxAllPic.Text;
-                WebClient MyWebClient = new WebClient();
-                Stream imgStream = MyWebClient.OpenRead(imgUrl);
+                Stream imgStream = new WebClient().OpenRead(textBoxAllPic.Text);
                 btnAllCat.BackgroundImage = Image.FromStream(imgStream);
                 btnAllCat.BackgroundImageLayout = ImageLayout.Tile;
                 imgStream.Dispose();
@@ -617,9 +596,7 @@ namespace TaobaoDecoration
             }
             else if (textBoxFirPicMou.Text.Contains("http:"))
             {
-                string imgUrl = textBoxFirPicMou.Text;
-                WebClient MyWebClient = new WebClient();
-                Stream imgStream = MyWebClient.OpenRead(imgUrl);
+                Stream imgStream = new WebClient().OpenRead(textBoxFirPicMou.Text);
                 btnFir1.BackgroundImage = Image.FromStream(imgStream);
                 btnFir1.BackgroundImageLayout = ImageLayout.Tile;
                 imgStream.Dispose();
@@ -635,9 +612,7 @@ namespace TaobaoDecoration
             }
             else if (textBoxFirPic.Text.Contains("http:"))
             {
-                string imgUrl = textBoxFirPic.Text;
-                WebClient MyWebClient = new WebClient();
-                Stream imgStream = MyWebClient.OpenRead(imgUrl);
+                Stream imgStream = new WebClient().OpenRead(textBoxFirPic.Text);
                 btnFir1.BackgroundImage = Image.FromStream(imgStream);
                 btnFir1.BackgroundImageLayout = ImageLayout.Tile;
                 imgStream.Dispose();
@@ -653,9 +628,7 @@ namespace TaobaoDecoration
             }
             else if (textBoxFirPicMou.Text.Contains("http:"))
             {
-                string imgUrl = textBoxFirPicMou.Text;
-                WebClient MyWebClient = new WebClient();
-                Stream imgStream = MyWebClient.OpenRead(imgUrl);
+                Stream imgStream = new WebClient().OpenRead(textBoxFirPicMou.Text);
                 btnFir2.BackgroundImage = Image.FromStream(imgStream);
                 btnFir2.BackgroundImageLayout = ImageLayout.Tile;
                 imgStream.Dispose();
@@ -671,9 +644,7 @@ namespace TaobaoDecoration
             }
             else if (textBoxFirPic.Text.Contains("http:"))
             {
-                string imgUrl = textBoxFirPic.Text;
-                WebClient MyWebClient = new WebClient();
-                Stream imgStream = MyWebClient.OpenRead(imgUrl);
+                Stream imgStream = new WebClient().OpenRead(textBoxFirPic.Text);
                 btnFir2.BackgroundImage = Image.FromStream(imgStream);
                 btnFir2.BackgroundImageLayout = ImageLayout.Tile;
                 imgStream.Dispose();
@@ -689,9 +660,7 @@ namespace TaobaoDecoration
             }
             else if (textBoxSndPicMou.Text.Contains("http:"))
             {
-                string imgUrl = textBoxSndPicMou.Text;
-                WebClient MyWebClient = new WebClient();
-                Stream imgStream = MyWebClient.OpenRead(imgUrl);
+                Stream imgStream = new WebClient().OpenRead(textBoxSndPicMou.Text);
                 btnSnd1.BackgroundImage = Image.FromStream(imgStream);
                 btnSnd1.BackgroundImageLayout = ImageLayout.Tile;
                 imgStream.Dispose();
@@ -707,9 +676,7 @@ namespace TaobaoDecoration
             }
             else if (textBoxSndPic.Text.Contains("http:"))
             {
-                string imgUrl = textBoxSndPic.Text;
-                WebClient MyWebClient = new WebClient();
-                Stream imgStream = MyWebClient.OpenRead(imgUrl);
+                Stream imgStream = new WebClient().OpenRead(textBoxSndPic.Text);
                 btnSnd1.BackgroundImage = Image.FromStream(imgStream);
                 btnSnd1.BackgroundImageLayout = ImageLayout.Tile;
                 imgStream.Dispose();
@@ -725,9 +692,7 @@ namespace TaobaoDecoration
             }
             else if (textBoxSndPicMou.Text.Contains("http:"))
             {
-                string imgUrl = textBoxSndPicMou.Text;
-                WebClient MyWebClient = new WebClient();
-                Stream imgStream = MyWebClient.OpenRead(imgUrl);
+                Stream imgStream = new WebClient().OpenRead(textBoxSndPicMou.Text);
                 btnSnd2.BackgroundImage = Image.FromStream(imgStream);
                 btnSnd2.BackgroundImageLayout = ImageLayout.Tile;
                 imgStream.Dispose();
@@ -743,9 +708,7 @@ namespace TaobaoDecoration
             }
             else if (textBoxSndPic.Text.Contains("http:"))
             {
-                string imgUrl = textBoxSndPic.Text;
-                WebClient MyWebClient = new WebClient();
-                Stream imgStream = MyWebClient.OpenRead(imgUrl);
+                Stream imgStream = new WebClient().OpenRead(textBoxSndPic.Text);
                 btnSnd2.BackgroundImage = Image.FromStream(imgStream);
                 btnSnd2.BackgroundImageLayout = ImageLayout.Tile;
                 imgStream.Dispose();
@@ -762,9 +725,7 @@ namespace TaobaoDecoration
             }
             else if (textBoxSndPicMou.Text.Contains("http:"))
             {
-                string imgUrl = textBoxSndPicMou.Text;
-                WebClient MyWebClient = new WebClient();
-                Stream imgStream = MyWebClient.OpenRead(imgUrl);
+                Stream imgStream = new WebClient().OpenRead(textBoxSndPicMou.Text);
                 btnSnd3.BackgroundImage = Image.FromStream(imgStream);
                 btnSnd3.BackgroundImageLayout = ImageLayout.Tile;
                 imgStream.Dispose();
@@ -780,9 +741,7 @@ namespace TaobaoDecoration
             }
             else if (textBoxSndPic.Text.Contains("http:"))
             {
-                string imgUrl = textBoxSndPic.Text;
-                WebClient MyWebClient = new WebClient();
-                Stream imgStream = MyWebClient.OpenRead(imgUrl);
+                Stream imgStream = new WebClient().OpenRead(textBoxSndPic.Text);
                 btnSnd3.BackgroundImage = Image.FromStream(imgStream);
                 btnSnd3.BackgroundImageLayout = ImageLayout.Tile;
                 imgStream.Dispose();
@@ -802,8 +761,8 @@ namespace TaobaoDecoration
             string firBgMou;
             string sndBg;
             string sndBgMou;
-            string value;
-            string tmallValue;
+            string css;
+            string sndHoverRule;
 
             // The flag passed in from the caller is checked first, as the string "false". When it
             // matches, the user is offered registration and no CSS is produced, whatever
@@ -895,17 +854,17 @@ namespace TaobaoDecoration
             // The hover rule for second-level item names is appended only for the C-shop layout.
             // Ticking the Tmall box drops it. checkBoxCShop is never read, so its state does not
             // affect the output.
-            tmallValue = ".snd-pop-inner .fst-cat-bd .snd-cat-name:hover{color:" + sndTC_H + ";background:" + sndBgMou + ";}\r\n ";
+            sndHoverRule = ".snd-pop-inner .fst-cat-bd .snd-cat-name:hover{color:" + sndTC_H + ";background:" + sndBgMou + ";}\r\n ";
             if (checkBoxTmall.Checked)
             {
-                tmallValue = "";
+                sndHoverRule = "";
 
             }
 
             // Some rules use the raw colour fields (bC, firBC, firBC_H, sndBC) rather than the
             // resolved backgrounds. Those rules keep a solid colour even in picture mode, and the
             // image sits on the inner elements.
-            value =
+            css =
                 ".skin-box-bd{background:" + naviBg + ";} \r\n" +
                 " .skin-box-bd .menu-list{background:" + naviBg + ";width:801px;}\r\n" +
                 " .skin-box-bd .menu-list .menu{background:" + bC + ";border:none;}\r\n" +
@@ -935,18 +894,18 @@ namespace TaobaoDecoration
                 " .snd-pop-inner{height:auto;padding:0px;margin:0px;}\r\n" +
                 " .snd-pop-inner .fst-cat-bd{padding:0px;margin:0px;background:" + sndBC + ";}\r\n" +
                 " .snd-pop-inner .fst-cat-bd .snd-cat-hd{background:" + sndBg + ";}\r\n" +
-                " .snd-pop-inner .fst-cat-bd .snd-cat-name{color:" + sndTC + ";}\r\n " + tmallValue;
+                " .snd-pop-inner .fst-cat-bd .snd-cat-name{color:" + sndTC + ";}\r\n " + sndHoverRule;
 
             // Clipboard.SetText throws when another process holds the clipboard. The catch reports
             // this instead of letting the click handler fail.
             try
             {
-                Clipboard.SetText(value);
+                Clipboard.SetText(css);
                 MessageBox.Show("亲，已自动复制到剪贴板~", "成功");
             }
             catch (Exception ex)
             {
-                MessageBox.Show("亲，剪贴板被其它程序占用，请先清空剪贴板的内容.", ex.Message.ToString());
+                MessageBox.Show("亲，剪贴板被其它程序占用，请先清空剪贴板的内容.", ex.Message);
             }
         }
 
@@ -973,11 +932,10 @@ namespace TaobaoDecoration
         //颜色选择
         private System.Drawing.Color color()
         {
-            ColorDialog color = new ColorDialog();
-            if (color.ShowDialog() == DialogResult.OK)
+            ColorDialog dialog = new ColorDialog();
+            if (dialog.ShowDialog() == DialogResult.OK)
             {
-                System.Drawing.Color htmlColor = color.Color;
-                return htmlColor;
+                return dialog.Color;
             }
             // Cancelling the colour dialog returns Black. Every caller applies it, so cancelling
             // sets that swatch to black rather than leaving it unchanged.
@@ -991,113 +949,113 @@ namespace TaobaoDecoration
             // The field is set from the dialog result, then the panel assignment raises
             // BackColorChanged for panels that have a handler. That handler writes the same ToHtml
             // value back (for bC, after getHtmlColor), so both paths agree.
-            System.Drawing.Color htmlColor = color();
-            this.bC = System.Drawing.ColorTranslator.ToHtml(htmlColor);
-            panelNaviBd.BackColor = htmlColor;
+            System.Drawing.Color picked = color();
+            this.bC = System.Drawing.ColorTranslator.ToHtml(picked);
+            panelNaviBd.BackColor = picked;
         }
         private void panelNaviTitle_MouseClick(object sender, MouseEventArgs e)
         {
-            System.Drawing.Color htmlColor = color();
-            this.tC = System.Drawing.ColorTranslator.ToHtml(htmlColor);
-            panelNaviTitle.BackColor = htmlColor;
+            System.Drawing.Color picked = color();
+            this.tC = System.Drawing.ColorTranslator.ToHtml(picked);
+            panelNaviTitle.BackColor = picked;
         }
         private void panelNaviBorder_MouseClick(object sender, MouseEventArgs e)
         {
             // The border and hover panels have no BackColorChanged handler, so this field
             // assignment is the only place their value is stored.
-            System.Drawing.Color htmlColor = color();
-            this.boC = System.Drawing.ColorTranslator.ToHtml(htmlColor);
-            panelNaviBorder.BackColor = htmlColor;
+            System.Drawing.Color picked = color();
+            this.boC = System.Drawing.ColorTranslator.ToHtml(picked);
+            panelNaviBorder.BackColor = picked;
         }
         private void panelAllBd_MouseClick(object sender, MouseEventArgs e)
         {
-            System.Drawing.Color htmlColor = color();
-            this.allBC = System.Drawing.ColorTranslator.ToHtml(htmlColor);
-            panelAllBd.BackColor = htmlColor;
+            System.Drawing.Color picked = color();
+            this.allBC = System.Drawing.ColorTranslator.ToHtml(picked);
+            panelAllBd.BackColor = picked;
         }
         private void panelAllTitle_MouseClick(object sender, MouseEventArgs e)
         {
-            System.Drawing.Color htmlColor = color();
-            this.allTC = System.Drawing.ColorTranslator.ToHtml(htmlColor);
-            panelAllTitle.BackColor = htmlColor;
+            System.Drawing.Color picked = color();
+            this.allTC = System.Drawing.ColorTranslator.ToHtml(picked);
+            panelAllTitle.BackColor = picked;
         }
         private void panelFirBd_MouseClick(object sender, MouseEventArgs e)
         {
-            System.Drawing.Color htmlColor = color();
-            this.firBC = System.Drawing.ColorTranslator.ToHtml(htmlColor);
-            panelFirBd.BackColor = htmlColor;
+            System.Drawing.Color picked = color();
+            this.firBC = System.Drawing.ColorTranslator.ToHtml(picked);
+            panelFirBd.BackColor = picked;
         }
         private void panelFirTitle_MouseClick(object sender, MouseEventArgs e)
         {
-            System.Drawing.Color htmlColor = color();
-            this.firTC = System.Drawing.ColorTranslator.ToHtml(htmlColor);
-            panelFirTitle.BackColor = htmlColor;
+            System.Drawing.Color picked = color();
+            this.firTC = System.Drawing.ColorTranslator.ToHtml(picked);
+            panelFirTitle.BackColor = picked;
         }
         private void panelFirBorder_MouseClick(object sender, MouseEventArgs e)
         {
-            System.Drawing.Color htmlColor = color();
-            this.firBoC = System.Drawing.ColorTranslator.ToHtml(htmlColor);
-            panelFirBorder.BackColor = htmlColor;
+            System.Drawing.Color picked = color();
+            this.firBoC = System.Drawing.ColorTranslator.ToHtml(picked);
+            panelFirBorder.BackColor = picked;
         }
         private void panelSndBd_MouseClick(object sender, MouseEventArgs e)
         {
-            System.Drawing.Color htmlColor = color();
-            this.sndBC = System.Drawing.ColorTranslator.ToHtml(htmlColor);
-            panelSndBd.BackColor = htmlColor;
+            System.Drawing.Color picked = color();
+            this.sndBC = System.Drawing.ColorTranslator.ToHtml(picked);
+            panelSndBd.BackColor = picked;
         }
         private void panelSndTitle_MouseClick(object sender, MouseEventArgs e)
         {
-            System.Drawing.Color htmlColor = color();
-            this.sndTC = System.Drawing.ColorTranslator.ToHtml(htmlColor);
-            panelSndTitle.BackColor = htmlColor;
+            System.Drawing.Color picked = color();
+            this.sndTC = System.Drawing.ColorTranslator.ToHtml(picked);
+            panelSndTitle.BackColor = picked;
         }
         private void panelNaviBdMou_MouseClick(object sender, MouseEventArgs e)
         {
-            System.Drawing.Color htmlColor = color();
-            this.bCMou = System.Drawing.ColorTranslator.ToHtml(htmlColor);
-            panelNaviBdMou.BackColor = htmlColor;
+            System.Drawing.Color picked = color();
+            this.bCMou = System.Drawing.ColorTranslator.ToHtml(picked);
+            panelNaviBdMou.BackColor = picked;
         }
         private void panelNaviTitleMou_MouseClick(object sender, MouseEventArgs e)
         {
-            System.Drawing.Color htmlColor = color();
-            this.tCMou = System.Drawing.ColorTranslator.ToHtml(htmlColor);
-            panelNaviTitleMou.BackColor = htmlColor;
+            System.Drawing.Color picked = color();
+            this.tCMou = System.Drawing.ColorTranslator.ToHtml(picked);
+            panelNaviTitleMou.BackColor = picked;
         }
         private void panelAllBdMou_MouseClick(object sender, MouseEventArgs e)
         {
-            System.Drawing.Color htmlColor = color();
-            this.allBCMou = System.Drawing.ColorTranslator.ToHtml(htmlColor);
-            panelAllBdMou.BackColor = htmlColor;
+            System.Drawing.Color picked = color();
+            this.allBCMou = System.Drawing.ColorTranslator.ToHtml(picked);
+            panelAllBdMou.BackColor = picked;
         }
         private void panelAllTitleMou_MouseClick(object sender, MouseEventArgs e)
         {
-            System.Drawing.Color htmlColor = color();
-            this.allTCMou = System.Drawing.ColorTranslator.ToHtml(htmlColor);
-            panelAllTitleMou.BackColor = htmlColor;
+            System.Drawing.Color picked = color();
+            this.allTCMou = System.Drawing.ColorTranslator.ToHtml(picked);
+            panelAllTitleMou.BackColor = picked;
         }
         private void panelFirBdMou_MouseClick(object sender, MouseEventArgs e)
         {
-            System.Drawing.Color htmlColor = color();
-            this.firBC_H = System.Drawing.ColorTranslator.ToHtml(htmlColor);
-            panelFirBdMou.BackColor = htmlColor;
+            System.Drawing.Color picked = color();
+            this.firBC_H = System.Drawing.ColorTranslator.ToHtml(picked);
+            panelFirBdMou.BackColor = picked;
         }
         private void panelFirTitleMou_MouseClick(object sender, MouseEventArgs e)
         {
-            System.Drawing.Color htmlColor = color();
-            this.firTC_H = System.Drawing.ColorTranslator.ToHtml(htmlColor);
-            panelFirTitleMou.BackColor = htmlColor;
+            System.Drawing.Color picked = color();
+            this.firTC_H = System.Drawing.ColorTranslator.ToHtml(picked);
+            panelFirTitleMou.BackColor = picked;
         }
         private void panelSndBdMou_MouseClick(object sender, MouseEventArgs e)
         {
-            System.Drawing.Color htmlColor = color();
-            this.sndBC_H = System.Drawing.ColorTranslator.ToHtml(htmlColor);
-            panelSndBdMou.BackColor = htmlColor;
+            System.Drawing.Color picked = color();
+            this.sndBC_H = System.Drawing.ColorTranslator.ToHtml(picked);
+            panelSndBdMou.BackColor = picked;
         }
         private void panelSndTitleMou_MouseClick(object sender, MouseEventArgs e)
         {
-            System.Drawing.Color htmlColor = color();
-            this.sndTC_H = System.Drawing.ColorTranslator.ToHtml(htmlColor);
-            panelSndTitleMou.BackColor = htmlColor;
+            System.Drawing.Color picked = color();
+            this.sndTC_H = System.Drawing.ColorTranslator.ToHtml(picked);
+            panelSndTitleMou.BackColor = picked;
         }
 
         //背景选择
@@ -1174,9 +1132,7 @@ namespace TaobaoDecoration
             }
             try
             {
-                string imgUrl = textBoxNaviPic.Text;
-                WebClient MyWebClient = new WebClient();
-                Stream imgStream = MyWebClient.OpenRead(imgUrl);
+                Stream imgStream = new WebClient().OpenRead(textBoxNaviPic.Text);
                 // A single Image instance is shared by both navigation buttons. The stream is
                 // disposed right after the image is assigned.
                 btnNavi1.BackgroundImage = btnNavi2.BackgroundImage = Image.FromStream(imgStream);
@@ -1186,7 +1142,7 @@ namespace TaobaoDecoration
             }
             catch (Exception ex)
             {
-                MessageBox.Show("图片加载失败，是否图片地址错误？", ex.Message.ToString());
+                MessageBox.Show("图片加载失败，是否图片地址错误？", ex.Message);
             }
 
 
@@ -1200,16 +1156,14 @@ namespace TaobaoDecoration
             }
             try
             {
-                string imgUrl = textBoxAllPic.Text;
-                WebClient MyWebClient = new WebClient();
-                Stream imgStream = MyWebClient.OpenRead(imgUrl);
+                Stream imgStream = new WebClient().OpenRead(textBoxAllPic.Text);
                 btnAllCat.BackgroundImage = Image.FromStream(imgStream);
                 btnAllCat.BackgroundImageLayout = ImageLayout.Tile;
                 imgStream.Dispose();
             }
             catch (Exception ex)
             {
-                MessageBox.Show("图片加载失败，是否图片地址错误？", ex.Message.ToString());
+                MessageBox.Show("图片加载失败，是否图片地址错误？", ex.Message);
             }
         }
         private void textBoxFirPic_TextChanged(object sender, EventArgs e)
@@ -1221,16 +1175,14 @@ namespace TaobaoDecoration
             }
             try
             {
-                string imgUrl = textBoxFirPic.Text;
-                WebClient MyWebClient = new WebClient();
-                Stream imgStream = MyWebClient.OpenRead(imgUrl);
+                Stream imgStream = new WebClient().OpenRead(textBoxFirPic.Text);
                 btnFir1.BackgroundImage = btnFir2.BackgroundImage = Image.FromStream(imgStream);
                 btnFir1.BackgroundImageLayout = btnFir2.BackgroundImageLayout = ImageLayout.Tile;
                 imgStream.Dispose();
             }
             catch (Exception ex)
             {
-                MessageBox.Show("图片加载失败，是否图片地址错误？", ex.Message.ToString());
+                MessageBox.Show("图片加载失败，是否图片地址错误？", ex.Message);
             }
         }
         private void textBoxSndPic_TextChanged(object sender, EventArgs e)
@@ -1242,9 +1194,7 @@ namespace TaobaoDecoration
             }
             try
             {
-                string imgUrl = textBoxSndPic.Text;
-                WebClient MyWebClient = new WebClient();
-                Stream imgStream = MyWebClient.OpenRead(imgUrl);
+                Stream imgStream = new WebClient().OpenRead(textBoxSndPic.Text);
                 // All three second-level buttons share one downloaded image and the tiled layout.
                 btnSnd1.BackgroundImage = btnSnd2.BackgroundImage = btnSnd3.BackgroundImage = Image.FromStream(imgStream);
                 btnSnd1.BackgroundImageLayout = btnSnd2.BackgroundImageLayout = btnSnd3.BackgroundImageLayout = ImageLayout.Tile;
@@ -1252,7 +1202,7 @@ namespace TaobaoDecoration
             }
             catch (Exception ex)
             {
-                MessageBox.Show("图片加载失败，是否图片地址错误？", ex.Message.ToString());
+                MessageBox.Show("图片加载失败，是否图片地址错误？", ex.Message);
             }
         }
 
