@@ -37,7 +37,7 @@ namespace TaobaoDecoration
         private string updateAble = "false";
         string dataIni = "<div data-attr-replace=\"[淘宝装修助手：http://shop.example]\"></div>\r\n";
         private string[] effects = { "fade", "scrollx", "scrolly","none" };
-        private string[] linkTargets = { "_blank", "_self" };
+        private string[] target = { "_blank", "_self" };
         private string[] easings = { "easeOutStrong", "easeInStrong", "easeBothStrong", "elasticIn", "elasticOut", "backIn", "backOut", "bounceIn", "bounceOut", "bounceBoth", "easeIn", "easeOut", "easeBoth", "easeNone" };
         private string innerLeft = "";
         private string htmlCode = "";
@@ -100,7 +100,7 @@ namespace TaobaoDecoration
                 // This array is indexed by the combo's position, so its order must match the combo
                 // items: new window first, same window second. initData selects index 0 for this
                 // reason.
-                enableLink = "href=\"" + textBoxLink.Text + "\" target=\"" + linkTargets[comboBoxNewWin.SelectedIndex] + "\"";
+                enableLink = "href=\"" + textBoxLink.Text + "\" target=\"" + target[comboBoxNewWin.SelectedIndex] + "\"";
             }
             string navClassName = "";
             if (radioBtnTmall.Checked)
