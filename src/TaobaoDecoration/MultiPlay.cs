@@ -843,28 +843,20 @@ namespace TaobaoDecoration
                 try
                 {
                     build_page_code();
+                    // The lazy-load conversion is applied to the whole page snippet before the
+                    // optional base-shop wrapping.
+                    pageCode = new PageHelper().ConvertLazyImages(pageCode);
+
+                    //如果是最基础版自动设置
+                    if (radioBtnBaseShop.Checked)
+                    {
+                        pageCode = new PageHelper().BuildTabWidget(pageCode, textBoxHeight.Text);
+                    }
                 }
                 catch (FormatException)
                 {
                     MessageBox.Show("亲，输入格式错误");
                     return;
-                }
-                // The lazy-load conversion is applied to the whole page snippet before the
-                // optional base-shop wrapping.
-                pageCode = new PageHelper().ConvertLazyImages(pageCode);
-
-                //如果是最基础版自动设置
-                if (radioBtnBaseShop.Checked)
-                {
-                    try
-                    {
-                        pageCode = new PageHelper().BuildTabWidget(pageCode, textBoxHeight.Text);
-                    }
-                    catch (FormatException)
-                    {
-                        MessageBox.Show("亲，输入格式错误");
-                        return;
-                    }
                 }
 
                 try
