@@ -696,7 +696,8 @@ namespace TaobaoDecoration
 
             //以文件形式 C模式
             int heightValue;
-            if (radioBtnBaseShop.Checked && int.TryParse(textBoxPicHeight.Text, out heightValue) && heightValue > 150)
+            bool tallPicture = int.TryParse(textBoxPicHeight.Text, out heightValue) && heightValue > 150;
+            if (radioBtnBaseShop.Checked && tallPicture)
             {
                 string contentClassName = "weltavik" + DateTime.Now.ToString("yyyyMMddHHmmss") + "fu";
                 url =
@@ -707,7 +708,7 @@ namespace TaobaoDecoration
             }
 
             //以文件形式 C模式
-            if (checkBoxRemGap.Checked &&!radioBtnBaseShop.Checked && int.TryParse(textBoxPicHeight.Text, out heightValue) && heightValue > 150)
+            if (checkBoxRemGap.Checked &&!radioBtnBaseShop.Checked && tallPicture)
             {
                 string contentClassName = "weltavik" + DateTime.Now.ToString("yyyyMMddHHmmss") + "fu";
                 url =
