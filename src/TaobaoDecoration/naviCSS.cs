@@ -163,8 +163,8 @@ namespace TaobaoDecoration
         //文件读取
         private void readFile(string filePath)
         {
-            // Every key falls back to an empty string when missing. An empty result leaves the
-            // current value in place, so a partial INI overrides only the keys it contains.
+            // A missing key leaves the current value in place, so a partial INI overrides only the
+            // keys it contains. An empty colour is skipped too; an empty picture address is loaded.
             IniFile ini = new IniFile(filePath);
             string value;
             //色框
@@ -242,7 +242,7 @@ namespace TaobaoDecoration
             }
 
             //图片url
-            if ((value = ini.ReadValue("导航CSS", "导航背景图片", "")) != "")
+            if ((value = ini.ReadValue("导航CSS", "导航背景图片", this.textBoxNaviPic.Text)) != this.textBoxNaviPic.Text)
             {
                 // Setting the URL text fires TextChanged for the normal-state boxes (navigation,
                 // all categories, first and second level). That downloads the image or shows a
@@ -250,31 +250,31 @@ namespace TaobaoDecoration
                 // handler.
                 this.textBoxNaviPic.Text = value;
             }
-            if ((value = ini.ReadValue("导航CSS", "鼠标选中导航背景图片", "")) != "")
+            if ((value = ini.ReadValue("导航CSS", "鼠标选中导航背景图片", this.textBoxNaviPicMou.Text)) != this.textBoxNaviPicMou.Text)
             {
                 this.textBoxNaviPicMou.Text = value;
             }
-            if ((value = ini.ReadValue("导航CSS", "所有分类背景图片", "")) != "")
+            if ((value = ini.ReadValue("导航CSS", "所有分类背景图片", this.textBoxAllPic.Text)) != this.textBoxAllPic.Text)
             {
                 this.textBoxAllPic.Text = value;
             }
-            if ((value = ini.ReadValue("导航CSS", "鼠标选中所有分类背景图片", "")) != "")
+            if ((value = ini.ReadValue("导航CSS", "鼠标选中所有分类背景图片", this.textBoxAllPicMou.Text)) != this.textBoxAllPicMou.Text)
             {
                 this.textBoxAllPicMou.Text = value;
             }
-            if ((value = ini.ReadValue("导航CSS", "一级菜单背景图片", "")) != "")
+            if ((value = ini.ReadValue("导航CSS", "一级菜单背景图片", this.textBoxFirPic.Text)) != this.textBoxFirPic.Text)
             {
                 this.textBoxFirPic.Text = value;
             }
-            if ((value = ini.ReadValue("导航CSS", "鼠标选中一级菜单背景图片", "")) != "")
+            if ((value = ini.ReadValue("导航CSS", "鼠标选中一级菜单背景图片", this.textBoxFirPicMou.Text)) != this.textBoxFirPicMou.Text)
             {
                 this.textBoxFirPicMou.Text = value;
             }
-            if ((value = ini.ReadValue("导航CSS", "二级菜单背景图片", "")) != "")
+            if ((value = ini.ReadValue("导航CSS", "二级菜单背景图片", this.textBoxSndPic.Text)) != this.textBoxSndPic.Text)
             {
                 this.textBoxSndPic.Text = value;
             }
-            if ((value = ini.ReadValue("导航CSS", "鼠标选中二级菜单背景图片", "")) != "")
+            if ((value = ini.ReadValue("导航CSS", "鼠标选中二级菜单背景图片", this.textBoxSndPicMou.Text)) != this.textBoxSndPicMou.Text)
             {
                 this.textBoxSndPicMou.Text = value;
             }
@@ -283,8 +283,7 @@ namespace TaobaoDecoration
         //文件保存
         private void writeFile(string filePath)
         {
-            // All keys are written every time, including empty URL boxes. An empty value reads
-            // back as "keep the default".
+            // All keys are written every time, including empty URL boxes, which read back empty.
             IniFile ini = new IniFile(filePath);
 
             //色框
