@@ -1027,8 +1027,8 @@ namespace TaobaoDecoration
         }
         /// <summary>
         /// Reads the TextNavi section of an INI file. A picture count outside 2..6 is ignored and
-        /// the rows keep their current number. Empty values and zero sizes leave the current field
-        /// alone, so a partial file only overwrites what it holds.
+        /// the rows keep their current number. Missing keys, empty colours and zero sizes leave the
+        /// current field alone, so a partial file only overwrites what it holds.
         /// </summary>
         private void loadSettings(string path)
         {
@@ -1057,18 +1057,18 @@ namespace TaobaoDecoration
 
                     if (pic.Length > 0)
                     {
-                        if ((value = iniFile.ReadValue("TextNavi", "pic" + i.ToString(), "")) != "")
+                        if ((value = iniFile.ReadValue("TextNavi", "pic" + i.ToString(), pic[0].Text)) != pic[0].Text)
                             pic[0].Text = value;
                     }
                     if (link.Length > 0)
                     {
-                        if ((value = iniFile.ReadValue("TextNavi", "link" + i.ToString(), "")) != "")
+                        if ((value = iniFile.ReadValue("TextNavi", "link" + i.ToString(), link[0].Text)) != link[0].Text)
                             link[0].Text = value;
                     }
 
                     if (mouse.Length > 0)
                     {
-                        if ((value = iniFile.ReadValue("TextNavi", "mouse" + i.ToString(), "")) != "")
+                        if ((value = iniFile.ReadValue("TextNavi", "mouse" + i.ToString(), mouse[0].Text)) != mouse[0].Text)
                             mouse[0].Text = value;
                     }
                 }
