@@ -993,6 +993,8 @@ namespace TaobaoDecoration
                 if (fileDialog.ShowDialog() == DialogResult.OK)
                 {
                     loadSettings(fileDialog.FileName);
+                    panelBackColor.BackColor = System.Drawing.ColorTranslator.FromHtml(backColor);
+                    panelTextColor.BackColor = System.Drawing.ColorTranslator.FromHtml(textColor);
                     MessageBox.Show("导入完成！");
                 }
             }
@@ -1082,8 +1084,8 @@ namespace TaobaoDecoration
                 textBoxHeight.Text = size.ToString();
 
             string color = "";
-            // Colours are stored only in the fields here. The panels show them only when the
-            // constructor paints them afterwards.
+            // Colours are stored only in the fields here. The panels show them when the
+            // constructor or the import paints them afterwards.
             if ((color = iniFile.ReadValue("TextNavi", "backColor", "")) != "")
                 this.backColor = color;
             if ((color = iniFile.ReadValue("TextNavi", "textColor", "")) != "")
