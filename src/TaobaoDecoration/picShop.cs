@@ -725,23 +725,22 @@ namespace TaobaoDecoration
                     Control[] mouseBoxes = this.panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
                     if (picBoxes.Length > 0)
                     {
-                        // An empty or missing ini value keeps the box's current text rather than
-                        // clearing it.
-                        if ((storedText = ini.ReadValue("PicShop", "pic" + i.ToString(), "")) != "")
+                        // A missing ini value keeps the box's current text; an empty one clears it.
+                        if ((storedText = ini.ReadValue("PicShop", "pic" + i.ToString(), picBoxes[0].Text)) != picBoxes[0].Text)
                         {
                             picBoxes[0].Text = storedText;
                         }
                     }
                     if (linkBoxes.Length > 0)
                     {
-                        if ((storedText = ini.ReadValue("PicShop", "link" + i.ToString(), "")) != "")
+                        if ((storedText = ini.ReadValue("PicShop", "link" + i.ToString(), linkBoxes[0].Text)) != linkBoxes[0].Text)
                         {
                             linkBoxes[0].Text = storedText;
                         }
                     }
                     if (mouseBoxes.Length > 0)
                     {
-                        if ((storedText = ini.ReadValue("PicShop", "mouse" + i.ToString(), "")) != "")
+                        if ((storedText = ini.ReadValue("PicShop", "mouse" + i.ToString(), mouseBoxes[0].Text)) != mouseBoxes[0].Text)
                         {
                             mouseBoxes[0].Text = storedText;
                         }
@@ -768,7 +767,7 @@ namespace TaobaoDecoration
                 this.textBoxLeft.Text = storedNumber.ToString();
             }
             string storedShopMark = "";
-            if ((storedShopMark = ini.ReadValue("PicShop", "ShopMark", "")) != "")
+            if ((storedShopMark = ini.ReadValue("PicShop", "ShopMark", this.textBoxShopMark.Text)) != this.textBoxShopMark.Text)
             {
                 this.textBoxShopMark.Text = storedShopMark;
             }
@@ -784,8 +783,7 @@ namespace TaobaoDecoration
             if (int.TryParse(this.textBoxTop.Text, out value)) ini.WriteInt("PicShop", "Top", value);
             if (int.TryParse(this.textBoxLeft.Text, out value)) ini.WriteInt("PicShop", "Left", value);
             ini.WriteValue("PicShop", "ShopMark", this.textBoxShopMark.Text);
-            // Only non-empty boxes are written. A cleared box leaves its old ini value in place,
-            // and LoadSettings will bring that value back.
+            // Every box is written, empty or not, so LoadSettings brings a cleared box back empty.
             for (int i = 1; i <= this.picNum; i++)
             {
                 Control[] picBoxes = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
