@@ -748,8 +748,8 @@ namespace TaobaoDecoration
                 }
             }
             int storedNumber = 0;
-            // A stored 0 cannot be told apart from a missing key, so a saved value of 0 never
-            // overrides the default.
+            // A stored width or height of 0 cannot be told apart from a missing key, so it never
+            // overrides the default. Top and Left read a missing key as -1, so 0 comes back.
             if ((storedNumber = ini.ReadInt("PicShop", "Width", 0)) != 0)
             {
                 this.textBoxWidth.Text = storedNumber.ToString();
@@ -758,11 +758,11 @@ namespace TaobaoDecoration
             {
                 this.textBoxHeight.Text = storedNumber.ToString();
             }
-            if ((storedNumber = ini.ReadInt("PicShop", "Top", 0)) != 0)
+            if ((storedNumber = ini.ReadInt("PicShop", "Top", -1)) >= 0)
             {
                 this.textBoxTop.Text = storedNumber.ToString();
             }
-            if ((storedNumber = ini.ReadInt("PicShop", "Left", 0)) != 0)
+            if ((storedNumber = ini.ReadInt("PicShop", "Left", -1)) >= 0)
             {
                 this.textBoxLeft.Text = storedNumber.ToString();
             }
