@@ -130,30 +130,30 @@ namespace TaobaoDecoration
                 priceCon = panelPic.Controls.Find("textBoxPrice" + i, false);
                 if (picCon.Length > 0)
                 {
-                    value = ini.ReadValue("红色手风琴", "pic" + i, "");
-                    // An empty stored value leaves the designer default in the box instead of
-                    // blanking it.
-                    if (value != "") { picCon[0].Text = value; }
+                    value = ini.ReadValue("红色手风琴", "pic" + i, picCon[0].Text);
+                    // A missing key leaves the designer default in the box; an empty stored value
+                    // blanks it.
+                    if (value != picCon[0].Text) { picCon[0].Text = value; }
                 }
                 if (linkCon.Length > 0)
                 {
-                    value = ini.ReadValue("红色手风琴", "link" + i, "");
-                    if (value != "") { linkCon[0].Text = value; }
+                    value = ini.ReadValue("红色手风琴", "link" + i, linkCon[0].Text);
+                    if (value != linkCon[0].Text) { linkCon[0].Text = value; }
                 }
                 if (themeCon.Length > 0)
                 {
-                    value = ini.ReadValue("红色手风琴", "Theme" + i, "");
-                    if (value != "") { themeCon[0].Text = value; }
+                    value = ini.ReadValue("红色手风琴", "Theme" + i, themeCon[0].Text);
+                    if (value != themeCon[0].Text) { themeCon[0].Text = value; }
                 }
                 if (titleCon.Length > 0)
                 {
-                    value = ini.ReadValue("红色手风琴", "Title" + i, "");
-                    if (value != "") { titleCon[0].Text = value; }
+                    value = ini.ReadValue("红色手风琴", "Title" + i, titleCon[0].Text);
+                    if (value != titleCon[0].Text) { titleCon[0].Text = value; }
                 }
                 if (priceCon.Length > 0)
                 {
-                    value = ini.ReadValue("红色手风琴", "Price" + i, "");
-                    if (value != "") { priceCon[0].Text = value; }
+                    value = ini.ReadValue("红色手风琴", "Price" + i, priceCon[0].Text);
+                    if (value != priceCon[0].Text) { priceCon[0].Text = value; }
                 }
             }
         }
@@ -325,8 +325,8 @@ data-widget-type=""Accordion"">
         }
 
         /// <summary>
-        /// This clears only the picture column. Because empty boxes are not saved, the previously
-        /// stored addresses come back on the next load.
+        /// This clears only the picture column. The emptied boxes are saved empty and stay empty
+        /// on the next load.
         /// </summary>
         private void labelClearPic_Click(object sender, EventArgs e)
         {
