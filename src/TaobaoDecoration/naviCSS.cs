@@ -544,12 +544,17 @@ namespace TaobaoDecoration
             }
             else if (textBoxNaviPic.Text.Contains("http:"))
             {
-                // This download has no try/catch. Network or image errors propagate from the
-                // MouseLeave handler, and the same holds for the handlers below without one.
-                Stream imgStream = new WebClient().OpenRead(textBoxNaviPic.Text);
-                btnNavi2.BackgroundImage = Image.FromStream(imgStream);
-                btnNavi2.BackgroundImageLayout = ImageLayout.Tile;
-                imgStream.Dispose();
+                try
+                {
+                    Stream imgStream = new WebClient().OpenRead(textBoxNaviPic.Text);
+                    btnNavi2.BackgroundImage = Image.FromStream(imgStream);
+                    btnNavi2.BackgroundImageLayout = ImageLayout.Tile;
+                    imgStream.Dispose();
+                }
+                catch
+                {
+                    MessageBox.Show("图片加载失败，是否图片地址错误？");
+                }
             }
             btnNavi2.ForeColor = panelNaviTitle.BackColor;
 
@@ -563,10 +568,17 @@ namespace TaobaoDecoration
             }
             else if (textBoxAllPicMou.Text.Contains("http:"))
             {
-                Stream imgStream = new WebClient().OpenRead(textBoxAllPicMou.Text);
-                btnAllCat.BackgroundImage = Image.FromStream(imgStream);
-                btnAllCat.BackgroundImageLayout = ImageLayout.Tile;
-                imgStream.Dispose();
+                try
+                {
+                    Stream imgStream = new WebClient().OpenRead(textBoxAllPicMou.Text);
+                    btnAllCat.BackgroundImage = Image.FromStream(imgStream);
+                    btnAllCat.BackgroundImageLayout = ImageLayout.Tile;
+                    imgStream.Dispose();
+                }
+                catch
+                {
+                    MessageBox.Show("图片加载失败，是否图片地址错误？");
+                }
             }
             btnAllCat.ForeColor = panelAllTitleMou.BackColor;
         }
@@ -579,10 +591,17 @@ namespace TaobaoDecoration
             }
             else if (textBoxAllPic.Text.Contains("http:"))
             {
-                Stream imgStream = new WebClient().OpenRead(textBoxAllPic.Text);
-                btnAllCat.BackgroundImage = Image.FromStream(imgStream);
-                btnAllCat.BackgroundImageLayout = ImageLayout.Tile;
-                imgStream.Dispose();
+                try
+                {
+                    Stream imgStream = new WebClient().OpenRead(textBoxAllPic.Text);
+                    btnAllCat.BackgroundImage = Image.FromStream(imgStream);
+                    btnAllCat.BackgroundImageLayout = ImageLayout.Tile;
+                    imgStream.Dispose();
+                }
+                catch
+                {
+                    MessageBox.Show("图片加载失败，是否图片地址错误？");
+                }
             }
             btnAllCat.ForeColor = panelAllTitle.BackColor;
         }
@@ -595,10 +614,17 @@ namespace TaobaoDecoration
             }
             else if (textBoxFirPicMou.Text.Contains("http:"))
             {
-                Stream imgStream = new WebClient().OpenRead(textBoxFirPicMou.Text);
-                btnFir1.BackgroundImage = Image.FromStream(imgStream);
-                btnFir1.BackgroundImageLayout = ImageLayout.Tile;
-                imgStream.Dispose();
+                try
+                {
+                    Stream imgStream = new WebClient().OpenRead(textBoxFirPicMou.Text);
+                    btnFir1.BackgroundImage = Image.FromStream(imgStream);
+                    btnFir1.BackgroundImageLayout = ImageLayout.Tile;
+                    imgStream.Dispose();
+                }
+                catch
+                {
+                    MessageBox.Show("图片加载失败，是否图片地址错误？");
+                }
             }
             btnFir1.ForeColor = panelFirTitleMou.BackColor;
         }
@@ -611,10 +637,17 @@ namespace TaobaoDecoration
             }
             else if (textBoxFirPic.Text.Contains("http:"))
             {
-                Stream imgStream = new WebClient().OpenRead(textBoxFirPic.Text);
-                btnFir1.BackgroundImage = Image.FromStream(imgStream);
-                btnFir1.BackgroundImageLayout = ImageLayout.Tile;
-                imgStream.Dispose();
+                try
+                {
+                    Stream imgStream = new WebClient().OpenRead(textBoxFirPic.Text);
+                    btnFir1.BackgroundImage = Image.FromStream(imgStream);
+                    btnFir1.BackgroundImageLayout = ImageLayout.Tile;
+                    imgStream.Dispose();
+                }
+                catch
+                {
+                    MessageBox.Show("图片加载失败，是否图片地址错误？");
+                }
             }
             btnFir1.ForeColor = panelFirTitle.BackColor;
         }
@@ -627,10 +660,17 @@ namespace TaobaoDecoration
             }
             else if (textBoxFirPicMou.Text.Contains("http:"))
             {
-                Stream imgStream = new WebClient().OpenRead(textBoxFirPicMou.Text);
-                btnFir2.BackgroundImage = Image.FromStream(imgStream);
-                btnFir2.BackgroundImageLayout = ImageLayout.Tile;
-                imgStream.Dispose();
+                try
+                {
+                    Stream imgStream = new WebClient().OpenRead(textBoxFirPicMou.Text);
+                    btnFir2.BackgroundImage = Image.FromStream(imgStream);
+                    btnFir2.BackgroundImageLayout = ImageLayout.Tile;
+                    imgStream.Dispose();
+                }
+                catch
+                {
+                    MessageBox.Show("图片加载失败，是否图片地址错误？");
+                }
             }
             btnFir2.ForeColor = panelFirTitleMou.BackColor;
         }
@@ -643,10 +683,17 @@ namespace TaobaoDecoration
             }
             else if (textBoxFirPic.Text.Contains("http:"))
             {
-                Stream imgStream = new WebClient().OpenRead(textBoxFirPic.Text);
-                btnFir2.BackgroundImage = Image.FromStream(imgStream);
-                btnFir2.BackgroundImageLayout = ImageLayout.Tile;
-                imgStream.Dispose();
+                try
+                {
+                    Stream imgStream = new WebClient().OpenRead(textBoxFirPic.Text);
+                    btnFir2.BackgroundImage = Image.FromStream(imgStream);
+                    btnFir2.BackgroundImageLayout = ImageLayout.Tile;
+                    imgStream.Dispose();
+                }
+                catch
+                {
+                    MessageBox.Show("图片加载失败，是否图片地址错误？");
+                }
             }
             btnFir2.ForeColor = panelFirTitle.BackColor;
         }
@@ -659,10 +706,17 @@ namespace TaobaoDecoration
             }
             else if (textBoxSndPicMou.Text.Contains("http:"))
             {
-                Stream imgStream = new WebClient().OpenRead(textBoxSndPicMou.Text);
-                btnSnd1.BackgroundImage = Image.FromStream(imgStream);
-                btnSnd1.BackgroundImageLayout = ImageLayout.Tile;
-                imgStream.Dispose();
+                try
+                {
+                    Stream imgStream = new WebClient().OpenRead(textBoxSndPicMou.Text);
+                    btnSnd1.BackgroundImage = Image.FromStream(imgStream);
+                    btnSnd1.BackgroundImageLayout = ImageLayout.Tile;
+                    imgStream.Dispose();
+                }
+                catch
+                {
+                    MessageBox.Show("图片加载失败，是否图片地址错误？");
+                }
             }
             btnSnd1.ForeColor = panelSndTitleMou.BackColor;
         }
@@ -675,10 +729,17 @@ namespace TaobaoDecoration
             }
             else if (textBoxSndPic.Text.Contains("http:"))
             {
-                Stream imgStream = new WebClient().OpenRead(textBoxSndPic.Text);
-                btnSnd1.BackgroundImage = Image.FromStream(imgStream);
-                btnSnd1.BackgroundImageLayout = ImageLayout.Tile;
-                imgStream.Dispose();
+                try
+                {
+                    Stream imgStream = new WebClient().OpenRead(textBoxSndPic.Text);
+                    btnSnd1.BackgroundImage = Image.FromStream(imgStream);
+                    btnSnd1.BackgroundImageLayout = ImageLayout.Tile;
+                    imgStream.Dispose();
+                }
+                catch
+                {
+                    MessageBox.Show("图片加载失败，是否图片地址错误？");
+                }
             }
             btnSnd1.ForeColor = panelSndTitle.BackColor;
         }
@@ -691,10 +752,17 @@ namespace TaobaoDecoration
             }
             else if (textBoxSndPicMou.Text.Contains("http:"))
             {
-                Stream imgStream = new WebClient().OpenRead(textBoxSndPicMou.Text);
-                btnSnd2.BackgroundImage = Image.FromStream(imgStream);
-                btnSnd2.BackgroundImageLayout = ImageLayout.Tile;
-                imgStream.Dispose();
+                try
+                {
+                    Stream imgStream = new WebClient().OpenRead(textBoxSndPicMou.Text);
+                    btnSnd2.BackgroundImage = Image.FromStream(imgStream);
+                    btnSnd2.BackgroundImageLayout = ImageLayout.Tile;
+                    imgStream.Dispose();
+                }
+                catch
+                {
+                    MessageBox.Show("图片加载失败，是否图片地址错误？");
+                }
             }
             btnSnd2.ForeColor = panelSndTitleMou.BackColor;
         }
@@ -707,10 +775,17 @@ namespace TaobaoDecoration
             }
             else if (textBoxSndPic.Text.Contains("http:"))
             {
-                Stream imgStream = new WebClient().OpenRead(textBoxSndPic.Text);
-                btnSnd2.BackgroundImage = Image.FromStream(imgStream);
-                btnSnd2.BackgroundImageLayout = ImageLayout.Tile;
-                imgStream.Dispose();
+                try
+                {
+                    Stream imgStream = new WebClient().OpenRead(textBoxSndPic.Text);
+                    btnSnd2.BackgroundImage = Image.FromStream(imgStream);
+                    btnSnd2.BackgroundImageLayout = ImageLayout.Tile;
+                    imgStream.Dispose();
+                }
+                catch
+                {
+                    MessageBox.Show("图片加载失败，是否图片地址错误？");
+                }
             }
             btnSnd2.ForeColor = panelSndTitle.BackColor;
 
@@ -724,10 +799,17 @@ namespace TaobaoDecoration
             }
             else if (textBoxSndPicMou.Text.Contains("http:"))
             {
-                Stream imgStream = new WebClient().OpenRead(textBoxSndPicMou.Text);
-                btnSnd3.BackgroundImage = Image.FromStream(imgStream);
-                btnSnd3.BackgroundImageLayout = ImageLayout.Tile;
-                imgStream.Dispose();
+                try
+                {
+                    Stream imgStream = new WebClient().OpenRead(textBoxSndPicMou.Text);
+                    btnSnd3.BackgroundImage = Image.FromStream(imgStream);
+                    btnSnd3.BackgroundImageLayout = ImageLayout.Tile;
+                    imgStream.Dispose();
+                }
+                catch
+                {
+                    MessageBox.Show("图片加载失败，是否图片地址错误？");
+                }
             }
             btnSnd3.ForeColor = panelSndTitleMou.BackColor;
         }
@@ -740,10 +822,17 @@ namespace TaobaoDecoration
             }
             else if (textBoxSndPic.Text.Contains("http:"))
             {
-                Stream imgStream = new WebClient().OpenRead(textBoxSndPic.Text);
-                btnSnd3.BackgroundImage = Image.FromStream(imgStream);
-                btnSnd3.BackgroundImageLayout = ImageLayout.Tile;
-                imgStream.Dispose();
+                try
+                {
+                    Stream imgStream = new WebClient().OpenRead(textBoxSndPic.Text);
+                    btnSnd3.BackgroundImage = Image.FromStream(imgStream);
+                    btnSnd3.BackgroundImageLayout = ImageLayout.Tile;
+                    imgStream.Dispose();
+                }
+                catch
+                {
+                    MessageBox.Show("图片加载失败，是否图片地址错误？");
+                }
             }
             btnSnd3.ForeColor = panelSndTitle.BackColor;
         }

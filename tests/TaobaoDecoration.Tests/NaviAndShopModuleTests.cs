@@ -116,6 +116,7 @@ public class NaviAndShopModuleTests
                 Assert.Equal(new Size(7, 5), Ui.Find<Button>(form, "btnNavi2").BackgroundImage.Size);
                 Assert.Equal(new[] { "图片加载失败，是否图片地址错误？" }, Ui.Messages(() => Ui.Set(form, "textBoxSndPic", server + "missing.png")));
                 Assert.Null(Ui.Find<Button>(form, "btnSnd1").BackgroundImage);
+                Assert.Equal(new[] { "图片加载失败，是否图片地址错误？" }, Ui.Messages(() => Ui.Click(form, "btnSnd1_MouseLeave")));
                 Assert.StartsWith(".skin-box-bd{background:url(" + server + "nav.png);}", Ui.Copy(form, "btnCSS_Click"));
 
                 Ui.Find<RadioButton>(form, "radioBtnColor").Checked = true;
