@@ -1018,16 +1018,16 @@ namespace TaobaoDecoration
         }
 
         //颜色选择
-        private System.Drawing.Color color()
+        private System.Drawing.Color color(System.Drawing.Color current)
         {
             ColorDialog dialog = new ColorDialog();
             if (dialog.ShowDialog() == DialogResult.OK)
             {
                 return dialog.Color;
             }
-            // Cancelling the colour dialog returns Black. Every caller applies it, so cancelling
-            // sets that swatch to black rather than leaving it unchanged.
-            return System.Drawing.Color.Black;
+            // Cancelling the colour dialog returns the swatch's current colour, so the caller
+            // leaves that swatch and its CSS colour as they were.
+            return current;
         }
 
 
@@ -1037,13 +1037,13 @@ namespace TaobaoDecoration
             // The field is set from the dialog result, then the panel assignment raises
             // BackColorChanged for panels that have a handler. That handler writes the same ToHtml
             // value back (for bC, after getHtmlColor), so both paths agree.
-            System.Drawing.Color picked = color();
+            System.Drawing.Color picked = color(panelNaviBd.BackColor);
             this.bC = System.Drawing.ColorTranslator.ToHtml(picked);
             panelNaviBd.BackColor = picked;
         }
         private void panelNaviTitle_MouseClick(object sender, MouseEventArgs e)
         {
-            System.Drawing.Color picked = color();
+            System.Drawing.Color picked = color(panelNaviTitle.BackColor);
             this.tC = System.Drawing.ColorTranslator.ToHtml(picked);
             panelNaviTitle.BackColor = picked;
         }
@@ -1051,97 +1051,97 @@ namespace TaobaoDecoration
         {
             // The border and hover panels have no BackColorChanged handler, so this field
             // assignment is the only place their value is stored.
-            System.Drawing.Color picked = color();
+            System.Drawing.Color picked = color(panelNaviBorder.BackColor);
             this.boC = System.Drawing.ColorTranslator.ToHtml(picked);
             panelNaviBorder.BackColor = picked;
         }
         private void panelAllBd_MouseClick(object sender, MouseEventArgs e)
         {
-            System.Drawing.Color picked = color();
+            System.Drawing.Color picked = color(panelAllBd.BackColor);
             this.allBC = System.Drawing.ColorTranslator.ToHtml(picked);
             panelAllBd.BackColor = picked;
         }
         private void panelAllTitle_MouseClick(object sender, MouseEventArgs e)
         {
-            System.Drawing.Color picked = color();
+            System.Drawing.Color picked = color(panelAllTitle.BackColor);
             this.allTC = System.Drawing.ColorTranslator.ToHtml(picked);
             panelAllTitle.BackColor = picked;
         }
         private void panelFirBd_MouseClick(object sender, MouseEventArgs e)
         {
-            System.Drawing.Color picked = color();
+            System.Drawing.Color picked = color(panelFirBd.BackColor);
             this.firBC = System.Drawing.ColorTranslator.ToHtml(picked);
             panelFirBd.BackColor = picked;
         }
         private void panelFirTitle_MouseClick(object sender, MouseEventArgs e)
         {
-            System.Drawing.Color picked = color();
+            System.Drawing.Color picked = color(panelFirTitle.BackColor);
             this.firTC = System.Drawing.ColorTranslator.ToHtml(picked);
             panelFirTitle.BackColor = picked;
         }
         private void panelFirBorder_MouseClick(object sender, MouseEventArgs e)
         {
-            System.Drawing.Color picked = color();
+            System.Drawing.Color picked = color(panelFirBorder.BackColor);
             this.firBoC = System.Drawing.ColorTranslator.ToHtml(picked);
             panelFirBorder.BackColor = picked;
         }
         private void panelSndBd_MouseClick(object sender, MouseEventArgs e)
         {
-            System.Drawing.Color picked = color();
+            System.Drawing.Color picked = color(panelSndBd.BackColor);
             this.sndBC = System.Drawing.ColorTranslator.ToHtml(picked);
             panelSndBd.BackColor = picked;
         }
         private void panelSndTitle_MouseClick(object sender, MouseEventArgs e)
         {
-            System.Drawing.Color picked = color();
+            System.Drawing.Color picked = color(panelSndTitle.BackColor);
             this.sndTC = System.Drawing.ColorTranslator.ToHtml(picked);
             panelSndTitle.BackColor = picked;
         }
         private void panelNaviBdMou_MouseClick(object sender, MouseEventArgs e)
         {
-            System.Drawing.Color picked = color();
+            System.Drawing.Color picked = color(panelNaviBdMou.BackColor);
             this.bCMou = System.Drawing.ColorTranslator.ToHtml(picked);
             panelNaviBdMou.BackColor = picked;
         }
         private void panelNaviTitleMou_MouseClick(object sender, MouseEventArgs e)
         {
-            System.Drawing.Color picked = color();
+            System.Drawing.Color picked = color(panelNaviTitleMou.BackColor);
             this.tCMou = System.Drawing.ColorTranslator.ToHtml(picked);
             panelNaviTitleMou.BackColor = picked;
         }
         private void panelAllBdMou_MouseClick(object sender, MouseEventArgs e)
         {
-            System.Drawing.Color picked = color();
+            System.Drawing.Color picked = color(panelAllBdMou.BackColor);
             this.allBCMou = System.Drawing.ColorTranslator.ToHtml(picked);
             panelAllBdMou.BackColor = picked;
         }
         private void panelAllTitleMou_MouseClick(object sender, MouseEventArgs e)
         {
-            System.Drawing.Color picked = color();
+            System.Drawing.Color picked = color(panelAllTitleMou.BackColor);
             this.allTCMou = System.Drawing.ColorTranslator.ToHtml(picked);
             panelAllTitleMou.BackColor = picked;
         }
         private void panelFirBdMou_MouseClick(object sender, MouseEventArgs e)
         {
-            System.Drawing.Color picked = color();
+            System.Drawing.Color picked = color(panelFirBdMou.BackColor);
             this.firBC_H = System.Drawing.ColorTranslator.ToHtml(picked);
             panelFirBdMou.BackColor = picked;
         }
         private void panelFirTitleMou_MouseClick(object sender, MouseEventArgs e)
         {
-            System.Drawing.Color picked = color();
+            System.Drawing.Color picked = color(panelFirTitleMou.BackColor);
             this.firTC_H = System.Drawing.ColorTranslator.ToHtml(picked);
             panelFirTitleMou.BackColor = picked;
         }
         private void panelSndBdMou_MouseClick(object sender, MouseEventArgs e)
         {
-            System.Drawing.Color picked = color();
+            System.Drawing.Color picked = color(panelSndBdMou.BackColor);
             this.sndBC_H = System.Drawing.ColorTranslator.ToHtml(picked);
             panelSndBdMou.BackColor = picked;
         }
         private void panelSndTitleMou_MouseClick(object sender, MouseEventArgs e)
         {
-            System.Drawing.Color picked = color();
+            System.Drawing.Color picked = color(panelSndTitleMou.BackColor);
             this.sndTC_H = System.Drawing.ColorTranslator.ToHtml(picked);
             panelSndTitleMou.BackColor = picked;
         }

@@ -148,6 +148,19 @@ public class NaviAndShopModuleTests
     }
 
     [Fact]
+    public void NaviCssCancellingTheColourDialogKeepsTheColour()
+    {
+        Fresh();
+        using (var form = new naviCSS(Ui.Status()))
+        {
+            Ui.PickColour(() => Ui.Click(form, "panelNaviBorder_MouseClick"), Color.FromArgb(0x12, 0x34, 0x56));
+            Ui.Modal(() => Ui.Click(form, "panelNaviBorder_MouseClick"), w => { w.CancelButton.PerformClick(); return true; });
+            Assert.Equal(Color.FromArgb(0x12, 0x34, 0x56).ToArgb(), Ui.Find<Panel>(form, "panelNaviBorder").BackColor.ToArgb());
+            Assert.Contains("border-right:1px solid #123456;", Ui.Copy(form, "btnCSS_Click"));
+        }
+    }
+
+    [Fact]
     public void NaviCssCopiesItsCssAndTheTmallOptionDropsTheSecondHoverRule()
     {
         Fresh();
