@@ -1141,8 +1141,8 @@ namespace TaobaoDecoration
             {
                 Control[] pic = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
                 Control[] link = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
-                // Rows with an empty picture URL produce no slide. The tab loop in getNaviStr has
-                // no such check, so tab and slide counts can differ.
+                // Rows with an empty picture URL produce no slide. The tab loop in getNaviStr skips
+                // them too, so tabs and slides stay in step.
                 if ((pic.Length > 0) && (link.Length > 0) && (pic[0].Text != ""))
                 {
                     slideItems = slideItems + "<P><A style=\"DISPLAY: block;\" href=\"" + link[0].Text + "\" target=" + cboxValueTarget[comboBoxNewWin.SelectedIndex] + " > \r\n" +
@@ -1162,8 +1162,9 @@ namespace TaobaoDecoration
             width = ((int.Parse(textBoxWidth.Text) / picNum) - 1).ToString();
             for (int i = 1; i <= picNum; i++)
             {
+                Control[] pic = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
                 Control[] mouse = this.panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
-                if (mouse.Length > 0)
+                if ((pic.Length > 0) && (mouse.Length > 0) && (pic[0].Text != ""))
                 {
 
                     naviItems = naviItems + "<li style=\"BORDER-TOP-WIDTH: 0px; BORDER-RIGHT: #fff 1px solid; BORDER-LEFT-WIDTH: 0px; BACKGROUND:" + this.backColor+"; FLOAT: left; BORDER-BOTTOM-WIDTH: 0px; OVERFLOW: hidden; WIDTH: " + width + "px; CURSOR: pointer; MARGIN-RIGHT: 0px; HEIGHT: 30px\"> \r\n" +

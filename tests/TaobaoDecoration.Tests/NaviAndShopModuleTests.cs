@@ -319,6 +319,8 @@ public class NaviAndShopModuleTests
             Assert.Contains("950px", page);
             Assert.Contains("data-ks-lazyload=\"http://img.example/imgextra/banner1.jpg\"", page);
             Assert.Equal(5, Regex.Matches(page, ">淘宝装修助手</A></li>").Count);
+            Ui.Set(form, "textBoxPic3", "");
+            Assert.Equal(4, Regex.Matches(Ui.Preview(form), ">淘宝装修助手</A></li>").Count);
         }
     }
 
