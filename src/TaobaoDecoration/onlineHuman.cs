@@ -258,9 +258,9 @@ namespace TaobaoDecoration
                 Control[] nameBoxes = tabPage1.Controls.Find("textBoxName" + i.ToString(), false);
                 Control[] bgBoxes = tabPage1.Controls.Find("textBoxBg" + i.ToString(), false);
 
-                // Only the chat ID box is checked; its matching name and background boxes are
-                // expected to exist alongside it.
-                if (wwBoxes.Length > 0)
+                // Only the chat ID box is checked for existence; its matching name and background
+                // boxes are expected to exist alongside it. A row without a name gives no block.
+                if ((wwBoxes.Length > 0) && (nameBoxes[0].Text != ""))
                 {
                     PageHelper helper = new PageHelper();
                     // The encoded ID goes into both chat links and the online-status image, so all
@@ -276,7 +276,7 @@ namespace TaobaoDecoration
                 Control[] wwBoxes = tabPage2.Controls.Find("textBoxAfterWW" + i.ToString(), false);
                 Control[] nameBoxes = tabPage2.Controls.Find("textBoxAfterName" + i.ToString(), false);
                 Control[] bgBoxes = tabPage2.Controls.Find("textBoxAfterBg" + i.ToString(), false);
-                if (wwBoxes.Length > 0)
+                if ((wwBoxes.Length > 0) && (nameBoxes[0].Text != ""))
                 {
                     PageHelper helper = new PageHelper();
                     string encodedId = helper.UrlEncodeNonAscii(wwBoxes[0].Text);
@@ -289,7 +289,7 @@ namespace TaobaoDecoration
                 Control[] wwBoxes = tabPage3.Controls.Find("textBoxSuggWW" + i.ToString(), false);
                 Control[] nameBoxes = tabPage3.Controls.Find("textBoxSuggName" + i.ToString(), false);
                 Control[] bgBoxes = tabPage3.Controls.Find("textBoxSuggBg" + i.ToString(), false);
-                if (wwBoxes.Length > 0)
+                if ((wwBoxes.Length > 0) && (nameBoxes[0].Text != ""))
                 {
                     PageHelper helper = new PageHelper();
                     string encodedId = helper.UrlEncodeNonAscii(wwBoxes[0].Text);
