@@ -218,13 +218,14 @@ public class NaviAndShopModuleTests
             Ui.Click(form, "buttonAdd_Click");
             Ui.Click(form, "buttonAdd_Click");
             Assert.Equal("6", Ui.Text(form, "textBoxPicNum"));
-            Ui.Set(form, "textBoxMouse6", "第六");
+            Ui.Set(form, "textBoxPic6", "http://img.example/6.jpg", "textBoxMouse6", "第六");
             Assert.Contains(">第六</A></li>", Ui.Preview(form));
             for (int i = 0; i < 4; i++) Ui.Click(form, "buttonSub_Click");
             Assert.Equal(new[] { "轮播数目不能小于2!" }, Ui.Messages(() => Ui.Click(form, "buttonSub_Click")));
             Assert.Equal(2, Regex.Matches(Ui.Preview(form), "<li style=").Count);
             Ui.Set(form, "textBoxPicNum", "4");
             Ui.Click(form, "textNavi_MouseLeave");
+            Ui.Set(form, "textBoxPic3", "http://img.example/3.jpg", "textBoxPic4", "http://img.example/4.jpg");
             Assert.Equal(4, Regex.Matches(Ui.Preview(form), "<li style=").Count);
             Ui.Set(form, "textBoxPicNum", "7");
             Assert.Equal(new[] { "数值超过范围！" }, Ui.Messages(() => Ui.Click(form, "textNavi_MouseLeave")));
@@ -708,6 +709,7 @@ public class NaviAndShopModuleTests
             Ui.Set(form, "textBoxTitle2", "新标题");
             Ui.Set(form, "textBoxPrice5", "99");
             Ui.Set(form, "textBoxPic1", "http://img.example/1.jpg");
+            Ui.Set(form, "textBoxTheme5", "");
             form.Close();
         }
         Assert.Contains("[红色手风琴]", File.ReadAllText(Path.Combine(dir, "weltavik.ini")));
@@ -716,6 +718,7 @@ public class NaviAndShopModuleTests
             Assert.Equal("新标题", Ui.Text(form, "textBoxTitle2"));
             Assert.Equal("99", Ui.Text(form, "textBoxPrice5"));
             Assert.Equal("http://img.example/1.jpg", Ui.Text(form, "textBoxPic1"));
+            Assert.Equal("", Ui.Text(form, "textBoxTheme5"));
         }
     }
 }
