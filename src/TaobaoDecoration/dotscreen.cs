@@ -938,10 +938,10 @@ namespace TaobaoDecoration
 
                       if (picBoxes.Length > 0)
                       {
-                          // An empty or missing value keeps the box's current text instead of
-                          // clearing it.
-                          value = iniFile.ReadValue("DotScreen", "pic" + i.ToString(),"");
-                          if (value != "")
+                          // A key in the file sets the box even when empty; a missing key keeps
+                          // the box's current text.
+                          value = iniFile.ReadValue("DotScreen", "pic" + i.ToString(),picBoxes[0].Text);
+                          if (value != picBoxes[0].Text)
                           {
                               picBoxes[0].Text = value;
                               
@@ -949,16 +949,16 @@ namespace TaobaoDecoration
                       }
                       if (linkBoxes.Length > 0)
                       {
-                          value = iniFile.ReadValue("DotScreen", "link" + i.ToString(), "");
-                          if (value != "")
+                          value = iniFile.ReadValue("DotScreen", "link" + i.ToString(), linkBoxes[0].Text);
+                          if (value != linkBoxes[0].Text)
                           {
                               linkBoxes[0].Text = value;
                           }
                       }
                       if (mouseBoxes.Length > 0)
                       {
-                          value = iniFile.ReadValue("DotScreen", "mouse" + i.ToString(), "");
-                          if (value != "")
+                          value = iniFile.ReadValue("DotScreen", "mouse" + i.ToString(), mouseBoxes[0].Text);
+                          if (value != mouseBoxes[0].Text)
                           {
                               mouseBoxes[0].Text = value;
                           }
