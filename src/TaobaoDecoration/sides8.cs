@@ -232,37 +232,37 @@ namespace TaobaoDecoration
 
                 if (rTextBoxPic.Length > 0)
                 {
-                    // An empty or missing key leaves the box unchanged, so a file cannot blank out
-                    // a field.
-                    if ((storedText = ini.ReadValue("左右相当", "pic" + i.ToString(), "")) != "")
+                    // A key in the file sets the box even when empty; a missing key leaves the box
+                    // unchanged.
+                    if ((storedText = ini.ReadValue("左右相当", "pic" + i.ToString(), rTextBoxPic[0].Text)) != rTextBoxPic[0].Text)
                     {
                         rTextBoxPic[0].Text = storedText;
                     }
                 }
                 if (rTextBoxLink.Length > 0)
                 {
-                    if ((storedText = ini.ReadValue("左右相当", "link" + i.ToString(), "")) != "")
+                    if ((storedText = ini.ReadValue("左右相当", "link" + i.ToString(), rTextBoxLink[0].Text)) != rTextBoxLink[0].Text)
                     {
                         rTextBoxLink[0].Text = storedText;
                     }
                 }
                 if (rTextBoxNaviPic.Length > 0)
                 {
-                    if ((storedText = ini.ReadValue("左右相当", "NaviPic" + i.ToString(), "")) != "")
+                    if ((storedText = ini.ReadValue("左右相当", "NaviPic" + i.ToString(), rTextBoxNaviPic[0].Text)) != rTextBoxNaviPic[0].Text)
                     {
                         rTextBoxNaviPic[0].Text = storedText;
                     }
                 }
                 if (rTextBoxSell.Length > 0)
                 {
-                    if ((storedText = ini.ReadValue("左右相当", "Sell" + i.ToString(), "")) != "")
+                    if ((storedText = ini.ReadValue("左右相当", "Sell" + i.ToString(), rTextBoxSell[0].Text)) != rTextBoxSell[0].Text)
                     {
                         rTextBoxSell[0].Text = storedText;
                     }
                 }
                 if (rTextBoxPrice.Length > 0)
                 {
-                    if ((storedText = ini.ReadValue("左右相当", "Price" + i.ToString(), "")) != "")
+                    if ((storedText = ini.ReadValue("左右相当", "Price" + i.ToString(), rTextBoxPrice[0].Text)) != rTextBoxPrice[0].Text)
                     {
                         rTextBoxPrice[0].Text = storedText;
                     }
@@ -278,35 +278,35 @@ namespace TaobaoDecoration
 
                 if (rTextBoxPic.Length > 0)
                 {
-                    if ((storedText = ini.ReadValue("左右相当", "pic" + i.ToString(), "")) != "")
+                    if ((storedText = ini.ReadValue("左右相当", "pic" + i.ToString(), rTextBoxPic[0].Text)) != rTextBoxPic[0].Text)
                     {
                         rTextBoxPic[0].Text = storedText;
                     }
                 }
                 if (rTextBoxLink.Length > 0)
                 {
-                    if ((storedText = ini.ReadValue("左右相当", "link" + i.ToString(), "")) != "")
+                    if ((storedText = ini.ReadValue("左右相当", "link" + i.ToString(), rTextBoxLink[0].Text)) != rTextBoxLink[0].Text)
                     {
                         rTextBoxLink[0].Text = storedText;
                     }
                 }
                 if (rTextBoxNaviPic.Length > 0)
                 {
-                    if ((storedText = ini.ReadValue("左右相当", "NaviPic" + i.ToString(), "")) != "")
+                    if ((storedText = ini.ReadValue("左右相当", "NaviPic" + i.ToString(), rTextBoxNaviPic[0].Text)) != rTextBoxNaviPic[0].Text)
                     {
                         rTextBoxNaviPic[0].Text = storedText;
                     }
                 }
                 if (rTextBoxSell.Length > 0)
                 {
-                    if ((storedText = ini.ReadValue("左右相当", "Sell" + i.ToString(), "")) != "")
+                    if ((storedText = ini.ReadValue("左右相当", "Sell" + i.ToString(), rTextBoxSell[0].Text)) != rTextBoxSell[0].Text)
                     {
                         rTextBoxSell[0].Text = storedText;
                     }
                 }
                 if (rTextBoxPrice.Length > 0)
                 {
-                    if ((storedText = ini.ReadValue("左右相当", "Price" + i.ToString(), "")) != "")
+                    if ((storedText = ini.ReadValue("左右相当", "Price" + i.ToString(), rTextBoxPrice[0].Text)) != rTextBoxPrice[0].Text)
                     {
                         rTextBoxPrice[0].Text = storedText;
                     }
