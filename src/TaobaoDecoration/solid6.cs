@@ -803,26 +803,26 @@ namespace TaobaoDecoration
                     string value = "";
                     if (picBoxes.Length > 0)
                     {
-                        value = ini.ReadValue("六图立体", "pic" + Convert.ToString(i), "");
-                        // An empty or missing value keeps whatever the box already shows, so a
-                        // partial file overlays the current entries instead of clearing them.
-                        if (value != "")
+                        value = ini.ReadValue("六图立体", "pic" + Convert.ToString(i), picBoxes[0].Text);
+                        // A key in the file sets the box even when empty; a missing key keeps whatever
+                        // the box already shows, so a partial file overlays the current entries.
+                        if (value != picBoxes[0].Text)
                         {
                             picBoxes[0].Text = value;
                         }
                     }
                     if (linkBoxes.Length > 0)
                     {
-                        value = ini.ReadValue("六图立体", "link" + Convert.ToString(i), "");
-                        if (value != "")
+                        value = ini.ReadValue("六图立体", "link" + Convert.ToString(i), linkBoxes[0].Text);
+                        if (value != linkBoxes[0].Text)
                         {
                             linkBoxes[0].Text = value;
                         }
                     }
                     if (naviPicBoxes.Length > 0)
                     {
-                        value = ini.ReadValue("六图立体", "NaviPic" + Convert.ToString(i), "");
-                        if (value != "")
+                        value = ini.ReadValue("六图立体", "NaviPic" + Convert.ToString(i), naviPicBoxes[0].Text);
+                        if (value != naviPicBoxes[0].Text)
                         {
                             naviPicBoxes[0].Text = value;
                         }
@@ -842,8 +842,8 @@ namespace TaobaoDecoration
                 Control[] picBoxes = this.panelPic.Controls.Find("textBoxPic" + Convert.ToString(i), false);
                 Control[] linkBoxes = this.panelPic.Controls.Find("textBoxLink" + Convert.ToString(i), false);
                 Control[] naviPicBoxes = this.panelPic.Controls.Find("textBoxNaviPic" + Convert.ToString(i), false);
-                // Empty boxes are written as empty values, which LoadConfig treats like missing
-                // keys.
+                // Empty boxes are written as empty values, which LoadConfig restores as empty
+                // boxes.
                 if (picBoxes.Length > 0)
                 {
                     ini.WriteValue("六图立体", "pic" + Convert.ToString(i), picBoxes[0].Text);
