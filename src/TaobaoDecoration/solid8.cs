@@ -839,17 +839,17 @@ namespace TaobaoDecoration
                     Control[] picBoxes = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
                     Control[] linkBoxes = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
                     Control[] naviPicBoxes = this.panelPic.Controls.Find("textBoxNaviPic" + i.ToString(), false);
-                    // An empty or missing value leaves the current box text in place, so a partial
-                    // file only overwrites the keys it has.
-                    if (picBoxes.Length > 0 && (value = ini.ReadValue("八图立体", "pic" + i.ToString(), "")) != "")
+                    // A key in the file sets the box even when empty; a missing key leaves the
+                    // current box text in place, so a partial file only overwrites the keys it has.
+                    if (picBoxes.Length > 0 && (value = ini.ReadValue("八图立体", "pic" + i.ToString(), picBoxes[0].Text)) != picBoxes[0].Text)
                     {
                         picBoxes[0].Text = value;
                     }
-                    if (linkBoxes.Length > 0 && (value = ini.ReadValue("八图立体", "link" + i.ToString(), "")) != "")
+                    if (linkBoxes.Length > 0 && (value = ini.ReadValue("八图立体", "link" + i.ToString(), linkBoxes[0].Text)) != linkBoxes[0].Text)
                     {
                         linkBoxes[0].Text = value;
                     }
-                    if (naviPicBoxes.Length > 0 && (value = ini.ReadValue("八图立体", "NaviPic" + i.ToString(), "")) != "")
+                    if (naviPicBoxes.Length > 0 && (value = ini.ReadValue("八图立体", "NaviPic" + i.ToString(), naviPicBoxes[0].Text)) != naviPicBoxes[0].Text)
                     {
                         naviPicBoxes[0].Text = value;
                     }
@@ -867,8 +867,8 @@ namespace TaobaoDecoration
                 Control[] picBoxes = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
                 Control[] linkBoxes = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
                 Control[] naviPicBoxes = this.panelPic.Controls.Find("textBoxNaviPic" + i.ToString(), false);
-                // Empty boxes are written as empty values, which LoadConfig treats like missing
-                // keys.
+                // Empty boxes are written as empty values, which LoadConfig restores as empty
+                // boxes.
                 if (picBoxes.Length > 0)
                 {
                     ini.WriteValue("八图立体", "pic" + i.ToString(), picBoxes[0].Text);
