@@ -1959,9 +1959,9 @@ namespace TaobaoDecoration
 
                     if (bigPic.Length > 0)
                     {
-                        // An empty or missing value leaves the text box as it is, so a partial
-                        // file only overwrites the fields it contains.
-                        if ((value = iniFile.ReadValue("earth9", "pic" + i.ToString(), "")) != "")
+                        // A key in the file sets the text box even when empty; a missing key
+                        // leaves it as it is, so a partial file only overwrites the fields it contains.
+                        if ((value = iniFile.ReadValue("earth9", "pic" + i.ToString(), bigPic[0].Text)) != bigPic[0].Text)
                         {
                             bigPic[0].Text = value;
 
@@ -1969,7 +1969,7 @@ namespace TaobaoDecoration
                     }
                     if (bigLink.Length > 0)
                     {
-                        if ((value = iniFile.ReadValue("earth9", "link" + i.ToString(), "")) != "")
+                        if ((value = iniFile.ReadValue("earth9", "link" + i.ToString(), bigLink[0].Text)) != bigLink[0].Text)
                         {
                             bigLink[0].Text = value;
 
@@ -1977,7 +1977,7 @@ namespace TaobaoDecoration
                     }
                     if (bigTitle.Length > 0)
                     {
-                        if ((value = iniFile.ReadValue("earth9", "Title" + i.ToString(), "")) != "")
+                        if ((value = iniFile.ReadValue("earth9", "Title" + i.ToString(), bigTitle[0].Text)) != bigTitle[0].Text)
                         {
                             bigTitle[0].Text = value;
 
@@ -1985,7 +1985,7 @@ namespace TaobaoDecoration
                     }
                     if (litPic.Length > 0)
                     {
-                        if ((value = iniFile.ReadValue("earth9", "little" + i.ToString(), "")) != "")
+                        if ((value = iniFile.ReadValue("earth9", "little" + i.ToString(), litPic[0].Text)) != litPic[0].Text)
                         {
                             litPic[0].Text = value;
 
@@ -1993,7 +1993,7 @@ namespace TaobaoDecoration
                     }
                     if (bigPrice.Length > 0)
                     {
-                        if ((value = iniFile.ReadValue("earth9", "Price" + i.ToString(), "")) != "")
+                        if ((value = iniFile.ReadValue("earth9", "Price" + i.ToString(), bigPrice[0].Text)) != bigPrice[0].Text)
                         {
                             bigPrice[0].Text = value;
 
@@ -2001,7 +2001,7 @@ namespace TaobaoDecoration
                     }
                     if (bigNO.Length > 0)
                     {
-                        if ((value = iniFile.ReadValue("earth9", "NO" + i.ToString(), "")) != "")
+                        if ((value = iniFile.ReadValue("earth9", "NO" + i.ToString(), bigNO[0].Text)) != bigNO[0].Text)
                         {
                             bigNO[0].Text = value;
 
@@ -2009,7 +2009,7 @@ namespace TaobaoDecoration
                     }
                     if (bigID.Length > 0)
                     {
-                        if ((value = iniFile.ReadValue("earth9", "ID" + i.ToString(), "")) != "")
+                        if ((value = iniFile.ReadValue("earth9", "ID" + i.ToString(), bigID[0].Text)) != bigID[0].Text)
                         {
                             bigID[0].Text = value;
 
@@ -2089,7 +2089,7 @@ namespace TaobaoDecoration
                 Control[] bigNO = panelPic.Controls.Find("textBoxNO" + i.ToString(), false);
                 Control[] bigID = panelPic.Controls.Find("textBoxID" + i.ToString(), false);
 
-                // Empty fields are written as blanks, which loadConfig treats as missing.
+                // Empty fields are written as blanks, which loadConfig restores as empty.
                 if (bigPic.Length > 0)
                 {
                     iniFile.WriteValue("earth9", "pic" + i.ToString(), bigPic[0].Text);
