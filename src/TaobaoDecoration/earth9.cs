@@ -2020,7 +2020,7 @@ namespace TaobaoDecoration
             }
 
             int size = 0;
-            // A value of 0 is treated as "not set", so a stored size of 0 can never be restored.
+            // A width or height of 0 is treated as "not set"; a stored spacing of 0 is restored.
             if ((size = iniFile.ReadInt("earth9", "SmallWidth", 0)) != 0)
             {
                 this.textBoxLitWidth.Text = size.ToString();
@@ -2030,7 +2030,7 @@ namespace TaobaoDecoration
                 this.textBoxLitHeight.Text = size.ToString();
             }
 
-            if ((size = iniFile.ReadInt("earth9", "SmallOff", 0)) != 0)
+            if ((size = iniFile.ReadInt("earth9", "SmallOff", -1)) >= 0)
             {
                 this.textBoxLitPicOff.Text = size.ToString();
             }
