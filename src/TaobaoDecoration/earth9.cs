@@ -1879,6 +1879,10 @@ namespace TaobaoDecoration
                 if (dialog.ShowDialog() == DialogResult.OK)
                 {
                     loadConfig(dialog.FileName);
+                    panelBackColor.BackColor = ColorTranslator.FromHtml(backgroundC);
+                    panelBorderColor.BackColor = ColorTranslator.FromHtml(borderC);
+                    panelFontColor.BackColor = ColorTranslator.FromHtml(fontC);
+                    panelPriceColor.BackColor = ColorTranslator.FromHtml(priceFont);
                     MessageBox.Show("导入完成！");
                 }
             }
@@ -2035,8 +2039,8 @@ namespace TaobaoDecoration
                 this.textBoxLitPicOff.Text = size.ToString();
             }
 
-            // Loaded colours are kept as strings only. The constructor paints the swatch panels
-            // after this runs, so an import made later does not repaint them.
+            // Loaded colours are kept as strings only. The constructor and the import paint the
+            // swatch panels after this runs.
             string color = "";
             if ((color = iniFile.ReadValue("earth9", "backColor", "")) != "")
             {
