@@ -70,6 +70,7 @@ namespace TaobaoDecoration
                  };
 		private string slidesHtml="";
 		private string dotsHtml="";
+		private int slideCount=0;
 		private string width_screen="";
 		private string height_screen="";
 		private string face_text="";
@@ -1097,6 +1098,7 @@ namespace TaobaoDecoration
             // The string is rebuilt from scratch on every call, so rows removed since the last
             // call do not linger.
             slidesHtml = "";
+            slideCount = 0;
             for (int i = 1; i <= PicNum; i++)
             {
                 Control[] picBoxes,linkBoxes,mouseBoxes;
@@ -1120,6 +1122,7 @@ namespace TaobaoDecoration
                     + target[comboBoxNewWin.SelectedIndex] + "\">   <img src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" border=\"0\" data-ks-lazyload=\" " + picBoxes[0].Text
                     + "\"  width=\"" + textBoxWidth.Text + "px\" height=\"" + textBoxHeight.Text
                     + "px\" ></a></span></span></span></li>  ";
+                    slideCount++;
 
                 }
             }
@@ -1128,7 +1131,7 @@ namespace TaobaoDecoration
         private void BuildDots()
         {
             dotsHtml = "";
-            for (int i = 1; i <= PicNum; i++)
+            for (int i = 1; i <= slideCount; i++)
             {
                 // The first dot carries class "hidden", which the config names as
                 // activeTriggerCls, and it has no left margin.
@@ -1154,8 +1157,8 @@ namespace TaobaoDecoration
         private String BuildCode()
         {
             // Both helpers must run first because their fields are spliced into the result. Width
-            // 880 gives width_screen (950-880)/2 = 35. The dot bar width is 26*PicNum-8, so 3
-            // pictures give 70px. The class names carry a timestamp to the second, so two codes
+            // 880 gives width_screen (950-880)/2 = 35. The dot bar width is 26*slides-8, so 3
+            // emitted slides give 70px. The class names carry a timestamp to the second, so two codes
             // generated within one second share the same names. A non-numeric width leaves
             // width_screen empty.
             BuildSlides();
@@ -1197,7 +1200,7 @@ namespace TaobaoDecoration
 + "px;padding:0px;margin:0px;\">\r\n"
 + slidesHtml + "</ul>\r\n</div>\r\n  <ul class=\"" + this.navClass + " " + navExtraClass + "\" "
 + "style=\"border-right:0px;padding-right:0px;border-top:0px;padding-left:0px;z-index:99;background:url(http://img.example/dot-sprite.png) no-repeat 0px 0px;left:" + textBoxLeft.Text +
-"px;padding-bottom:0px;border-left:0px;width:" + (26 * this.PicNum - 8) + "px;text-indent:0px;line-height:11px;padding-top:0px;border-bottom:0px;top:" + textBoxTop.Text + "px;height:11px;\">  "
+"px;padding-bottom:0px;border-left:0px;width:" + (26 * this.slideCount - 8) + "px;text-indent:0px;line-height:11px;padding-top:0px;border-bottom:0px;top:" + textBoxTop.Text + "px;height:11px;\">  "
 + dotsHtml + "</ul>  \r\n</div>\r\n";
            
         }

@@ -143,6 +143,19 @@ public class SlideModuleTests
             });
     }
 
+    [Fact]
+    public void DotscreenHasOneDotPerSlide()
+    {
+        using (var f = Open("dotscreen"))
+        {
+            Fill(f, "textBoxPic", 3, "http://img.test/dot");
+            Box(f, "textBoxPic2").Text = "";
+            string page = Ui.Preview(f);
+            Assert.Equal(2, Regex.Matches(page, "display:inline;float:left;").Count);
+            Assert.Contains("width:44px;text-indent", page);
+        }
+    }
+
     // earth9
 
     [Fact]
