@@ -255,11 +255,12 @@ public class SlideModuleTests
     public void Earth9KeepsItsFields()
     {
         KeepsFields("earth9", "weltavik.ini", "earth9",
-            f => { Box(f, "textBoxTitle2").Text = "标题二"; Box(f, "textBoxLitWidth").Text = "77"; },
-            f => { Box(f, "textBoxTitle2").Text = "x"; Box(f, "textBoxLitWidth").Text = "80"; },
+            f => { Box(f, "textBoxTitle2").Text = "标题二"; Box(f, "textBoxLitWidth").Text = "77"; Ui.PickColour(() => Ui.Click(f, "panelBackColor_MouseClick"), Color.FromArgb(0x10, 0x20, 0x30)); },
+            f => { Box(f, "textBoxTitle2").Text = "x"; Box(f, "textBoxLitWidth").Text = "80"; Ui.PickColour(() => Ui.Click(f, "panelBackColor_MouseClick"), Color.White); },
             f =>
             {
                 Assert.Equal("标题二", Box(f, "textBoxTitle2").Text);
+                Assert.Equal(Color.FromArgb(0x10, 0x20, 0x30).ToArgb(), Ui.Find<Panel>(f, "panelBackColor").BackColor.ToArgb());
                 Assert.Equal("77", Box(f, "textBoxLitWidth").Text);
             });
     }
