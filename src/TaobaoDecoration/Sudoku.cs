@@ -237,9 +237,9 @@ namespace TaobaoDecoration
                 // guarded by a length check.
                 if (picBoxes.Length > 0)
                 {
-                    storedText = ini.ReadValue("九宫格", "pic" + i.ToString(), "");
+                    storedText = ini.ReadValue("九宫格", "pic" + i.ToString(), picBoxes[0].Text);
 
-                    if (storedText != "")
+                    if (storedText != picBoxes[0].Text)
                     {
                         picBoxes[0].Text = storedText;
                     }
@@ -247,9 +247,9 @@ namespace TaobaoDecoration
 
                 if (linkBoxes.Length > 0)
                 {
-                    storedText = ini.ReadValue("九宫格", "link" + i.ToString(), "");
+                    storedText = ini.ReadValue("九宫格", "link" + i.ToString(), linkBoxes[0].Text);
 
-                    if (storedText != "")
+                    if (storedText != linkBoxes[0].Text)
                     {
                         linkBoxes[0].Text = storedText;
                     }
@@ -257,9 +257,9 @@ namespace TaobaoDecoration
 
                 if (sellBoxes.Length > 0)
                 {
-                    storedText = ini.ReadValue("九宫格", "sell" + i.ToString(), "");
+                    storedText = ini.ReadValue("九宫格", "sell" + i.ToString(), sellBoxes[0].Text);
 
-                    if (storedText != "")
+                    if (storedText != sellBoxes[0].Text)
                     {
                         sellBoxes[0].Text = storedText;
                     }
@@ -267,9 +267,9 @@ namespace TaobaoDecoration
 
                 if (priceBoxes.Length > 0)
                 {
-                    storedText = ini.ReadValue("九宫格", "price" + i.ToString(), "");
+                    storedText = ini.ReadValue("九宫格", "price" + i.ToString(), priceBoxes[0].Text);
 
-                    if (storedText != "")
+                    if (storedText != priceBoxes[0].Text)
                     {
                         priceBoxes[0].Text = storedText;
                     }
@@ -278,9 +278,9 @@ namespace TaobaoDecoration
 
                 if (navBoxes.Length > 0)
                 {
-                    storedText = ini.ReadValue("九宫格", "nav" + i.ToString(), "");
+                    storedText = ini.ReadValue("九宫格", "nav" + i.ToString(), navBoxes[0].Text);
 
-                    if (storedText != "")
+                    if (storedText != navBoxes[0].Text)
                     {
                         navBoxes[0].Text = storedText;
                     }
@@ -296,24 +296,23 @@ namespace TaobaoDecoration
             }
 
             int storedNumber = 0;
-            // A stored 0 is treated as "not set", so index 0 can never be applied from a file; it
-            // only stays because SetDefaults or the designer already chose it.
-            if ((storedNumber = ini.ReadInt("九宫格", "背景颜色", 0)) != 0)
+            // A missing key reads as -1 and leaves the choice as it is; a stored 0 selects index 0.
+            if ((storedNumber = ini.ReadInt("九宫格", "背景颜色", -1)) >= 0)
             {
                 this.comboBoxBackColor.SelectedIndex = storedNumber;
             }
 
-            if ((storedNumber = ini.ReadInt("九宫格", "边框颜色", 0)) != 0)
+            if ((storedNumber = ini.ReadInt("九宫格", "边框颜色", -1)) >= 0)
             {
                 this.comboBoxBorderColor.SelectedIndex = storedNumber;
             }
 
-            if ((storedNumber = ini.ReadInt("九宫格", "sellFont", 0)) != 0)
+            if ((storedNumber = ini.ReadInt("九宫格", "sellFont", -1)) >= 0)
             {
                 this.comboBoxSellFont.SelectedIndex = storedNumber;
             }
 
-            // A font size of 0 is likewise skipped, which also covers an unparsable size saved as
+            // A font size of 0 is skipped, which also covers an unparsable size saved as
             // 0 by SaveConfig.
             if ((storedNumber = ini.ReadInt("九宫格", "fontSize", 0)) != 0)
             {
