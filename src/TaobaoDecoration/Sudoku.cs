@@ -725,26 +725,26 @@ namespace TaobaoDecoration
                     }
                     int nextOffset = remaining.Substring(start + 5).IndexOf("http:");
                     // No further "http:" means this is the last address; it takes the whole rest
-                    // of the text, including any trailing spaces or line breaks.
+                    // of the text, without trailing spaces or line breaks.
                     if ((nextOffset < 0) && (remaining.Length > 5))       // 只剩最后一个地址
                     {
                         lastBoxes = panel.Controls.Find(prefix + i.ToString(), false);
                         if (lastBoxes.Length > 0)
                         {
-                            lastBoxes[0].Text = remaining;
+                            lastBoxes[0].Text = remaining.Trim();
                         }
                         MessageBox.Show("亲，解析到" + i.ToString() + "条数据！");
                         return;
                     }
-                    // A piece keeps whatever separator came before the next address, such as
-                    // spaces or a line break.
+                    // A piece goes up to the next address; the separator before it, such as spaces
+                    // or a line break, is trimmed off.
                     string piece = remaining.Substring(0, nextOffset + 5);
                     if (piece.Length > 5)
                     {
                         Control[] targetBoxes = panel.Controls.Find(prefix + i.ToString(), false);
                         if (targetBoxes.Length > 0)
                         {
-                            targetBoxes[0].Text = piece;
+                            targetBoxes[0].Text = piece.Trim();
                         }
                         remaining = remaining.Substring(nextOffset + 5);
                     }
