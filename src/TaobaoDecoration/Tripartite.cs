@@ -1437,7 +1437,7 @@ namespace TaobaoDecoration
 			
 			Control[] arrControlPic,arrControlLink,arrControlLittle;
 			// Each row reads the keys pic, link and little plus the row number from one section. A
-			// missing or empty value leaves the box's current text.
+			// missing key leaves the box's current text; an empty value empties it.
 			for (i = 1; i <= limitPageCount; i++) 
 			{	
 				arrControlPic = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
@@ -1445,30 +1445,30 @@ namespace TaobaoDecoration
 				arrControlLittle = panelPic.Controls.Find("textBoxLittle" + i.ToString(), false);
 				if (arrControlPic.Length > 0) 
 				{
-					storedText = ini.ReadValue("三足鼎立", "pic"+i.ToString(),"");
-					if (storedText != "") {
+					storedText = ini.ReadValue("三足鼎立", "pic"+i.ToString(),arrControlPic[0].Text);
+					if (storedText != arrControlPic[0].Text) {
 						arrControlPic[0].Text = storedText;
 					}
 				}
 				if (arrControlLink.Length > 0) 
 				{
-					storedText = ini.ReadValue("三足鼎立", "link"+i.ToString(),"");
-					if (storedText != "") {
+					storedText = ini.ReadValue("三足鼎立", "link"+i.ToString(),arrControlLink[0].Text);
+					if (storedText != arrControlLink[0].Text) {
 						arrControlLink[0].Text = storedText;
 					}
 				}
 				if (arrControlLittle.Length > 0) 
 				{
-					storedText = ini.ReadValue("三足鼎立", "little"+i.ToString(),"");
-					if (storedText != "") {
+					storedText = ini.ReadValue("三足鼎立", "little"+i.ToString(),arrControlLittle[0].Text);
+					if (storedText != arrControlLittle[0].Text) {
 						arrControlLittle[0].Text = storedText;
 					}
 				}
 				
 			}
 			int storedNumber = 0;
-			// A missing key or a stored 0 reads as 0, and both leave the current value. Because of
-			// this, 0 can never be loaded into these boxes.
+			// A missing key or a stored 0 reads as 0, and both leave the current width or height.
+			// The gap reads a missing key as -1, so a stored gap of 0 is loaded.
 			if((storedNumber = ini.ReadInt("三足鼎立", "SmallWidth",0)) != 0 )
 			{
 				textBoxLitWidth.Text = storedNumber.ToString();				
@@ -1477,7 +1477,7 @@ namespace TaobaoDecoration
 			{
 				textBoxLitHeight.Text = storedNumber.ToString();				
 			}
-			if((storedNumber = ini.ReadInt("三足鼎立", "SmallOff",0)) != 0 )
+			if((storedNumber = ini.ReadInt("三足鼎立", "SmallOff",-1)) >= 0 )
 			{
 				textBoxLitPicOff.Text = storedNumber.ToString();				
 			}
@@ -1524,8 +1524,8 @@ namespace TaobaoDecoration
 				arrControlLittle = panelPic.Controls.Find("textBoxLittle" + i.ToString(), false);
 				if (arrControlPic.Length > 0) 
 				{
-					// Empty boxes are written as empty values. Reading the file later leaves an
-					// empty key's box as it is.
+					// Empty boxes are written as empty values, and reading the file later empties
+					// those boxes.
 					ini.WriteValue("三足鼎立", "pic" + i.ToString(),arrControlPic[0].Text);
 						
 				}
