@@ -1391,6 +1391,7 @@ namespace TaobaoDecoration
 				if( ofDlg.ShowDialog()==DialogResult.OK)
 				{
 					ReadFromFile(ofDlg.FileName);
+					panelBackColor.BackColor = System.Drawing.ColorTranslator.FromHtml(backColor);
 					MessageBox.Show("导入完成！");
 				}
 			}
@@ -1486,8 +1487,8 @@ namespace TaobaoDecoration
 				textBoxHeight.Text = storedNumber.ToString();				
 			}
 			string storedBackColor = "";
-			// backColor is only kept in the field here. The constructor paints the panel
-			// afterwards.
+			// backColor is only kept in the field here. The constructor and the import paint the
+			// panel afterwards.
 			if((storedBackColor = ini.ReadValue("三足鼎立", "backColor","")) != "" )
 			{
 				backColor = storedBackColor;
