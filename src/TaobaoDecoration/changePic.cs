@@ -1202,34 +1202,33 @@ namespace TaobaoDecoration
                     Control[] ctrPrice = panelPic.Controls.Find("textBoxPrice" + i.ToString(), false);
                     if (ctrPic.Length > 0)
                     {
-                        storedText = settings.ReadValue("换图特效", "pic" + i.ToString(), "");
-                        // An empty or missing value keeps the current text, so a field cannot be
-                        // cleared by loading a file.
-                        if (storedText != "")
+                        storedText = settings.ReadValue("换图特效", "pic" + i.ToString(), ctrPic[0].Text);
+                        // A missing key keeps the current text; an empty value clears the field.
+                        if (storedText != ctrPic[0].Text)
                             ctrPic[0].Text = storedText;
                     }
                     if (ctrLink.Length > 0)
                     {
-                        storedText = settings.ReadValue("换图特效", "link" + i.ToString(), "");
-                        if (storedText != "")
+                        storedText = settings.ReadValue("换图特效", "link" + i.ToString(), ctrLink[0].Text);
+                        if (storedText != ctrLink[0].Text)
                             ctrLink[0].Text = storedText;
                     }
                     if (ctrChange.Length > 0)
                     {
-                        storedText = settings.ReadValue("换图特效", "Change" + i.ToString(), "");
-                        if (storedText != "")
+                        storedText = settings.ReadValue("换图特效", "Change" + i.ToString(), ctrChange[0].Text);
+                        if (storedText != ctrChange[0].Text)
                             ctrChange[0].Text = storedText;
                     }
                     if (ctrSell.Length > 0)
                     {
-                        storedText = settings.ReadValue("换图特效", "Sell" + i.ToString(), "");
-                        if (storedText != "")
+                        storedText = settings.ReadValue("换图特效", "Sell" + i.ToString(), ctrSell[0].Text);
+                        if (storedText != ctrSell[0].Text)
                             ctrSell[0].Text = storedText;
                     }
                     if (ctrPrice.Length > 0)
                     {
-                        storedText = settings.ReadValue("换图特效", "Price" + i.ToString(), "");
-                        if (storedText != "")
+                        storedText = settings.ReadValue("换图特效", "Price" + i.ToString(), ctrPrice[0].Text);
+                        if (storedText != ctrPrice[0].Text)
                             ctrPrice[0].Text = storedText;
                     }
                 }
@@ -1297,7 +1296,7 @@ namespace TaobaoDecoration
                 Control[] ctrSell = panelPic.Controls.Find("textBoxSell" + i.ToString(), false);
                 Control[] ctrPrice = panelPic.Controls.Find("textBoxPrice" + i.ToString(), false);
                 // Empty fields are written as blanks, so an old value does not come back. A later
-                // read leaves those boxes unchanged.
+                // read empties those boxes.
                 if (ctrPic.Length > 0)
                     ini.WriteValue("换图特效", "pic" + i.ToString(), ctrPic[0].Text);
                 if (ctrLink.Length > 0)
