@@ -1656,7 +1656,12 @@ namespace TaobaoDecoration
                 textBoxPicNum.Text = picCount.ToString();
             }
             // The picture width follows the new count, as the form's note says.
-            AutoCalculateImgWidth(picCount);
+            // A width or gap that is not a number leaves the picture width as it is.
+            try
+            {
+                AutoCalculateImgWidth(picCount);
+            }
+            catch (FormatException) { }
         }
         private void AutoCalculateImgWidth(int picNumber)
         {
