@@ -1684,8 +1684,7 @@ namespace TaobaoDecoration
 
         private void buttonSub_Click(object sender, EventArgs e)
         {
-            // A count of 2 still passes this check, so the row count can drop to 1.
-            if (picCount <= 1)
+            if (picCount <= min_picNum)
             {
                 MessageBox.Show("亲,数目不能小于2!");
                 return;
@@ -1719,14 +1718,14 @@ namespace TaobaoDecoration
 
         /// <summary>
         /// This handler also runs on Load. int.Parse accepts the leading space in the designer text
-        /// " 4". Counts 1..10 are applied. Anything else restores the current count.
+        /// " 4". Counts 2..10 are applied. Anything else restores the current count.
         /// </summary>
         private void changePic_MouseLeave(object sender, EventArgs e)
         {
             int typedCount = 4;
             try {
                     typedCount = int.Parse(textBoxPicNum.Text);
-                    if (typedCount >= 1 && typedCount <= 10)
+                    if (typedCount >= min_picNum && typedCount <= 10)
                     {
                         if (typedCount - picCount >= 1)
                         {
