@@ -1396,9 +1396,9 @@ namespace TaobaoDecoration
                                 itemId = itemId + linkUrl[k].ToString();
                             }
                         }
-                        // Only an 11-digit id replaces the default key. Any other length leaves
-                        // the share and like widgets keyed to the default value.
-                        if (itemId.Length == 11) {
+                        // Any id found replaces the default key. Without one, the share and like
+                        // widgets keep the default value.
+                        if (itemId.Length > 0) {
                             itemKey = itemId;
                         }
                     }

@@ -276,6 +276,24 @@ public class GridAndChangePicModuleTests
     }
 
     [Fact]
+    public void ChangePicKeepsTwoRowsAtLeastAndKeysShareAndLikeToAnyItemId()
+    {
+        Ui.WorkDir();
+        using (var f = new changePic(Ui.Status()))
+        {
+            var count = Ui.Find<TextBox>(f, "textBoxPicNum");
+            Ui.Set(f, "textBoxWidth", "950", "textBoxPic1", "http://c/1.jpg", "textBoxLink1", "http://c/item.htm?id=520813250866");
+            count.Text = "2";
+            Ui.Click(f, "changePic_MouseLeave");
+            Assert.Equal(new[] { "亲,数目不能小于2!" }, Ui.Messages(() => Ui.Click(f, "buttonSub_Click")));
+            count.Text = "1";
+            Assert.Equal(new[] { "亲，数值超过范围！" }, Ui.Messages(() => Ui.Click(f, "changePic_MouseLeave")));
+            Assert.Equal("2", count.Text);
+            Assert.Contains("'key':'520813250866'", Ui.Preview(f));
+        }
+    }
+
+    [Fact]
     public void ChangePicClearsAllOrOneColumn()
     {
         Ui.WorkDir();
