@@ -194,8 +194,8 @@ namespace TaobaoDecoration
 
         /// <summary>
         /// Fills boxes only when the section's count key is exactly 8, which is the value
-        /// SaveConfig writes. A missing key reads as 0, and then nothing is loaded. A missing or
-        /// empty value leaves the box with its current text rather than clearing it.
+        /// SaveConfig writes. A missing key reads as 0, and then nothing is loaded. A missing
+        /// box key leaves the box's current text; an empty value clears the box.
         /// </summary>
         private void LoadConfig(string path)
         {
@@ -211,24 +211,24 @@ namespace TaobaoDecoration
                     Control[] naviBoxes = this.panelPic.Controls.Find("textBoxNaviPic" + i.ToString(), false);
                     if (picBoxes.Length > 0)
                     {
-                        value = iniFile.ReadValue("换图翻转5", "pic" + i.ToString(), "");
-                        if (value != "")
+                        value = iniFile.ReadValue("换图翻转5", "pic" + i.ToString(), picBoxes[0].Text);
+                        if (value != picBoxes[0].Text)
                         {
                             picBoxes[0].Text = value;
                         }
                     }
                     if (linkBoxes.Length > 0)
                     {
-                        value = iniFile.ReadValue("换图翻转5", "link" + i.ToString(), "");
-                        if (value != "")
+                        value = iniFile.ReadValue("换图翻转5", "link" + i.ToString(), linkBoxes[0].Text);
+                        if (value != linkBoxes[0].Text)
                         {
                             linkBoxes[0].Text = value;
                         }
                     }
                     if (naviBoxes.Length > 0)
                     {
-                        value = iniFile.ReadValue("换图翻转5", "NaviPic" + i.ToString(), "");
-                        if (value != "")
+                        value = iniFile.ReadValue("换图翻转5", "NaviPic" + i.ToString(), naviBoxes[0].Text);
+                        if (value != naviBoxes[0].Text)
                         {
                             naviBoxes[0].Text = value;
                         }
@@ -238,7 +238,7 @@ namespace TaobaoDecoration
         }
 
         /// <summary>
-        /// Empty boxes are written as empty values, which LoadConfig treats like missing keys.
+        /// Empty boxes are written as empty values, which LoadConfig loads as empty boxes.
         /// </summary>
         private void SaveConfig(string path)
         {
@@ -442,7 +442,7 @@ namespace TaobaoDecoration
 
         /// <summary>
         /// Export is blocked only when the trial has expired and the user is unregistered. Saving
-        /// writes through SaveConfig, so it has the same skip-empty behaviour.
+        /// writes through SaveConfig, so empty boxes are written as empty values.
         /// </summary>
         private void toolStripOut_Click(object sender, EventArgs e)
         {
