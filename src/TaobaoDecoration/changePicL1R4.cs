@@ -116,7 +116,10 @@ namespace TaobaoDecoration
         /// </summary>
         private void btnView_Click(object sender, EventArgs e)
         {
-            this.BuildHtml();
+            if (!this.BuildHtml())
+            {
+                return;
+            }
             if (this.radioBtnTmall.Checked)
             {
                 new Preview(this.htmlCode, "tmall").ShowDialog();
@@ -172,7 +175,10 @@ namespace TaobaoDecoration
             }
             else
             {
-                this.BuildHtml();
+                if (!this.BuildHtml())
+                {
+                    return;
+                }
                 this.htmlCode = new PageHelper().ConvertLazyImages(this.htmlCode);
                 if (this.radioBtnBaseShop.Checked)
                 {
@@ -270,7 +276,7 @@ namespace TaobaoDecoration
         /// "20240102030405". The digit keeps the five names distinct. The timestamp makes separate
         /// builds unlikely to share names on one page.
         /// </summary>
-        private void BuildHtml()
+        private bool BuildHtml()
         {
             string popup1 = "weltavik1" + DateTime.Now.ToString("yyyyMMddHHmmss");
             string popup2 = "weltavik2" + DateTime.Now.ToString("yyyyMMddHHmmss");
@@ -288,8 +294,7 @@ namespace TaobaoDecoration
             string litHeight = "";
             // Small image boxes are drawn smaller than the entered size. For example, width 250
             // gives 246 and height 360 gives 358. If either entry is not an integer, the message
-            // is shown and the HTML is still built. Any value not yet set stays empty, so the
-            // matching width or height attributes come out empty.
+            // is shown and nothing is built, so nothing is copied or previewed.
             try
             {
                 int value = int.Parse(this.textBoxLitWidth.Text, System.Globalization.NumberStyles.Integer) - 4;
@@ -300,11 +305,13 @@ namespace TaobaoDecoration
             catch (Exception exception)
             {
                 MessageBox.Show(exception.Message);
+                return false;
             }
             // The table height is the large image height. The small cells sit in two rows
             // separated by a 2-pixel spacer row, and the large cell spans all three rows. Each
             // small cell carries a hidden popup triggered by its image's class.
             this.htmlCode = "<table border=\"0\" cellpadding=\"0\" cellspacing=\"0\" class=\"\" height=\"" + this.textBoxBigHeight.Text + "\" width=\"" + this.textBoxWidth.Text + "\"> \t<tbody> \t\t<tr> \t\t\t<td rowspan=\"3\"> " + bigPopup + "\t\t\t\t<a class=\"" + popup5 + "\" href=\"" + this.textBoxLink1.Text + "\" target=\"_blank\"><img alt=\"\" data-ks-lazyload=\"" + this.textBoxPic1.Text + "\" height=\"" + this.textBoxBigHeight.Text + "\" width=\"" + this.textBoxBigWidth.Text + "\" /></a></td> \t\t\t<td> \t\t\t\t<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'." + popup1 + "','align':{ 'node':'." + popup1 + "','offset':[0,0], 'points':['cc','cc'] }}\" data-widget-type=\"Popup\" style=\"display:none;\"> \t\t\t\t\t<a href=\"" + this.textBoxLink2.Text + "\" target=\"_blank\"><img data-ks-lazyload=\"" + this.textBoxNaviPic2.Text + "\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" style=\"width:" + litWidth + "px;height:" + litHeight + "px;\" /></a></div> \t\t\t\t<div align=\"right\"> \t\t\t\t\t<a class=\"" + popup1 + "\"><img alt=\"\" data-ks-lazyload=\"" + this.textBoxPic2.Text + "\" height=\"" + litHeight + "\" width=\"" + litWidth + "\" /></a></div> \t\t\t</td> \t\t\t<td> \t\t\t\t<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'." + popup2 + "','align':{ 'node':'." + popup2 + "','offset':[0,0], 'points':['cc','cc'] }}\" data-widget-type=\"Popup\" style=\"display:none;\"> \t\t\t\t\t<a href=\"" + this.textBoxLink3.Text + "\" target=\"_blank\"><img data-ks-lazyload=\"" + this.textBoxNaviPic3.Text + "\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" style=\"width:" + litWidth + "px;height:" + litHeight + "px;\" /></a></div> \t\t\t\t<div align=\"right\"> \t\t\t\t\t<a class=\"" + popup2 + "\"><img alt=\"\" data-ks-lazyload=\"" + this.textBoxPic3.Text + "\" height=\"" + litHeight + "\" width=\"" + litWidth + "\" /></a></div> \t\t\t</td> \t\t</tr> \t\t<tr height=\"2\"> \t\t</tr> \t\t<tr> \t\t\t<td> \t\t\t\t<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'." + popup3 + "','align':{ 'node':'." + popup3 + "','offset':[0,0], 'points':['cc','cc'] }}\" data-widget-type=\"Popup\" style=\"display:none;\"> \t\t\t\t\t<a href=\"" + this.textBoxLink4.Text + "\" target=\"_blank\"><img data-ks-lazyload=\"" + this.textBoxNaviPic4.Text + "\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" style=\"width:" + litWidth + "px;height:" + litHeight + "px;\" /></a></div> \t\t\t\t<div align=\"right\"> \t\t\t\t\t<a class=\"" + popup3 + "\"><img alt=\"\" data-ks-lazyload=\"" + this.textBoxPic4.Text + "\" height=\"" + litHeight + "\" width=\"" + litWidth + "\" /></a></div> \t\t\t</td> \t\t\t<td> \t\t\t\t<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'." + popup4 + "','align':{ 'node':'." + popup4 + "','offset':[0,0], 'points':['cc','cc'] }}\" data-widget-type=\"Popup\" style=\"display:none;\"> \t\t\t\t\t<a href=\"" + this.textBoxLink5.Text + "\" target=\"_blank\"><img data-ks-lazyload=\"" + this.textBoxNaviPic5.Text + "\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" style=\"width:" + litWidth + "px;height:" + litHeight + "px;\" /></a></div> \t\t\t\t<div align=\"right\"> \t\t\t\t\t<a class=\"" + popup4 + "\"><img alt=\"\" data-ks-lazyload=\"" + this.textBoxPic5.Text + "\" height=\"" + litHeight + "\" width=\"" + litWidth + "\" /></a></div> \t\t\t</td> \t\t</tr> \t</tbody> </table> ";
+            return true;
         }
 
         /// <summary>

@@ -480,6 +480,17 @@ public class GridAndChangePicModuleTests
     }
 
     [Fact]
+    public void ChangePicL1R4CopiesNothingAfterTheMessageAboutASmallSize()
+    {
+        Ui.WorkDir();
+        using (var f = new changePicL1R4(Ui.Status()))
+        {
+            Ui.Find<TextBox>(f, "textBoxLitWidth").Text = "240px";
+            Assert.Equal("-", Copied(f));
+        }
+    }
+
+    [Fact]
     public void ChangePicL1R4SwapsTheBigPictureOnlyWhenEnabled()
     {
         Ui.WorkDir();
