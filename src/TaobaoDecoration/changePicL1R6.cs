@@ -250,7 +250,7 @@ namespace TaobaoDecoration
             }
         }
 
-        private void BuildCode()
+        private bool BuildCode()
         {
             // All seven class names end in the same 14-digit timestamp, to the second. Banners
             // generated in different seconds therefore get distinct class names and their pop-ups
@@ -275,14 +275,14 @@ namespace TaobaoDecoration
             {
                 // The 2 taken off each small size matches the 2-pixel spacer column and spacer row
                 // in the table. The defaults 200 x 240 give 198 x 238. If either box is not an
-                // integer, the message is shown and the failed value stays "", so the HTML gets
-                // empty width or height attributes.
+                // integer, the message is shown and nothing is built, copied or previewed.
                 litWidth = (int.Parse(textBoxLitWidth.Text)-2).ToString();
                 litHeight = (int.Parse(textBoxLitHeight.Text)-2).ToString();
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                return false;
             }
             // The large cell spans three rows: the top row holds pictures 2 to 4, the middle row
             // is the 2-pixel spacer, and the bottom row holds 5 to 7. Each small cell's pop-up
@@ -290,6 +290,7 @@ namespace TaobaoDecoration
             htmlCode = "<table border=\"0\" cellpadding=\"0\" cellspacing=\"0\" class=\"\" height=\"" + textBoxBigHeight.Text + "\" width=\"" + textBoxWidth.Text + "\"> \t<tbody> \t\t<tr> \t\t\t<td rowspan=\"3\"> " + bigPopup + "\t\t\t\t<a class=\"" + popupClass1 + "\" href=\"" + textBoxLink1.Text + "\" target=\"_blank\"><img alt=\"\" data-ks-lazyload=\"" + textBoxPic1.Text + "\" height=\"" + textBoxBigHeight.Text + "\" width=\"" + textBoxBigWidth.Text + "\" /></a></td> \t\t\t<td> ";
             htmlCode += "\t\t\t\t<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'." + popupClass2 + "','align':{ 'node':'." + popupClass2 + "','offset':[0,0], 'points':['cc','cc'] }}\" data-widget-type=\"Popup\" style=\"display:none;\"> \t\t\t\t\t<a href=\"" + textBoxLink2.Text + "\" target=\"_blank\"><img data-ks-lazyload=\"" + textBoxNaviPic2.Text + "\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" style=\"width:" + litWidth + "px;height:" + litHeight + "px;\" /></a></div> \t\t\t\t<div align=\"right\"> \t\t\t\t\t<a class=\"" + popupClass2 + "\"><img alt=\"\" data-ks-lazyload=\"" + textBoxPic2.Text + "\" height=\"" + litHeight + "\" width=\"" + litWidth + "\" /></a></div> \t\t\t</td> <td width=\"2\"></td>\t\t\t<td> ";
             htmlCode += "\t\t\t\t<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'." + popupClass3 + "','align':{ 'node':'." + popupClass3 + "','offset':[0,0], 'points':['cc','cc'] }}\" data-widget-type=\"Popup\" style=\"display:none;\"> \t\t\t\t\t<a href=\"" + textBoxLink3.Text + "\" target=\"_blank\"><img data-ks-lazyload=\"" + textBoxNaviPic3.Text + "\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" style=\"width:" + litWidth + "px;height:" + litHeight + "px;\" /></a></div> \t\t\t\t<div align=\"right\"> \t\t\t\t\t<a class=\"" + popupClass3 + "\"><img alt=\"\" data-ks-lazyload=\"" + textBoxPic3.Text + "\" height=\"" + litHeight + "\" width=\"" + litWidth + "\" /></a></div> \t\t\t</td> <td width=\"2\"></td>\t\t\t<td> \t\t\t\t<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'." + popupClass4 + "','align':{ 'node':'." + popupClass4 + "','offset':[0,0], 'points':['cc','cc'] }}\" data-widget-type=\"Popup\" style=\"display:none;\"> \t\t\t\t\t<a href=\"" + textBoxLink4.Text + "\" target=\"_blank\"><img data-ks-lazyload=\"" + textBoxNaviPic4.Text + "\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" style=\"width:" + litWidth + "px;height:" + litHeight + "px;\" /></a></div> \t\t\t\t<div align=\"right\"> \t\t\t\t\t<a class=\"" + popupClass4 + "\"><img alt=\"\" data-ks-lazyload=\"" + textBoxPic4.Text + "\" height=\"" + litHeight + "\" width=\"" + litWidth + "\" /></a></div> \t\t\t</td> \t\t</tr> \t\t<tr height=\"2\"> \t\t</tr> \t\t<tr> \t\t\t<td> \t\t\t\t<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'." + popupClass5 + "','align':{ 'node':'." + popupClass5 + "','offset':[0,0], 'points':['cc','cc'] }}\" data-widget-type=\"Popup\" style=\"display:none;\"> \t\t\t\t\t<a href=\"" + textBoxLink5.Text + "\" target=\"_blank\"><img data-ks-lazyload=\"" + textBoxNaviPic5.Text + "\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" style=\"width:" + litWidth + "px;height:" + litHeight + "px;\" /></a></div> \t\t\t\t<div align=\"right\"> \t\t\t\t\t<a class=\"" + popupClass5 + "\"><img alt=\"\" data-ks-lazyload=\"" + textBoxPic5.Text + "\" height=\"" + litHeight + "\" width=\"" + litWidth + "\" /></a></div> \t\t\t</td> <td width=\"2\"></td>\t\t\t<td> \t\t\t\t<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'." + popupClass6 + "','align':{ 'node':'." + popupClass6 + "','offset':[0,0], 'points':['cc','cc'] }}\" data-widget-type=\"Popup\" style=\"display:none;\"> \t\t\t\t\t<a href=\"" + textBoxLink6.Text + "\" target=\"_blank\"><img data-ks-lazyload=\"" + textBoxNaviPic6.Text + "\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" style=\"width:" + litWidth + "px;height:" + litHeight + "px;\" /></a></div> \t\t\t\t<div align=\"right\"> \t\t\t\t\t<a class=\"" + popupClass6 + "\"><img alt=\"\" data-ks-lazyload=\"" + textBoxPic6.Text + "\" height=\"" + litHeight + "\" width=\"" + litWidth + "\" /></a></div> \t\t\t</td> <td width=\"2\"></td>\t\t\t<td> \t\t\t\t<div class=\"J_TWidget\" data-widget-config=\"{'trigger':'." + popupClass7 + "','align':{ 'node':'." + popupClass7 + "','offset':[0,0], 'points':['cc','cc'] }}\" data-widget-type=\"Popup\" style=\"display:none;\"> \t\t\t\t\t<a href=\"" + textBoxLink7.Text + "\" target=\"_blank\"><img data-ks-lazyload=\"" + textBoxNaviPic7.Text + "\" src=\"http://a.tbcdn.cn/kissy/1.0.0/build/imglazyload/spaceball.gif\" style=\"width:" + litWidth + "px;height:" + litHeight + "px;\" /></a></div> \t\t\t\t<div align=\"right\"> \t\t\t\t\t<a class=\"" + popupClass7 + "\"><img alt=\"\" data-ks-lazyload=\"" + textBoxPic7.Text + "\" height=\"" + litHeight + "\" width=\"" + litWidth + "\" /></a></div> \t\t\t</td> \t\t</tr> \t</tbody> </table> ";
+            return true;
         }
 
         private void buttonFSGetCode_Click(object sender, EventArgs e)
@@ -316,7 +317,10 @@ namespace TaobaoDecoration
             }
             else
             {
-                BuildCode();
+                if (!BuildCode())
+                {
+                    return;
+                }
                 PageHelper pageHelper = new PageHelper();
                 // Lazy images are converted before the optional tab wrapper is added, so the
                 // wrapper receives already converted HTML.
@@ -428,7 +432,10 @@ namespace TaobaoDecoration
         private void btnView_Click(object sender, EventArgs e)
         {
            
-            BuildCode();
+            if (!BuildCode())
+            {
+                return;
+            }
             if (radioBtnTmall.Checked)
             {
                 // The preview shows the raw output of BuildCode. It skips the lazy-image
