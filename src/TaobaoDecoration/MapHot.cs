@@ -683,7 +683,7 @@ namespace TaobaoDecoration
             string contentHeight = textBoxPicHeight.Text;
             // Removing the gap shifts the content up and shortens the box by the gap height.
             // Example: height 400 with gap 10 gives top "-10" and height 390. A non-numeric gap
-            // shows a message and keeps the full height.
+            // shows a message and copies nothing.
             if (checkBoxRemGap.Checked)
             {
                 top = "-" + textBoxGapHeight.Text;
@@ -691,7 +691,7 @@ namespace TaobaoDecoration
                 {
                     contentHeight = (int.Parse(contentHeight) - int.Parse(textBoxGapHeight.Text)).ToString();
                 }
-                catch (Exception ex) { MessageBox.Show(ex.Message); }
+                catch (Exception ex) { MessageBox.Show(ex.Message); return; }
             }
 
             //以文件形式 C模式
