@@ -208,7 +208,7 @@ class PageHelper
                         {
                             if (child.GetType().ToString() == "System.Windows.Forms.TextBox")
                             {
-                                if ((value = ini.ReadValue(section, child.Name,"")) != "")
+                                if ((value = ini.ReadValue(section, child.Name, child.Text)) != child.Text)
                                 {
                                     child.Text = value;
                                 }
@@ -219,7 +219,7 @@ class PageHelper
                                 {
                                     if (groupChild.GetType().ToString() == "System.Windows.Forms.TextBox")
                                     {
-                                        if ((value = ini.ReadValue(section, groupChild.Name, "")) != "")
+                                        if ((value = ini.ReadValue(section, groupChild.Name, groupChild.Text)) != groupChild.Text)
                                         {
                                             groupChild.Text = value;
                                         }
@@ -249,7 +249,7 @@ class PageHelper
 
             if (control.GetType().ToString() == "System.Windows.Forms.TextBox")
             {
-                if ((value = ini.ReadValue(section, control.Name,"")) != "")
+                if ((value = ini.ReadValue(section, control.Name, control.Text)) != control.Text)
                 {
                     control.Text = value;
                 }
@@ -261,7 +261,7 @@ class PageHelper
                 {
                     if (groupChild.GetType().ToString() == "System.Windows.Forms.TextBox")
                     {
-                        if ((value = ini.ReadValue(section, groupChild.Name,"")) != "")
+                        if ((value = ini.ReadValue(section, groupChild.Name, groupChild.Text)) != groupChild.Text)
                         {
                             groupChild.Text = value;
                         }
@@ -297,7 +297,7 @@ class PageHelper
                 {
                     if (child.GetType().ToString() == "System.Windows.Forms.TextBox")
                     {
-                        if ((value = ini.ReadValue(section, child.Name,"")) != "")
+                        if ((value = ini.ReadValue(section, child.Name, child.Text)) != child.Text)
                         {
                             child.Text = value;
                         }
@@ -330,7 +330,7 @@ class PageHelper
                         {
                             if (groupChild.GetType().ToString() == "System.Windows.Forms.TextBox")
                             {
-                                if ((value = ini.ReadValue(section, groupChild.Name,"")) != "")
+                                if ((value = ini.ReadValue(section, groupChild.Name, groupChild.Text)) != groupChild.Text)
                                 {
                                     groupChild.Text = value;
                                 }

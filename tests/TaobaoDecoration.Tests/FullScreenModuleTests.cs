@@ -450,10 +450,10 @@ public class FullScreenModuleTests
     {
         var f = FocusWithFiveRows();
         string file = Path.Combine(Ui.WorkDir(), "focus-export.ini");
-        Ui.Set(f, "textBoxMouse3", "focus-kept", "textBoxEasingTime", "0.8");
+        Ui.Set(f, "textBoxMouse3", "focus-kept", "textBoxEasingTime", "0.8", "textBoxMouse2", "");
         Ui.Find<ComboBox>(f, "comboBoxNewWin").SelectedIndex = 1;
         f = Reopen(f);
-        Assert.Equal(new[] { "http://img.test/3.jpg", "focus-kept", "0.8" }, new[] { Ui.Text(f, "textBoxPic3"), Ui.Text(f, "textBoxMouse3"), Ui.Text(f, "textBoxEasingTime") });
+        Assert.Equal(new[] { "http://img.test/3.jpg", "focus-kept", "0.8", "" }, new[] { Ui.Text(f, "textBoxPic3"), Ui.Text(f, "textBoxMouse3"), Ui.Text(f, "textBoxEasingTime"), Ui.Text(f, "textBoxMouse2") });
         Assert.Equal(1, Ui.Find<ComboBox>(f, "comboBoxNewWin").SelectedIndex);
         string ini = File.ReadAllText(Path.Combine(Ui.WorkDir(), "weltavik.ini"));
         Assert.DoesNotContain("focus-kept", Section(ini, "FullScreen") + Section(ini, "多背景固定"));
