@@ -134,16 +134,16 @@ namespace TaobaoDecoration
                 }
 
                 string value = "";
-                // An empty or missing key keeps the text already in the box.
-                if((value=inif.ReadValue("FullScreen","导航左",""))!="")
+                // A missing key keeps the text already in the box; an empty value empties it.
+                if((value=inif.ReadValue("FullScreen","导航左",textBoxLeft.Text))!=textBoxLeft.Text)
                 {
                     textBoxLeft.Text = value;
                 }
-                if ((value = inif.ReadValue("FullScreen", "导航右", "")) != "")
+                if ((value = inif.ReadValue("FullScreen", "导航右", textBoxRight.Text)) != textBoxRight.Text)
                 {
                     textBoxRight.Text = value;
                 }
-                if ((value = inif.ReadValue("FullScreen", "easingTime", "")) != "")
+                if ((value = inif.ReadValue("FullScreen", "easingTime", textBoxEasingTime.Text)) != textBoxEasingTime.Text)
                 {
                     textBoxEasingTime.Text = value;
                 }
@@ -154,21 +154,21 @@ namespace TaobaoDecoration
                     Control[] mouseBoxes = panelPic.Controls.Find("textBoxMouse" + i.ToString(), false);
                     if(picBoxes.Length>0)
                     {
-                         if ((value = inif.ReadValue("FullScreen", "pic" + i.ToString(),"")) != "")
+                         if ((value = inif.ReadValue("FullScreen", "pic" + i.ToString(), picBoxes[0].Text)) != picBoxes[0].Text)
                          {
                              picBoxes[0].Text = value;
                          }
                     }
                     if (linkBoxes.Length > 0)
                     {
-                        if ((value = inif.ReadValue("FullScreen", "link" + i.ToString(), "")) != "")
+                        if ((value = inif.ReadValue("FullScreen", "link" + i.ToString(), linkBoxes[0].Text)) != linkBoxes[0].Text)
                         {
                             linkBoxes[0].Text = value;
                         }
                     }
                     if (mouseBoxes.Length > 0)
                     {
-                        if ((value = inif.ReadValue("FullScreen", "mouse" + i.ToString(), "")) != "")
+                        if ((value = inif.ReadValue("FullScreen", "mouse" + i.ToString(), mouseBoxes[0].Text)) != mouseBoxes[0].Text)
                         {
                             mouseBoxes[0].Text = value;
                         }

@@ -175,9 +175,9 @@ public class FullScreenModuleTests
         Assert.Equal(new[] { "4", "http://img.test/4.jpg", "http://item.test/4", "four", "1300" },
             new[] { Ui.Text(f, "textBoxPicNum"), Ui.Text(f, "textBoxPic4"), Ui.Text(f, "textBoxLink4"), Ui.Text(f, "textBoxMouse4"), Ui.Text(f, "textBoxWidth") });
         Assert.Contains("[FullScreen]", File.ReadAllText(Path.Combine(Ui.WorkDir(), "weltavik.ini")));
-        Ui.Set(f, "textBoxWidth", "", "textBoxPic4", "http://img.test/kept.jpg");
+        Ui.Set(f, "textBoxWidth", "", "textBoxPic4", "http://img.test/kept.jpg", "textBoxMouse1", "");
         f = Reopen(f);
-        Assert.Equal(new[] { "1300", "http://img.test/kept.jpg" }, new[] { Ui.Text(f, "textBoxWidth"), Ui.Text(f, "textBoxPic4") });
+        Assert.Equal(new[] { "1300", "http://img.test/kept.jpg", "" }, new[] { Ui.Text(f, "textBoxWidth"), Ui.Text(f, "textBoxPic4"), Ui.Text(f, "textBoxMouse1") });
         Ui.Set(f, "textBoxPic4", "http://img.test/exported.jpg", "textBoxHeight", "350");
         File.Delete(file);
         Ui.Call(f, "ExportIni", file);
