@@ -358,8 +358,8 @@ class PageHelper
     /// <summary>
     /// The text is split at each "http:" and each piece goes into the control named title followed
     /// by 1, 2, … num. These controls are looked up only directly inside panel. Each piece runs
-    /// from one "http:" up to the next, so any text between links stays attached to the link before
-    /// it.
+    /// from one "http:" up to the next, trimmed of white space, so other text between links stays
+    /// attached to the link before it.
     /// </summary>
     public void ParseHttpLinks(Panel panel, string title, string html, int num)
     {
@@ -388,7 +388,7 @@ class PageHelper
                 if (nextLink < 0 && rest.Length > 5)
                 {
                     Control[] last = panel.Controls.Find(title + i.ToString(), false);
-                    if (last.Length > 0) { last[0].Text = rest; }
+                    if (last.Length > 0) { last[0].Text = rest.Trim(); }
                     MessageBox.Show("亲，解析到" + i.ToString() + "条数据！");
                     return;
                 }
@@ -398,7 +398,7 @@ class PageHelper
                 if (piece.Length > 5)
                 {
                     Control[] boxes = panel.Controls.Find(title + i.ToString(), false);
-                    if (boxes.Length > 0) { boxes[0].Text = piece; }
+                    if (boxes.Length > 0) { boxes[0].Text = piece.Trim(); }
                     rest = rest.Substring(nextLink + 5);
                 }
             }

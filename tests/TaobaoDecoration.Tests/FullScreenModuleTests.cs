@@ -79,11 +79,11 @@ public class FullScreenModuleTests
         Ui.Click(f, "fullscreen_MouseLeave");
         Ui.Set(f, "richTextBoxData", "pics: http://img.test/1.jpg http://img.test/2.jpg");
         Assert.Equal(new[] { "亲，解析到2条数据！" }, Ui.Messages(() => Ui.Click(f, "linkLabelToPic_LinkClicked")));
-        Assert.Equal("http://img.test/1.jpg", Ui.Text(f, "textBoxPic1").Trim());
+        Assert.Equal("http://img.test/1.jpg", Ui.Text(f, "textBoxPic1"));
         Assert.Equal("http://img.test/2.jpg", Ui.Text(f, "textBoxPic2"));
         Ui.Set(f, "richTextBoxData", "http://item.test/1 http://item.test/2 http://item.test/3 http://item.test/4");
         Assert.Equal(new[] { "亲，解析到3条数据！" }, Ui.Messages(() => Ui.Click(f, "linkLabelToLink_LinkClicked")));
-        Assert.Equal("http://item.test/3", Ui.Text(f, "textBoxLink3").Trim());
+        Assert.Equal("http://item.test/3", Ui.Text(f, "textBoxLink3"));
         Assert.Equal("http://img.test/2.jpg", Ui.Text(f, "textBoxPic2"));
     }
 
@@ -219,7 +219,7 @@ public class FullScreenModuleTests
         Assert.Equal(new[] { "亲，解析到1条数据！" }, Ui.Messages(() => Ui.Click(f, "linkLabelToPic_LinkClicked")));
         Assert.Equal("http://img.test/1.jpg", Ui.Text(f, "textBoxPic1"));
         Ui.Click(f, "labelClearPic_Click");
-        Assert.Equal(new[] { "", "http://item.test/1" }, new[] { Ui.Text(f, "textBoxPic1"), Ui.Text(f, "textBoxLink1").Trim() });
+        Assert.Equal(new[] { "", "http://item.test/1" }, new[] { Ui.Text(f, "textBoxPic1"), Ui.Text(f, "textBoxLink1") });
         Ui.Click(f, "labelClearLink_Click");
         Ui.Click(f, "labelClearRichBox_Click");
         Assert.Equal(new[] { "", "" }, new[] { Ui.Text(f, "textBoxLink1"), Ui.Text(f, "richTextBoxData") });
