@@ -556,7 +556,7 @@ namespace TaobaoDecoration
                         Control[] lastBoxes = panel.Controls.Find(namePrefix + i.ToString(), false);
                         if (lastBoxes.Length > 0)
                         {
-                            lastBoxes[0].Text = rest;
+                            lastBoxes[0].Text = rest.Trim();
                         }
                         MessageBox.Show("亲，解析到" + i.ToString() + "条数据！");
                         return;
@@ -567,7 +567,7 @@ namespace TaobaoDecoration
                         Control[] boxes = panel.Controls.Find(namePrefix + i.ToString(), false);
                         if (boxes.Length > 0)
                         {
-                            boxes[0].Text = piece;
+                            boxes[0].Text = piece.Trim();
                         }
                         rest = rest.Substring(nextOffset + "http:".Length);
                     }

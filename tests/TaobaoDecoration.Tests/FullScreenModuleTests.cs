@@ -397,7 +397,7 @@ public class FullScreenModuleTests
         var f = FocusWithFiveRows();
         Ui.Set(f, "richTextBoxData", "http://img.test/a.jpg http://img.test/b.jpg");
         Assert.Equal(new[] { "亲，解析到2条数据！" }, Ui.Messages(() => Ui.Click(f, "linkLabelToPic_LinkClicked")));
-        Assert.Equal(new[] { "http://img.test/a.jpg", "http://img.test/b.jpg" }, new[] { Ui.Text(f, "textBoxPic1").Trim(), Ui.Text(f, "textBoxPic2") });
+        Assert.Equal(new[] { "http://img.test/a.jpg", "http://img.test/b.jpg" }, new[] { Ui.Text(f, "textBoxPic1"), Ui.Text(f, "textBoxPic2") });
         Ui.Set(f, "richTextBoxData", "no links");
         Assert.Equal(new[] { "无链接内容，请检查！" }, Ui.Messages(() => Ui.Click(f, "linkLabelToLink_LinkClicked")));
         Ui.Click(f, "labelClearPic_Click");
