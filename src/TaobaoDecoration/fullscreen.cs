@@ -280,17 +280,18 @@ namespace TaobaoDecoration
                 }
             }
             //判重
+            this.labelCheckRepeat.Text = "提示;";
             for (int i = 0; i < FullPicNum - 1; i++)
             {
                 for (int j = i + 1; j < FullPicNum; j++)
                 {
-                    if (pics[i] == pics[j])
+                    if (!string.IsNullOrEmpty(pics[i]) && pics[i] == pics[j])
                     {
                         panelPic.Controls.Find("textBoxPic" + (i + 1).ToString(), false)[0].BackColor = panelPic.Controls.Find("textBoxPic" + (j + 1).ToString(), false)[0].BackColor = System.Drawing.Color.Red;
                         this.labelCheckRepeat.Text = "提示：有重复，已标红显示~";
                         break;
                     }
-                    if (links[i] == links[j])
+                    if (!string.IsNullOrEmpty(links[i]) && links[i] == links[j])
                     {
                         panelPic.Controls.Find("textBoxLink" + (i + 1).ToString(), false)[0].BackColor = panelPic.Controls.Find("textBoxLink" + (j + 1).ToString(), false)[0].BackColor = System.Drawing.Color.Red;
                         this.labelCheckRepeat.Text = "提示：有重复，已标红显示~";
