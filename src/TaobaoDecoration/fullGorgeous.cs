@@ -196,13 +196,14 @@ namespace TaobaoDecoration
                     }
                 }
             }
+                labelCheckRepeat.Text = "提示;";
                 // Compares every pair (m, p) with p > m. The break stops scanning further partners
                 // of m once one match is marked, but the outer loop still checks later rows.
                 for (int m = 0; m < picCount ; m++)
                 {
                     for (int p = m + 1; p < picCount; p++)
                     {
-                        if (picAddresses[m] == picAddresses[p])
+                        if (!string.IsNullOrEmpty(picAddresses[m]) && picAddresses[m] == picAddresses[p])
                         {
                           Control[] firstBoxes = panelPic.Controls.Find("textBoxPic" + (m+1).ToString(),false);
 
@@ -215,7 +216,7 @@ namespace TaobaoDecoration
                               break;
 
                         }
-                        if (linkAddresses[m] == linkAddresses[p])
+                        if (!string.IsNullOrEmpty(linkAddresses[m]) && linkAddresses[m] == linkAddresses[p])
                         {
                             Control[] firstBoxes = panelPic.Controls.Find("textBoxLink" + (m + 1).ToString(), false);
 
