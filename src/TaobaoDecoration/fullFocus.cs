@@ -300,15 +300,16 @@ namespace TaobaoDecoration
         }
 
         /// <summary>
-        /// Marks equal picture or link boxes red. Empty boxes compare equal, so two cleared rows
-        /// are flagged too. For a given pair the picture test wins, and the link test runs only
+        /// Marks equal picture or link boxes red. Empty boxes are not compared, so cleared rows are
+        /// not flagged. For a given pair the picture test wins, and the link test runs only
         /// when the pictures differ. break leaves only the inner loop, so each i is still checked
-        /// against later rows. Colours are set here but never reset here.
+        /// against later rows. The colours and the label are reset first.
         /// </summary>
         private void CheckRepeat()
         {
             string[] picTexts = new string[this.picCount];
             string[] linkTexts = new string[this.picCount];
+            this.labelCheckRepeat.Text = "提示;";
             for (int k = 0; k < this.picCount; k++)
             {
                 // Find with searchAllChildren false needs the boxes to be direct children of
@@ -317,12 +318,13 @@ namespace TaobaoDecoration
                 Control[] links = this.panelPic.Controls.Find("textBoxLink" + (k + 1).ToString(), false);
                 picTexts[k] = pics.Length > 0 ? pics[0].Text : "";
                 linkTexts[k] = links.Length > 0 ? links[0].Text : "";
+                pics[0].BackColor = links[0].BackColor = Color.White;
             }
             for (int i = 0; i < this.picCount; i++)
             {
                 for (int j = i + 1; j < this.picCount; j++)
                 {
-                    if (picTexts[i] == picTexts[j])
+                    if (picTexts[i] != "" && picTexts[i] == picTexts[j])
                     {
                         Control[] firstPics = this.panelPic.Controls.Find("textBoxPic" + (i + 1).ToString(), false);
                         Control[] secondPics = this.panelPic.Controls.Find("textBoxPic" + (j + 1).ToString(), false);
@@ -332,7 +334,7 @@ namespace TaobaoDecoration
                     }
                     else
                     {
-                        if (linkTexts[i] == linkTexts[j])
+                        if (linkTexts[i] != "" && linkTexts[i] == linkTexts[j])
                         {
                             Control[] firstLinks = this.panelPic.Controls.Find("textBoxLink" + (i + 1).ToString(), false);
                             Control[] secondLinks = this.panelPic.Controls.Find("textBoxLink" + (j + 1).ToString(), false);

@@ -418,6 +418,10 @@ public class FullScreenModuleTests
         Assert.Equal(new[] { Color.Red, Color.Red }, new[] { Ui.Find<TextBox>(f, "textBoxPic2").BackColor, Ui.Find<TextBox>(f, "textBoxPic4").BackColor });
         Assert.NotEqual(Color.Red, Ui.Find<TextBox>(f, "textBoxPic1").BackColor);
         Assert.Equal("提示：有重复，已标红显示~", Ui.Text(f, "labelCheckRepeat"));
+        Ui.Set(f, "textBoxPic4", "", "textBoxPic5", "");
+        Ui.Preview(f);
+        Assert.NotEqual(Color.Red, Ui.Find<TextBox>(f, "textBoxPic2").BackColor);
+        Assert.Equal("提示;", Ui.Text(f, "labelCheckRepeat"));
     }
 
     [Fact]
