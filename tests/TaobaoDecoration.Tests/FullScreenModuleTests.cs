@@ -433,8 +433,10 @@ public class FullScreenModuleTests
         Assert.Contains("background=\"http://img.test/bg.jpg\"", page);
         Assert.Contains("data-ks-lazyload=\"http://img.test/5.jpg\"", page);
         Assert.Contains("url(http://img.test/nav.png)", page);
+        Ui.Set(f, "textBoxPic5", "");
         string code = Ui.Copy(f, "buttonFSGetCode_Click");
         Assert.Contains("src=\"http://img.test/3.jpg\"", code);
+        Assert.DoesNotContain("src=\"\"", code);
         Assert.DoesNotContain("spaceball.gif", code);
     }
 
