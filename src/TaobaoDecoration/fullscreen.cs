@@ -274,7 +274,7 @@ namespace TaobaoDecoration
                         pics[i - 1] = picBoxes[0].Text;  //图片
                         links[i - 1] = linkBoxes[0].Text;    //链接         
                         // One li per row that has a picture. Rows with an empty picture box
-                        // produce no slide but still get a navigation marker.
+                        // produce no slide and no navigation marker.
                         strFullContent = strFullContent + "<li style=\"width:" + textBoxWidth.Text + "px;height:" + textBoxHeight.Text + "px;padding:0px;margin:0px;\"><a target=\"" + NewWindow[comboBoxNewWin.SelectedIndex] + "\" title=\"" + mouseBoxes[0].Text + "\" href=\"" + linkBoxes[0].Text + "\" style=\"padding:0px;margin:0px;\"><img " + srcAttribute + "=\"" + picBoxes[0].Text + "\" width=\"" + textBoxWidth.Text + "px\" height=\"" + textBoxHeight.Text + "px\" border=\"0px\"></a></li> \r\n";
                     }
                 }
@@ -318,9 +318,9 @@ namespace TaobaoDecoration
             string tabsContentClass = "weltavik-taobao-com-" + DateTime.Now.ToString("yyMMddHHmmss") + "Tabs";
              //添加左右导航提示类
             string navItems = "";
-            // Adds one empty li per picture row as the navigation markers, so the count follows
-            // FullPicNum and not the number of filled pictures.
-            for (int j = 1; j <= FullPicNum; j++)
+            // Adds one empty li per emitted slide as the navigation markers, so the count follows
+            // the number of filled pictures and not FullPicNum.
+            for (int j = 1; j < strFullContent.Split(new[] { "<li " }, StringSplitOptions.None).Length; j++)
             {
                 navItems = navItems + "<li>&nbsp;</li>";
             }

@@ -149,6 +149,19 @@ public class FullScreenModuleTests
     }
 
     [Fact]
+    public void FullscreenGivesOneNavMarkerPerFilledRowAndFlagsNoEmptyRows()
+    {
+        Ui.WorkDir();
+        var f = new fullscreen(Ui.Status());
+        Ui.Set(f, "textBoxPicNum", "4");
+        Ui.Click(f, "fullscreen_MouseLeave");
+        Ui.Set(f, "textBoxPic1", "http://img.test/1.jpg", "textBoxPic2", "http://img.test/2.jpg", "textBoxPic3", "", "textBoxPic4", "",
+            "textBoxLink1", "http://item.test/1", "textBoxLink2", "http://item.test/2");
+        Assert.Equal(2, Ui.Preview(f).Split(new[] { "<li>&nbsp;</li>" }, StringSplitOptions.None).Length - 1);
+        Assert.Equal("提示;", Ui.Text(f, "labelCheckRepeat"));
+    }
+
+    [Fact]
     public void FullscreenCopiesTheCodeOnceTwoPicturesAreGiven()
     {
         Ui.WorkDir();
