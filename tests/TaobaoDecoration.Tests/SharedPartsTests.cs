@@ -83,13 +83,13 @@ public class SharedPartsTests
         Func<string[]> boxes = () => panel.Controls.Cast<Control>().Select(c => c.Text).ToArray();
 
         Assert.Equal(new[] { "亲，解析到3条数据！" }, Ui.Messages(() => helper.ParseHttpLinks(panel, "link", "see http://a.example/1 http://b.example/2 http://c.example/3", 3)));
-        Assert.Equal(new[] { "http://a.example/1 ", "http://b.example/2 ", "http://c.example/3" }, boxes());
+        Assert.Equal(new[] { "http://a.example/1", "http://b.example/2", "http://c.example/3" }, boxes());
 
         Assert.Equal(new[] { "亲，解析到2条数据！" }, Ui.Messages(() => helper.ParseHttpLinks(panel, "link", "http://d.example/ http://e.example/", 3)));
-        Assert.Equal(new[] { "http://d.example/ ", "http://e.example/", "http://c.example/3" }, boxes());
+        Assert.Equal(new[] { "http://d.example/", "http://e.example/", "http://c.example/3" }, boxes());
 
         Assert.Equal(new[] { "亲，解析到2条数据！" }, Ui.Messages(() => helper.ParseHttpLinks(panel, "link", "http://f.example/ http://g.example/ http://h.example/", 2)));
-        Assert.Equal(new[] { "http://f.example/ ", "http://g.example/ ", "http://c.example/3" }, boxes());
+        Assert.Equal(new[] { "http://f.example/", "http://g.example/", "http://c.example/3" }, boxes());
 
         Assert.Equal(new[] { "无链接内容，请检查！" }, Ui.Messages(() => helper.ParseHttpLinks(panel, "link", "no link here", 3)));
     }
