@@ -245,15 +245,15 @@ namespace TaobaoDecoration
 
                 string value = "";
 
-                if ((value = ini.ReadValue("FullDot", "导航左", "")) != "")
+                if ((value = ini.ReadValue("FullDot", "导航左", textBoxLeft.Text)) != textBoxLeft.Text)
                     textBoxLeft.Text = value;
-                if ((value = ini.ReadValue("FullDot", "导航右", "")) != "")
+                if ((value = ini.ReadValue("FullDot", "导航右", textBoxRight.Text)) != textBoxRight.Text)
                     textBoxRight.Text = value;
 
 				
 
-                // A field is overwritten only when the file holds a non-empty value. Missing keys
-                // leave the current text in place instead of clearing it.
+                // A key in the file sets its field, even when its value is empty. Missing keys
+                // leave the current text in place.
                 for (int i = 1; i <= picCount; i++)
 				{
                     Control[] pics = panelPic.Controls.Find("textBoxPic" + Convert.ToString(i), false);
@@ -262,22 +262,22 @@ namespace TaobaoDecoration
                      Control[] smallpics = panelPic.Controls.Find("textBoxPicSmall" + Convert.ToString(i), false);
 					if (pics.Length > 0)
 					{
-                        if ((value = ini.ReadValue("FullDot", "pic" + Convert.ToString(i), "")) != "")
+                        if ((value = ini.ReadValue("FullDot", "pic" + Convert.ToString(i), pics[0].Text)) != pics[0].Text)
                             pics[0].Text = value;
 					}
 					if (links.Length > 0)
 					{
-                        if ((value = ini.ReadValue("FullDot", "link" + Convert.ToString(i), "")) != "")
+                        if ((value = ini.ReadValue("FullDot", "link" + Convert.ToString(i), links[0].Text)) != links[0].Text)
                             links[0].Text = value;
 					}
 					if (mouses.Length > 0)
 					{
-                        if ((value = ini.ReadValue("FullDot", "mouse" + Convert.ToString(i), "")) != "")
+                        if ((value = ini.ReadValue("FullDot", "mouse" + Convert.ToString(i), mouses[0].Text)) != mouses[0].Text)
                             mouses[0].Text = value;
 					}
 					 if (smallpics.Length > 0)
                     {
-                        if ((value = ini.ReadValue("FullDot", "smallpic" + Convert.ToString(i), "")) != "")
+                        if ((value = ini.ReadValue("FullDot", "smallpic" + Convert.ToString(i), smallpics[0].Text)) != smallpics[0].Text)
                             smallpics[0].Text = value;
                     }
 
@@ -336,8 +336,8 @@ namespace TaobaoDecoration
 				Control[] links = panelPic.Controls.Find("textBoxLink" + Convert.ToString(i), false);
 				Control[] mouses = panelPic.Controls.Find("textBoxMouse" + Convert.ToString(i), false);
                 Control[] smallpics = panelPic.Controls.Find("textBoxPicSmall" + Convert.ToString(i), false);
-				// Empty fields are written as empty values. On a later import readConfigFile treats
-				// them as missing, and the current text stays on screen.
+				// Empty fields are written as empty values. On a later import readConfigFile empties
+				// the fields with them.
 				if (pics.Length > 0)
 				{
                    ini.WriteValue("FullDot", "pic" + Convert.ToString(i), pics[0].Text);
