@@ -296,9 +296,9 @@ namespace TaobaoDecoration
                 textBoxHeight.Text = size.ToString();
 
             bool isTmall = false;
-            // Only a stored true is applied. A stored false leaves the radio buttons as they are.
-            if (isTmall = ini.ReadBool("FullDot", "Tmall", false))
-                radioBtnTmall.Checked = isTmall;
+            // A stored false selects C店 in place of 天猫; a missing key leaves the choice as it is.
+            if ((isTmall = ini.ReadBool("FullDot", "Tmall", radioBtnTmall.Checked)) != radioBtnTmall.Checked)
+                (isTmall ? radioBtnTmall : radioBtnCShop).Checked = true;
 
 
 
