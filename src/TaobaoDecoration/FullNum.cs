@@ -245,13 +245,13 @@ namespace TaobaoDecoration
                     this.ChangePicRows(0, this.picCount - savedCount);
                 }
                 string value;
-                // An empty value is treated as "not present" and keeps the current text. This is
-                // why a key saved as empty cannot clear a field.
-                if ((value = ini.ReadValue("FullNum", "导航左", "")) != "")
+                // A key in the file sets its field, even when its value is empty. A missing key
+                // keeps the current text.
+                if ((value = ini.ReadValue("FullNum", "导航左", this.textBoxLeft.Text)) != this.textBoxLeft.Text)
                 {
                     this.textBoxLeft.Text = value;
                 }
-                if ((value = ini.ReadValue("FullNum", "导航右", "")) != "")
+                if ((value = ini.ReadValue("FullNum", "导航右", this.textBoxRight.Text)) != this.textBoxRight.Text)
                 {
                     this.textBoxRight.Text = value;
                 }
@@ -263,28 +263,28 @@ namespace TaobaoDecoration
                     Control[] smallPicBoxes = this.panelPic.Controls.Find("textBoxPicSmall" + i.ToString(), false);
                     if (picBoxes.Length > 0)
                     {
-                        if ((value = ini.ReadValue("FullNum", "pic" + i.ToString(), "")) != "")
+                        if ((value = ini.ReadValue("FullNum", "pic" + i.ToString(), picBoxes[0].Text)) != picBoxes[0].Text)
                         {
                             picBoxes[0].Text = value;
                         }
                     }
                     if (linkBoxes.Length > 0)
                     {
-                        if ((value = ini.ReadValue("FullNum", "link" + i.ToString(), "")) != "")
+                        if ((value = ini.ReadValue("FullNum", "link" + i.ToString(), linkBoxes[0].Text)) != linkBoxes[0].Text)
                         {
                             linkBoxes[0].Text = value;
                         }
                     }
                     if (mouseBoxes.Length > 0)
                     {
-                        if ((value = ini.ReadValue("FullNum", "mouse" + i.ToString(), "")) != "")
+                        if ((value = ini.ReadValue("FullNum", "mouse" + i.ToString(), mouseBoxes[0].Text)) != mouseBoxes[0].Text)
                         {
                             mouseBoxes[0].Text = value;
                         }
                     }
                     if (smallPicBoxes.Length > 0)
                     {
-                        if ((value = ini.ReadValue("FullNum", "smallpic" + i.ToString(), "")) != "")
+                        if ((value = ini.ReadValue("FullNum", "smallpic" + i.ToString(), smallPicBoxes[0].Text)) != smallPicBoxes[0].Text)
                         {
                             smallPicBoxes[0].Text = value;
                         }

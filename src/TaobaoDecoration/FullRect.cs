@@ -141,8 +141,8 @@ namespace TaobaoDecoration
         private void FSReadIni(string path)
         {
 
-            // Loads settings into the form. A missing key or an empty value leaves the current
-            // field as it is, so loading only overwrites what the file actually holds.
+            // Loads settings into the form. A missing key leaves the current field as it is, so
+            // loading only overwrites what the file actually holds, an empty value included.
             IniFile ini = new IniFile(path);
             int savedCount = ini.ReadInt("FullRect", "图片数量", 0);
 
@@ -161,11 +161,11 @@ namespace TaobaoDecoration
                     ChangePicRows(0, iPicNum - savedCount);
                 }
                 string value = "";
-                if ((value = ini.ReadValue("FullRect", "导航左", "")) != "")
+                if ((value = ini.ReadValue("FullRect", "导航左", textBoxLeft.Text)) != textBoxLeft.Text)
                 {
                     textBoxLeft.Text = value;
                 }
-                if ((value = ini.ReadValue("FullRect", "导航右", "")) != "")
+                if ((value = ini.ReadValue("FullRect", "导航右", textBoxRight.Text)) != textBoxRight.Text)
                 {
                     textBoxRight.Text = value;
                 }
@@ -179,28 +179,28 @@ namespace TaobaoDecoration
                     //读取图片地址
                     if (picBoxes.Length > 0)
                     {
-                        if ((value = ini.ReadValue("FullRect", "pic" + i, "")) != "")
+                        if ((value = ini.ReadValue("FullRect", "pic" + i, picBoxes[0].Text)) != picBoxes[0].Text)
                         {
                             picBoxes[0].Text = value;
                         }
                     }
                     if (linkBoxes.Length > 0)
                     {
-                        if ((value = ini.ReadValue("FullRect", "link" + i, "")) != "")
+                        if ((value = ini.ReadValue("FullRect", "link" + i, linkBoxes[0].Text)) != linkBoxes[0].Text)
                         {
                             linkBoxes[0].Text = value;
                         }
                     }
                     if (mouseBoxes.Length > 0)
                     {
-                        if ((value = ini.ReadValue("FullRect", "mouse" + i, "")) != "")
+                        if ((value = ini.ReadValue("FullRect", "mouse" + i, mouseBoxes[0].Text)) != mouseBoxes[0].Text)
                         {
                             mouseBoxes[0].Text = value;
                         }
                     }
                     if (smallPicBoxes.Length > 0)
                     {
-                        if ((value = ini.ReadValue("FullRect", "smallpic" + i, "")) != "")
+                        if ((value = ini.ReadValue("FullRect", "smallpic" + i, smallPicBoxes[0].Text)) != smallPicBoxes[0].Text)
                         {
                             smallPicBoxes[0].Text = value;
                         }

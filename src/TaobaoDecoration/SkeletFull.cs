@@ -1088,12 +1088,12 @@ namespace TaobaoDecoration
 					ChangePictureCount(0, picCount - savedCount);
 				}
 				string value = "";
-				// Empty or missing keys leave the current text untouched rather than blanking it.
-				if ((value = config.ReadValue("SkeletFull", "导航左", "")) != "")
+				// A key in the file sets its field, even when empty; a missing key leaves the text untouched.
+				if ((value = config.ReadValue("SkeletFull", "导航左", textBoxLeft.Text)) != textBoxLeft.Text)
 				{
 					textBoxLeft.Text = value;
 				}
-				if ((value = config.ReadValue("SkeletFull", "导航右", "")) != "")
+				if ((value = config.ReadValue("SkeletFull", "导航右", textBoxRight.Text)) != textBoxRight.Text)
 				{
 					textBoxRight.Text = value;
 				}
@@ -1105,21 +1105,21 @@ namespace TaobaoDecoration
 					Control[] smallPicBoxes = panelPic.Controls.Find("textBoxPicSmall" + i.ToString(), false);
 					if (picBoxes.Length > 0)
 					{
-						if ((value = config.ReadValue("SkeletFull", "pic" + i.ToString(), "")) != "")
+						if ((value = config.ReadValue("SkeletFull", "pic" + i.ToString(), picBoxes[0].Text)) != picBoxes[0].Text)
 						{
 							picBoxes[0].Text = value;
 						}
 					}
 					if (linkBoxes.Length > 0)
 					{
-						if ((value = config.ReadValue("SkeletFull", "link" + i.ToString(), "")) != "")
+						if ((value = config.ReadValue("SkeletFull", "link" + i.ToString(), linkBoxes[0].Text)) != linkBoxes[0].Text)
 						{
 							linkBoxes[0].Text = value;
 						}
 					}
 					if (mouseBoxes.Length > 0)
 					{
-						if ((value = config.ReadValue("SkeletFull", "mouse" + i.ToString(), "")) != "")
+						if ((value = config.ReadValue("SkeletFull", "mouse" + i.ToString(), mouseBoxes[0].Text)) != mouseBoxes[0].Text)
 						{
 							mouseBoxes[0].Text = value;
 						}
@@ -1128,7 +1128,7 @@ namespace TaobaoDecoration
 					{
 						continue;
 					}
-					if ((value = config.ReadValue("SkeletFull", "smallpic" + i.ToString(), "")) != "")
+					if ((value = config.ReadValue("SkeletFull", "smallpic" + i.ToString(), smallPicBoxes[0].Text)) != smallPicBoxes[0].Text)
 					{
 						smallPicBoxes[0].Text = value;
 					}
