@@ -302,11 +302,11 @@ namespace TaobaoDecoration
                 this.textBoxHeight.Text = size.ToString();
             }
             bool isTmall;
-            // The shop radio is only set when the stored flag is true. A stored false leaves the
-            // current choice as it is.
-            if (isTmall = ini.ReadBool("FullNum", "Tmall", false))
+            // A stored false selects C店 in place of 天猫. A missing flag leaves the current
+            // choice as it is.
+            if ((isTmall = ini.ReadBool("FullNum", "Tmall", this.radioBtnTmall.Checked)) != this.radioBtnTmall.Checked)
             {
-                this.radioBtnTmall.Checked = isTmall;
+                (isTmall ? this.radioBtnTmall : this.radioBtnCShop).Checked = true;
             }
         }
         /// <summary>

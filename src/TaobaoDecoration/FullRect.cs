@@ -219,10 +219,10 @@ namespace TaobaoDecoration
                 textBoxHeight.Text = size.ToString();
             }
             bool isTmall = false;
-            // Only a stored true is applied; a stored false does not clear a checked Tmall button.
-            if ((isTmall = ini.ReadBool("FullRect", "Tmall", false)) != false)
+            // A stored false selects C店 in place of 天猫; a missing flag leaves the choice as it is.
+            if ((isTmall = ini.ReadBool("FullRect", "Tmall", radioBtnTmall.Checked)) != radioBtnTmall.Checked)
             {
-                radioBtnTmall.Checked = isTmall;
+                (isTmall ? radioBtnTmall : radioBtnCShop).Checked = true;
             }
         }
         //导出到INI文件

@@ -1149,10 +1149,10 @@ namespace TaobaoDecoration
 				textBoxSmallTop.Text = savedNumber.ToString();
 			}
 			bool tmall;
-			// This only ever checks the Tmall option. A false value does not uncheck it.
-			if (tmall = config.ReadBool("SkeletFull", "Tmall", false))
+			// A false value selects C店 in place of 天猫; a missing one leaves the choice as it is.
+			if ((tmall = config.ReadBool("SkeletFull", "Tmall", radioBtnTmall.Checked)) != radioBtnTmall.Checked)
 			{
-				radioBtnTmall.Checked = tmall;
+				(tmall ? radioBtnTmall : radioBtnCShop).Checked = true;
 			}
 		}
 
