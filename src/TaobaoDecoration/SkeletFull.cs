@@ -1135,7 +1135,7 @@ namespace TaobaoDecoration
 				}
 			}
 			int savedNumber = 0;
-			// Zero is treated as absent, so a saved 0 width, height or offset is never restored.
+			// Zero is treated as absent, so a saved 0 width or height is never restored; an offset of 0 is.
 			if ((savedNumber = config.ReadInt("SkeletFull", "Width", 0)) != 0)
 			{
 				textBoxWidth.Text = savedNumber.ToString();
@@ -1144,7 +1144,7 @@ namespace TaobaoDecoration
 			{
 				textBoxHeight.Text = savedNumber.ToString();
 			}
-			if ((savedNumber = config.ReadInt("SkeletFull", "TopOffset", 0)) != 0)
+			if ((savedNumber = config.ReadInt("SkeletFull", "TopOffset", -1)) >= 0)
 			{
 				textBoxSmallTop.Text = savedNumber.ToString();
 			}
