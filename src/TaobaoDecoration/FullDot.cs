@@ -874,9 +874,9 @@ namespace TaobaoDecoration
 
 			}
 
-             // Opacity is kept between 0 and 1. An empty box or an out-of-range value becomes "1".
-             float opacity = System.Convert.ToSingle(this.textBoxParency.Text);
-             if (opacity > 1f || opacity < 0f)
+             // Opacity is kept between 0 and 1. An empty box, a non-number or an out-of-range value becomes "1".
+             float opacity;
+             if (!float.TryParse(this.textBoxParency.Text, out opacity) || opacity > 1f || opacity < 0f)
                  this.textBoxParency.Text = "1";
 
 
@@ -893,8 +893,8 @@ namespace TaobaoDecoration
 
 			}
 
-            float opacity = System.Convert.ToSingle(this.textBoxParency.Text);
-			if(opacity >1f|| opacity <0f)
+            float opacity;
+			if(!float.TryParse(this.textBoxParency.Text, out opacity) || opacity >1f|| opacity <0f)
 				this.textBoxParency.Text = "1";
 
 
