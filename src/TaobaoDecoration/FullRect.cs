@@ -699,8 +699,8 @@ namespace TaobaoDecoration
         }
 
         /// <summary>
-        /// Empty text becomes "1" and values outside 0..1 are reset to "1". Convert.ToSingle throws
-        /// on text that is not a number.
+        /// Empty text becomes "1", and text that is not a number or a value outside 0..1 is reset
+        /// to "1".
         /// </summary>
         private void textBoxParency_MouseLeave(object sender, EventArgs e)
         {
@@ -709,8 +709,8 @@ namespace TaobaoDecoration
                 this.textBoxParency.Text = "1";
             }
 
-            float opacity = Convert.ToSingle(this.textBoxParency.Text);
-            if (opacity > 1 || opacity < 0)
+            float opacity;
+            if (!float.TryParse(this.textBoxParency.Text, out opacity) || opacity > 1 || opacity < 0)
             {
                 this.textBoxParency.Text = "1";
             }
@@ -727,8 +727,8 @@ namespace TaobaoDecoration
                 this.textBoxParency.Text = "1";
             }
 
-            float opacity = Convert.ToSingle(this.textBoxParency.Text);
-            if (opacity > 1 || opacity < 0)
+            float opacity;
+            if (!float.TryParse(this.textBoxParency.Text, out opacity) || opacity > 1 || opacity < 0)
             {
                 this.textBoxParency.Text = "1";
             }
