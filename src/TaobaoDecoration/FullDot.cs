@@ -1055,7 +1055,7 @@ namespace TaobaoDecoration
 					// The address is cut past the matched extension (5 characters for ".jpeg", 4
 					// otherwise), and the rest of the text continues from that point.
 					int extLen=content.Substring(extIndexes[j]).ToLower().StartsWith(".jpeg")?5:4;
-					string url=content.Substring(0,extIndexes[j]+extLen);
+					string url=content.Substring(0,extIndexes[j]+extLen).Trim();
 					
 					content=content.Substring(extIndexes[j]+extLen);
                     Control[] pics = panelPic.Controls.Find("textBoxPic" + Convert.ToString(i), false);
@@ -1098,7 +1098,7 @@ namespace TaobaoDecoration
 				{
 					
 					// Each link runs from one "http:" to just before the next one. When no further
-					// "http:" follows, the whole remaining text becomes the last link.
+					// "http:" follows, the whole remaining text becomes the last link. Each is trimmed.
 					int start=content.IndexOf("http:");
 					//已经没有可解析的链接
 					if(start<0)
@@ -1115,7 +1115,7 @@ namespace TaobaoDecoration
 
 						if (links.Length > 0)
 						{
-							links[0].Text = content;
+							links[0].Text = content.Trim();
 						}
 						break;
 					}
@@ -1128,7 +1128,7 @@ namespace TaobaoDecoration
 
                         if (links.Length > 0)
                         {
-                            links[0].Text = piece;
+                            links[0].Text = piece.Trim();
                         }
 						content=content.Substring(nextOffset+5);
 					}
