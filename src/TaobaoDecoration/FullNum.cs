@@ -1003,7 +1003,7 @@ namespace TaobaoDecoration
                         return;
                     }
                     int extLength = (source.IndexOf(".jpeg", extIndexes[j], StringComparison.OrdinalIgnoreCase) == extIndexes[j]) ? 5 : 4;
-                    string url = source.Substring(0, extIndexes[j] + extLength);
+                    string url = source.Substring(0, extIndexes[j] + extLength).Trim();
                     source = source.Substring(extIndexes[j] + extLength);
                     Control[] picBoxes = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
                     if (picBoxes.Length > 0)
@@ -1022,7 +1022,7 @@ namespace TaobaoDecoration
         }
         /// <summary>
         /// Splits pasted text into links at each "http:". Each piece runs up to the next "http:",
-        /// so any separator between links stays at the end of the piece. The last piece takes the
+        /// trimmed of the separator between links. The last piece, trimmed too, takes the
         /// rest of the text.
         /// </summary>
         private void linkLabelToLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -1047,7 +1047,7 @@ namespace TaobaoDecoration
                         Control[] lastBoxes = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
                         if (lastBoxes.Length > 0)
                         {
-                            lastBoxes[0].Text = source;
+                            lastBoxes[0].Text = source.Trim();
                         }
                         MessageBox.Show("亲，解析到" + i.ToString() + "条数据！");
                         return;
@@ -1058,7 +1058,7 @@ namespace TaobaoDecoration
                         Control[] boxes = this.panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
                         if (boxes.Length > 0)
                         {
-                            boxes[0].Text = piece;
+                            boxes[0].Text = piece.Trim();
                         }
                         source = source.Substring(nextOffset + 5);
                     }
