@@ -799,7 +799,7 @@ namespace TaobaoDecoration
             // Fills the picture boxes from the pasted text. Each pass finds the nearest
             // .jpg/.png/.jpeg in either all-lower or all-upper case, cuts up to and including that
             // extension, and continues on the rest. Text before the first "http:" is dropped only
-            // once, so later URLs keep any separator text in front of them.
+            // once, and later URLs are trimmed of the separator text in front of them.
             int[] extIndexes = new int[6];
             string content = this.richTextBoxData.Text;
             int start = content.IndexOf("http:");
@@ -829,7 +829,7 @@ namespace TaobaoDecoration
                         return;
                     }
                     int extLen = content.Substring(extIndexes[ext]).StartsWith(".jpeg", StringComparison.OrdinalIgnoreCase) ? 5 : 4;
-                    string url = content.Substring(0, extIndexes[ext] + extLen);//截到图片扩展名为止
+                    string url = content.Substring(0, extIndexes[ext] + extLen).Trim();//截到图片扩展名为止
                     content = content.Substring(extIndexes[ext] + extLen);//分理出剩余的部分
                     Control[] picBoxes;
                     // 查找名称类似的控件
@@ -885,7 +885,7 @@ namespace TaobaoDecoration
                         lastBoxes = this.panelPic.Controls.Find("textBoxLink" + (i), false);
                         if (lastBoxes.Length > 0)
                         {
-                            lastBoxes[0].Text = content;
+                            lastBoxes[0].Text = content.Trim();
                         }
                         MessageBox.Show("亲，解析到" + (i) + "条数据！");
                         return;
@@ -898,7 +898,7 @@ namespace TaobaoDecoration
                         linkBoxes = this.panelPic.Controls.Find("textBoxLink" + (i), false);
                         if (linkBoxes.Length > 0)
                         {
-                            linkBoxes[0].Text = piece;
+                            linkBoxes[0].Text = piece.Trim();
                         }
                         content = content.Substring(nextOffset + 5);
                     }
