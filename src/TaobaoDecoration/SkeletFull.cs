@@ -1768,7 +1768,7 @@ namespace TaobaoDecoration
 					{
 						end++;
 					}
-					string picAddress = remaining.Substring(0, end);
+					string picAddress = remaining.Substring(0, end).Trim();
 					remaining = remaining.Substring(end);
 					Control[] picBoxes = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
 					if (picBoxes.Length > 0)
@@ -1805,8 +1805,8 @@ namespace TaobaoDecoration
 						return;
 					}
 					// The next "http:" is searched after the current one, so each link runs up to
-					// just before the next address. "http:/a http:/b" gives "http:/a " (trailing
-					// space kept) and then "http:/b".
+					// just before the next address. "http:/a http:/b" gives "http:/a" (trailing
+					// space trimmed) and then "http:/b".
 					int nextLinkOffset = remaining.Substring(linkStart + 5).IndexOf("http:");
 					// The last remaining address fills the current row whole, and parsing stops.
 					if (nextLinkOffset < 0 && remaining.Length > 5)
@@ -1814,7 +1814,7 @@ namespace TaobaoDecoration
 						Control[] linkBoxes = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
 						if (linkBoxes.Length > 0)
 						{
-							linkBoxes[0].Text = remaining;
+							linkBoxes[0].Text = remaining.Trim();
 						}
 						MessageBox.Show("亲，解析到" + i.ToString() + "条数据！");
 						return;
@@ -1825,7 +1825,7 @@ namespace TaobaoDecoration
 						Control[] linkBoxes = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
 						if (linkBoxes.Length > 0)
 						{
-							linkBoxes[0].Text = link;
+							linkBoxes[0].Text = link.Trim();
 						}
 						remaining = remaining.Substring(nextLinkOffset + 5);
 					}
