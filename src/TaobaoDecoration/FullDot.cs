@@ -436,6 +436,7 @@ namespace TaobaoDecoration
 				
 			}
 			//相同提示，变色，新标识，防止替换
+			labelCheckRepeat.Text = "提示;";
             for (int i = 0; i < picCount; i++)
             {
 				for (int j = i + 1; j < picCount; j++)
