@@ -468,6 +468,7 @@ namespace TaobaoDecoration
             }
             // Compares every pair i<j. A picture match is checked before a link match, so each
             // pair reports at most one kind of duplicate.
+            this.labelCheckRepeat.Text = "提示;";
             for (int i = 0; i < this.picCount; i++)
             {
                 for (int j = i + 1; j < this.picCount; j++)
