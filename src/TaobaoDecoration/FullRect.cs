@@ -360,6 +360,7 @@ namespace TaobaoDecoration
             // Compares every pair (left < right) of pictures, then of links. The first match for a
             // given left index stops the inner loop, so at most one pair per row is marked, and a
             // picture match on a pair hides a link match on the same pair.
+            labelCheckRepeat.Text = "提示;";
             for (; i_left < iPicNum; i_left++)
             {
                 for (i_right = i_left + 1; i_right < iPicNum; i_right++)
@@ -370,8 +371,6 @@ namespace TaobaoDecoration
                         Control[] before = this.panelPic.Controls.Find("textBoxPic" + (i_left + 1), false);
                         Control[] after = this.panelPic.Controls.Find("textBoxPic" + (i_right + 1), false);
                         before[0].BackColor = after[0].BackColor = colorRepeat;
-                        // The label is only set when a duplicate is found, so an older warning
-                        // stays visible after the duplicates are removed.
                         labelCheckRepeat.Text = "提示：图片有重复，已标红显示~";
                         break;
                     }
