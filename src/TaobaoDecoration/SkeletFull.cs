@@ -1262,6 +1262,7 @@ namespace TaobaoDecoration
 			// Pairwise comparison of picture addresses and then links. The inner loop stops at the
 			// first match for each i, and a picture match is reported ahead of a link match for
 			// the same pair.
+			labelCheckRepeat.Text = "提示;";
 			for (int i = 0; i < picCount; i++)
 			{
 				for (int j = i + 1; j < picCount; j++)
