@@ -118,6 +118,8 @@ namespace TaobaoDecoration
 		private string  weltavik="",carousel="",navClass="";
 		//图片代码块
 		private string LoopPicCode="";
+		//图片代码块中的幻灯片数，每张一个导航点
+		private int slideCount=0;
 		//全部代码
 		private string LoopAllCode="";
 		private string TaobaoFullDotCode="";
@@ -368,7 +370,7 @@ namespace TaobaoDecoration
 
 			 strNavDots = "";
 
-			for (int i = 1; i <= picCount; i++)
+			for (int i = 1; i <= slideCount; i++)
 			{
 				if (i == 1)
 				{
@@ -393,6 +395,7 @@ namespace TaobaoDecoration
 			string[] picTexts=new string[picCount];
 			string[] linkTexts=new string[picCount];
 			LoopPicCode ="";
+			slideCount = 0;
 
              for (int i = 1; i <= picCount; i++)
 			{
@@ -429,6 +432,7 @@ namespace TaobaoDecoration
 					//图片地址不为空时，生成代码
                     if (pics[0].Text != "")
                     {
+                        slideCount++;
                         LoopPicCode += "<li><span><span>"
 							+"<a data-attr-replace=\"[{'type':'href','desc':'http://decor-shop.example'}]\" href=\"" + links[0].Text + @""" target=""" + NewWinName[comboBoxNewWin.SelectedIndex] + @"""><img "+titleString+ @" border=""0"" data-attr-replace=""[{'type':'img','desc':'淘宝装修助手'}]"" " + srcAttr + "=\"" + pics[0].Text + "\" " + placeholderSrc +" height=\"" + textBoxHeight.Text + "\"" + "  width=\"" + textBoxWidth.Text + "\"/></a>" + "</span></span></li>\r\n";
                     }
@@ -546,7 +550,7 @@ namespace TaobaoDecoration
 				@"px;height:" + textBoxHeight.Text + @"px;overflow:hidden;"">" + "\r\n" +
 				@"<ul class=""" + carousel + @""">" + "\r\n" +LoopPicCode+"</ul></div>" + "\r\n" +					
 
-				@"  <ul class=""" + navClass + " "+shopClass + @""" style=""border-right:0px;padding-right:0px;border-top:0px;padding-left:0px;z-index:99;background:url(http://img04.taobaocdn.com/imgextra/i4/41251343/T2WLllXadOXXXXXXXX_!!41251343.png) no-repeat 0px 0px;left:" + navLeft + @"px;padding-bottom:0px;border-left:0px;width:"+ (26 * picCount - 8) +@"px;text-indent:0px;line-height:11px;padding-top:0px;border-bottom:0px;top:"+navTop+@"px;height:11px;"">  " + strNavDots + "</ul>"+chuochouDot+"</div></div></div></div>\r\n";
+				@"  <ul class=""" + navClass + " "+shopClass + @""" style=""border-right:0px;padding-right:0px;border-top:0px;padding-left:0px;z-index:99;background:url(http://img04.taobaocdn.com/imgextra/i4/41251343/T2WLllXadOXXXXXXXX_!!41251343.png) no-repeat 0px 0px;left:" + navLeft + @"px;padding-bottom:0px;border-left:0px;width:"+ (26 * slideCount - 8) +@"px;text-indent:0px;line-height:11px;padding-top:0px;border-bottom:0px;top:"+navTop+@"px;height:11px;"">  " + strNavDots + "</ul>"+chuochouDot+"</div></div></div></div>\r\n";
 				
 				this.TaobaoFullDotCode=LoopAllCode;
 		}
