@@ -28,6 +28,7 @@ namespace TaobaoDecoration
         /// </summary>
         private string[] easings;
         private string slidesHtml;//图片链接
+        private int slideCount;//slidesHtml 中的图片数
         private string triggerClass;
         private string contentClass;
         private string navClass;
@@ -380,8 +381,8 @@ namespace TaobaoDecoration
                 "','points':['cc','cc'],'offset':[0,0]}}\" data-widget-type=\"Popup\" style=\"display:none;\"><div class=\"shangyizhang\" style=\"width:28px;background:url(http://img.myshop.example/nav-sprite.png) no-repeat -28px 0px;height:28px;cursor:pointer;\"><span>&nbsp;</span></div></div></li>\r\n"
             });
             // The first two items are always emitted. Items 3 and 4 are appended only when that
-            // many rows exist.
-            if (this.picCount >= 3)
+            // many slides were emitted.
+            if (this.slideCount >= 3)
             {
                 this.navItemsHtml = string.Concat(new string[]
                 {
@@ -395,7 +396,7 @@ namespace TaobaoDecoration
                     "','points':['cc','cc'],'offset':[0,0]}}\" data-widget-type=\"Popup\" style=\"display:none;\"><div class=\"shangyizhang\" style=\"width:28px;background:url(http://img.myshop.example/nav-sprite.png) no-repeat -56px 0px;height:28px;cursor:pointer;\"><span>&nbsp;</span></div></div></li>\r\n"
                 });
             }
-            if (this.picCount >= 4)
+            if (this.slideCount >= 4)
             {
                 this.navItemsHtml = string.Concat(new string[]
                 {
@@ -419,6 +420,7 @@ namespace TaobaoDecoration
             string[] picTexts = new string[this.picCount];
             string[] linkTexts = new string[this.picCount];
             this.slidesHtml = "";
+            this.slideCount = 0;
             for (int i = 1; i <= this.picCount; i++)
             {
                 Control[] picBoxes = this.panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
@@ -448,6 +450,7 @@ namespace TaobaoDecoration
                     }
                     if (picBoxes[0].Text != "")
                     {
+                        this.slideCount++;
                         this.slidesHtml = string.Concat(new string[]
                         {
                             this.slidesHtml,
