@@ -41,6 +41,8 @@ namespace TaobaoDecoration
         /// 图片列表代码
         /// </summary>
         string strAllPic = "";
+        // Slides in strAllPic; the dot strip has one dot per slide.
+        int slideCount = 0;
         string strID = "";
         string strContentID = "";
         string strTabsID = "";
@@ -273,12 +275,12 @@ namespace TaobaoDecoration
         /// </summary>
         private void getNavDots()
         {
-            // Builds one <li> per picture for the dot strip. Each dot is an 11x11 window into the
+            // Builds one <li> per emitted slide for the dot strip. Each dot is an 11x11 window into the
             // same sprite. Dot i is shifted by -26*(i-1) px: i=2 gives -26px, i=4 gives -78px. The
             // first dot has no left margin and carries the "hidden" class, the same class the
             // carousel uses as its active trigger class.
             strNavDots = "";
-            for (int i = 1; i <= iPicNum; i++)
+            for (int i = 1; i <= slideCount; i++)
             {
                 if (i == 1)
                 {
@@ -302,6 +304,7 @@ namespace TaobaoDecoration
             string[] allLink = new string[iPicNum];
             // 存储所有的图片和链接代码的字符串和 需要输出
             strAllPic = "";
+            slideCount = 0;
             // Builds the <li> image list and marks duplicates in red. Background colours are reset
             // to white first, so marks from an earlier run do not remain.
             for (int i = 1; i <= iPicNum; i++)
@@ -325,10 +328,10 @@ namespace TaobaoDecoration
                     {
                         linkBoxes[0].Text = "http://decoshop.example";
                     }
-                    // A row with an empty picture produces no <li>, so the list can hold fewer
-                    // slides than iPicNum while the dot strip still has iPicNum dots.
+                    // A row with an empty picture produces no <li>, and so no dot.
                     if (picBoxes[0].Text != "")
                     {
+                        slideCount++;
                         string strSrcAttr = "src";
                         string strPlaceholderSrc = "";
                         // In lazy-load mode the real URL goes into data-ks-lazyload and src points
@@ -429,14 +432,14 @@ namespace TaobaoDecoration
 
             }
             // The duration text is inserted without quotes or checks, so it must be a number or
-            // the widget config is not valid. The strip width 26*iPicNum-8 matches the dot pitch
-            // less the trailing gap: 4 pictures gives 96px.
+            // the widget config is not valid. The strip width 26*slideCount-8 matches the dot pitch
+            // less the trailing gap: 4 slides gives 96px.
             this.strAllCode = "<div class=\"J_TWidget\" data-widget-config=\"{'effect': 'fade', 'circular': true ,'contentCls':'" + strTabsContentID + "'}\" data-widget-type=\"Tabs\" style=\"height:" + textBoxHeight.Text + "px;overflow:hidden;\"> <div class=\"" + strTabsContentID +
                 "\" style=\"height:" + textBoxHeight.Text + "px;\"><div class=\"" + shopClass + "\" style=\"width:" + textBoxWidth.Text + "px;height:" + textBoxHeight.Text + "px;top:auto;padding:0px;border:none;left:50%;\">" +
                 "<div class=\"" + shopClass + "\" style=\"width:" + textBoxWidth.Text + "px;height:" + textBoxHeight.Text + "px;padding:0px;border:none;left:-50%;\"><div class=\"J_TWidget\" data-widget-config=\"{'effect':'" + strEffects[comboBoxCartoon.SelectedIndex] + "','easing':'" + Easing[comboBoxEasing.SelectedIndex] + "','autoplay':" + strAuto + ",'prevBtnCls':'" + strPreId + "','nextBtnCls':'" + strNextId + "','contentCls': '" + strContentID + "','navCls': '" + strTabsID + "','duration':" + textBoxEasingTime.Text + ",'activeTriggerCls':'hidden'}\" data-widget-type=\"Carousel\"><div class=\"" + strID + "\" style=\"width:" + textBoxWidth.Text + "px;height:" + textBoxHeight.Text + "px;overflow:hidden;\">\r\n" +
                 "<ul class=\"" + strContentID + "\">\r\n" + strAllPic + "</ul></div>\r\n" +
                 "  <ul class=\"" + strTabsID + " " + shopClass + "\" style=\"border-right:0px;padding-right:0px;border-top:0px;padding-left:0px;z-index:99;background:url(http://img.decoshop.example/nav-dots.png) no-repeat 0px 0px;left:" +
-                strNavLeft + "px;padding-bottom:0px;border-left:0px;width:" + (26 * iPicNum - 8) + "px;text-indent:0px;line-height:11px;padding-top:0px;border-bottom:0px;top:" +
+                strNavLeft + "px;padding-bottom:0px;border-left:0px;width:" + (26 * slideCount - 8) + "px;text-indent:0px;line-height:11px;padding-top:0px;border-bottom:0px;top:" +
                 strNavTop + "px;height:11px;\">  " +
                 strNavDots + "</ul>" + strArrows + "</div></div></div></div>\r\n";
             // The preview uses the code before the base-shop conversion, which is applied only
