@@ -1227,7 +1227,7 @@ namespace TaobaoDecoration
 				// Red marks from a previous duplicate check are reset here, before the comparison
 				// below recolours any matches.
 				picBoxes[0].BackColor = (linkBoxes[0].BackColor = Color.White);
-				if (smallPicBoxes.Length > 0)
+				if (smallPicBoxes.Length > 0 && picBoxes[0].Text != "")
 				{
 					thumbsHtml = thumbsHtml + "<li style=\"display: inline;margin: 0 5px;cursor:pointer;line-height: 45px;\">  \r\n<img " + thumbSrcAttribute + "=\"" + smallPicBoxes[0].Text + "\" width=\"115px\" height=\"36px\" border=\"0px\" style=\"vertical-align:middle;margin:5px 0;border:solid 1px " + frameColor + ";\" /></li> \r\n";
 				}
@@ -1252,8 +1252,7 @@ namespace TaobaoDecoration
 				{
 					linkBoxes[0].Text = "http://shop.example";
 				}
-				// Rows with an empty picture address produce no slide, but their thumbnail is
-				// still emitted, so thumbnail and slide counts can differ.
+				// Rows with an empty picture address produce no slide, and no thumbnail above.
 				if (picBoxes[0].Text != "")
 				{
 					itemsHtml = itemsHtml + "<li style=\"width:" + textBoxWidth.Text + "px;height:" + textBoxHeight.Text + "px;padding:0px;margin:0px;\"><a target=\"" + targets[comboBoxNewWin.SelectedIndex] + "\" data-attr-replace=\"[http://shop.example ]\"   href=\"" + linkBoxes[0].Text + "\" style=\"padding:0px;margin:0px;\"><img " + titleAttribute + " data-ks-lazyload=\"" + picBoxes[0].Text + "\" width=\"" + textBoxWidth.Text + "px\" height=\"" + textBoxHeight.Text + "px\" border=\"0px\"></a></li> \r\n";
