@@ -106,6 +106,30 @@ public class CarouselModuleTests
 
     [Theory]
     [MemberData(nameof(Modules))]
+    public void AddressesPastedOnePerLineComeOutCleanAndSurviveReopening(string name)
+    {
+        using (var f = Open(name))
+        {
+            TypeCount(f, "2");
+            var paste = Ui.Find<RichTextBox>(f, "richTextBoxData");
+            paste.Text = "http://x/p1.jpg\nhttp://x/p2.jpg\n";
+            Ui.Messages(() => Ui.Click(f, "linkLabelToPic_LinkClicked"));
+            paste.Text = "http://x/n1\nhttp://x/n2\n";
+            Ui.Messages(() => Ui.Click(f, "linkLabelToLink_LinkClicked"));
+            string code = Ui.Copy(f);
+            Assert.Contains("=\"http://x/p2.jpg\"", code);
+            Assert.Contains("href=\"http://x/n1\"", code);
+            Assert.Contains("href=\"http://x/n2\"", code);
+            f.Close();
+        }
+        using (var f = Open(name, fresh: false))
+        {
+            Assert.Equal(new[] { "http://x/p1.jpg", "http://x/p2.jpg" }, RowBoxes(f, "Pic").Select(c => c.Text));
+        }
+    }
+
+    [Theory]
+    [MemberData(nameof(Modules))]
     public void ClearEmptiesAllRowsOneColumnOrThePasteBox(string name)
     {
         using (var f = Open(name))
@@ -204,6 +228,20 @@ public class CarouselModuleTests
 
     [Theory]
     [MemberData(nameof(Modules))]
+    public void RowsLeftEmptyGetNoNavMarker(string name)
+    {
+        using (var f = Open(name))
+        {
+            RowBoxes(f, "Pic").ForEach(c => c.Text = "");
+            Ui.Set(f, "textBoxPic1", "http://x/a.jpg", "textBoxPic2", "http://x/b.jpg");
+            string code = Ui.Copy(f);
+            Assert.Equal(2, Regex.Matches(code, "display: ?inline;").Count);
+            if (f is FullDot || f is FullRect) Assert.Contains("width:44px;text-indent", code);
+        }
+    }
+
+    [Theory]
+    [MemberData(nameof(Modules))]
     public void CopyPassesTheLicenceCheckAndWrapsTheBaseShopCode(string name)
     {
         using (var f = Open(name))
@@ -259,6 +297,43 @@ public class CarouselModuleTests
             Box(f, "textBoxLeft").Text = "";
             Assert.Contains("导入完成！", Ui.ChooseFile(() => Ui.Click(f, "toolStripInport_Click"), file));
             check(f);
+        }
+    }
+
+    [Fact]
+    public void FullDotEmptiedBoxStaysEmptyAndTmall0SelectsCShop()
+    {
+        string file = Path.Combine(Ui.WorkDir(), "FullDot-emptied.ini");
+        File.Delete(file);
+        using (var f = Open("FullDot"))
+        {
+            Box(f, "textBoxMouse3").Text = "";
+            Ui.ChooseFile(() => Ui.Click(f, "toolStripOut_Click"), file);
+            f.Close();
+        }
+        using (var f = Open("FullDot", fresh: false))
+        {
+            Assert.Equal("", Box(f, "textBoxMouse3").Text);
+            Box(f, "textBoxMouse3").Text = "typed";
+            Ui.Find<RadioButton>(f, "radioBtnTmall").Checked = true;
+            Assert.Contains("导入完成！", Ui.ChooseFile(() => Ui.Click(f, "toolStripInport_Click"), file));
+            Assert.Equal("", Box(f, "textBoxMouse3").Text);
+            Assert.True(Ui.Find<RadioButton>(f, "radioBtnCShop").Checked);
+        }
+    }
+
+    [Theory]
+    [InlineData("FullDot")]
+    [InlineData("FullRect")]
+    public void OpacityBoxTurnsANonNumberIntoOne(string name)
+    {
+        using (var f = Open(name))
+        {
+            foreach (string typed in new[] { "abc", "." })
+            {
+                Box(f, "textBoxParency").Text = typed;
+                Assert.Equal("1", Box(f, "textBoxParency").Text);
+            }
         }
     }
 
