@@ -124,23 +124,22 @@ namespace TaobaoDecoration
                     Control[] textTheme = panelPic.Controls.Find("textBoxTheme" + i.ToString(), false);
                     if (textPic.Length > 0)
                     {
-                        // An empty or missing key leaves the box's current text in place instead
-                        // of blanking it.
-                        if ((value = iniFile.ReadValue("梦幻百叶窗", "pic" + i.ToString(), "")) != "")
+                        // A key in the file sets the box, even when empty; a missing key leaves it.
+                        if ((value = iniFile.ReadValue("梦幻百叶窗", "pic" + i.ToString(), textPic[0].Text)) != textPic[0].Text)
                         {
                             textPic[0].Text = value;
                         }
                     }
                     if (textLink.Length > 0)
                     {
-                        if ((value = iniFile.ReadValue("梦幻百叶窗", "link" + i.ToString(), "")) != "")
+                        if ((value = iniFile.ReadValue("梦幻百叶窗", "link" + i.ToString(), textLink[0].Text)) != textLink[0].Text)
                         {
                             textLink[0].Text = value;
                         }
                     }
                     if (textTheme.Length > 0)
                     {
-                        if ((value = iniFile.ReadValue("梦幻百叶窗", "Theme" + i.ToString(), "")) != "")
+                        if ((value = iniFile.ReadValue("梦幻百叶窗", "Theme" + i.ToString(), textTheme[0].Text)) != textTheme[0].Text)
                         {
                             textTheme[0].Text = value;
                         }
@@ -180,7 +179,7 @@ namespace TaobaoDecoration
                 Control[] textPic = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
                 Control[] textLink = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
                 Control[] textTheme = panelPic.Controls.Find("textBoxTheme" + i.ToString(), false);
-                // Empty fields are written as empty values, which LoadDecoration treats as missing.
+                // Empty fields are written as empty values, which LoadDecoration loads as empty.
                 if (textPic.Length > 0)
                 {
                     iniFile.WriteValue("梦幻百叶窗", "pic" + i.ToString(), textPic[0].Text);
