@@ -140,42 +140,43 @@ namespace TaobaoDecoration
                     Control[] textBoxRLink = panelPic.Controls.Find("textBoxRLink" + i.ToString(), false);
                     if (textBoxPic.Length > 0)
                     {
-                        value = iniFile.ReadValue("VSPlay", "pic" + i.ToString(), "");
-                        // An empty or missing key keeps whatever the box already holds, so a
-                        // partial file only overwrites the fields it contains.
-                        if (value != "")
+                        value = iniFile.ReadValue("VSPlay", "pic" + i.ToString(), textBoxPic[0].Text);
+                        // A key in the file sets the box, even when empty; a missing key keeps
+                        // whatever the box already holds, so a partial file only overwrites the
+                        // fields it contains.
+                        if (value != textBoxPic[0].Text)
                         {
                             textBoxPic[0].Text = value;
                         }
                     }
                     if (textBoxLink.Length > 0)
                     {
-                        value = iniFile.ReadValue("VSPlay", "link" + i.ToString(), "");
-                        if (value != "")
+                        value = iniFile.ReadValue("VSPlay", "link" + i.ToString(), textBoxLink[0].Text);
+                        if (value != textBoxLink[0].Text)
                         {
                             textBoxLink[0].Text = value;
                         }
                     }
                     if (textBoxTheme.Length > 0)
                     {
-                        value = iniFile.ReadValue("VSPlay", "theme" + i.ToString(), "");
-                        if (value != "")
+                        value = iniFile.ReadValue("VSPlay", "theme" + i.ToString(), textBoxTheme[0].Text);
+                        if (value != textBoxTheme[0].Text)
                         {
                             textBoxTheme[0].Text = value;
                         }
                     }
                     if (textBoxRtPic.Length > 0)
                     {
-                        value = iniFile.ReadValue("VSPlay", "rpic" + i.ToString(), "");
-                        if (value != "")
+                        value = iniFile.ReadValue("VSPlay", "rpic" + i.ToString(), textBoxRtPic[0].Text);
+                        if (value != textBoxRtPic[0].Text)
                         {
                             textBoxRtPic[0].Text = value;
                         }
                     }
                     if (textBoxRLink.Length > 0)
                     {
-                        value = iniFile.ReadValue("VSPlay", "rlink" + i.ToString(), "");
-                        if (value != "")
+                        value = iniFile.ReadValue("VSPlay", "rlink" + i.ToString(), textBoxRLink[0].Text);
+                        if (value != textBoxRLink[0].Text)
                         {
                             textBoxRLink[0].Text = value;
                         }
