@@ -443,7 +443,11 @@ namespace TaobaoDecoration
                     break;
             }
             // Any change in row count shifts the best picture width.
-            RefreshBestPicWidth(picCount);
+            try
+            {
+                RefreshBestPicWidth(picCount);
+            }
+            catch (FormatException) { }
         }
         //重新计算最佳宽度
         private void RefreshBestPicWidth(int count)
