@@ -208,7 +208,7 @@ namespace TaobaoDecoration
                 Control[] textPic = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
                 Control[] textLink = panelPic.Controls.Find("textBoxLink" + i.ToString(), false);
                 Control[] textTheme = panelPic.Controls.Find("textBoxTheme" + i.ToString(), false);
-                if (i == 1)
+                if (strContent == "")
                 {
                     activeClass = "ks-active";
                     display = "display:block"; 
@@ -222,7 +222,7 @@ namespace TaobaoDecoration
                 {
 
                     // Each picture gives two divs: a narrow 30px title strip (trigger class) and a
-                    // panel (panel class) holding the lazy-loaded image. Only picture 1 gets
+                    // panel (panel class) holding the lazy-loaded image. Only the first emitted one gets
                     // "ks-active" and display:block, so it is the open panel when the page first
                     // renders. A row is skipped when its picture text is empty, so the output may
                     // hold fewer panels than picCount.
@@ -231,12 +231,12 @@ namespace TaobaoDecoration
             }
         }
         //计算最优宽度
-        private void CalcBestPicWidth()
+        private void CalcBestPicWidth(int count)
         {
             // Best picture width is the total width minus one 30px title strip and 2px per
             // picture. Example with the defaults: 950 - 2*3 - 3*30 = 854. This overwrites whatever
             // is in the box, including the designer's 855.
-            textBoxBestPicWidth.Text = (int.Parse(textBoxWidth.Text) - 2 * picCount - ((picCount) * 30)).ToString();
+            textBoxBestPicWidth.Text = (int.Parse(textBoxWidth.Text) - 2 * count - ((count) * 30)).ToString();
         }
         //合成结果字符串
         private void BuildCode()
@@ -244,7 +244,14 @@ namespace TaobaoDecoration
             brandUrl = "";
             // The best width must be recomputed before BuildPanels, because each panel and image
             // takes its width from textBoxBestPicWidth.
-            CalcBestPicWidth();
+            // The width counts only the rows BuildPanels emits, those with a picture.
+            int shown = 0;
+            for (int i = 1; i <= picCount; i++)
+            {
+                Control[] textPic = panelPic.Controls.Find("textBoxPic" + i.ToString(), false);
+                if (textPic.Length > 0 && textPic[0].Text != "") shown++;
+            }
+            CalcBestPicWidth(shown);
             // The class names carry a timestamp to the second, so banners made at different times
             // get different class names when placed on one page.
             triggerClass = "weltavik-taobao-com" + System.DateTime.Now.ToString("yyMMddHHmmss") + "tri";
@@ -452,7 +459,7 @@ namespace TaobaoDecoration
         //重新计算最佳宽度
         private void RefreshBestPicWidth(int count)
         {
-            CalcBestPicWidth();
+            CalcBestPicWidth(count);
         }
         //增加一个轮播图
         private void buttonAdd_Click(object sender, EventArgs e)

@@ -90,6 +90,19 @@ public class EffectModuleTests
     }
 
     [Fact]
+    public void HoriShutterOpensTheFirstEmittedRowAndSizesForEmittedRows()
+    {
+        Ui.FreshWorkDir();
+        using (var form = new horiShutter(Ui.Status()))
+        {
+            Ui.Set(form, "textBoxPic1", "");
+            string page = Ui.Preview(form);
+            Assert.Contains("tri ks-active\"", page);
+            Assert.Contains("display:block;float:left;overflow:hidden;width:886px;", page);
+        }
+    }
+
+    [Fact]
     public void HoriShutterCopyTakesColoursAutoplayAndShopType()
     {
         Ui.FreshWorkDir();
