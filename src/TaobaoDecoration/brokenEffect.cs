@@ -148,12 +148,8 @@ namespace TaobaoDecoration
             int stripWidth = int.Parse(this.textBoxWidth.Text) / squares_num;
             for (int i = 0; i < squares_num; i++)
             {
-                string oneLi = "<li></li>";
-                // Every strip except the last gets a second slide showing the same slice, so the
-                // slide can move. The last strip's second item stays an empty "<li></li>".
-                if (i != squares_num - 1)
-                {
-                    oneLi
+                // Every strip gets a second slide showing the same slice, so the slide can move.
+                string oneLi
                     = "<li style=\"background-position:"
                     + (-stripWidth * i).ToString()
                     + "px 0px;display:block;float:left;background-image:url("
@@ -167,7 +163,6 @@ namespace TaobaoDecoration
                     + "px;height:"
                     + this.textBoxHeight.Text
                     + "px;\" target=\"_blank\"></a></span></li>\r\n";
-                }
                 // Each strip is its own slide widget. Its duration grows with its position,
                 // easingTime*(i+2), so with 0.1 the strips take 0.2s, 0.3s and so on up to 1.1s,
                 // and the picture breaks apart in a stagger. float.Parse follows the current

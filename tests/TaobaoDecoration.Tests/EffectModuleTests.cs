@@ -347,6 +347,7 @@ public class EffectModuleTests
             Assert.Equal(10, Regex.Matches(page, "data-widget-type=\"Slide\"").Count);
             Assert.Contains("background-image:url(http://img.example/torn.jpg);width:80px;height:300px;", page);
             Assert.Contains("background-position:-720px 0px;", page);
+            Assert.Equal(2, Regex.Matches(page, "background-position:-720px 0px;").Count);
             Assert.Contains("<a href=\"http://shop.example/torn\"", page);
             Assert.Contains("'effect':'scrolly','easing':'easeIn','interval':'5','duration':'0.4'", page);
             Assert.Contains("'duration':'2.2'", page);
