@@ -83,6 +83,7 @@ namespace TaobaoDecoration
                 if (openfile.ShowDialog() == DialogResult.OK)
                 {
                     read_config(openfile.FileName);
+                    btnBackColor.BackColor = ColorTranslator.FromHtml(backColor);
                     MessageBox.Show("导入完成！");
                 }
             }
@@ -154,34 +155,33 @@ namespace TaobaoDecoration
                     if (picBoxes.Length > 0)
                     {
 
-                        value = config.ReadValue("多图轮播", "pic" + i, "");
-                        // An empty or missing value keeps the text already in the box instead of
-                        // clearing it.
-                        if (!value.Equals(""))
+                        value = config.ReadValue("多图轮播", "pic" + i, picBoxes[0].Text);
+                        // A missing key keeps the text already in the box; an empty value clears it.
+                        if (!value.Equals(picBoxes[0].Text))
                         {
                             picBoxes[0].Text = value;
                         }
                     }
                     if (linkBoxes.Length > 0)
                     {
-                        value = config.ReadValue("多图轮播", "link" + i, "");
-                        if (!value.Equals(""))
+                        value = config.ReadValue("多图轮播", "link" + i, linkBoxes[0].Text);
+                        if (!value.Equals(linkBoxes[0].Text))
                         {
                             linkBoxes[0].Text = value;
                         }
                     }
                     if (sellBoxes.Length > 0)
                     {
-                        value = config.ReadValue("多图轮播", "Sell" + i, "");
-                        if (!value.Equals(""))
+                        value = config.ReadValue("多图轮播", "Sell" + i, sellBoxes[0].Text);
+                        if (!value.Equals(sellBoxes[0].Text))
                         {
                             sellBoxes[0].Text = value;
                         }
                     }
                     if (priceBoxes.Length > 0)
                     {
-                        value = config.ReadValue("多图轮播", "Price" + i, "");
-                        if (!value.Equals(""))
+                        value = config.ReadValue("多图轮播", "Price" + i, priceBoxes[0].Text);
+                        if (!value.Equals(priceBoxes[0].Text))
                         {
                             priceBoxes[0].Text = value;
                         }
@@ -212,32 +212,32 @@ namespace TaobaoDecoration
                     Control[] priceBoxes = tabPage2.Controls.Find("textBox2Price" + i, false);
                     if (picBoxes.Length > 0)
                     {
-                        value = config.ReadValue("多图轮播", "panel2pic" + i, "");
-                        if (!value.Equals(""))
+                        value = config.ReadValue("多图轮播", "panel2pic" + i, picBoxes[0].Text);
+                        if (!value.Equals(picBoxes[0].Text))
                         {
                             picBoxes[0].Text = value;
                         }
                     }
                     if (linkBoxes.Length > 0)
                     {
-                        value = config.ReadValue("多图轮播", "panel2link" + i, "");
-                        if (!value.Equals(""))
+                        value = config.ReadValue("多图轮播", "panel2link" + i, linkBoxes[0].Text);
+                        if (!value.Equals(linkBoxes[0].Text))
                         {
                             linkBoxes[0].Text = value;
                         }
                     }
                     if (sellBoxes.Length > 0)
                     {
-                        value = config.ReadValue("多图轮播", "panel2Sell" + i, "");
-                        if (!value.Equals(""))
+                        value = config.ReadValue("多图轮播", "panel2Sell" + i, sellBoxes[0].Text);
+                        if (!value.Equals(sellBoxes[0].Text))
                         {
                             sellBoxes[0].Text = value;
                         }
                     }
                     if (priceBoxes.Length > 0)
                     {
-                        value = config.ReadValue("多图轮播", "panel2Price" + i, "");
-                        if (!value.Equals(""))
+                        value = config.ReadValue("多图轮播", "panel2Price" + i, priceBoxes[0].Text);
+                        if (!value.Equals(priceBoxes[0].Text))
                         {
                             priceBoxes[0].Text = value;
                         }
@@ -268,32 +268,32 @@ namespace TaobaoDecoration
                     Control[] priceBoxes = tabPage3.Controls.Find("textBox3Price" + i, false);
                     if (picBoxes.Length > 0)
                     {
-                        value = config.ReadValue("多图轮播", "panel3pic" + i, "");
-                        if (!value.Equals(""))
+                        value = config.ReadValue("多图轮播", "panel3pic" + i, picBoxes[0].Text);
+                        if (!value.Equals(picBoxes[0].Text))
                         {
                             picBoxes[0].Text = value;
                         }
                     }
                     if (linkBoxes.Length > 0)
                     {
-                        value = config.ReadValue("多图轮播", "panel3link" + i, "");
-                        if (!value.Equals(""))
+                        value = config.ReadValue("多图轮播", "panel3link" + i, linkBoxes[0].Text);
+                        if (!value.Equals(linkBoxes[0].Text))
                         {
                             linkBoxes[0].Text = value;
                         }
                     }
                     if (sellBoxes.Length > 0)
                     {
-                        value = config.ReadValue("多图轮播", "panel3Sell" + i, "");
-                        if (!value.Equals(""))
+                        value = config.ReadValue("多图轮播", "panel3Sell" + i, sellBoxes[0].Text);
+                        if (!value.Equals(sellBoxes[0].Text))
                         {
                             sellBoxes[0].Text = value;
                         }
                     }
                     if (priceBoxes.Length > 0)
                     {
-                        value = config.ReadValue("多图轮播", "panel3Price" + i, "");
-                        if (!value.Equals(""))
+                        value = config.ReadValue("多图轮播", "panel3Price" + i, priceBoxes[0].Text);
+                        if (!value.Equals(priceBoxes[0].Text))
                         {
                             priceBoxes[0].Text = value;
                         }
@@ -344,8 +344,7 @@ namespace TaobaoDecoration
             }
 
             String color = "";
-            // An empty value keeps the current colour. The button colour is only refreshed in the
-            // constructor, so importing from the menu does not update it on screen.
+            // An empty value keeps the current colour.
             if (!(color = config.ReadValue("多图轮播", "backColor", "")).Equals(""))
             {
                 backColor = color;
