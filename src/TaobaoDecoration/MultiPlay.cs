@@ -651,8 +651,12 @@ namespace TaobaoDecoration
         {
             // Same layout rule as add_ScaleImage_SetWidth: the total width, less the gaps between
             // pictures and the padding on both sides, is split evenly by integer division and the
-            // remainder is dropped. Any non-numeric field throws FormatException.
-            textBox2PicWidth.Text = (((int.Parse(textBoxWidth.Text) - int.Parse(textBoxPicOff.Text) * (picCount - 1)) - (int.Parse(textBoxHoriOff.Text) * 2)) / picCount) + "";
+            // remainder is dropped. Any non-numeric field leaves the width as it is.
+            try
+            {
+                textBox2PicWidth.Text = (((int.Parse(textBoxWidth.Text) - int.Parse(textBoxPicOff.Text) * (picCount - 1)) - (int.Parse(textBoxHoriOff.Text) * 2)) / picCount) + "";
+            }
+            catch (FormatException) { }
         }
         #endregion
         #endregion
@@ -706,7 +710,11 @@ namespace TaobaoDecoration
         {
             // Same layout rule as add_ScaleImage_SetWidth, applied to the third screen's picture
             // width.
-            textBox3PicWidth.Text = (((int.Parse(textBoxWidth.Text) - int.Parse(textBoxPicOff.Text) * (picCount - 1)) - (int.Parse(textBoxHoriOff.Text) * 2)) / picCount) + "";
+            try
+            {
+                textBox3PicWidth.Text = (((int.Parse(textBoxWidth.Text) - int.Parse(textBoxPicOff.Text) * (picCount - 1)) - (int.Parse(textBoxHoriOff.Text) * 2)) / picCount) + "";
+            }
+            catch (FormatException) { }
         }
         #endregion
 
@@ -738,7 +746,11 @@ namespace TaobaoDecoration
         {
             // The callers only pass picture counts of 2 or more, so the division never sees
             // zero.
-            textBoxPicWidth.Text = (((int.Parse(textBoxWidth.Text) - int.Parse(textBoxPicOff.Text) * (picCount - 1)) - (int.Parse(textBoxHoriOff.Text) * 2)) / picCount) + "";
+            try
+            {
+                textBoxPicWidth.Text = (((int.Parse(textBoxWidth.Text) - int.Parse(textBoxPicOff.Text) * (picCount - 1)) - (int.Parse(textBoxHoriOff.Text) * 2)) / picCount) + "";
+            }
+            catch (FormatException) { }
         }
         #endregion
 
