@@ -638,11 +638,12 @@ namespace TaobaoDecoration
 
         private void textBoxWidth_MouseLeave(object sender, EventArgs e)
         {
-            // Recomputes only the screen 1 picture width. Screens 2 and 3 keep their width until
-            // their row count changes.
+            // Recomputes the picture width of all three screens.
             try
             {
                 add_ScaleImage_SetWidth(picNum);
+                add_ScaleImage2_SetWidth(picNum2);
+                add_ScaleImage3_SetWidth(picNum3);
             }
             catch (FormatException) { }
         }
@@ -847,9 +848,9 @@ namespace TaobaoDecoration
                 }
                 return;
             }
-            // Code is produced only when the first two screen 1 picture addresses are filled. The
-            // other screens are not checked.
-            if (textBoxPic1.Text != "" && textBoxPic2.Text != "")
+            // With screen 1 on, code is produced only when its first two picture addresses are
+            // filled. The other screens are not checked.
+            if (!checkBoxSrc1.Checked || textBoxPic1.Text != "" && textBoxPic2.Text != "")
             {
                 try
                 {
@@ -1502,16 +1503,21 @@ namespace TaobaoDecoration
 
         private void radioBtnTmall_CheckedChanged(object sender, EventArgs e)
         {
-            // Changing the template resets the total width and recomputes the screen 1 picture
-            // width. It fires for both the button being checked and the one being unchecked.
+            // Changing the template resets the total width and recomputes the picture width of
+            // all three screens. It fires for both the button being checked and the one being
+            // unchecked.
             textBoxWidth.Text = "990";
             add_ScaleImage_SetWidth(picNum);
+            add_ScaleImage2_SetWidth(picNum2);
+            add_ScaleImage3_SetWidth(picNum3);
         }
 
         private void radioBtnCshop_CheckedChanged(object sender, EventArgs e)
         {
             textBoxWidth.Text = "950";
             add_ScaleImage_SetWidth(picNum);
+            add_ScaleImage2_SetWidth(picNum2);
+            add_ScaleImage3_SetWidth(picNum3);
         }
     }
 }

@@ -161,6 +161,22 @@ public class ShowcaseModuleTests
     }
 
     [Fact]
+    public void MultiPlayWidthResizesEveryScreenAndCopyNeedsNoPicturesOfAnOffScreen1()
+    {
+        Ui.FreshWorkDir();
+        using (var form = new MultiPlay(Ui.Status()))
+        {
+            Ui.Find<TextBox>(form, "textBoxWidth").Text = "990";
+            Ui.Click(form, "textBoxWidth_MouseLeave");
+            Assert.Equal("242", Ui.Find<TextBox>(form, "textBox2PicWidth").Text);
+            Assert.Equal("242", Ui.Find<TextBox>(form, "textBox3PicWidth").Text);
+            Ui.Find<TextBox>(form, "textBoxPic1").Text = "";
+            Ui.Find<CheckBox>(form, "checkBoxSrc1").Checked = false;
+            Assert.Contains("width:242px;", Ui.Copy(form));
+        }
+    }
+
+    [Fact]
     public void MultiPlayKeepsItsSettings()
     {
         KeepsSettings(s => new MultiPlay(s), "多图轮播", form =>
