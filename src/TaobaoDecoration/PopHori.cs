@@ -902,30 +902,30 @@ namespace TaobaoDecoration
                     Control[] searchPriceControls = panelPic.Controls.Find("textBoxPrice" + j.ToString(), false);
                     if (searchPicControls.Length > 0)
                     {
-                        // An empty or missing value leaves the current text in the box. The intro
-                        // boxes are not read from the file.
-                        if ((value = iniFile.ReadValue("横向弹出", "pic" + j.ToString(), "")) != "")
+                        // A missing key leaves the current text in the box; an empty value clears
+                        // it. The intro boxes are not read from the file.
+                        if ((value = iniFile.ReadValue("横向弹出", "pic" + j.ToString(), searchPicControls[0].Text)) != searchPicControls[0].Text)
                         {
                             searchPicControls[0].Text = value;
                         }
                     }
                     if (searchLinkControls.Length > 0)
                     {
-                        if ((value = iniFile.ReadValue("横向弹出", "link" + j.ToString(), "")) != "")
+                        if ((value = iniFile.ReadValue("横向弹出", "link" + j.ToString(), searchLinkControls[0].Text)) != searchLinkControls[0].Text)
                         {
                             searchLinkControls[0].Text = value;
                         }
                     }
                     if (searchSellControls.Length > 0)
                     {
-                        if ((value = iniFile.ReadValue("横向弹出", "Sell" + j.ToString(), "")) != "")
+                        if ((value = iniFile.ReadValue("横向弹出", "Sell" + j.ToString(), searchSellControls[0].Text)) != searchSellControls[0].Text)
                         {
                             searchSellControls[0].Text = value;
                         }
                     }
                     if (searchPriceControls.Length > 0)
                     {
-                        if ((value = iniFile.ReadValue("横向弹出", "Price" + j.ToString(), "")) != "")
+                        if ((value = iniFile.ReadValue("横向弹出", "Price" + j.ToString(), searchPriceControls[0].Text)) != searchPriceControls[0].Text)
                         {
                             searchPriceControls[0].Text = value;
                         }
@@ -958,13 +958,12 @@ namespace TaobaoDecoration
             {
                 textBoxHeight.Text = number.ToString();
             }
-            // Index 0 is treated as "not set", so a saved choice of the first font is not restored
-            // and the current selection stays.
-            if ((number = iniFile.ReadInt("横向弹出", "sellFont", 0)) != 0)
+            // A missing key (read as -1) leaves the current selection.
+            if ((number = iniFile.ReadInt("横向弹出", "sellFont", -1)) >= 0)
             {
                 this.comboBoxSellFont.SelectedIndex = number;
             }
-            if ((number = iniFile.ReadInt("横向弹出", "priceFont", 0)) != 0)
+            if ((number = iniFile.ReadInt("横向弹出", "priceFont", -1)) >= 0)
             {
                 this.comboBoxPriceFont.SelectedIndex = number;
             }
