@@ -1248,9 +1248,11 @@ namespace TaobaoDecoration
         {
             // Splits the total width into count equal images with a 5px gap between neighbours,
             // using integer division. For example, (950 - 5 * 2) / 3 = 313, which is the default
-            // picture width. This must match the margin-left rule in BuildRowsHtml. Throws if
-            // textBoxWidth does not hold an integer.
-            textBoxPicWidth.Text = ((int.Parse(textBoxWidth.Text) - 5 * (count - 1)) / count).ToString();
+            // picture width. This must match the margin-left rule in BuildRowsHtml. A width that
+            // is not an integer leaves the picture width as it is.
+            int width;
+            if (!int.TryParse(textBoxWidth.Text, out width)) return;
+            textBoxPicWidth.Text = ((width - 5 * (count - 1)) / count).ToString();
         }
 
         private void buttonAdd_Click(object sender, EventArgs e)

@@ -276,6 +276,9 @@ public class ShowcaseModuleTests
             Ui.Find<TextBox>(form, "textBoxWidth").Text = "";
             Ui.Click(form, "textBoxWidth_MouseLeave");
             Assert.Equal("372", picWidth.Text);
+            Ui.Click(form, "buttonAdd_Click");
+            Assert.True(Ui.Has(form, "textBoxPic3"));
+            Assert.Equal("372", picWidth.Text);
         }
     }
 
