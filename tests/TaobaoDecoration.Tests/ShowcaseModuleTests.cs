@@ -315,6 +315,11 @@ public class ShowcaseModuleTests
             Assert.Contains("font-family:microsoft yahei;\">", page);
             Assert.Equal(new[] { Copied }, Ui.Messages(() => Ui.Click(form, "buttonFSGetCode_Click")));
             Assert.Contains("font-family:impact,arial;line-height:50px;", Clipboard.GetText());
+            Ui.Find<CheckBox>(form, "checkBoxSell").Checked = false;
+            Ui.Find<CheckBox>(form, "checkBoxPrice").Checked = false;
+            page = Ui.Preview(form);
+            Assert.DoesNotContain("font-family:隶书", page);
+            Assert.DoesNotContain("￥99", page);
         }
     }
 
