@@ -179,16 +179,16 @@ namespace TaobaoDecoration
 
                     if (picBoxes.Length > 0)
                     {
-                        text = iniFile.ReadValue("Skeletonize", "pic" + i, "");
-                        // An empty value in the file leaves the box's current text unchanged.
-                        if (text != "")
+                        text = iniFile.ReadValue("Skeletonize", "pic" + i, picBoxes[0].Text);
+                        // A missing key leaves the box's current text; an empty value clears it.
+                        if (text != picBoxes[0].Text)
                         { picBoxes[0].Text = text; }
                     }
 
                     if (linkBoxes.Length > 0)
                     {
-                        text = iniFile.ReadValue("Skeletonize", "link" + i, "");
-                        if (text != "")
+                        text = iniFile.ReadValue("Skeletonize", "link" + i, linkBoxes[0].Text);
+                        if (text != linkBoxes[0].Text)
                         {
                             linkBoxes[0].Text = text;
                         }
@@ -196,8 +196,8 @@ namespace TaobaoDecoration
 
                     if (mouseBoxes.Length > 0)
                     {
-                        text = iniFile.ReadValue("Skeletonize", "mouse" + i, "");
-                        if (text != "")
+                        text = iniFile.ReadValue("Skeletonize", "mouse" + i, mouseBoxes[0].Text);
+                        if (text != mouseBoxes[0].Text)
                         {
                             mouseBoxes[0].Text = text;
                         }
@@ -205,8 +205,8 @@ namespace TaobaoDecoration
 
                     if (littlePicBoxes.Length > 0)
                     {
-                        text = iniFile.ReadValue("Skeletonize", "little" + i, "");
-                        if (text != "")
+                        text = iniFile.ReadValue("Skeletonize", "little" + i, littlePicBoxes[0].Text);
+                        if (text != littlePicBoxes[0].Text)
                         {
                             littlePicBoxes[0].Text = text;
                         }
@@ -216,7 +216,8 @@ namespace TaobaoDecoration
 
             int storedNumber = 0;
 
-            // 0 means absent here, so a stored 0 for any size or offset is not restored.
+            // 0 means absent for the sizes and spacing, so a stored 0 for them is not restored;
+            // the thumbnail offsets read -1 as absent, so an offset of 0 is restored.
             if ((storedNumber = iniFile.ReadInt("Skeletonize", "Width", 0)) != 0)          //轮播宽度
             {
                 textBoxWidth.Text = storedNumber.ToString();
@@ -237,12 +238,12 @@ namespace TaobaoDecoration
                 textBoxLitHeight.Text = storedNumber.ToString();
             }
 
-            if ((storedNumber = iniFile.ReadInt("Skeletonize", "SmallTop", 0)) != 0)      //缩略图上边
+            if ((storedNumber = iniFile.ReadInt("Skeletonize", "SmallTop", -1)) >= 0)      //缩略图上边
             {
                 textBoxLitTop.Text = storedNumber.ToString();
             }
 
-            if ((storedNumber = iniFile.ReadInt("Skeletonize", "SmallLeft", 0)) != 0)      //缩略图左边
+            if ((storedNumber = iniFile.ReadInt("Skeletonize", "SmallLeft", -1)) >= 0)      //缩略图左边
             {
                 textBoxLitLeft.Text = storedNumber.ToString();
             }

@@ -484,11 +484,13 @@ public class ShowcaseModuleTests
             Ui.Find<TextBox>(form, "textBoxLittle4").Text = "http://img.example/little4.jpg";
             Ui.Find<TextBox>(form, "textBoxMouse2").Text = "hover two";
             Ui.Find<TextBox>(form, "textBoxLitTop").Text = "420";
+            Ui.Find<TextBox>(form, "textBoxLitLeft").Text = "0";
         }, form =>
         {
             Assert.Equal("http://img.example/little4.jpg", Ui.Find<TextBox>(form, "textBoxLittle4").Text);
             Assert.Equal("hover two", Ui.Find<TextBox>(form, "textBoxMouse2").Text);
             Assert.Equal("420", Ui.Find<TextBox>(form, "textBoxLitTop").Text);
+            Assert.Equal("0", Ui.Find<TextBox>(form, "textBoxLitLeft").Text);
         });
     }
 
