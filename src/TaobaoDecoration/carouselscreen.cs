@@ -618,9 +618,11 @@ namespace TaobaoDecoration
             }
             // Keeps the thumbnail width in step with the row count, leaving 2px per thumbnail.
             // Example: width 950 and 3 rows give (950 - 6) / 3 = 314 (integer division). Any width
-            // the user typed is overwritten on every add or remove, and int.Parse throws if the
-            // carousel width box is not an integer.
-            textBoxLitWidth.Text = ((int.Parse(textBoxWidth.Text) - picNum * 2) / picNum).ToString();
+            // the user typed is overwritten on every add or remove, unless the carousel width box
+            // is not an integer; then the thumbnail width is left as it is.
+            int width;
+            if (int.TryParse(textBoxWidth.Text, out width))
+                textBoxLitWidth.Text = ((width - picNum * 2) / picNum).ToString();
         }
         //增加一个
         private void buttonAdd_Click(object sender, EventArgs e)
