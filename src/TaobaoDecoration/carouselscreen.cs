@@ -896,7 +896,7 @@ namespace TaobaoDecoration
                     {
                         if ((nextIndex = remaining.Substring(startIndex + 5).IndexOf("http:")) >= 0 || remaining.Length <= 5)
                         {
-                            piece = remaining.Substring(0, nextIndex + 5);
+                            piece = remaining.Substring(0, nextIndex + 5).Trim();
                             
                             if (piece.Length >5)
                             {
@@ -922,7 +922,7 @@ namespace TaobaoDecoration
                             // entry, and j is the number of rows filled.
                             if (targetBoxes.Length > 0)
                             {
-                                targetBoxes[0].Text = remaining;
+                                targetBoxes[0].Text = remaining.Trim();
                             }
                             MessageBox.Show("亲，解析到" + j + "条数据！");
                             return;
