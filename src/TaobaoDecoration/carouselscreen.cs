@@ -429,7 +429,7 @@ namespace TaobaoDecoration
            "   'easing': '" + easings[comboBoxEasing.SelectedIndex] + "'," +
      "     'circular': true ,'duration':" + textBoxEasingTime.Text + " }\"" +
 " data-widget-type=\"Tabs\" class=\"J_TWidget\" style=\"z-index:10;top:0px;padding:0px;margin:0px;width:" + textBoxWidth.Text + "px;height:" +
-(int.Parse(textBoxHeight.Text) + int.Parse(textBoxLitHeight.Text) + 5).ToString() + "; \"> \r\n " +
+(int.Parse(textBoxHeight.Text) + int.Parse(textBoxLitHeight.Text) + 5).ToString() + "px; \"> \r\n " +
            "<div style=\"height:" + (int.Parse(textBoxHeight.Text) + 5).ToString() +
            "px;width:" + textBoxWidth.Text + "px;overflow:hidden;padding:0px;margin:0px;\">" +
            "    <div class=\"" + contentClass + "\" > " + data + "</div></div>" +

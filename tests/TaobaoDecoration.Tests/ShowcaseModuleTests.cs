@@ -467,6 +467,7 @@ public class ShowcaseModuleTests
             Assert.Equal(10, easing.SelectedIndex);
             string page = Ui.Preview(form);
             Assert.Contains("'easing': 'easeIn'", page);
+            Assert.Contains("width:950px;height:505px; \">", page);
             Assert.Contains("data-ks-lazyload=\"http://img.example/imgextra/sample3.jpg\"", page);
             Assert.Equal(new[] { Copied }, Ui.Messages(() => Ui.Click(form, "buttonFSGetCode_Click")));
             string code = Clipboard.GetText();
