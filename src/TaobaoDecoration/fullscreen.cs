@@ -320,7 +320,8 @@ namespace TaobaoDecoration
             string navItems = "";
             // Adds one empty li per emitted slide as the navigation markers, so the count follows
             // the number of filled pictures and not FullPicNum.
-            for (int j = 1; j < strFullContent.Split(new[] { "<li " }, StringSplitOptions.None).Length; j++)
+            int slideCount = strFullContent.Split(new[] { "<li " }, StringSplitOptions.None).Length - 1;
+            for (int j = 1; j <= slideCount; j++)
             {
                 navItems = navItems + "<li>&nbsp;</li>";
             }
