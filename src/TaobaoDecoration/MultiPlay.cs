@@ -639,13 +639,9 @@ namespace TaobaoDecoration
         private void textBoxWidth_MouseLeave(object sender, EventArgs e)
         {
             // Recomputes the picture width of all three screens.
-            try
-            {
-                add_ScaleImage_SetWidth(picNum);
-                add_ScaleImage2_SetWidth(picNum2);
-                add_ScaleImage3_SetWidth(picNum3);
-            }
-            catch (FormatException) { }
+            add_ScaleImage_SetWidth(picNum);
+            add_ScaleImage2_SetWidth(picNum2);
+            add_ScaleImage3_SetWidth(picNum3);
         }
         #region  获取每个图片的宽度
         private void add_ScaleImage2_SetWidth(int picCount)

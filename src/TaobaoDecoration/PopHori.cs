@@ -1348,8 +1348,6 @@ namespace TaobaoDecoration
 
         private void textBoxWidth_MouseLeave(object sender, EventArgs e)
         {
-            int width;
-            if (!int.TryParse(textBoxWidth.Text, out width)) return;
             CalcPicWidth(picNum);
         }
 
