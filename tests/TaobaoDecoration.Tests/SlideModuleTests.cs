@@ -317,6 +317,11 @@ public class SlideModuleTests
             Fill(f, "textBoxPrice", 8, "9.");
             Ui.Find<RadioButton>(f, "radioBtnTmall").Checked = true;
             string page = Ui.Preview(f);
+            Assert.DoesNotContain(">名称1</font>", page);
+            Assert.DoesNotContain(">9.8</font>", page);
+            Ui.Find<CheckBox>(f, "checkBoxSell").Checked = true;
+            Ui.Find<CheckBox>(f, "checkBoxPrice").Checked = true;
+            page = Ui.Preview(f);
             for (int i = 1; i <= 8; i++)
             {
                 Assert.Contains("data-ks-lazyload=\"http://img.test/big" + i + "\"", page);
@@ -336,6 +341,7 @@ public class SlideModuleTests
         {
             Ui.PickColour(() => Ui.Click(f, "panelBorderColor_MouseClick"), Color.FromArgb(0x12, 0x34, 0x56));
             Ui.PickColour(() => Ui.Click(f, "panelFontColor_MouseClick"), Color.FromArgb(0x65, 0x43, 0x21));
+            Ui.Find<CheckBox>(f, "checkBoxSell").Checked = true;
             string page = Ui.Preview(f);
             Assert.Contains("border-bottom:#123456 1px solid", page);
             Assert.Contains("<font color=\"#654321\">", page);
