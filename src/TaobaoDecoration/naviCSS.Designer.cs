@@ -291,7 +291,7 @@ namespace TaobaoDecoration
             this.textBoxNaviPic.Size = new System.Drawing.Size(208, 21);
             this.textBoxNaviPic.TabIndex = 121;
             this.textBoxNaviPic.Text = "http://images.example/navi-bg.jpg";
-            this.textBoxNaviPic.TextChanged += new System.EventHandler(this.textBoxNaviPic_TextChanged);
+            this.textBoxNaviPic.Leave += new System.EventHandler(this.textBoxNaviPic_TextChanged);
             // 
             // label6
             // 
@@ -320,7 +320,7 @@ namespace TaobaoDecoration
             this.textBoxSndPic.Size = new System.Drawing.Size(208, 21);
             this.textBoxSndPic.TabIndex = 134;
             this.textBoxSndPic.Text = "http://images.example/navi-bg.jpg";
-            this.textBoxSndPic.TextChanged += new System.EventHandler(this.textBoxSndPic_TextChanged);
+            this.textBoxSndPic.Leave += new System.EventHandler(this.textBoxSndPic_TextChanged);
             // 
             // textBoxNaviPicMou
             // 
@@ -365,7 +365,7 @@ namespace TaobaoDecoration
             this.textBoxAllPic.Size = new System.Drawing.Size(208, 21);
             this.textBoxAllPic.TabIndex = 126;
             this.textBoxAllPic.Text = "http://images.example/navi-bg.jpg";
-            this.textBoxAllPic.TextChanged += new System.EventHandler(this.textBoxAllPic_TextChanged);
+            this.textBoxAllPic.Leave += new System.EventHandler(this.textBoxAllPic_TextChanged);
             // 
             // label4
             // 
@@ -392,7 +392,7 @@ namespace TaobaoDecoration
             this.textBoxFirPic.Size = new System.Drawing.Size(208, 21);
             this.textBoxFirPic.TabIndex = 130;
             this.textBoxFirPic.Text = "http://images.example/navi-bg.jpg";
-            this.textBoxFirPic.TextChanged += new System.EventHandler(this.textBoxFirPic_TextChanged);
+            this.textBoxFirPic.Leave += new System.EventHandler(this.textBoxFirPic_TextChanged);
             // 
             // label5
             // 

@@ -244,10 +244,9 @@ namespace TaobaoDecoration
             //图片url
             if ((value = ini.ReadValue("导航CSS", "导航背景图片", this.textBoxNaviPic.Text)) != this.textBoxNaviPic.Text)
             {
-                // Setting the URL text fires TextChanged for the normal-state boxes (navigation,
-                // all categories, first and second level). That downloads the image or shows a
-                // warning while the form is still being built. The hover boxes have no such
-                // handler.
+                // Setting the URL text loads no image: the normal-state boxes (navigation, all
+                // categories, first and second level) load theirs when they lose focus, and in
+                // picture mode when the form is built.
                 this.textBoxNaviPic.Text = value;
             }
             if ((value = ini.ReadValue("导航CSS", "鼠标选中导航背景图片", this.textBoxNaviPicMou.Text)) != this.textBoxNaviPicMou.Text)
@@ -1211,8 +1210,9 @@ namespace TaobaoDecoration
         //背景图实时预览
         private void textBoxNaviPic_TextChanged(object sender, EventArgs e)
         {
-            // This runs on every edit, including each keystroke. Text without "http:" shows a
-            // warning and leaves the current preview image as it is.
+            // This runs when the box loses focus, once the address is typed, not on each
+            // keystroke. Text without "http:" shows a warning and leaves the current preview
+            // image as it is.
             if (!textBoxNaviPic.Text.Contains("http:"))
             {
                 MessageBox.Show("导航背景图片的 地址不正确，请确认？(是否包含http://)");

@@ -112,9 +112,12 @@ public class NaviAndShopModuleTests
                 Assert.False(Ui.Find<Panel>(form, "panelNaviBd").Visible);
                 Assert.True(picture.Enabled);
 
-                Assert.Empty(Ui.Messages(() => picture.Text = server + "nav.png"));
+                Action<Control> leave = box => typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { EventArgs.Empty });
+                Assert.Empty(Ui.Messages(() => { picture.Clear(); foreach (char c in server + "nav.png") picture.AppendText(c.ToString()); }));
+                Assert.Empty(Ui.Messages(() => leave(picture)));
                 Assert.Equal(new Size(7, 5), Ui.Find<Button>(form, "btnNavi2").BackgroundImage.Size);
-                Assert.Equal(new[] { "图片加载失败，是否图片地址错误？" }, Ui.Messages(() => Ui.Set(form, "textBoxSndPic", server + "missing.png")));
+                Ui.Set(form, "textBoxSndPic", server + "missing.png");
+                Assert.Equal(new[] { "图片加载失败，是否图片地址错误？" }, Ui.Messages(() => leave(Ui.Find<TextBox>(form, "textBoxSndPic"))));
                 Assert.Null(Ui.Find<Button>(form, "btnSnd1").BackgroundImage);
                 Assert.Equal(new[] { "图片加载失败，是否图片地址错误？" }, Ui.Messages(() => Ui.Click(form, "btnSnd1_MouseLeave")));
                 Assert.StartsWith(".skin-box-bd{background:url(" + server + "nav.png);}", Ui.Copy(form, "btnCSS_Click"));
