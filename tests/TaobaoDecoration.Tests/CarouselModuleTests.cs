@@ -323,6 +323,22 @@ public class CarouselModuleTests
     }
 
     [Theory]
+    [MemberData(nameof(Modules))]
+    public void AWidthThatIsNotANumberIsReportedAndClosingStillSaves(string name)
+    {
+        using (var f = Open(name))
+        {
+            Box(f, "textBoxWidth").Text = "abc";
+            Assert.Equal(new[] { "输入格式错误" }, Ui.Messages(() => Ui.Click(f, "buttonFSGetCode_Click")));
+            Assert.Equal(new[] { "输入格式错误" }, Ui.Messages(() => Ui.Click(f, f is FullDot ? "buttonView3_Click" : "btnView_Click")));
+            Box(f, "textBoxLeft").Text = "http://x/kept.png";
+            f.Close();
+        }
+        using (var f = Open(name, fresh: false))
+            Assert.Equal("http://x/kept.png", Box(f, "textBoxLeft").Text);
+    }
+
+    [Theory]
     [InlineData("FullDot")]
     [InlineData("FullRect")]
     public void OpacityBoxTurnsANonNumberIntoOne(string name)

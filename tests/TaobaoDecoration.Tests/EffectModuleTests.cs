@@ -86,6 +86,10 @@ public class EffectModuleTests
             Assert.Contains(">第四</a>", page);
             Assert.Contains("width:990px;height:300px;", page);
             Assert.Contains("width:862px;height:300px;", page);
+            Ui.Set(form, "textBoxWidth", "abc");
+            Assert.Empty(Ui.Messages(() => Ui.Click(form, "textBoxWidth_MouseLeave")));
+            Assert.Equal("862", Ui.Text(form, "textBoxBestPicWidth"));
+            Assert.Equal(new[] { "输入格式错误" }, Ui.Messages(() => Ui.Click(form, "btnView_Click")));
         }
     }
 

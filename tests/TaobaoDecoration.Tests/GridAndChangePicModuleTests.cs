@@ -212,6 +212,8 @@ public class GridAndChangePicModuleTests
             Assert.DoesNotContain("data-ks-lazyload", code);
             Ui.Find<RadioButton>(f, "radioBtnBaseShop").Checked = true;
             AssertTabWidget(Copied(f), int.Parse(Ui.Find<TextBox>(f, "textBoxHeight").Text));
+            Ui.Find<TextBox>(f, "textBoxLitPicOff").Text = "abc";
+            Assert.Equal(new[] { "输入格式错误" }, Ui.Messages(() => Ui.Click(f, "buttonFSGetCode_Click")));
         }
     }
 
