@@ -56,9 +56,12 @@ public class CarouselModuleTests
         Ui.Click(f, f.GetType().Name + "_MouseLeave");
     }
 
+    /// <summary>FullDot's preview button has its own handler name.</summary>
+    static string PreviewHandler(Form f) => f is FullDot ? "buttonView3_Click" : "btnView_Click";
+
     static string Preview(Form f)
     {
-        return Ui.Preview(f, f is FullDot ? "buttonView3_Click" : "btnView_Click");
+        return Ui.Preview(f, PreviewHandler(f));
     }
 
     [Theory]
@@ -330,7 +333,7 @@ public class CarouselModuleTests
         {
             Box(f, "textBoxWidth").Text = "abc";
             Assert.Equal(new[] { "输入格式错误" }, Ui.Messages(() => Ui.Click(f, "buttonFSGetCode_Click")));
-            Assert.Equal(new[] { "输入格式错误" }, Ui.Messages(() => Ui.Click(f, f is FullDot ? "buttonView3_Click" : "btnView_Click")));
+            Assert.Equal(new[] { "输入格式错误" }, Ui.Messages(() => Ui.Click(f, PreviewHandler(f))));
             Box(f, "textBoxLeft").Text = "http://x/kept.png";
             f.Close();
         }
